@@ -1,0 +1,228 @@
+using NationalInstruments.UI;
+using System;
+using System.Diagnostics;
+namespace NationalInstruments.UI.Fakes
+{
+    /// <summary>Stub type of NationalInstruments.UI.ControlArrayScaleMode</summary>
+    [DebuggerDisplay("Stub of ControlArrayScaleMode")]
+    [DebuggerNonUserCode]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(NationalInstruments.UI.ControlArrayScaleMode))]
+    public class StubControlArrayScaleMode : NationalInstruments.UI.ControlArrayScaleMode, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<NationalInstruments.UI.ControlArrayScaleMode>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>
+        /// All three fields start at their defaults. The property getters supply fallbacks for the
+        /// behavior and the observer.
+        /// </summary>
+        private bool ___callBase;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value indicating whether the values of methods and properties not overridden in this stub should be forwarded to the base class.</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+
+        /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.Equals(Object)</summary>
+        public override bool Equals(object obj)
+        {
+            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
+            if (observer__ != null)
+            {
+                // The observer is told before any dispatch, so the call is recorded even when the
+                // delegate or base then throws.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> d__ = this.Equals;
+                observer__.Enter(type__, d__, obj);
+            }
+            // The delegate is copied to a local before the null test, so clearing EqualsObject
+            // from another thread between test and call cannot invoke null.
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> a__0 = this.EqualsObject;
+            if (a__0 != null)
+            {
+                return a__0(obj);
+            }
+            // A set EqualsObject takes priority over CallBase. Base runs only when no delegate is
+            // assigned.
+            if (___callBase)
+            {
+                return base.Equals(obj);
+            }
+            // With neither a delegate nor CallBase, the behavior decides the result for the member
+            // named here.
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+            return behavior__.Result<StubControlArrayScaleMode, bool>(this, "Equals");
+        }
+        
+        /// <summary>Sets the stub of ControlArrayScaleMode.Equals(Object obj)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> EqualsObject;
+
+
+        /// <summary>Gets the FixedCount.</summary>
+        public override int FixedCount
+        {
+            get
+            {
+                System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
+                if (observer__ != null)
+                {
+                    // A property getter has no method group to convert, so the runtime binds a
+                    // delegate to FixedCount by name. True selects the getter.
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                        typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.ControlArrayScaleMode), "FixedCount", true, typeof(int));
+                    observer__.Enter(type__, d__);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> a__0 = this.FixedCountGet;
+                if (a__0 != null)
+                {
+                    return a__0();
+                }
+                if (___callBase)
+                {
+                    return base.FixedCount;
+                }
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+                return behavior__.Result<StubControlArrayScaleMode, int>(this, "get_FixedCount");
+            }
+        }
+
+
+        /// <summary>Sets the stub of ControlArrayScaleMode.get_FixedCount()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> FixedCountGet;
+
+
+        /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.GetHashCode()</summary>
+        public override int GetHashCode()
+        {
+            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
+            if (observer__ != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d__ = this.GetHashCode;
+                observer__.Enter(type__, d__);
+            }
+            // Stubbing only one of EqualsObject and GetHashCode01 can give two equal stubs
+            // different hash codes, which confuses dictionaries and hash sets that hold them.
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> a__0 = this.GetHashCode01;
+            if (a__0 != null)
+            {
+                return a__0();
+            }
+            if (___callBase)
+            {
+                return base.GetHashCode();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+            return behavior__.Result<StubControlArrayScaleMode, int>(this, "GetHashCode");
+        }
+        
+        /// <summary>Sets the stub of ControlArrayScaleMode.GetHashCode()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetHashCode01;
+        void InitializeStub()
+        {
+        }
+
+
+        /// <summary>Gets or sets the behavior of the stub.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // An unset field yields the current default behavior instead of null.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+
+
+        /// <summary>Gets or sets the instance observer of the stub.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // An unset field yields the current default observer. That may itself be null,
+                // which is why each member tests for null before Enter.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+
+        /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.ToString()</summary>
+        public override string ToString()
+        {
+            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
+            if (observer__ != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d__ = this.ToString;
+                observer__.Enter(type__, d__);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> a__0 = this.ToString01;
+            if (a__0 != null)
+            {
+                return a__0();
+            }
+            if (___callBase)
+            {
+                return base.ToString();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+            return behavior__.Result<StubControlArrayScaleMode, string>(this, "ToString");
+        }
+        
+        /// <summary>Sets the stub of ControlArrayScaleMode.ToString()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+
+        /// <summary>Gets the Type.</summary>
+        public override NationalInstruments.UI.ControlArrayScaleModeType Type
+        {
+            get
+            {
+                System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
+                if (observer__ != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                        typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType>), this, typeof(NationalInstruments.UI.ControlArrayScaleMode), "Type", true, typeof(NationalInstruments.UI.ControlArrayScaleModeType));
+                    observer__.Enter(type__, d__);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> a__0 = this.TypeGet;
+                if (a__0 != null)
+                {
+                    return a__0();
+                }
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+                // This member has no CallBase branch. With TypeGet null, the value always comes
+                // from the behavior, whatever CallBase holds.
+                return behavior__.Result<StubControlArrayScaleMode, NationalInstruments.UI.ControlArrayScaleModeType>(this, "get_Type");
+            }
+        }
+        
+        /// <summary>Sets the stub of ControlArrayScaleMode.get_Type()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> TypeGet;
+        /// <summary>Initializes a new instance</summary>
+        public StubControlArrayScaleMode()
+        {
+            // InitializeStub is empty, so a new stub starts with no delegates, CallBase false, and
+            // no behavior or observer of its own.
+            this.InitializeStub();
+        }
+
+    }
+}

@@ -1,0 +1,97 @@
+using Microsoft.QualityTools.Testing.Fakes;
+
+namespace NationalInstruments.UI.Fakes
+{
+    /// <summary>Stub type of NationalInstruments.UI.AfterDrawXYPointAnnotationEventArgs</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NationalInstruments.UI.AfterDrawXYPointAnnotationEventArgs))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of AfterDrawXYPointAnnotationEventArgs")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubAfterDrawXYPointAnnotationEventArgs : global::NationalInstruments.UI.AfterDrawXYPointAnnotationEventArgs, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NationalInstruments.UI.AfterDrawXYPointAnnotationEventArgs>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>Initializes a new instance of the <see cref="StubAfterDrawXYPointAnnotationEventArgs" /> class.</summary>
+        public StubAfterDrawXYPointAnnotationEventArgs(global::System.Drawing.Graphics @graphics, global::System.Drawing.Rectangle @bounds, global::NationalInstruments.UI.XYPointAnnotation @annotation, global::NationalInstruments.UI.XYPointAnnotationPart @annotationPart, global::System.Drawing.PointF @arrowHeadPoint, global::System.Drawing.PointF @arrowTailPoint, global::System.Drawing.PointF @captionPoint, global::System.Drawing.Size @captionSize, float @captionAngle, global::System.Drawing.PointF @shapePoint, global::System.Drawing.Size @shapeSize, global::System.Drawing.PointF[] @shapePoints) : 
+                base(@graphics, @bounds, @annotation, @annotationPart, @arrowHeadPoint, @arrowTailPoint, @captionPoint, @captionSize, @captionAngle, @shapePoint, @shapeSize, @shapePoints)
+        {
+            // The base constructor receives all twelve arguments as given, including the
+            // shapePoints array. InitializeStub sets nothing, so a new stub starts with CallBase
+            // false and with no delegate, observer or behaviour of its own.
+            this.InitializeStub();
+        }
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// While this stays false, ToString skips the base class and goes to InstanceBehavior
+        /// whenever ToString01 is null.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>Gets or sets whether to call the base class behavior if a fake isn't set.</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets the instance stub behaviour used to handle unhandled calls to <see cref="StubAfterDrawXYPointAnnotationEventArgs"/>.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field is passed through StubObservers.GetValueOrCurrent instead of being
+                // returned directly.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); 
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>The instance behaviour of the stub.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); 
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        /// <summary>The value of <see cref="NationalInstruments.UI.AfterDrawXYPointAnnotationEventArgs.ToString()" />.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+        /// <summary>Sets the stub of AfterDrawEventArgs.ToString()</summary>
+        public override string ToString()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            // The observer hears of every call before the delegate or CallBase is looked at. It is
+            // given AfterDrawEventArgs rather than AfterDrawXYPointAnnotationEventArgs, so an
+            // observer filtering by type must match the former.
+            if (___observer != null)
+                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            // ToString01 is a public field, so it is read once. The null check and the call then
+            // see the same delegate.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
+            if (___ToString01 != null)
+                return ___ToString01();
+            // This is reached only with no delegate set, because the delegate always takes
+            // precedence over CallBase.
+            if (this.___callBase)
+                return base.ToString();
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            // The behaviour sees the method only by this name, which must stay "ToString".
+            return ___instanceBehavior.Result<StubAfterDrawXYPointAnnotationEventArgs, string>(this, "ToString");
+        }
+    }
+}

@@ -1,0 +1,241 @@
+#pragma warning disable 1591
+
+namespace NationalInstruments.UI.Fakes
+{
+    /// <summary>
+    /// Stub of ScrollBarStyle. Tests can replace the three drawing methods and the Equals,
+    /// GetHashCode, Name and ToString overrides with delegates.
+    /// </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NationalInstruments.UI.ScrollBarStyle))]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of ScrollBarStyle")]
+    public class StubScrollBarStyle : global::NationalInstruments.UI.ScrollBarStyle, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NationalInstruments.UI.ScrollBarStyle>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.EnumObject, global::System.Int32> CompareParametersEnumObject;
+
+        /// <summary>
+        /// This replaces DrawArrowButton. It receives the same context and args the caller passed.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ScrollBarButtonDrawArgs> DrawArrowButtonObjectScrollBarButtonDrawArgs;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ScrollBarDrawArgs> DrawThumbObjectScrollBarDrawArgs;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ScrollBarDrawArgs> DrawTrackObjectScrollBarDrawArgs;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Boolean> EqualsObject;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> GetHashCode01;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+
+        /// <summary>
+        /// Only Equals, GetHashCode, Name and ToString read this. The three Draw methods never do.
+        /// </summary>
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// The constructor takes no arguments and sets no delegate. Every member starts out
+        /// answered by the behaviour.
+        /// </summary>
+        public StubScrollBarStyle()
+        {
+            this.InitializeStub();
+        }
+
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+
+        /// <summary>
+        /// CallBase is not checked here. Without a delegate, the call always goes to VoidResult on
+        /// the instance behaviour.
+        /// </summary>
+        public override void DrawArrowButton(object context, global::NationalInstruments.UI.ScrollBarButtonDrawArgs args)
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarButtonDrawArgs>(this.DrawArrowButton);
+                 // The observer sees the context and args before any delegate runs.
+                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+            }
+            var ___fakeDel = this.DrawArrowButtonObjectScrollBarButtonDrawArgs;
+            if (___fakeDel != null)
+            {
+                // The return is needed so that a handled call does not also reach the behaviour.
+                ___fakeDel(context, args);
+                return;
+            }
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawArrowButton");
+        }
+
+        /// <summary>
+        /// This follows the same dispatch as DrawArrowButton. Without a delegate, the call always
+        /// goes to the behaviour and never to the base class.
+        /// </summary>
+        public override void DrawThumb(object context, global::NationalInstruments.UI.ScrollBarDrawArgs args)
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawThumb);
+                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+            }
+            var ___fakeDel = this.DrawThumbObjectScrollBarDrawArgs;
+            if (___fakeDel != null)
+            {
+                ___fakeDel(context, args);
+                return;
+            }
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawThumb");
+        }
+
+        /// <summary>
+        /// This follows the same dispatch as DrawThumb. The key passed to VoidResult is
+        /// "DrawTrack".
+        /// </summary>
+        public override void DrawTrack(object context, global::NationalInstruments.UI.ScrollBarDrawArgs args)
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawTrack);
+                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+            }
+            var ___fakeDel = this.DrawTrackObjectScrollBarDrawArgs;
+            if (___fakeDel != null)
+            {
+                ___fakeDel(context, args);
+                return;
+            }
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawTrack");
+        }
+
+        /// <summary>
+        /// Replacing Equals without also setting GetHashCode01 lets two equal stubs give different
+        /// hash codes.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean>(this.Equals);
+                // Equals, GetHashCode, Name and ToString are reported against EnumObject, where
+                // these overrides are declared.
+                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel, obj);
+            }
+            var ___fakeDel = this.EqualsObject;
+            if (___fakeDel != null)
+                return ___fakeDel(obj);
+            // When CallBase is true, EnumObject's Equals decides, and the behaviour is skipped.
+            if (this.___callBase)
+                return base.Equals(obj);
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (bool)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, bool>(this, "Equals");
+        }
+
+        /// <summary>
+        /// This follows the same order as Equals: observer, delegate, CallBase, behaviour.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>(this.GetHashCode);
+                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+            }
+            var ___fakeDel = this.GetHashCode01;
+            if (___fakeDel != null)
+                return ___fakeDel();
+            if (this.___callBase)
+                return base.GetHashCode();
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            // The result is cast to int. A behaviour that returns anything else makes the cast
+            // throw.
+            return (int)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, int>(this, "GetHashCode");
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            set { this.___instanceBehavior = value; }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            set { this.___instanceObserver = value; }
+        }
+
+        /// <summary>
+        /// Only the getter is stubbed. NameGet replaces it.
+        /// </summary>
+        public override string Name
+        {
+            get 
+            {
+                var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (___inst != null)
+                {
+                    // A property getter cannot be written as a method group, so BindProperty
+                    // builds the delegate for the observer.
+                    var ___observerDel = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                     ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                }
+                var ___fakeDel = this.NameGet;
+                if (___fakeDel != null)
+                    return ___fakeDel();
+                if (this.___callBase)
+                    return base.Name;
+
+                var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                // The behaviour key is the getter's CLR name, "get_Name", not "Name".
+                return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "get_Name");
+            }
+        }
+
+        /// <summary>
+        /// With no delegate and CallBase false, the behaviour supplies the text.
+        /// </summary>
+        public override string ToString()
+        {
+            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (___inst != null)
+            {
+                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+            }
+            var ___fakeDel = this.ToString01;
+            if (___fakeDel != null)
+                return ___fakeDel();
+            if (this.___callBase)
+                return base.ToString();
+
+            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "ToString");
+        }
+
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace SolreZo
+{
+    public partial class App : Application
+    {
+    }
+}
