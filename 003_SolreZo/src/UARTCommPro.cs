@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.IO.Ports;
+using WindowsFormsApplication1;
 
 namespace SolreZo
 {
@@ -259,9 +260,9 @@ namespace SolreZo
                         if (crc == revcrc)
                         {
 
-                            ttRSComStruct.ID = ReceiveBuf[4];
-                            ttRSComStruct.ID <<= 8;
-                            ttRSComStruct.ID += ReceiveBuf[5];
+                            ttRSComStruct.DevADD = ReceiveBuf[4];
+                            ttRSComStruct.DevADD <<= 8;
+                            ttRSComStruct.DevADD += ReceiveBuf[5];
                             ttRSComStruct.CMD = ReceiveBuf[6];
                             ttRSComStruct.Para = ReceiveBuf[7];
                             ttRSComStruct.RecLength = ReceiveBuf[8];
@@ -270,9 +271,9 @@ namespace SolreZo
                             // RecLength comes from the reply, so it is bounded by both the
                             // received data and RecDada before copying. Otherwise nothing is
                             // copied and 0 is returned.
-                            if ((int)ttRSComStruct.RecLength <= readlen - 10 && (int)ttRSComStruct.RecLength <= ttRSComStruct.RecDada.Length)
+                            if ((int)ttRSComStruct.RecLength <= readlen - 10 && (int)ttRSComStruct.RecLength <= ttRSComStruct.Rxdata.Length)
                             {
-                                System.Array.Copy(ReceiveBuf, 10, ttRSComStruct.RecDada, 0, (int)ttRSComStruct.RecLength);
+                                System.Array.Copy(ReceiveBuf, 10, ttRSComStruct.Rxdata, 0, (int)ttRSComStruct.RecLength);
                             }
                             else
                             {
