@@ -16,17 +16,14 @@ using System.Xml.Serialization;
 namespace NationalInstruments.Restricted.Fakes
 {
     /// <summary>Fakes shim type for <see cref="T:NationalInstruments.Restricted.DigitalWaveformGraphManager" /></summary>
-    [ShimClass(typeof(DigitalWaveformGraphManager))]
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("DigitalWaveformGraphManager 的填充码")]
-    public class ShimDigitalWaveformGraphManager : ShimBase<DigitalWaveformGraphManager>
+    public partial class ShimDigitalWaveformGraphManager : ShimBase<DigitalWaveformGraphManager>
     {
         /// <summary>
         /// Setters here install a detour for every DigitalWaveformGraphManager instance, not one
         /// object. A delegate stays active only while a ShimsContext is open, and all of them are
         /// dropped when that context is disposed.
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             public static FakesDelegates.Func<DigitalWaveformGraphManager, bool> ShowGroupLinesGet
             {

@@ -389,16 +389,6 @@ namespace NationalInstruments.Restricted.Fakes {
 			}
 		
 
-			/// <summary>GraphManager.SetCursor() 的存根</summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Restricted.GraphManager> SetCursor {
-			    // SetCursor is overloaded. This entry is the parameterless, non-public one.
-			    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetCursor", 36)]
-			    set {
-			        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Restricted.GraphManager), null, "SetCursor", typeof(void));
-			    }
-			}
-		
-
 			/// <summary>GraphManager.SetCursor(Windows.Forms.Cursor cursor, bool recordPrevious) 的存根</summary>
 			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Restricted.GraphManager, global::System.Windows.Forms.Cursor, bool> SetCursorCursorBoolean {
 			    // Overload taking a Cursor and a bool. The flag is 36 because it is non-public,

@@ -15,7 +15,7 @@ namespace NationalInstruments.Restricted.Fakes {
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("ControlElement 的填充码")]
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(NationalInstruments.Restricted.ControlElement))]
-    public class ShimControlElement : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<ControlElement> {
+    public partial class ShimControlElement : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<ControlElement> {
         /// <summary>
         /// Each shim object is tied to one ControlElement. Every instance setter below registers
         /// its detour for that object only.

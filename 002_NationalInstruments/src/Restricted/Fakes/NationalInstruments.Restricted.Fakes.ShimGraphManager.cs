@@ -1,14 +1,11 @@
 namespace NationalInstruments.Restricted.Fakes
 {
     /// <summary>Fakes 程序集 NationalInstruments.UI 中类型NationalInstruments.Restricted.GraphManager的Shim</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("GraphManager 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::NationalInstruments.Restricted.GraphManager))]
-    public class ShimGraphManager : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.Restricted.GraphManager>
+    public partial class ShimGraphManager : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.Restricted.GraphManager>
     {
         
         /// <summary>NationalInstruments.Restricted.GraphManager 的所有实例的 Soft shim</summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             /// <summary> NationalInstruments.Restricted.GraphManager 的所有实例的方法填充码</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager> SetInteractionModeDefaultInternal

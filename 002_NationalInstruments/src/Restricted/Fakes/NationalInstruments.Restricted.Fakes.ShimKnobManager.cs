@@ -173,7 +173,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         /// <param name="target">The instance of the type to be given external data storage.</param>
         /// <returns>A self reference, to allow method chaining.</returns>
-        public ShimKnobManager Bind(global::NationalInstruments.IDivisionDataProvider target)
+        public ShimKnobManager Bind(global::NationalInstruments.Restricted.IDivisionDataProvider target)
         {
             // Rejecting null here reports the failure against "target" before the runtime is
             // involved.
@@ -181,7 +181,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The third type argument picks which interface of KnobManager is bound. Each overload
             // covers exactly one interface, so binding several interfaces takes one call per
             // interface.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.IDivisionDataProvider>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.Restricted.IDivisionDataProvider>(this, target);
             // Returning this lets several Bind calls be chained on one shim.
             return this;
         }
@@ -249,10 +249,10 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         /// <param name="target">The instance of the type to be given external data storage.</param>
         /// <returns>A self reference, to allow method chaining.</returns>
-        public ShimKnobManager Bind(global::NationalInstruments.IGraphicsCreationService target)
+        public ShimKnobManager Bind(global::NationalInstruments.Restricted.IGraphicsCreationService target)
         {
             if (target == null) throw new System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.IGraphicsCreationService>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.Restricted.IGraphicsCreationService>(this, target);
             return this;
         }
         
@@ -263,10 +263,10 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         /// <param name="target">The instance of the type to be given external data storage.</param>
         /// <returns>A self reference, to allow method chaining.</returns>
-        public ShimKnobManager Bind(global::NationalInstruments.INotifyContextChanged target)
+        public ShimKnobManager Bind(global::NationalInstruments.Restricted.INotifyContextChanged target)
         {
             if (target == null) throw new System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.INotifyContextChanged>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.Restricted.INotifyContextChanged>(this, target);
             return this;
         }
         
@@ -277,10 +277,10 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         /// <param name="target">The instance of the type to be given external data storage.</param>
         /// <returns>A self reference, to allow method chaining.</returns>
-        public ShimKnobManager Bind(global::NationalInstruments.INumericScaleEditRange target)
+        public ShimKnobManager Bind(global::NationalInstruments.Restricted.INumericScaleEditRange target)
         {
             if (target == null) throw new System.ArgumentNullException("target");
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.INumericScaleEditRange>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.KnobManager, ShimKnobManager, global::NationalInstruments.Restricted.INumericScaleEditRange>(this, target);
             return this;
         }
         

@@ -16,7 +16,7 @@ namespace NationalInstruments.Restricted.Fakes {
     [DebuggerNonUserCode()]
     [DebuggerDisplay("XYGraphManager 的填充码")]
     [ShimClass(typeof(XYGraphManager))]
-    public class ShimXYGraphManager : ShimBase<XYGraphManager> {
+    public partial class ShimXYGraphManager : ShimBase<XYGraphManager> {
         
         public FakesDelegates.Action<ControlElementDrawEventHandler> BeforeDrawCursorAddControlElementDrawEventHandler {
             // 20 combines the reflection flags Instance (4) and Public (16). It has to agree with

@@ -9,7 +9,7 @@ namespace NationalInstruments.Restricted.Fakes {
     using System.Windows.Forms;
     
     
-    public partial class ShimControlElement : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.UI.ControlElement> {
+    public partial class ShimControlElement : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.Restricted.ControlElement> {
         
         /// <summary>
         /// Every property here is write-only. Assigning a delegate redirects one member of
@@ -22,8 +22,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Uncurrify turns the receiver-less test delegate into one whose first parameter
                 // is the ControlElement, the shape the runtime calls. The element argument is
                 // discarded before value runs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.EventArgs> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, EventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.EventArgs> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, EventArgs>(value);
                 // The target is matched by name, return type and parameter types together. If the
                 // real OnManagerChanged signature changes, these typeof arguments must change with
                 // it. The NonPublic call is used because the targeted member is not public.
@@ -35,12 +35,12 @@ namespace NationalInstruments.Restricted.Fakes {
         /// The delegate sees the same ControlElementManagerChangingEventArgs object the caller
         /// passed in, so any changes it makes to that object are visible to the caller afterwards.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.UI.ControlElementManagerChangingEventArgs> OnManagerChangingControlElementManagerChangingEventArgs {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementManagerChangingEventArgs> OnManagerChangingControlElementManagerChangingEventArgs {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnManagerChanging", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementManagerChangingEventArgs> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementManagerChangingEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnManagerChanging", typeof(void), typeof(global::NationalInstruments.UI.ControlElementManagerChangingEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementManagerChangingEventArgs> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementManagerChangingEventArgs>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnManagerChanging", typeof(void), typeof(global::NationalInstruments.Restricted.ControlElementManagerChangingEventArgs));
             }
         }
         
@@ -52,20 +52,20 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPropertyChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.ComponentModel.PropertyChangedEventArgs> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, PropertyChangedEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.ComponentModel.PropertyChangedEventArgs> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, PropertyChangedEventArgs>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
             }
         }
         
-        public FakesDelegates.Action<global::NationalInstruments.Refactoring.PropertyKey> OnPropertyChangedPropertyKey {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.PropertyKey> OnPropertyChangedPropertyKey {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPropertyChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.Refactoring.PropertyKey> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.Refactoring.PropertyKey>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.PropertyKey> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.PropertyKey>(value);
                 // typeof(PropertyKey) selects the key-based overload rather than the
                 // PropertyChangedEventArgs one above.
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnPropertyChanged", typeof(void), typeof(global::NationalInstruments.Refactoring.PropertyKey));
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnPropertyChanged", typeof(void), typeof(global::NationalInstruments.Restricted.PropertyKey));
             }
         }
         
@@ -76,8 +76,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action OnVisibleChanged {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnVisibleChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "OnVisibleChanged", typeof(void));
             }
         }
@@ -86,22 +86,22 @@ namespace NationalInstruments.Restricted.Fakes {
         /// Only the getter is redirected. Nothing here writes the element's own owner state, so the
         /// delegate's result is what Owner reads as for this instance.
         /// </summary>
-        public FakesDelegates.Func<global::NationalInstruments.UI.ControlBroker> OwnerGet {
+        public FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> OwnerGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Owner", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlBroker> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlBroker>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlBroker> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlBroker>(value);
                 // For a Func shim the last typeof is the return type, and no parameter types
                 // follow.
-                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Owner", typeof(global::NationalInstruments.UI.ControlBroker));
+                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Owner", typeof(global::NationalInstruments.Restricted.ControlBroker));
             }
         }
         
         public FakesDelegates.Action<global::System.Windows.Forms.PaintEventArgs> PaintPaintEventArgs {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Paint", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::System.Windows.Forms.PaintEventArgs> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::System.Windows.Forms.PaintEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::System.Windows.Forms.PaintEventArgs> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::System.Windows.Forms.PaintEventArgs>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "Paint", typeof(void), typeof(global::System.Windows.Forms.PaintEventArgs));
             }
         }
@@ -110,12 +110,12 @@ namespace NationalInstruments.Restricted.Fakes {
         /// Whatever the delegate returns, including null, is what Parent reads as for this
         /// instance.
         /// </summary>
-        public FakesDelegates.Func<global::NationalInstruments.UI.ControlElement> ParentGet {
+        public FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> ParentGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Parent", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElement> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElement>(value);
-                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Parent", typeof(global::NationalInstruments.UI.ControlElement));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElement> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElement>(value);
+                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Parent", typeof(global::NationalInstruments.Restricted.ControlElement));
             }
         }
         
@@ -123,21 +123,21 @@ namespace NationalInstruments.Restricted.Fakes {
         /// PostDraw and PostDrawWithLayout are separate members with the same parameter type.
         /// Shimming one leaves the other untouched.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgsInternal> PostDrawComponentDrawArgsInternal {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> PostDrawComponentDrawArgsInternal {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PostDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PostDraw", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgsInternal));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PostDraw", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
-        public FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgsInternal> PostDrawWithLayoutComponentDrawArgsInternal {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> PostDrawWithLayoutComponentDrawArgsInternal {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PostDrawWithLayout", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PostDrawWithLayout", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgsInternal));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PostDrawWithLayout", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -145,12 +145,12 @@ namespace NationalInstruments.Restricted.Fakes {
         /// The bool the delegate returns becomes PreDraw's result, so the test decides it directly.
         /// The bool return type is part of the match and must stay in step with the real method.
         /// </summary>
-        public FakesDelegates.Func<global::NationalInstruments.UI.ComponentDrawArgsInternal, bool> PreDrawComponentDrawArgsInternal {
+        public FakesDelegates.Func<global::NationalInstruments.Restricted.ComponentDrawArgsInternal, bool> PreDrawComponentDrawArgsInternal {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PreDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal, bool>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PreDraw", typeof(bool), typeof(global::NationalInstruments.UI.ComponentDrawArgsInternal));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal, bool>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PreDraw", typeof(bool), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -158,12 +158,12 @@ namespace NationalInstruments.Restricted.Fakes {
         /// Unlike PreDraw, PreDrawWithLayout returns nothing, so its shim is an Action rather than
         /// a Func.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgsInternal> PreDrawWithLayoutComponentDrawArgsInternal {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> PreDrawWithLayoutComponentDrawArgsInternal {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PreDrawWithLayout", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ComponentDrawArgsInternal>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PreDrawWithLayout", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgsInternal));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "PreDrawWithLayout", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -174,8 +174,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<PropertyChangedEventHandler> PropertyChangedAddPropertyChangedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_PropertyChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.ComponentModel.PropertyChangedEventHandler> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, PropertyChangedEventHandler>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.ComponentModel.PropertyChangedEventHandler> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, PropertyChangedEventHandler>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
             }
         }
@@ -187,8 +187,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<PropertyChangedEventHandler> PropertyChangedRemovePropertyChangedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_PropertyChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.ComponentModel.PropertyChangedEventHandler> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, PropertyChangedEventHandler>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.ComponentModel.PropertyChangedEventHandler> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, PropertyChangedEventHandler>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
             }
         }
@@ -200,8 +200,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action RaiseAppearanceChanged {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseAppearanceChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "RaiseAppearanceChanged", typeof(void));
             }
         }
@@ -213,8 +213,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<global::System.Drawing.Rectangle> RaiseAppearanceChangedRectangle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseAppearanceChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.Drawing.Rectangle> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::System.Drawing.Rectangle>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.Drawing.Rectangle> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::System.Drawing.Rectangle>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "RaiseAppearanceChanged", typeof(void), typeof(global::System.Drawing.Rectangle));
             }
         }
@@ -222,8 +222,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<bool> RaiseLayoutChangedBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RaiseLayoutChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, bool>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "RaiseLayoutChanged", typeof(void), typeof(bool));
             }
         }
@@ -235,8 +235,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<object, Delegate> RemoveEventHandlerObjectDelegate {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveEventHandler", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, object, System.Delegate> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, object, Delegate>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, object, System.Delegate> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, object, Delegate>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "RemoveEventHandler", typeof(void), typeof(object), typeof(System.Delegate));
             }
         }
@@ -245,20 +245,20 @@ namespace NationalInstruments.Restricted.Fakes {
         /// The collection argument is passed through as given, so the delegate sees the same
         /// ControlElementCollection instance the caller supplied.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.UI.ControlElementCollection> ResetChildrenBoundsControlElementCollection {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection> ResetChildrenBoundsControlElementCollection {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetChildrenBounds", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementCollection> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementCollection>(value);
-                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "ResetChildrenBounds", typeof(void), typeof(global::NationalInstruments.UI.ControlElementCollection));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementCollection> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementCollection>(value);
+                ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "ResetChildrenBounds", typeof(void), typeof(global::NationalInstruments.Restricted.ControlElementCollection));
             }
         }
         
         public FakesDelegates.Action ResetDisabledEvents {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetDisabledEvents", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "ResetDisabledEvents", typeof(void));
             }
         }
@@ -270,8 +270,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<object> ResetValueObject {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetValue", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, object> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, object> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, object>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "ResetValue", typeof(void), typeof(object));
             }
         }
@@ -282,8 +282,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<global::System.Drawing.Rectangle> SetBoundsRectangle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetBounds", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, System.Drawing.Rectangle> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::System.Drawing.Rectangle>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, System.Drawing.Rectangle> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::System.Drawing.Rectangle>(value);
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "SetBounds", typeof(void), typeof(global::System.Drawing.Rectangle));
             }
         }
@@ -292,23 +292,23 @@ namespace NationalInstruments.Restricted.Fakes {
         /// SetManager has two overloads, (ControlManager) and (ControlManager, bool). This property
         /// replaces the one-argument form only.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.UI.ControlManager> SetManagerControlManager {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ControlManager> SetManagerControlManager {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetManager", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlManager> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlManager>(value);
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "SetManager", typeof(void), typeof(global::NationalInstruments.UI.ControlManager));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlManager> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlManager>(value);
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "SetManager", typeof(void), typeof(global::NationalInstruments.Restricted.ControlManager));
             }
         }
         
-        public FakesDelegates.Action<global::NationalInstruments.UI.ControlManager, bool> SetManagerControlManagerBoolean {
+        public FakesDelegates.Action<global::NationalInstruments.Restricted.ControlManager, bool> SetManagerControlManagerBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetManager", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlManager, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlManager, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlManager, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlManager, bool>(value);
                 // The extra typeof(bool) selects the two-argument SetManager. A call to the
                 // one-argument form is not affected by this shim.
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "SetManager", typeof(void), typeof(global::NationalInstruments.UI.ControlManager), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "SetManager", typeof(void), typeof(global::NationalInstruments.Restricted.ControlManager), typeof(bool));
             }
         }
         
@@ -318,8 +318,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Func<object, bool> ShouldSerializeValueObject {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeValue", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, object, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, object, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, object, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, object, bool>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "ShouldSerializeValue", typeof(bool), typeof(object));
             }
         }
@@ -333,7 +333,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // value is handed to the runtime as it is, because a parameterless static Action
                 // already has the shape it calls.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::NationalInstruments.UI.ControlElement), ".cctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::NationalInstruments.Restricted.ControlElement), ".cctor", typeof(void));
             }
         }
         
@@ -344,8 +344,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Func<object> TagGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tag", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, object> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, object> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, object>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Tag", typeof(object));
             }
         }
@@ -357,8 +357,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<object> TagSetObject {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tag", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, object> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, object> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, object>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "set_Tag", typeof(void), typeof(object));
             }
         }
@@ -370,8 +370,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Func<bool> VisibleGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Visible", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ControlElement, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, bool>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "get_Visible", typeof(bool));
             }
         }
@@ -383,8 +383,8 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<bool> VisibleSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Visible", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, bool> 
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, bool> 
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, bool>(value);
                 ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "set_Visible", typeof(void), typeof(bool));
             }
         }
@@ -399,8 +399,8 @@ namespace NationalInstruments.Restricted.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, ComponentDrawArgsInternal, Rectangle>
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, ComponentDrawArgsInternal, Rectangle>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, ComponentDrawArgsInternal, Rectangle>
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, ComponentDrawArgsInternal, Rectangle>(value);
                 // The lookup uses the literal name a plus these two parameter types. Both must
                 // match the real member exactly or the shim does not bind.
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "a", typeof(void), typeof(ComponentDrawArgsInternal), typeof(global::System.Drawing.Rectangle));
@@ -412,8 +412,8 @@ namespace NationalInstruments.Restricted.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, ComponentDrawArgsInternal, Rectangle, bool>
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, ComponentDrawArgsInternal, Rectangle, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, ComponentDrawArgsInternal, Rectangle, bool>
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, ComponentDrawArgsInternal, Rectangle, bool>(value);
                 // The trailing typeof(bool) is all that separates this overload from the
                 // two-argument one above.
                 ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "a", typeof(void), typeof(ComponentDrawArgsInternal), typeof(Rectangle), typeof(bool));
@@ -425,10 +425,10 @@ namespace NationalInstruments.Restricted.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementDrawEventArgs>
-                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.UI.ControlElement, global::NationalInstruments.UI.ControlElementDrawEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>
+                        ShimDelegate = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElement, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
                 // A single ControlElementDrawEventArgs parameter selects the third overload of a.
-                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "a", typeof(void), typeof(global::NationalInstruments.UI.ControlElementDrawEventArgs));
+                ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(ControlElement), Instance, "a", typeof(void), typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs));
             }
         }
     }

@@ -1,4 +1,5 @@
 namespace NationalInstruments.Restricted.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;

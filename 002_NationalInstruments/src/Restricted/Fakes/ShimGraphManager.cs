@@ -14,7 +14,7 @@ namespace NationalInstruments.Restricted.Fakes
     [ShimClassAttribute(typeof(global::NationalInstruments.Restricted.GraphManager))]
     [DebuggerDisplayAttribute("GraphManager 的填充码")]
     [DebuggerNonUserCodeAttribute]
-    public class ShimGraphManager :  ShimBase<global::NationalInstruments.Restricted.GraphManager>
+    public partial class ShimGraphManager :  ShimBase<global::NationalInstruments.Restricted.GraphManager>
     {
         
         /// <summary>

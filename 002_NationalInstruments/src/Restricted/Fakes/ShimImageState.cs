@@ -61,7 +61,7 @@ namespace NationalInstruments.Restricted.Fakes {
         }
         
         // NationalInstruments.Restricted.ImageState.Save(System.Object, NationalInstruments.UI.ImageStateManagementArgs, NationalInstruments.UI.Restricted.StateManagementBroker) 的填充码设置器
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.UI.Restricted.StateManagementBroker, string> SaveObjectImageStateManagementArgsStateManagementBroker {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.Restricted.StateManagementBroker, string> SaveObjectImageStateManagementArgsStateManagementBroker {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 24)]
             set {
                 // The replacement gets the object, args and broker unchanged. The string it
@@ -69,7 +69,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(ImageState), "Save", typeof(string), new Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.UI.ImageStateManagementArgs),
-                            typeof(global::NationalInstruments.UI.Restricted.StateManagementBroker)});
+                            typeof(global::NationalInstruments.Restricted.StateManagementBroker)});
             }
         }
         
@@ -86,19 +86,19 @@ namespace NationalInstruments.Restricted.Fakes {
         }
         
         // NationalInstruments.Restricted.ImageState.a(NationalInstruments.UI.ImageStateManagementArgs, NationalInstruments.UI.Restricted.StateManagementBroker) 的填充码设置器
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.UI.Restricted.StateManagementBroker, string> InternalMethodImageStateManagementArgsStateManagementBroker {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.Restricted.StateManagementBroker, string> InternalMethodImageStateManagementArgsStateManagementBroker {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 40)]
             set {
                 // Same name as the other overloads. The two-parameter list is what distinguishes
                 // this one.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(ImageState), "a", typeof(string), new Type[] {
                             typeof(global::NationalInstruments.UI.ImageStateManagementArgs),
-                            typeof(global::NationalInstruments.UI.Restricted.StateManagementBroker)});
+                            typeof(global::NationalInstruments.Restricted.StateManagementBroker)});
             }
         }
         
         // NationalInstruments.Restricted.ImageState.a(System.Object, NationalInstruments.UI.ImageStateManagementArgs, NationalInstruments.UI.Restricted.StateManagementBroker) 的填充码设置器
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.UI.Restricted.StateManagementBroker, bool> InternalMethodObjectImageStateManagementArgsStateManagementBroker {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.ImageStateManagementArgs, global::NationalInstruments.Restricted.StateManagementBroker, bool> InternalMethodObjectImageStateManagementArgsStateManagementBroker {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 40)]
             set {
                 // This overload returns bool, unlike the other two. The return type given here
@@ -106,7 +106,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(ImageState), "a", typeof(bool), new Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.UI.ImageStateManagementArgs),
-                            typeof(global::NationalInstruments.UI.Restricted.StateManagementBroker)});
+                            typeof(global::NationalInstruments.Restricted.StateManagementBroker)});
             }
         }
     }

@@ -750,7 +750,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         /// <param name="target">要绑定的目标</param>
         /// <returns>shim 类。</returns>
-        public ShimLegendManager Bind(global::NationalInstruments.UI.IGraphicsCreationService target)
+        public ShimLegendManager Bind(global::NationalInstruments.Restricted.IGraphicsCreationService target)
         {
             // The check comes first so a missing target fails with the parameter name target
             // rather than somewhere inside the binding runtime.
@@ -761,7 +761,7 @@ namespace NationalInstruments.Restricted.Fakes
 
             // Members of IGraphicsCreationService called on this shim's instance are served by
             // target.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.LegendManager, ShimLegendManager, global::NationalInstruments.UI.IGraphicsCreationService>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.LegendManager, ShimLegendManager, global::NationalInstruments.Restricted.IGraphicsCreationService>(this, target);
             // Returning this lets binds chain, for example shim.Bind(services).Bind(disposable).
             return this;
         }

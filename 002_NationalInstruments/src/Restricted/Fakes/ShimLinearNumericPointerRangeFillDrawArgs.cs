@@ -59,7 +59,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>
         /// Partially binds a shim instance to an underlying instance.
         /// </summary>
-        public ShimLinearNumericPointerRangeFillDrawArgs Bind(NationalInstruments.UI.ILinearRangeFillDrawInfo target)
+        public ShimLinearNumericPointerRangeFillDrawArgs Bind(NationalInstruments.Restricted.ILinearRangeFillDrawInfo target)
         {
             // The null check runs before any binding, so a null target throws and leaves the shim
             // unchanged.
@@ -71,7 +71,7 @@ namespace NationalInstruments.Restricted.Fakes
             // the matching member of target. It is partial: members outside that interface keep
             // their own shims or the type's behavior. The generic arguments must name the shimmed
             // type, this shim type and the interface, in that order.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.LinearNumericPointerRangeFillDrawArgs, ShimLinearNumericPointerRangeFillDrawArgs, NationalInstruments.UI.ILinearRangeFillDrawInfo>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.LinearNumericPointerRangeFillDrawArgs, ShimLinearNumericPointerRangeFillDrawArgs, NationalInstruments.Restricted.ILinearRangeFillDrawInfo>(this, target);
             // Returning this lets a test chain Bind with further property settings on the same
             // shim.
             return this;

@@ -226,7 +226,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<NationalInstruments.UI.MeterStyle> MeterStyleSetMeterStyle {
             [ShimMethod("set_MeterStyle", 20)]
             set {
-                FakesDelegates.Action<MeterManager, MeterStyle> shimSetMethod = value.Uncurrify();
+                FakesDelegates.Action<MeterManager, MeterStyle> shimSetMethod = value.Uncurrify<MeterManager, MeterStyle>();
                 Type type = typeof(MeterManager);
                 MeterManager instance = base.Instance;
                 string methodName = "set_MeterStyle";

@@ -205,7 +205,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // Dispose(bool) is non-public. Both typeof(bool) and SetShimNonPublicInstance are
                 // needed to select it rather than the parameterless public Dispose.
-                FakesDelegates.Action<NotifyContextChanged, bool> shimSetMethod = value.Uncurrify();
+                FakesDelegates.Action<NotifyContextChanged, bool> shimSetMethod = value.Uncurrify<NotifyContextChanged, bool>();
                 Type type = typeof(NotifyContextChanged);
                 NotifyContextChanged instance = base.Instance;
                 string methodName = "Dispose";
@@ -256,7 +256,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The target is looked up by the literal name in methodName together with the
                 // two-entry parameter list. The attribute's name, this string and the type array
                 // must all stay identical to the target's signature.
-                FakesDelegates.Action<NotifyContextChanged, object, EventArgs> shimSetMethod = value.Uncurrify();
+                FakesDelegates.Action<NotifyContextChanged, object, EventArgs> shimSetMethod = value.Uncurrify<NotifyContextChanged, object, EventArgs>();
                 Type type = typeof(NotifyContextChanged);
                 NotifyContextChanged instance = base.Instance;
                 string methodName = "a";

@@ -59,7 +59,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>
         ///Creates a shim that will use a given function as an implementation of the <see cref="global::NationalInstruments.Restricted.ThermometerManager"/> type
         ///</summary>
-        public ShimThermometerManager Bind(global::NationalInstruments.Design.IDivisionDataProvider target)
+        public ShimThermometerManager Bind(global::NationalInstruments.Restricted.IDivisionDataProvider target)
         {
             // The null check runs before ShimRuntime.Bind. A missing target therefore fails here
             // with an ArgumentNullException naming "target", before anything is bound. Every Bind
@@ -71,7 +71,7 @@ namespace NationalInstruments.Restricted.Fakes
             // This routes this instance's IDivisionDataProvider members to the matching members of
             // target. The type arguments name the shimmed type, this shim type and the interface,
             // in that order.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.ThermometerManager, ShimThermometerManager, global::NationalInstruments.Design.IDivisionDataProvider>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.ThermometerManager, ShimThermometerManager, global::NationalInstruments.Restricted.IDivisionDataProvider>(this, target);
             // Returning this lets a test chain several Bind calls, one per interface, on the same
             // shim.
             return this;
@@ -106,13 +106,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>
         ///Creates a shim that will use a given function as an implementation of the <see cref="global::NationalInstruments.Restricted.ThermometerManager"/> type
         ///</summary>
-        public ShimThermometerManager Bind(global::NationalInstruments.UI.INumericScaleEditRange target)
+        public ShimThermometerManager Bind(global::NationalInstruments.Restricted.INumericScaleEditRange target)
         {
             if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.ThermometerManager, ShimThermometerManager, global::NationalInstruments.UI.INumericScaleEditRange>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.ThermometerManager, ShimThermometerManager, global::NationalInstruments.Restricted.INumericScaleEditRange>(this, target);
             return this;
         }
 
@@ -174,7 +174,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>
         ///Sets the static implementation of the .ctor method for <see cref="global::NationalInstruments.Restricted.ThermometerManager"/> type.
         ///</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ThermometerManager, global::NationalInstruments.UI.ControlBroker> ConstructorControlBroker
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ThermometerManager, global::NationalInstruments.Restricted.ControlBroker> ConstructorControlBroker
         {
             // The constructor shim is static because no instance exists before the constructor
             // runs. The delegate receives the object being built as its first argument and the
@@ -185,7 +185,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // A null instance applies the shim to every ThermometerManager constructed while
                 // it is in force. The one-element Type array selects the ControlBroker overload
                 // and must list the same parameters as the delegate after the instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.Restricted.ThermometerManager), null, ".ctor", typeof(void), new Type[]{typeof(global::NationalInstruments.UI.ControlBroker)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.Restricted.ThermometerManager), null, ".ctor", typeof(void), new Type[]{typeof(global::NationalInstruments.Restricted.ControlBroker)});
             }
         }
 

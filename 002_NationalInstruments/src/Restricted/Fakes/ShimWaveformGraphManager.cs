@@ -49,7 +49,7 @@ namespace NationalInstruments.Restricted.Fakes
         }
         
         /// <summary>绑定形参类型是 IGraphEditRange 的类</summary>
-        public ShimWaveformGraphManager Bind(global::NationalInstruments.UI.IGraphEditRange target)
+        public ShimWaveformGraphManager Bind(global::NationalInstruments.Restricted.IGraphEditRange target)
         {
             // A null target is rejected before the runtime is touched, so a failed call leaves the
             // shim as it was.
@@ -60,19 +60,19 @@ namespace NationalInstruments.Restricted.Fakes
             // The third type argument fixes which interface is bound. The wrapped object's
             // IGraphEditRange members are routed to target's implementation of that interface, and
             // members of other interfaces are not affected by this call.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.WaveformGraphManager, ShimWaveformGraphManager, global::NationalInstruments.UI.IGraphEditRange>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.WaveformGraphManager, ShimWaveformGraphManager, global::NationalInstruments.Restricted.IGraphEditRange>(this, target);
             // Returning the shim lets Bind calls for several interfaces be chained on one object.
             return this;
         }
         
         /// <summary>绑定形参类型是 IGraphicsCreationService 的类</summary>
-        public ShimWaveformGraphManager Bind(global::NationalInstruments.UI.IGraphicsCreationService target)
+        public ShimWaveformGraphManager Bind(global::NationalInstruments.Restricted.IGraphicsCreationService target)
         {
             if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.WaveformGraphManager, ShimWaveformGraphManager, global::NationalInstruments.UI.IGraphicsCreationService>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.WaveformGraphManager, ShimWaveformGraphManager, global::NationalInstruments.Restricted.IGraphicsCreationService>(this, target);
             return this;
         }
         

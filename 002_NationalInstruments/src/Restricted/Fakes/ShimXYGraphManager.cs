@@ -6,9 +6,6 @@ namespace NationalInstruments.Restricted.Fakes {
     
     
     /// <summary>XYGraphManager 的填充码</summary>
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("XYGraphManager 的填充码")]
-    [ShimClass(typeof(XYGraphManager))]
     public partial class ShimXYGraphManager : ShimBase<XYGraphManager> {
         
         /// <summary>初始化 ShimXYGraphManager 类的新实例</summary>

@@ -37,39 +37,39 @@ namespace NationalInstruments.Restricted.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.EventArgs> BubbleLayoutChangedObjectEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> CanShowFocusGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> CanShowFocusSetBoolean;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElementCollection> ChildrenGet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElementCollection> ChildrenGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearData01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> ClipDrawingBoundsGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ControlElement> CopyToControlElement;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElementCollection> CreateChildrenCollection01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElement> CreateClone01;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ControlElement> CopyToControlElement;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElementCollection> CreateChildrenCollection01;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElement> CreateClone01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.ArrayList> CreateInteractionStackEntryForAllAxes01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> CreatePlotAreaManager01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> DesignModeGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> DisposeBoolean;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> DrawBackgroundComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> DrawBackgroundImageComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> DrawBorderComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> DrawFocusComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> DrawForegroundComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawBackgroundComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawBackgroundImageComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawBorderComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawFocusComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawForegroundComponentDrawArgsInternal;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action EndInit01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean, System.Boolean> EndUpdateBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> FontGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> FontSetFont;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> ForeColorGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ForeColorSetColor;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, NationalInstruments.UI.ControlElement> GetAncestorType;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, NationalInstruments.UI.ControlElement> GetErrorBandAtInt32Int32;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, NationalInstruments.UI.ControlElement> GetPlotAtInt32Int32;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, NationalInstruments.Restricted.ControlElement> GetAncestorType;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, NationalInstruments.Restricted.ControlElement> GetErrorBandAtInt32Int32;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32, NationalInstruments.Restricted.ControlElement> GetPlotAtInt32Int32;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> GetServiceType;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.PointF, System.Drawing.PointF, System.Drawing.Rectangle, System.Single> GetYMouseWheelPanFactorPointFPointFRectangle;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, NationalInstruments.UI.ControlElement> HitTestPoint;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, NationalInstruments.Restricted.ControlElement> HitTestPoint;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> InnerBoundsExternalGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> InnerBoundsExternalSetRectangle;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> InnerBoundsGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Boolean> IntersectsPoint;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> IsDirtyGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.AmbientValueRequestedEventArgs> OnAmbientValueRequestedAmbientValueRequestedEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.AmbientValueRequestedEventArgs> OnAmbientValueRequestedAmbientValueRequestedEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnChildLayoutChangedEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, System.ComponentModel.CollectionChangeEventArgs, System.Boolean> OnChildrenAddedObjectCollectionChangeEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.ComponentModel.CollectionChangeEventArgs> OnChildrenChangedObjectCollectionChangeEventArgs;
@@ -86,30 +86,30 @@ namespace NationalInstruments.Restricted.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> OnLayoutChangedBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs, System.Boolean> OnLayoutChangedEventArgsBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnManagerChangedEventArgs;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ControlElementManagerChangingEventArgs> OnManagerChangingControlElementManagerChangingEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ControlElementManagerChangingEventArgs> OnManagerChangingControlElementManagerChangingEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs> OnPlotAreaMouseDownObjectMouseEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.EventArgs> OnPlotAreaMouseHoverObjectEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs> OnPlotAreaMouseMoveObjectMouseEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs> OnPlotAreaMouseUpObjectMouseEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs> OnPlotAreaMouseWheelObjectMouseEventArgs;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, NationalInstruments.UI.PropertyChangedEventArgs> OnPlotPropertyChangedObjectPropertyChangedEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, NationalInstruments.Restricted.PropertyChangedEventArgs> OnPlotPropertyChangedObjectPropertyChangedEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.ComponentModel.CollectionChangeEventArgs> OnPlotsChangedObjectCollectionChangeEventArgs;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action OnVisibleChanged01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.EventArgs> OnYAxisMouseHoverObjectEventArgs;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs> OnYAxisMouseMoveObjectMouseEventArgs;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlBroker> OwnerGet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlBroker> OwnerGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Single, System.Single, NationalInstruments.UI.Action> PanXYInternalSingleSingleAction;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Single, System.Single> PanXYSingleSingle;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElement> ParentGet;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElement> ParentGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> PlotAreaColorGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> PlotAreaColorSetColor;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> PlotAreaManagerGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> PostDrawComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> PostDrawWithLayoutComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComponentDrawArgsInternal, System.Boolean> PreDrawComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgsInternal> PreDrawWithLayoutComponentDrawArgsInternal;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ControlElementCollection> ResetChildrenBoundsControlElementCollection;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> PostDrawComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> PostDrawWithLayoutComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ComponentDrawArgsInternal, System.Boolean> PreDrawComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ComponentDrawArgsInternal> PreDrawWithLayoutComponentDrawArgsInternal;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.Restricted.ControlElementCollection> ResetChildrenBoundsControlElementCollection;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> ResetValueObject;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetZoomPanInternal01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, System.Boolean> ShouldSerializeValueObject;
@@ -117,7 +117,7 @@ namespace NationalInstruments.Restricted.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> TagSetObject;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action UndoZoomPanInternal01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action UpdateEditRangeData01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.Double, NationalInstruments.UI.EditRangeValue, NationalInstruments.UI.XYAxisType, System.Int32> UpdateRangeStringDoubleEditRangeValueXYAxisTypeInt32;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.Double, NationalInstruments.Restricted.EditRangeValue, NationalInstruments.UI.XYAxisType, System.Int32> UpdateRangeStringDoubleEditRangeValueXYAxisTypeInt32;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> VisibleGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> VisibleSetBoolean;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle, System.Drawing.RectangleF, System.Boolean, NationalInstruments.UI.Action> ZoomXYInternalRectangleRectangleFBooleanAction;
@@ -141,7 +141,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// every delegate null and CallBase false. Such a call is therefore reported to the
         /// observer and then resolved by InstanceBehavior, never by the base member.
         /// </summary>
-        public StubDigitalWaveformGraphManager(NationalInstruments.UI.ControlBroker broker)
+        public StubDigitalWaveformGraphManager(NationalInstruments.Restricted.ControlBroker broker)
             : base(broker)
         {
             // This is the last step of construction. It does nothing, so the stub leaves the
@@ -162,8 +162,8 @@ namespace NationalInstruments.Restricted.Fakes
                     // which member was entered. The true argument selects the getter, and the
                     // observer records ControlElement as the declaring type rather than the stub
                     // type.
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "AlwaysDraw", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 // The field is copied into a local once, so the null check and the call use the
                 // same delegate even if a test reassigns the field in between.
@@ -380,8 +380,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.ControlManager), "BackColor", true, typeof(System.Drawing.Color));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(System.Drawing.Color));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed);
                 }
                 var stubBehavior = this.BackColorGet;
                 if (stubBehavior != null)
@@ -401,10 +401,10 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.ControlManager), "BackColor", false, typeof(System.Drawing.Color));
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(System.Drawing.Color));
                     // Unlike the getter, the setter passes the new value to the observer together
                     // with the bound delegate.
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed, value);
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed, value);
                 }
                 var stubBehavior = this.BackColorSetColor;
                 if (stubBehavior != null)
@@ -430,8 +430,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.ControlElement), "Border", true, typeof(NationalInstruments.UI.Border));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.Restricted.ControlElement), "Border", true, typeof(NationalInstruments.UI.Border));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.BorderGet;
                 if (stubBehavior != null)
@@ -447,8 +447,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.ControlElement), "Border", false, typeof(NationalInstruments.UI.Border));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.Restricted.ControlElement), "Border", false, typeof(NationalInstruments.UI.Border));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed, value);
                 }
                 var stubBehavior = this.BorderSetBorder;
                 if (stubBehavior != null)
@@ -472,8 +472,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlBaseManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlBaseManager), observed);
                 }
                 var stubBehavior = this.BoundsGet;
                 if (stubBehavior != null)
@@ -489,8 +489,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlBaseManager), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlBaseManager), observed, value);
                 }
                 var stubBehavior = this.BoundsSetRectangle;
                 if (stubBehavior != null)
@@ -531,8 +531,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "CanShowFocus", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.CanShowFocusGet;
                 if (stubBehavior != null)
@@ -548,8 +548,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "CanShowFocus", false, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed, value);
                 }
                 var stubBehavior = this.CanShowFocusSetBoolean;
                 if (stubBehavior != null)
@@ -569,15 +569,15 @@ namespace NationalInstruments.Restricted.Fakes
         /// Read-only and without a backing field. With nothing configured, the collection comes
         /// from CallBase or InstanceBehavior on every read.
         /// </summary>
-        public override NationalInstruments.UI.ControlElementCollection Children
+        public override NationalInstruments.Restricted.ControlElementCollection Children
         {
             get
             {
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElementCollection>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElementCollection>), this, typeof(NationalInstruments.UI.ControlElement), "Children", true, typeof(NationalInstruments.UI.ControlElementCollection));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElementCollection>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElementCollection>), this, typeof(NationalInstruments.Restricted.ControlElement), "Children", true, typeof(NationalInstruments.Restricted.ControlElementCollection));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.ChildrenGet;
                 if (stubBehavior != null)
@@ -585,7 +585,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Children;
                 var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.UI.ControlElementCollection>(this, "get_Children");
+                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
             }
         }
         /// <summary>
@@ -598,8 +598,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "ClipDrawingBounds", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.ClipDrawingBoundsGet;
                 if (stubBehavior != null)
@@ -621,8 +621,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlManager), "DesignMode", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed);
                 }
                 var stubBehavior = this.DesignModeGet;
                 if (stubBehavior != null)
@@ -641,8 +641,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.ControlManager), "Font", true, typeof(System.Drawing.Font));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.Restricted.ControlManager), "Font", true, typeof(System.Drawing.Font));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed);
                 }
                 var stubBehavior = this.FontGet;
                 if (stubBehavior != null)
@@ -658,8 +658,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.ControlManager), "Font", false, typeof(System.Drawing.Font));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.Restricted.ControlManager), "Font", false, typeof(System.Drawing.Font));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed, value);
                 }
                 var stubBehavior = this.FontSetFont;
                 if (stubBehavior != null)
@@ -683,8 +683,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.ControlManager), "ForeColor", true, typeof(System.Drawing.Color));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(System.Drawing.Color));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed);
                 }
                 var stubBehavior = this.ForeColorGet;
                 if (stubBehavior != null)
@@ -700,8 +700,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.ControlManager), "ForeColor", false, typeof(System.Drawing.Color));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlManager), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(System.Drawing.Color));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlManager), observed, value);
                 }
                 var stubBehavior = this.ForeColorSetColor;
                 if (stubBehavior != null)
@@ -733,8 +733,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.InnerBoundsGet;
                 if (stubBehavior != null)
@@ -753,8 +753,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlBaseManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlBaseManager), observed);
                 }
                 var stubBehavior = this.InnerBoundsExternalGet;
                 if (stubBehavior != null)
@@ -770,8 +770,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlBaseManager), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlBaseManager), observed, value);
                 }
                 var stubBehavior = this.InnerBoundsExternalSetRectangle;
                 if (stubBehavior != null)
@@ -827,8 +827,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "IsDirty", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.IsDirtyGet;
                 if (stubBehavior != null)
@@ -851,7 +851,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // so invoking it runs this method again, observer notification included, rather
                 // than only the base method.
                 var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>)this.OnDataChanged;
-                instanceObserver.Enter(typeof(NationalInstruments.UI.DigitalWaveformGraphManager), observed, e);
+                instanceObserver.Enter(typeof(NationalInstruments.Restricted.DigitalWaveformGraphManager), observed, e);
             }
             var stubBehavior = this.OnDataChangedEventArgs;
             if (stubBehavior != null)
@@ -878,7 +878,7 @@ namespace NationalInstruments.Restricted.Fakes
             if (instanceObserver != null)
             {
                 var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.EventArgs>)this.OnYAxisMouseHover;
-                instanceObserver.Enter(typeof(NationalInstruments.UI.DigitalWaveformGraphManager), observed, sender, e);
+                instanceObserver.Enter(typeof(NationalInstruments.Restricted.DigitalWaveformGraphManager), observed, sender, e);
             }
             var stubBehavior = this.OnYAxisMouseHoverObjectEventArgs;
             if (stubBehavior != null)
@@ -903,7 +903,7 @@ namespace NationalInstruments.Restricted.Fakes
             if (instanceObserver != null)
             {
                 var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object, System.Windows.Forms.MouseEventArgs>)this.OnYAxisMouseMove;
-                instanceObserver.Enter(typeof(NationalInstruments.UI.DigitalWaveformGraphManager), observed, sender, e);
+                instanceObserver.Enter(typeof(NationalInstruments.Restricted.DigitalWaveformGraphManager), observed, sender, e);
             }
             var stubBehavior = this.OnYAxisMouseMoveObjectMouseEventArgs;
             if (stubBehavior != null)
@@ -923,15 +923,15 @@ namespace NationalInstruments.Restricted.Fakes
         /// kept by the stub. With CallBase off and no OwnerGet, the result comes from
         /// InstanceBehavior, not from that broker.
         /// </summary>
-        public override NationalInstruments.UI.ControlBroker Owner
+        public override NationalInstruments.Restricted.ControlBroker Owner
         {
             get
             {
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlBroker>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlBroker>), this, typeof(NationalInstruments.UI.ControlElement), "Owner", true, typeof(NationalInstruments.UI.ControlBroker));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlBroker>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlBroker>), this, typeof(NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(NationalInstruments.Restricted.ControlBroker));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.OwnerGet;
                 if (stubBehavior != null)
@@ -939,21 +939,21 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Owner;
                 var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.UI.ControlBroker>(this, "get_Owner");
+                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
             }
         }
         /// <summary>
         /// Read-only. With nothing configured, the parent comes from CallBase or InstanceBehavior.
         /// </summary>
-        public override NationalInstruments.UI.ControlElement Parent
+        public override NationalInstruments.Restricted.ControlElement Parent
         {
             get
             {
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElement>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlElement>), this, typeof(NationalInstruments.UI.ControlElement), "Parent", true, typeof(NationalInstruments.UI.ControlElement));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElement>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElement>), this, typeof(NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(NationalInstruments.Restricted.ControlElement));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.ParentGet;
                 if (stubBehavior != null)
@@ -961,7 +961,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Parent;
                 var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.UI.ControlElement>(this, "get_Parent");
+                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
             }
         }
         /// <summary>
@@ -975,8 +975,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.GraphManager), "PlotAreaColor", true, typeof(System.Drawing.Color));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.GraphManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.GraphManager), "PlotAreaColor", true, typeof(System.Drawing.Color));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.GraphManager), observed);
                 }
                 var stubBehavior = this.PlotAreaColorGet;
                 if (stubBehavior != null)
@@ -992,8 +992,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.GraphManager), "PlotAreaColor", false, typeof(System.Drawing.Color));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.GraphManager), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.Restricted.GraphManager), "PlotAreaColor", false, typeof(System.Drawing.Color));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.GraphManager), observed, value);
                 }
                 var stubBehavior = this.PlotAreaColorSetColor;
                 if (stubBehavior != null)
@@ -1019,8 +1019,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(NationalInstruments.UI.GraphManager), "PlotAreaManager", true, typeof(System.Object));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.GraphManager), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(NationalInstruments.Restricted.GraphManager), "PlotAreaManager", true, typeof(System.Object));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.GraphManager), observed);
                 }
                 var stubBehavior = this.PlotAreaManagerGet;
                 if (stubBehavior != null)
@@ -1043,8 +1043,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(NationalInstruments.UI.ControlElement), "Tag", true, typeof(System.Object));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(System.Object));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.TagGet;
                 if (stubBehavior != null)
@@ -1060,8 +1060,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>), this, typeof(NationalInstruments.UI.ControlElement), "Tag", false, typeof(System.Object));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>), this, typeof(NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(System.Object));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed, value);
                 }
                 var stubBehavior = this.TagSetObject;
                 if (stubBehavior != null)
@@ -1089,8 +1089,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "Visible", true, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed);
                 }
                 var stubBehavior = this.VisibleGet;
                 if (stubBehavior != null)
@@ -1106,8 +1106,8 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.ControlElement), "Visible", false, typeof(System.Boolean));
-                    instanceObserver.Enter(typeof(NationalInstruments.UI.ControlElement), observed, value);
+                    var observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(System.Boolean));
+                    instanceObserver.Enter(typeof(NationalInstruments.Restricted.ControlElement), observed, value);
                 }
                 var stubBehavior = this.VisibleSetBoolean;
                 if (stubBehavior != null)

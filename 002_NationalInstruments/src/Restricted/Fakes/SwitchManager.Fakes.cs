@@ -81,7 +81,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimSwitchManager Bind(global::NationalInstruments.UI.INotifyContextChanged target)
+        public ShimSwitchManager Bind(global::NationalInstruments.Restricted.INotifyContextChanged target)
         {
             if ((target == null))
             {
@@ -89,7 +89,7 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // Same rule as the other overloads: null is rejected before anything is bound, and the
             // shim itself is returned.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.SwitchManager, ShimSwitchManager, global::NationalInstruments.UI.INotifyContextChanged>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.SwitchManager, ShimSwitchManager, global::NationalInstruments.Restricted.INotifyContextChanged>(this, target);
             return this;
         }
 
@@ -115,13 +115,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimSwitchManager Bind(global::NationalInstruments.UI.IGraphicsCreationService target)
+        public ShimSwitchManager Bind(global::NationalInstruments.Restricted.IGraphicsCreationService target)
         {
             if ((target == null))
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.SwitchManager, ShimSwitchManager, global::NationalInstruments.UI.IGraphicsCreationService>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.SwitchManager, ShimSwitchManager, global::NationalInstruments.Restricted.IGraphicsCreationService>(this, target);
             return this;
         }
 

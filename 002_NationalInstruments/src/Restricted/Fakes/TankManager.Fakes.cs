@@ -83,13 +83,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimTankManager Bind(global::NationalInstruments.UI.INotifyContextChanged target)
+        public ShimTankManager Bind(global::NationalInstruments.Restricted.INotifyContextChanged target)
         {
             if ((target == null))
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.UI.INotifyContextChanged>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.Restricted.INotifyContextChanged>(this, target);
             return this;
         }
 
@@ -99,7 +99,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimTankManager Bind(global::NationalInstruments.UI.Design.INumericScaleEditRange target)
+        public ShimTankManager Bind(global::NationalInstruments.Restricted.INumericScaleEditRange target)
         {
             if ((target == null))
             {
@@ -107,7 +107,7 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // TankManager also implements INumericScaleEditRange and IDivisionDataProvider, so it
             // has two more Bind overloads than ShimSwitchManager.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.UI.Design.INumericScaleEditRange>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.Restricted.INumericScaleEditRange>(this, target);
             return this;
         }
 
@@ -133,13 +133,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimTankManager Bind(global::NationalInstruments.UI.IGraphicsCreationService target)
+        public ShimTankManager Bind(global::NationalInstruments.Restricted.IGraphicsCreationService target)
         {
             if ((target == null))
             {
                 throw new System.ArgumentNullException("target");
             }
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.UI.IGraphicsCreationService>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.Restricted.IGraphicsCreationService>(this, target);
             return this;
         }
 
@@ -181,14 +181,14 @@ namespace NationalInstruments.Restricted.Fakes
         /// <param name="target">
         /// 要绑定到的实例
         /// </param>
-        public ShimTankManager Bind(global::NationalInstruments.UI.Design.IDivisionDataProvider target)
+        public ShimTankManager Bind(global::NationalInstruments.Restricted.IDivisionDataProvider target)
         {
             if ((target == null))
             {
                 throw new System.ArgumentNullException("target");
             }
             // Same null check and chaining as the other overloads.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.UI.Design.IDivisionDataProvider>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.Restricted.TankManager, ShimTankManager, global::NationalInstruments.Restricted.IDivisionDataProvider>(this, target);
             return this;
         }
 

@@ -10,7 +10,7 @@ namespace NationalInstruments.Restricted.Fakes
     {
         
         /// <summary>Sets the stub of XYErrorDataModeDescriptor.CreateDescriptor(ErrorDataModeType modeType)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.ErrorDataModeType, global::NationalInstruments.Restricted.ErrorDataModeDescriptor> CreateDescriptorErrorDataModeType;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ErrorDataModeType, global::NationalInstruments.Restricted.ErrorDataModeDescriptor> CreateDescriptorErrorDataModeType;
         
         /// <summary>Sets the stub of XYErrorDataModeDescriptor.CreateMode()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IServiceProvider> CreateMode01;
@@ -29,7 +29,7 @@ namespace NationalInstruments.Restricted.Fakes
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
         /// <summary>Initializes a new instance of type StubXYErrorDataModeDescriptor</summary>
-        public StubXYErrorDataModeDescriptor(global::NationalInstruments.ErrorDataModeType modeType) : 
+        public StubXYErrorDataModeDescriptor(global::NationalInstruments.Restricted.ErrorDataModeType modeType) : 
                 base(modeType)
         {
             // Runs only after the base constructor has finished with modeType, so anything read

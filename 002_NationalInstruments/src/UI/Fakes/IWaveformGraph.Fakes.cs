@@ -4,7 +4,7 @@ namespace NationalInstruments.UI.Fakes
     {
         /// <summary>Sets the stub of IControlBase.ToStream(Stream stream, ImageType type, Size size)</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        void global::NationalInstruments.UI.IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.ImageType type, global::System.Drawing.Size size)
+        void global::NationalInstruments.UI.IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.UI.ImageType type, global::System.Drawing.Size size)
         {
             // Every member follows the same order: tell the observer, then run the test's
             // delegate, then fall back to the configured behaviour. The observer is told first, so
@@ -15,7 +15,7 @@ namespace NationalInstruments.UI.Fakes
                 // This delegate points at the interface method itself, not at the stub property.
                 // The observer therefore sees which interface member was called, including the
                 // overload, whether or not a test delegate is set.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.ImageType, global::System.Drawing.Size> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.ImageType, global::System.Drawing.Size>)((global::NationalInstruments.UI.IControlBase)this).ToStream;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>)((global::NationalInstruments.UI.IControlBase)this).ToStream;
                 // Value-type arguments such as the ImageType and the Size are boxed here. The
                 // observer receives copies, so later changes to the caller's variables do not show
                 // up in what it recorded.
@@ -23,7 +23,7 @@ namespace NationalInstruments.UI.Fakes
             }
             // The delegate field is read into a local once. The null check and the call then use
             // the same reference, even if a test replaces the stub property on another thread.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.ImageType, global::System.Drawing.Size> toStreamStreamImageTypeSize = this.ToStreamStreamImageTypeSize;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> toStreamStreamImageTypeSize = this.ToStreamStreamImageTypeSize;
             // The cast to object makes this a plain reference comparison, so no operator overload
             // on the delegate type takes part in the null check.
             if ((object)toStreamStreamImageTypeSize != null)

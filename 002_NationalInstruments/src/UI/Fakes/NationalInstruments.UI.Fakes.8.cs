@@ -18,9 +18,6 @@ using NationalInstruments.UI;
 namespace NationalInstruments.UI.Fakes
 {
     /// <summary>ShimXYPlot 的填充码</summary>
-    [System.Diagnostics.DebuggerDisplay("XYPlot 的填充码")]
-    [System.Diagnostics.DebuggerNonUserCode]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::NationalInstruments.UI.XYPlot))]
     public partial class ShimXYPlot : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.UI.XYPlot>
     {
         /// <summary>XErrorHighLineStyle 的测试填充</summary>

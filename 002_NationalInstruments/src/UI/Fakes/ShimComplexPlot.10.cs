@@ -6,13 +6,10 @@ namespace NationalInstruments.UI.Fakes
     
     
     /// <summary>ComplexPlot 的填充码。</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("ComplexPlot 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::NationalInstruments.UI.ComplexPlot))]
     public partial class ShimComplexPlot : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NationalInstruments.UI.ComplexPlot> {
         
         /// <summary>填充程序相关的所有实例方法。</summary>
-        public static class AllInstances {
+        public static partial class AllInstances {
             
             /// <summary>填充方法 ComplexPlot.ValidatePlot()</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComplexPlot> ValidatePlot {

@@ -8,15 +8,12 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>
     ///     ComplexPlot 的填充程序。
     /// </summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::NationalInstruments.UI.ComplexPlot))]
-    [DebuggerDisplay("ComplexPlot 的填充码")]
-    [DebuggerNonUserCode()]
     public partial class ShimComplexPlot : ShimBase<global::NationalInstruments.UI.ComplexPlot>
     {
         /// <summary>
         /// 控制填充类实例。
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             /// <summary>
             /// Setter only, so a test can install a replacement but never read back what is

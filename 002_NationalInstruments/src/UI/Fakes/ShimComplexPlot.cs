@@ -11,7 +11,7 @@ namespace NationalInstruments.UI.Fakes
     [DebuggerNonUserCodeAttribute()]
     [DebuggerDisplayAttribute("ComplexPlot 的填充码")]
     [ShimClassAttribute(typeof(global::NationalInstruments.UI.ComplexPlot))]
-    public class ShimComplexPlot : ShimBase<ComplexPlot>
+    public partial class ShimComplexPlot : ShimBase<ComplexPlot>
     {
         
         /// <summary>

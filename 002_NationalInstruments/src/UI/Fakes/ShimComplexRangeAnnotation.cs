@@ -349,7 +349,7 @@ namespace NationalInstruments.UI.Fakes
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.ComplexRangeAnnotation`</summary>
-        public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComplexYAxis, global::NationalInstruments.Range, global::NationalInstruments.Range> ConstructorComplexXAxisComplexYAxisRangeRange
+        public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComplexYAxis, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range> ConstructorComplexXAxisComplexYAxisRangeRange
         {
             // The delegate's arguments follow the Type array order: the instance, both axes, then
             // the two Range values.
@@ -361,8 +361,8 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexXAxis),
                         typeof(global::NationalInstruments.UI.ComplexYAxis),
-                        typeof(global::NationalInstruments.Range),
-                        typeof(global::NationalInstruments.Range)});
+                        typeof(global::NationalInstruments.UI.Range),
+                        typeof(global::NationalInstruments.UI.Range)});
             }
         }
         
@@ -397,7 +397,7 @@ namespace NationalInstruments.UI.Fakes
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.FormatDataToolTip`</summary>
-        public FakesDelegates.Func<global::NationalInstruments.Range, global::NationalInstruments.Range, string> FormatDataToolTipRangeRange
+        public FakesDelegates.Func<global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> FormatDataToolTipRangeRange
         {
             // The delegate gets the two Range arguments in the same order as the Type array. Its
             // string result becomes the tooltip text returned to the caller.
@@ -406,9 +406,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Keyed by name, both Range parameter types and a string return type; all three
                 // must match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range, global::NationalInstruments.Range, string>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new global::System.Type[] {
-                        typeof(global::NationalInstruments.Range),
-                        typeof(global::NationalInstruments.Range)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new global::System.Type[] {
+                        typeof(global::NationalInstruments.UI.Range),
+                        typeof(global::NationalInstruments.UI.Range)});
             }
         }
         
@@ -807,50 +807,50 @@ namespace NationalInstruments.UI.Fakes
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.XRange`</summary>
-        public FakesDelegates.Func<global::NationalInstruments.Range> XRangeGet
+        public FakesDelegates.Func<global::NationalInstruments.UI.Range> XRangeGet
         {
             // The Range returned by the delegate is what callers see as XRange on this instance.
             [ShimMethod("get_XRange", 0x14)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "get_XRange", typeof(global::NationalInstruments.Range), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "get_XRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[0]);
             }
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.XRange`</summary>
-        public FakesDelegates.Action<global::NationalInstruments.Range> XRangeSetRange
+        public FakesDelegates.Action<global::NationalInstruments.UI.Range> XRangeSetRange
         {
             // The delegate receives the assigned Range. Pair with XRangeGet if reads must reflect
             // it.
             [ShimMethod("set_XRange", 0x14)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "set_XRange", typeof(void), new global::System.Type[] {
-                        typeof(global::NationalInstruments.Range)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "set_XRange", typeof(void), new global::System.Type[] {
+                        typeof(global::NationalInstruments.UI.Range)});
             }
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.YRange`</summary>
-        public FakesDelegates.Func<global::NationalInstruments.Range> YRangeGet
+        public FakesDelegates.Func<global::NationalInstruments.UI.Range> YRangeGet
         {
             // The Range returned by the delegate is what callers see as YRange on this instance.
             [ShimMethod("get_YRange", 0x14)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "get_YRange", typeof(global::NationalInstruments.Range), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "get_YRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[0]);
             }
         }
         
         /// <summary>Sets the stub of ComplexRangeAnnotation.YRange`</summary>
-        public FakesDelegates.Action<global::NationalInstruments.Range> YRangeSetRange
+        public FakesDelegates.Action<global::NationalInstruments.UI.Range> YRangeSetRange
         {
             // The delegate receives the assigned Range. Pair with YRangeGet if reads must reflect
             // it.
             [ShimMethod("set_YRange", 0x14)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "set_YRange", typeof(void), new global::System.Type[] {
-                        typeof(global::NationalInstruments.Range)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range>(), typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), this.Instance, "set_YRange", typeof(void), new global::System.Type[] {
+                        typeof(global::NationalInstruments.UI.Range)});
             }
         }
         
@@ -1040,7 +1040,7 @@ namespace NationalInstruments.UI.Fakes
             }
             
             /// <summary>Sets the stub of ComplexRangeAnnotation.FormatDataToolTip`</summary>
-            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range, global::NationalInstruments.Range, string> FormatDataToolTipRangeRange
+            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> FormatDataToolTipRangeRange
             {
                 // The delegate's arguments are the instance and then the two Range values, in the
                 // order of the Type array.
@@ -1048,8 +1048,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "FormatDataToolTip", typeof(string), new global::System.Type[] {
-                            typeof(global::NationalInstruments.Range),
-                            typeof(global::NationalInstruments.Range)});
+                            typeof(global::NationalInstruments.UI.Range),
+                            typeof(global::NationalInstruments.UI.Range)});
                 }
             }
             
@@ -1415,18 +1415,18 @@ namespace NationalInstruments.UI.Fakes
             }
             
             /// <summary>Sets the stub of ComplexRangeAnnotation.XRange`</summary>
-            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range> XRangeGet
+            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range> XRangeGet
             {
                 [ShimMethod("get_XRange", 0x14)]
                 set
                 {
                     // Reads of XRange on every instance return the delegate's Range.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "get_XRange", typeof(global::NationalInstruments.Range), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "get_XRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[0]);
                 }
             }
             
             /// <summary>Sets the stub of ComplexRangeAnnotation.XRange`</summary>
-            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range> XRangeSetRange
+            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range> XRangeSetRange
             {
                 [ShimMethod("set_XRange", 0x14)]
                 set
@@ -1434,23 +1434,23 @@ namespace NationalInstruments.UI.Fakes
                     // Assignments to XRange on every instance reach the delegate. Pair with
                     // XRangeGet if reads must reflect them.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "set_XRange", typeof(void), new global::System.Type[] {
-                            typeof(global::NationalInstruments.Range)});
+                            typeof(global::NationalInstruments.UI.Range)});
                 }
             }
             
             /// <summary>Sets the stub of ComplexRangeAnnotation.YRange`</summary>
-            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range> YRangeGet
+            public static FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range> YRangeGet
             {
                 [ShimMethod("get_YRange", 0x14)]
                 set
                 {
                     // Reads of YRange on every instance return the delegate's Range.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "get_YRange", typeof(global::NationalInstruments.Range), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "get_YRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[0]);
                 }
             }
             
             /// <summary>Sets the stub of ComplexRangeAnnotation.YRange`</summary>
-            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.Range> YRangeSetRange
+            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexRangeAnnotation, global::NationalInstruments.UI.Range> YRangeSetRange
             {
                 [ShimMethod("set_YRange", 0x14)]
                 set
@@ -1458,7 +1458,7 @@ namespace NationalInstruments.UI.Fakes
                     // Assignments to YRange on every instance reach the delegate. Pair with
                     // YRangeGet if reads must reflect them.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), null, "set_YRange", typeof(void), new global::System.Type[] {
-                            typeof(global::NationalInstruments.Range)});
+                            typeof(global::NationalInstruments.UI.Range)});
                 }
             }
             

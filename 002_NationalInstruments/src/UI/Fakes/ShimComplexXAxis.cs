@@ -247,20 +247,20 @@ namespace NationalInstruments.UI.Fakes {
         /// Draw takes (ComponentDrawArgs, XAxisPosition). The non-public DrawInternal takes only
         /// ComponentDrawArgs and is a separate detour, so faking one does not silence the other.
         /// </summary>
-        public FakesDelegates.Action<global::NationalInstruments.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition> DrawComponentDrawArgsXAxisPosition {
+        public FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition> DrawComponentDrawArgsXAxisPosition {
             [ShimMethodAttribute("Draw", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition>(), typeof(global::NationalInstruments.UI.ComplexXAxis), this.Instance, "Draw", typeof(void), new Type[] {
-                        typeof(global::NationalInstruments.ComponentDrawArgs),
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition>(), typeof(global::NationalInstruments.UI.ComplexXAxis), this.Instance, "Draw", typeof(void), new Type[] {
+                        typeof(global::NationalInstruments.UI.ComponentDrawArgs),
                         typeof(global::NationalInstruments.UI.XAxisPosition)});
             }
         }
         
-        public FakesDelegates.Action<global::NationalInstruments.ComponentDrawArgs> DrawInternalComponentDrawArgs {
+        public FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> DrawInternalComponentDrawArgs {
             [ShimMethodAttribute("DrawInternal", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.ComponentDrawArgs>(), typeof(global::NationalInstruments.UI.ComplexXAxis), this.Instance, "DrawInternal", typeof(void), new Type[] {
-                        typeof(global::NationalInstruments.ComponentDrawArgs)});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComponentDrawArgs>(), typeof(global::NationalInstruments.UI.ComplexXAxis), this.Instance, "DrawInternal", typeof(void), new Type[] {
+                        typeof(global::NationalInstruments.UI.ComponentDrawArgs)});
             }
         }
         
@@ -488,20 +488,20 @@ namespace NationalInstruments.UI.Fakes {
                 }
             }
             
-            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition> DrawComponentDrawArgsXAxisPosition {
+            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComponentDrawArgs, global::NationalInstruments.UI.XAxisPosition> DrawComponentDrawArgsXAxisPosition {
                 [ShimMethodAttribute("Draw", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexXAxis), null, "Draw", typeof(void), new Type[] {
-                            typeof(global::NationalInstruments.ComponentDrawArgs),
+                            typeof(global::NationalInstruments.UI.ComponentDrawArgs),
                             typeof(global::NationalInstruments.UI.XAxisPosition)});
                 }
             }
             
-            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.ComponentDrawArgs> DrawInternalComponentDrawArgs {
+            public static FakesDelegates.Action<global::NationalInstruments.UI.ComplexXAxis, global::NationalInstruments.UI.ComponentDrawArgs> DrawInternalComponentDrawArgs {
                 [ShimMethodAttribute("DrawInternal", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.ComplexXAxis), null, "DrawInternal", typeof(void), new Type[] {
-                            typeof(global::NationalInstruments.ComponentDrawArgs)});
+                            typeof(global::NationalInstruments.UI.ComponentDrawArgs)});
                 }
             }
             

@@ -468,47 +468,47 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>
         /// Sets the EditRangeDateTimeFormatModeGet shim behavior.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.DateTimeFormatMode> EditRangeDateTimeFormatModeGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.DateTimeFormatMode> EditRangeDateTimeFormatModeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EditRangeDateTimeFormatMode", 20)]
             set {
-                // The getter returns NationalInstruments.DateTimeFormatMode, declared outside the
-                // UI namespace, so the type list uses that full name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.DateTimeFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "get_EditRangeDateTimeFormatMode", typeof(NationalInstruments.DateTimeFormatMode));
+                // The getter returns NationalInstruments.UI.DateTimeFormatMode, so the type list
+                // uses that full name.
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.DateTimeFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "get_EditRangeDateTimeFormatMode", typeof(NationalInstruments.UI.DateTimeFormatMode));
             }
         }
         
         /// <summary>
         /// Sets the EditRangeDateTimeFormatModeSetDateTimeFormatMode shim behavior.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.DateTimeFormatMode> EditRangeDateTimeFormatModeSetDateTimeFormatMode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.DateTimeFormatMode> EditRangeDateTimeFormatModeSetDateTimeFormatMode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EditRangeDateTimeFormatMode", 20)]
             set {
                 // Void return, then DateTimeFormatMode as the one parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.DateTimeFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "set_EditRangeDateTimeFormatMode", typeof(void), typeof(NationalInstruments.DateTimeFormatMode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.DateTimeFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "set_EditRangeDateTimeFormatMode", typeof(void), typeof(NationalInstruments.UI.DateTimeFormatMode));
             }
         }
         
         /// <summary>
         /// Sets the EditRangeNumericFormatModeGet shim behavior.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.NumericFormatMode> EditRangeNumericFormatModeGet {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericFormatMode> EditRangeNumericFormatModeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EditRangeNumericFormatMode", 20)]
             set {
                 // NumericFormatMode getter; date-time and numeric edit-range formats are two
                 // properties with two shims.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.NumericFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "get_EditRangeNumericFormatMode", typeof(NationalInstruments.NumericFormatMode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.NumericFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "get_EditRangeNumericFormatMode", typeof(NationalInstruments.UI.NumericFormatMode));
             }
         }
         
         /// <summary>
         /// Sets the EditRangeNumericFormatModeSetNumericFormatMode shim behavior.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.NumericFormatMode> EditRangeNumericFormatModeSetNumericFormatMode {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericFormatMode> EditRangeNumericFormatModeSetNumericFormatMode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EditRangeNumericFormatMode", 20)]
             set {
                 // Setter for the numeric edit-range format; the value assigned reaches the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.NumericFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "set_EditRangeNumericFormatMode", typeof(void), typeof(NationalInstruments.NumericFormatMode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.NumericFormatMode>(value))), typeof(global::NationalInstruments.UI.DigitalXAxis), base.Instance, "set_EditRangeNumericFormatMode", typeof(void), typeof(NationalInstruments.UI.NumericFormatMode));
             }
         }
         
@@ -1390,40 +1390,40 @@ namespace NationalInstruments.UI.Fakes
             /// <summary>
             /// Sets the EditRangeDateTimeFormatModeGet shim behavior.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.DateTimeFormatMode> EditRangeDateTimeFormatModeGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.DateTimeFormatMode> EditRangeDateTimeFormatModeGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EditRangeDateTimeFormatMode", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "get_EditRangeDateTimeFormatMode", typeof(NationalInstruments.DateTimeFormatMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "get_EditRangeDateTimeFormatMode", typeof(NationalInstruments.UI.DateTimeFormatMode));
                 }
             }
             
             /// <summary>
             /// Sets the EditRangeDateTimeFormatModeSetDateTimeFormatMode shim behavior.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.DateTimeFormatMode> EditRangeDateTimeFormatModeSetDateTimeFormatMode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.DateTimeFormatMode> EditRangeDateTimeFormatModeSetDateTimeFormatMode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EditRangeDateTimeFormatMode", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "set_EditRangeDateTimeFormatMode", typeof(void), typeof(NationalInstruments.DateTimeFormatMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "set_EditRangeDateTimeFormatMode", typeof(void), typeof(NationalInstruments.UI.DateTimeFormatMode));
                 }
             }
             
             /// <summary>
             /// Sets the EditRangeNumericFormatModeGet shim behavior.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.NumericFormatMode> EditRangeNumericFormatModeGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.NumericFormatMode> EditRangeNumericFormatModeGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_EditRangeNumericFormatMode", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "get_EditRangeNumericFormatMode", typeof(NationalInstruments.NumericFormatMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "get_EditRangeNumericFormatMode", typeof(NationalInstruments.UI.NumericFormatMode));
                 }
             }
             
             /// <summary>
             /// Sets the EditRangeNumericFormatModeSetNumericFormatMode shim behavior.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.NumericFormatMode> EditRangeNumericFormatModeSetNumericFormatMode {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.DigitalXAxis, NationalInstruments.UI.NumericFormatMode> EditRangeNumericFormatModeSetNumericFormatMode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_EditRangeNumericFormatMode", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "set_EditRangeNumericFormatMode", typeof(void), typeof(NationalInstruments.NumericFormatMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.DigitalXAxis), null, "set_EditRangeNumericFormatMode", typeof(void), typeof(NationalInstruments.UI.NumericFormatMode));
                 }
             }
             

@@ -6,6 +6,8 @@ namespace NationalInstruments.UI.Fakes {
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Windows.Forms;
+    using PropertyChangedEventArgs = System.ComponentModel.PropertyChangedEventArgs;
+    using PropertyChangedEventHandler = System.ComponentModel.PropertyChangedEventHandler;
     
     
     /// <summary>Shim class for NationalInstruments.UI.GraphInteractionMouseCursors</summary>

@@ -7,6 +7,7 @@ namespace NationalInstruments.UI.Fakes
     using System.Diagnostics;
     using System.Reflection;
     using System.Windows.Forms;
+    using Cursor = System.Windows.Forms.Cursor;
 
     /// <summary>
     /// MouseCursors 的填充码

@@ -310,56 +310,56 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>
         /// <para>NationalInstruments.UI.XYCursor.get_LabelXFormat() 的类型填充</para>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.FormatString> LabelXFormatGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString> LabelXFormatGet
         {
             [ShimMethod("get_LabelXFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The FormatString the delegate returns, null included, goes back to the caller as
                 // it is. The setter and ResetLabelXFormat keep their own behavior.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.FormatString>(value), typeof(XYCursor), base.Instance, "get_LabelXFormat", typeof(global::NationalInstruments.FormatString), new global::System.Type[] { });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.UI.FormatString>(value), typeof(XYCursor), base.Instance, "get_LabelXFormat", typeof(global::NationalInstruments.UI.FormatString), new global::System.Type[] { });
             }
         }
 
         /// <summary>
-        /// <para>NationalInstruments.UI.XYCursor.set_LabelXFormat(NationalInstruments.FormatString) 的类型填充</para>
+        /// <para>NationalInstruments.UI.XYCursor.set_LabelXFormat(NationalInstruments.UI.FormatString) 的类型填充</para>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.FormatString> LabelXFormatSetFormatString
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FormatString> LabelXFormatSetFormatString
         {
             [ShimMethod("set_LabelXFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // A fake property usually pairs this with LabelXFormatGet, with both delegates
                 // sharing one captured variable, so that a set followed by a get round-trips.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.FormatString>(value), typeof(XYCursor), base.Instance, "set_LabelXFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.FormatString) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.UI.FormatString>(value), typeof(XYCursor), base.Instance, "set_LabelXFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.FormatString) });
             }
         }
 
         /// <summary>
         /// <para>NationalInstruments.UI.XYCursor.get_LabelYFormat() 的类型填充</para>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.FormatString> LabelYFormatGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString> LabelYFormatGet
         {
             [ShimMethod("get_LabelYFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This works the same way as LabelXFormatGet but for the Y label. The two axes
                 // never share a detour.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.FormatString>(value), typeof(XYCursor), base.Instance, "get_LabelYFormat", typeof(global::NationalInstruments.FormatString), new global::System.Type[] { });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.UI.FormatString>(value), typeof(XYCursor), base.Instance, "get_LabelYFormat", typeof(global::NationalInstruments.UI.FormatString), new global::System.Type[] { });
             }
         }
 
         /// <summary>
-        /// <para>NationalInstruments.UI.XYCursor.set_LabelYFormat(NationalInstruments.FormatString) 的类型填充</para>
+        /// <para>NationalInstruments.UI.XYCursor.set_LabelYFormat(NationalInstruments.UI.FormatString) 的类型填充</para>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.FormatString> LabelYFormatSetFormatString
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FormatString> LabelYFormatSetFormatString
         {
             [ShimMethod("set_LabelYFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // This replaces only set_LabelYFormat. Reads go through LabelYFormatGet or the
                 // original getter.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.FormatString>(value), typeof(XYCursor), base.Instance, "set_LabelYFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.FormatString) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<XYCursor, global::NationalInstruments.UI.FormatString>(value), typeof(XYCursor), base.Instance, "set_LabelYFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.FormatString) });
             }
         }
 
@@ -1038,48 +1038,48 @@ namespace NationalInstruments.UI.Fakes
             /// <summary>
             /// <para>NationalInstruments.UI.XYCursor.get_LabelXFormat() 的类型填充</para>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.FormatString> LabelXFormatGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.UI.FormatString> LabelXFormatGet
             {
                 [ShimMethod("get_LabelXFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "get_LabelXFormat", typeof(global::NationalInstruments.FormatString), new global::System.Type[] { });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "get_LabelXFormat", typeof(global::NationalInstruments.UI.FormatString), new global::System.Type[] { });
                 }
             }
 
             /// <summary>
-            /// <para>NationalInstruments.UI.XYCursor.set_LabelXFormat(NationalInstruments.FormatString) 的类型填充</para>
+            /// <para>NationalInstruments.UI.XYCursor.set_LabelXFormat(NationalInstruments.UI.FormatString) 的类型填充</para>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.FormatString> LabelXFormatSetFormatString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.UI.FormatString> LabelXFormatSetFormatString
             {
                 [ShimMethod("set_LabelXFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "set_LabelXFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.FormatString) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "set_LabelXFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.FormatString) });
                 }
             }
 
             /// <summary>
             /// <para>NationalInstruments.UI.XYCursor.get_LabelYFormat() 的类型填充</para>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.FormatString> LabelYFormatGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.UI.FormatString> LabelYFormatGet
             {
                 [ShimMethod("get_LabelYFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "get_LabelYFormat", typeof(global::NationalInstruments.FormatString), new global::System.Type[] { });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "get_LabelYFormat", typeof(global::NationalInstruments.UI.FormatString), new global::System.Type[] { });
                 }
             }
 
             /// <summary>
-            /// <para>NationalInstruments.UI.XYCursor.set_LabelYFormat(NationalInstruments.FormatString) 的类型填充</para>
+            /// <para>NationalInstruments.UI.XYCursor.set_LabelYFormat(NationalInstruments.UI.FormatString) 的类型填充</para>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.FormatString> LabelYFormatSetFormatString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYCursor, global::NationalInstruments.UI.FormatString> LabelYFormatSetFormatString
             {
                 [ShimMethod("set_LabelYFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "set_LabelYFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.FormatString) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(XYCursor), (object) null, "set_LabelYFormat", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.FormatString) });
                 }
             }
 

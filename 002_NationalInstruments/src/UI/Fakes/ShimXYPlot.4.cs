@@ -224,24 +224,24 @@ namespace NationalInstruments.UI.Fakes {
             }
         }
         /// <summary>
-        /// FormatString is resolved through the NationalInstruments namespace, not
-        /// NationalInstruments.UI. The typeof in the call must name that same type, or the getter
+        /// FormatString is resolved through the NationalInstruments.UI namespace. The typeof in
+        /// the call must name that same type, or the getter
         /// lookup fails.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FormatString> ToolTipXFormatGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ToolTipXFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "get_ToolTipXFormat", typeof(NationalInstruments.FormatString), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "get_ToolTipXFormat", typeof(NationalInstruments.UI.FormatString), new System.Type[0]);
             }
         }
         /// <summary>
         /// This replaces the X tooltip format assignment on this plot. The parameter type in the
-        /// Type array must be exactly NationalInstruments.FormatString.
+        /// Type array must be exactly NationalInstruments.UI.FormatString.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FormatString> ToolTipXFormatSetFormatString {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ToolTipXFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "set_ToolTipXFormat", typeof(void), new System.Type[] { typeof(NationalInstruments.FormatString) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "set_ToolTipXFormat", typeof(void), new System.Type[] { typeof(NationalInstruments.UI.FormatString) });
             }
         }
         /// <summary>
@@ -251,7 +251,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FormatString> ToolTipYFormatGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ToolTipYFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "get_ToolTipYFormat", typeof(NationalInstruments.FormatString), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "get_ToolTipYFormat", typeof(NationalInstruments.UI.FormatString), new System.Type[0]);
             }
         }
         /// <summary>
@@ -261,7 +261,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FormatString> ToolTipYFormatSetFormatString {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ToolTipYFormat", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "set_ToolTipYFormat", typeof(void), new System.Type[] { typeof(NationalInstruments.FormatString) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.XYPlot, FormatString>(value), typeof(NationalInstruments.UI.XYPlot), this.Instance, "set_ToolTipYFormat", typeof(void), new System.Type[] { typeof(NationalInstruments.UI.FormatString) });
             }
         }
         /// <summary>

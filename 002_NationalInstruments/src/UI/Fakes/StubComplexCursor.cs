@@ -34,7 +34,7 @@ namespace NationalInstruments.UI.Fakes
         public FakesDelegates.Action<BeforeMoveComplexCursorEventArgs> OnBeforeMoveBeforeMoveComplexCursorEventArgs;
         public FakesDelegates.Action<EventArgs> OnLegendItemChangedEventArgs;
         public FakesDelegates.Action<EventArgs> OnOwnerChangedEventArgs;
-        public FakesDelegates.Action<PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
+        public FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
         public FakesDelegates.Action<EventArgs> OnSynchronizingObjectChangedEventArgs;
         public FakesDelegates.Func<ISite> SiteGet;
         public FakesDelegates.Action<ISite> SiteSetISite;

@@ -173,7 +173,7 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> attachedHandler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(((global::System.ComponentModel.Component)(this)).Dispose);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> attachedHandler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(global::NationalInstruments.UI.DigitalPlot), attachedHandler, disposing);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
@@ -200,7 +200,7 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> attachedHandler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object>(((global::System.ComponentModel.Component)(this)).GetService);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> attachedHandler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object>(this.GetService);
                 observer.Enter(typeof(global::NationalInstruments.UI.DigitalSignalPlot), attachedHandler, service);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> handler = this.GetServiceType;

@@ -3,57 +3,6 @@ namespace NationalInstruments.UI.Fakes
     public partial class StubIDigitalWaveformGraph : Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<NationalInstruments.UI.IDigitalWaveformGraph>, NationalInstruments.UI.IDigitalWaveformGraph
     {
         /// <summary>
-        /// Each public delegate field replaces one interface member when set. Leaving it null, or
-        /// setting it back to null, hands that member to the instance behaviour instead.
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> PlotAreaBorderGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> PlotAreaBorderSetBorder;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> PlotAreaBoundsGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> PlotAreaColorGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> PlotAreaColorSetColor;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> PlotAreaImageAlignmentGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> PlotAreaImageAlignmentSetImageAlignment;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> PlotAreaImageGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> PlotAreaImageSetImage;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PlotHeightGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> PlotHeightSetInt32;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.DigitalPlotLabelMode> PlotLabelModeGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.DigitalPlotLabelMode> PlotLabelModeSetDigitalPlotLabelMode;
-        
-        /// <summary>
-        /// Tests raise PlotsChanged by invoking this field directly. It is null until a handler is
-        /// added, so invoking it without one throws.
-        /// </summary>
-        public System.ComponentModel.CollectionChangeEventHandler PlotsChangedEvent;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.DigitalWaveformPlotCollection> PlotsGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> ScrollBarBackColorGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ScrollBarBackColorSetColor;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> ScrollBarForeColorGet;
-        
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ScrollBarForeColorSetColor;
-        
-        /// <summary>
-        /// Receives the four zoom arguments in declaration order: x, y, width, height.
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> ZoomXYSingleSingleSingleSingle;
-
-        /// <summary>
         /// Explicit interface implementation, so this member is reachable only through an IGraph or
         /// IDigitalWaveformGraph reference. The arguments go through unchecked: zero, negative or
         /// NaN sizes reach the delegate or behaviour as given.

@@ -9,9 +9,6 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Stub type of NationalInstruments.UI.IDigitalWaveformGraph</summary>
     public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>, IDigitalWaveformGraph, IGraph, IControlBase, IComponent, IDisposable, IServiceProvider
     {
-        /// <summary>Sets the stub of IDisposable.Dispose()</summary>
-        public FakesDelegates.Action Dispose;
-
         /// <summary>Gets or sets the value of the stub</summary>
         ScrollBarStyle IDigitalWaveformGraph.ScrollBarStyle
         {

@@ -5,9 +5,6 @@ using System.Drawing;
 namespace NationalInstruments.UI.Fakes
 {
     /// <summary>Stub type of NationalInstruments.UI.IThermometer</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NationalInstruments.UI.IThermometer))]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of IThermometer")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class StubIThermometer : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::NationalInstruments.UI.IThermometer>, global::NationalInstruments.UI.IThermometer
     {
         /// <summary>

@@ -14,26 +14,6 @@ namespace NationalInstruments.UI.Fakes
     public partial class StubIThermometer : StubBase<NationalInstruments.UI.IThermometer>, NationalInstruments.UI.IThermometer
     {
         /// <summary>
-        /// Sets the stub of INumericPointer.GetStyle()
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericPointerStyle> GetStyle;
-        
-        /// <summary>
-        /// Sets the stub of INumericControl.MoveNext()
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MoveNext;
-        
-        /// <summary>
-        /// Sets the stub of INumericControl.MovePrevious()
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MovePrevious;
-        
-        /// <summary>
-        /// Sets the stub of IControlBase.ToImage()
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> ToImage;
-        
-        /// <summary>
         /// Gets a value indicating whether gets a value indicating whether the value is disposed.
         /// </summary>
         /// <returns>

@@ -6,9 +6,6 @@ namespace NationalInstruments.UI.Fakes {
     
     
     public partial class StubIThermometer : StubBase<global::NationalInstruments.UI.IThermometer>, global::NationalInstruments.UI.IThermometer, global::NationalInstruments.UI.ILinearNumericPointer, global::NationalInstruments.UI.INumericPointer, global::NationalInstruments.UI.IControlBase, global::System.ComponentModel.IComponent, global::System.IDisposable, global::NationalInstruments.UI.INumericControl, global::System.IServiceProvider {
-        /// <summary>Sets the stub of IDisposable.Dispose()</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose;
-        
         /// <summary>Gets or sets the color of the pointer&amp;#39;s scale baseline.</summary>
         global::System.Drawing.Color NationalInstruments.UI.INumericPointer.ScaleBaseLineColor {
             get {

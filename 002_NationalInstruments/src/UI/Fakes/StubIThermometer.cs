@@ -10,9 +10,6 @@ using System.Diagnostics;
 namespace NationalInstruments.UI.Fakes
 {
     /// <summary>Stub type of NationalInstruments.UI.IThermometer</summary>
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("Stub of IThermometer")]
-    [StubClass(typeof(IThermometer))]
     public partial class StubIThermometer : StubBase<IThermometer>, IThermometer, IControlBase, INumericControl, INumericPointer, ILinearNumericPointer, IComponent, IDisposable, IServiceProvider
     {
         public void AttachBackingFieldToFillMode()

@@ -54,7 +54,7 @@ namespace NationalInstruments.UI.Fakes
         }
 
         /// <summary>Initializes a new instance</summary>
-        public StubIntensityRangeAnnotation(global::NationalInstruments.UI.IntensityXAxis xAxis, global::NationalInstruments.UI.IntensityYAxis yAxis, global::NationalInstruments.Range xRange, global::NationalInstruments.Range yRange)
+        public StubIntensityRangeAnnotation(global::NationalInstruments.UI.IntensityXAxis xAxis, global::NationalInstruments.UI.IntensityYAxis yAxis, global::NationalInstruments.UI.Range xRange, global::NationalInstruments.UI.Range yRange)
             : base(xAxis, yAxis, xRange, yRange)
         {
             this.InitializeStub();

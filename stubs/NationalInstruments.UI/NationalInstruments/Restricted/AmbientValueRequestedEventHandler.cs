@@ -1,0 +1,5 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public delegate void AmbientValueRequestedEventHandler(object sender, global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs e);
+}

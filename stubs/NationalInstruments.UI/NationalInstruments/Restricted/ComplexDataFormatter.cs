@@ -1,0 +1,14 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public class ComplexDataFormatter
+    {
+        public ComplexDataFormatter() { }
+
+        public ComplexDataFormatter(global::NationalInstruments.Restricted.IComplexFormatProvider provider) { }
+
+        public virtual global::NationalInstruments.Restricted.ComplexDataFormatter Clone(global::NationalInstruments.Restricted.IComplexFormatProvider cloneProvider) { return default; }
+
+        public virtual string FormatComplex(global::NationalInstruments.ComplexDouble data) { return default; }
+    }
+}

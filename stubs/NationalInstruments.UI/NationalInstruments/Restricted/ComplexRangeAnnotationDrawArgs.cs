@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public class ComplexRangeAnnotationDrawArgs
+    {
+        public ComplexRangeAnnotationDrawArgs(global::NationalInstruments.UI.ComplexRangeAnnotation annotation, global::NationalInstruments.UI.ComplexRangeAnnotationPart annotationPart, global::System.Drawing.PointF arrowHeadPoint, global::System.Drawing.PointF arrowTailPoint, global::System.Drawing.PointF captionPoint, global::System.Drawing.Size captionSize, float captionAngle) { }
+    }
+}

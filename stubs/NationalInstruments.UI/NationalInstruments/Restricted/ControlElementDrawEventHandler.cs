@@ -1,0 +1,5 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public delegate void ControlElementDrawEventHandler(object sender, global::NationalInstruments.Restricted.ControlElementDrawEventArgs e);
+}

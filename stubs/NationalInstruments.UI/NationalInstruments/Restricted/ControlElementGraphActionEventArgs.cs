@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public class ControlElementGraphActionEventArgs
+    {
+        public ControlElementGraphActionEventArgs(global::NationalInstruments.Restricted.ControlElement controlElement, global::NationalInstruments.UI.GraphAction action) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public interface IFocusManagementService
+    {
+        event global::System.EventHandler GotFocus;
+
+        event global::System.EventHandler LostFocus;
+
+        bool HasFocus { get; }
+    }
+}

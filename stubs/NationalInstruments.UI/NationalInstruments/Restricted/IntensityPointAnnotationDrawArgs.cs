@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.Restricted
+{
+    public class IntensityPointAnnotationDrawArgs
+    {
+        public IntensityPointAnnotationDrawArgs(global::NationalInstruments.UI.IntensityPointAnnotation annotation, global::NationalInstruments.UI.IntensityPointAnnotationPart annotationPart, global::System.Drawing.PointF arrowHeadPoint, global::System.Drawing.PointF arrowTailPoint, global::System.Drawing.PointF captionPoint, global::System.Drawing.Size captionSize, float captionAngle, global::System.Drawing.PointF shapePoint, global::System.Drawing.Size shapeSize, global::System.Drawing.PointF[] shapePoints) { }
+    }
+}

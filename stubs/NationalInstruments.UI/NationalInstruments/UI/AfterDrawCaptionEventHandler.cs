@@ -1,0 +1,5 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public delegate void AfterDrawCaptionEventHandler(object sender, global::NationalInstruments.UI.AfterDrawCaptionEventArgs e);
+}

@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class AfterDrawComplexCursorEventArgs
+    {
+        public AfterDrawComplexCursorEventArgs(global::NationalInstruments.UI.ComplexCursor cursor, global::System.Drawing.Rectangle pointBounds, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds) { }
+    }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class AfterMoveComplexCursorEventArgs
+    {
+        public AfterMoveComplexCursorEventArgs(global::NationalInstruments.UI.ComplexCursor cursor, global::NationalInstruments.ComplexDouble position, global::NationalInstruments.UI.Action action) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class Annotation : global::NationalInstruments.UI.ControlEntity
+    {
+        protected virtual void OnAfterDragCaption(global::NationalInstruments.UI.AfterDragComplexAnnotationCaptionEventArgs args) { }
+
+        protected virtual void OnBeforeDragCaption(global::NationalInstruments.UI.BeforeDragComplexAnnotationCaptionEventArgs args) { }
+
+        protected virtual void OnOwnerChanged(global::System.EventArgs e) { }
+
+        protected virtual void OnPropertyChanged(global::System.ComponentModel.PropertyChangedEventArgs e) { }
+
+        protected virtual void OnSynchronizingObjectChanged(global::System.EventArgs e) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class Arc
+    {
+        public Arc(float startAngle, float sweepAngle) { }
+
+        public virtual object Clone() { return default; }
+    }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class BeforeDigitalWaveformPlotEventArgs
+    {
+        public BeforeDigitalWaveformPlotEventArgs(global::NationalInstruments.UI.DigitalWaveformPlot waveformPlot, global::NationalInstruments.UI.Action action, bool cancel) { }
+    }
+}

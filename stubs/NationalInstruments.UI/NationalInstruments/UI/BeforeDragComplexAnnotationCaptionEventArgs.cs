@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class BeforeDragComplexAnnotationCaptionEventArgs
+    {
+        public BeforeDragComplexAnnotationCaptionEventArgs(global::NationalInstruments.UI.ComplexAnnotation annotation, float complexXOffset, float complexYOffset, global::NationalInstruments.UI.Action action, bool cancel) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class ComplexDoubleDataStateManagement : global::NationalInstruments.EnumObject
+    {
+        public virtual void Load(object context, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs args) { }
+
+        public virtual void Save(object context, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs args) { }
+    }
+}

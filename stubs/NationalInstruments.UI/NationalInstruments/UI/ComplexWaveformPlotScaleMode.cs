@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class ComplexWaveformPlotScaleMode : global::NationalInstruments.EnumObject
+    {
+        public virtual string Name { get; set; }
+
+        public virtual global::System.Type UnderlyingType { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class ComplexYAxisEventArgs
+    {
+        public ComplexYAxisEventArgs(global::NationalInstruments.UI.ComplexYAxis yAxis) { }
+
+        public ComplexYAxisEventArgs(global::NationalInstruments.UI.ComplexYAxis yAxis, global::NationalInstruments.UI.GraphAction action) { }
+    }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class GraphInteractionMouseCursors
+    {
+        protected virtual void OnPropertyChanged(global::System.ComponentModel.PropertyChangedEventArgs e) { }
+    }
+}

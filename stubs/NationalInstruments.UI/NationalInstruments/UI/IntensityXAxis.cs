@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class IntensityXAxis : global::NationalInstruments.UI.IntensityAxis
+    {
+        public virtual object Clone() { return default; }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class IntensityXAxisEventArgs
+    {
+        public IntensityXAxisEventArgs(global::NationalInstruments.UI.IntensityXAxis intensityXAxis) { }
+
+        public IntensityXAxisEventArgs(global::NationalInstruments.UI.IntensityXAxis intensityXAxis, global::NationalInstruments.UI.GraphAction action) { }
+    }
+}

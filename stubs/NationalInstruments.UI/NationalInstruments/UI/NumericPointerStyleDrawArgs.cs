@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class NumericPointerStyleDrawArgs
+    {
+        public NumericPointerStyleDrawArgs() { }
+
+        public NumericPointerStyleDrawArgs(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class PointStyle : global::NationalInstruments.EnumObject
+    {
+        public virtual void Draw(object context, global::NationalInstruments.UI.PointStyleDrawArgs args) { }
+
+        public virtual bool IsValueDependent { get; set; }
+    }
+}

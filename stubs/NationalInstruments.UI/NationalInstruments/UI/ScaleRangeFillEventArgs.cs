@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class ScaleRangeFillEventArgs
+    {
+        public ScaleRangeFillEventArgs(double value, global::NationalInstruments.UI.ScaleRangeFill[] rangeFills, global::NationalInstruments.UI.Action action) { }
+    }
+}

@@ -1,0 +1,8 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class SwitchStyleDrawArgs : global::NationalInstruments.UI.BooleanStyleDrawArgs
+    {
+        public SwitchStyleDrawArgs(global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds, global::System.Drawing.Color color, bool value) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class WaveformPlot : global::NationalInstruments.UI.XYPlot
+    {
+        public WaveformPlot() { }
+
+        public WaveformPlot(global::NationalInstruments.UI.XAxis xAxis, global::NationalInstruments.UI.YAxis yAxis) { }
+
+        public virtual object Clone() { return default; }
+    }
+}

@@ -1,0 +1,10 @@
+// Plain stand-in of NationalInstruments.UI: only what the Fakes library needs to compile; not the real library.
+namespace NationalInstruments.UI
+{
+    public class XYDataStateManagement : global::NationalInstruments.EnumObject
+    {
+        public virtual void Load(object context, global::NationalInstruments.UI.XYDataStateManagementArgs args) { }
+
+        public virtual void Save(object context, global::NationalInstruments.UI.XYDataStateManagementArgs args) { }
+    }
+}
