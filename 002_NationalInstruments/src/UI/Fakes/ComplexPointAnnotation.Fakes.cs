@@ -1,4 +1,5 @@
 namespace NationalInstruments.UI.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;
@@ -49,7 +50,7 @@ namespace NationalInstruments.UI.Fakes {
                 // that takes the ComplexPointAnnotation first, which is the shape the runtime
                 // calls. The test's own delegate never sees the object it runs for, so it must
                 // capture that object itself if it needs it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
                 // Passing this.Instance limits the detour to this one object, and every other
                 // annotation keeps the real add accessor. The member is found by name plus exact
                 // parameter types, so the array must list the handler type itself, not a base
@@ -66,7 +67,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawComplexPointAnnotationEventHandler> AfterDrawRemoveAfterDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("remove_AfterDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "remove_AfterDraw", typeof(void), new System.Type[] {
                             typeof(AfterDrawComplexPointAnnotationEventHandler)});
             }
@@ -91,7 +92,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexArrowHeadPosition> ArrowHeadPositionSetComplexArrowHeadPosition {
             [ShimMethodAttribute("set_ArrowHeadPosition", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ShimField = value.Uncurrify<ComplexPointAnnotation, ComplexArrowHeadPosition>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
                             typeof(ComplexArrowHeadPosition)});
             }
@@ -115,7 +116,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AutoHideSetBoolean {
             [ShimMethodAttribute("set_AutoHide", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_AutoHide", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
@@ -128,7 +129,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawAddBeforeDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("add_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "add_BeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventHandler)});
             }
@@ -141,7 +142,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("remove_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventHandler)});
             }
@@ -329,7 +330,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean {
             [ShimMethodAttribute("Dispose", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
                 // Non-public registration with a one-bool type array. This matches only the
                 // protected overload, not a public parameterless Dispose.
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "Dispose", typeof(void), new System.Type[] {
@@ -344,7 +345,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.ComplexDouble, string> FormatDataToolTipComplexDouble {
             [ShimMethodAttribute("FormatDataToolTip", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
@@ -357,7 +358,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> GetServiceType {
             [ShimMethodAttribute("GetService", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Type, object>();
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "GetService", typeof(object), new System.Type[] {
                             typeof(System.Type)});
             }
@@ -370,7 +371,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawComplexPointAnnotationEventArgs> OnAfterDrawAfterDrawComplexPointAnnotationEventArgs {
             [ShimMethodAttribute("OnAfterDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs>();
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "OnAfterDraw", typeof(void), new System.Type[] {
                             typeof(AfterDrawComplexPointAnnotationEventArgs)});
             }
@@ -383,7 +384,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventArgs> OnBeforeDrawBeforeDrawComplexPointAnnotationEventArgs {
             [ShimMethodAttribute("OnBeforeDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs>();
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "OnBeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventArgs)});
             }
@@ -407,7 +408,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> PositionSetComplexDouble {
             [ShimMethodAttribute("set_Position", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_Position", typeof(void), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
@@ -585,7 +586,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> SetPositionComplexDouble {
             [ShimMethodAttribute("SetPosition", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "SetPosition", typeof(void), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
@@ -609,7 +610,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ShapeFillColorSetColor {
             [ShimMethodAttribute("set_ShapeFillColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillColor", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
@@ -631,7 +632,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FillStyle> ShapeFillStyleSetFillStyle {
             [ShimMethodAttribute("set_ShapeFillStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, FillStyle>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillStyle", typeof(void), new System.Type[] {
                             typeof(FillStyle)});
             }
@@ -653,7 +654,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ShapeLineColorSetColor {
             [ShimMethodAttribute("set_ShapeLineColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineColor", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
@@ -675,7 +676,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LineStyle> ShapeLineStyleSetLineStyle {
             [ShimMethodAttribute("set_ShapeLineStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, LineStyle>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineStyle", typeof(void), new System.Type[] {
                             typeof(LineStyle)});
             }
@@ -699,7 +700,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeLineWidthSetSingle {
             [ShimMethodAttribute("set_ShapeLineWidth", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineWidth", typeof(void), new System.Type[] {
                             typeof(float)});
             }
@@ -722,7 +723,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeRotationSetSingle {
             [ShimMethodAttribute("set_ShapeRotation", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeRotation", typeof(void), new System.Type[] {
                             typeof(float)});
             }
@@ -744,7 +745,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Size> ShapeSizeSetSize {
             [ShimMethodAttribute("set_ShapeSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Size>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeSize", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Size)});
             }
@@ -766,7 +767,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeStyle> ShapeStyleSetShapeStyle {
             [ShimMethodAttribute("set_ShapeStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, ShapeStyle>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeStyle", typeof(void), new System.Type[] {
                             typeof(ShapeStyle)});
             }
@@ -788,7 +789,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShapeVisibleSetBoolean {
             [ShimMethodAttribute("set_ShapeVisible", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeVisible", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
@@ -810,7 +811,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeXOffsetSetSingle {
             [ShimMethodAttribute("set_ShapeXOffset", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeXOffset", typeof(void), new System.Type[] {
                             typeof(float)});
             }
@@ -832,7 +833,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeYOffsetSetSingle {
             [ShimMethodAttribute("set_ShapeYOffset", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeYOffset", typeof(void), new System.Type[] {
                             typeof(float)});
             }
@@ -854,7 +855,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
             [ShimMethodAttribute("set_ShapeZOrder", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShimField = value.Uncurrify<ComplexPointAnnotation, AnnotationZOrder>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeZOrder", typeof(void), new System.Type[] {
                             typeof(AnnotationZOrder)});
             }
@@ -1042,7 +1043,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ToolTipFormatStringSetString {
             [ShimMethodAttribute("set_ToolTipFormatString", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ShimField = value.Uncurrify<ComplexPointAnnotation, string>();
                 ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ToolTipFormatString", typeof(void), new System.Type[] {
                             typeof(string)});
             }
@@ -1056,7 +1057,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, NationalInstruments.Restricted.ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
             [ShimMethodAttribute("a", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
                 // The two-entry type array must keep object first and ControlElementDrawEventArgs
                 // second to match the registered signature.
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "a", typeof(void), new System.Type[] {
@@ -1071,7 +1072,7 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, NationalInstruments.Restricted.ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
             [ShimMethodAttribute("b", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
                 ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "b", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});

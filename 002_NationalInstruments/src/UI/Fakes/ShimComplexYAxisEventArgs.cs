@@ -1,5 +1,6 @@
 namespace NationalInstruments.UI.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;

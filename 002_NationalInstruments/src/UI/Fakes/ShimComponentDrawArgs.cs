@@ -1,5 +1,6 @@
 namespace NationalInstruments.UI.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     using System.Drawing;
     using System.Runtime.CompilerServices;

@@ -1,5 +1,6 @@
 namespace NationalInstruments.UI.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using NationalInstruments.Restricted;
     using System;
     using System.Drawing.Drawing2D;

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 namespace NationalInstruments.UI.Fakes
 {
+	using Cursor = System.Windows.Forms.Cursor;
 	/// <summary>
 	/// Shim type for NationalInstruments.UI.DigitalWaveformGraphInteractionMouseCursors
 	/// </summary>

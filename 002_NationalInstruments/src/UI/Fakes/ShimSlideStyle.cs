@@ -136,7 +136,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_UnderlyingType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type> ShimUnderlyingTypeGet = value.Uncurrify<global::NationalInstruments.UI.SlideStyle, global::System.Type>();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.SlideStyle, global::System.Type> ShimUnderlyingTypeGet = value.Uncurrify<global::NationalInstruments.UI.SlideStyle, global::System.Type>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimUnderlyingTypeGet, typeof(global::NationalInstruments.UI.SlideStyle), base.Instance, 
                     "get_UnderlyingType", typeof(global::System.Type));
             }

@@ -68,7 +68,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Context", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.HttpContext> ShimContextGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext>();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext> ShimContextGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimContextGet, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
                     "get_Context", typeof(global::System.Web.HttpContext));
             }
@@ -82,7 +82,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_StateId", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimStateIdGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, string>();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, string> ShimStateIdGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, string>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimStateIdGet, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
                     "get_StateId", typeof(string));
             }

@@ -44,7 +44,7 @@ namespace NationalInstruments.UI.Fakes {
                 // an XYRangeAnnotation as its first parameter. That is the shape the runtime calls
                 // with, as the type of ob shows. The caller's delegate never receives that first
                 // argument, so a lambda that needs the object must capture Instance itself.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 // Capturing Instance here ties the registration to this one object. AllInstances
                 // passes null in the same slot to reach every object.
@@ -72,7 +72,7 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // As with the add accessor, Uncurrify adds the object parameter that the caller's
                 // Action leaves out.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -111,7 +111,7 @@ namespace NationalInstruments.UI.Fakes {
             // well.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadAlignment", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -145,7 +145,7 @@ namespace NationalInstruments.UI.Fakes {
             // matches the setter that takes one bool.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoHide", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -165,7 +165,7 @@ namespace NationalInstruments.UI.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDraw", 20)]
             set {
                 // Uncurrify adds the object parameter so the Action fits the runtime's call shape.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -183,7 +183,7 @@ namespace NationalInstruments.UI.Fakes {
             // removal real.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDraw", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -403,7 +403,7 @@ namespace NationalInstruments.UI.Fakes {
             // parameterless Dispose has a different signature and stays real.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -422,7 +422,7 @@ namespace NationalInstruments.UI.Fakes {
             // This shim returns a value, so tC1 below is string rather than void.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatDataToolTip", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(string);
@@ -443,7 +443,7 @@ namespace NationalInstruments.UI.Fakes {
             // shimming add_AfterDraw, and neither one implies the other.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAfterDraw", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -463,7 +463,7 @@ namespace NationalInstruments.UI.Fakes {
             // accessors.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnBeforeDraw", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -498,7 +498,7 @@ namespace NationalInstruments.UI.Fakes {
             // left as it was.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -530,7 +530,7 @@ namespace NationalInstruments.UI.Fakes {
             // One FillStyle parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillStyle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -561,7 +561,7 @@ namespace NationalInstruments.UI.Fakes {
             // While shimmed, assignments to RangeLineColor never reach the real setter.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -592,7 +592,7 @@ namespace NationalInstruments.UI.Fakes {
             // One LineStyle parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineStyle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -623,7 +623,7 @@ namespace NationalInstruments.UI.Fakes {
             // The Single suffix in the property name is the CLR name of float.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineWidth", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, float>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -655,7 +655,7 @@ namespace NationalInstruments.UI.Fakes {
             // One AnnotationZOrder parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeZOrder", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -979,7 +979,7 @@ namespace NationalInstruments.UI.Fakes {
             // While shimmed, assigning XRange does not reach the real setter.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XRange", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -1011,7 +1011,7 @@ namespace NationalInstruments.UI.Fakes {
             // One Range parameter. The real YRange setter does not run while this is set.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_YRange", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -1032,7 +1032,7 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Uncurrify adds the XYRangeAnnotation first parameter ahead of the object and the
                 // event args.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);
@@ -1054,7 +1054,7 @@ namespace NationalInstruments.UI.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set {
                 // As with a, Uncurrify adds the object parameter ahead of the two listed types.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
                 global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
                 global::System.Type tC1 = typeof(void);

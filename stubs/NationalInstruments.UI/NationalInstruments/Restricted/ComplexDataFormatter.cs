@@ -10,5 +10,8 @@ namespace NationalInstruments.Restricted
         public virtual global::NationalInstruments.Restricted.ComplexDataFormatter Clone(global::NationalInstruments.Restricted.IComplexFormatProvider cloneProvider) { return default; }
 
         public virtual string FormatComplex(global::NationalInstruments.ComplexDouble data) { return default; }
+
+        // Named by ShimComplexDataFormatter.TryParseString: the static member the shim tests detour.
+        public static bool TryParse(string format) { return default; }
     }
 }
