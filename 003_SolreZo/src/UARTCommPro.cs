@@ -103,6 +103,8 @@ namespace SolreZo
         public static String byteToHexStr(byte[] bytes,int len)
         {
             String returnStr = "";
+            if (len == 0)
+                return returnStr;
             if (len == 1)
             {
                 returnStr = bytes[0].ToString("X2");

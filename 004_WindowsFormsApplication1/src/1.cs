@@ -101,12 +101,14 @@ namespace WindowsFormsApplication1
         }
         /// <summary>
         /// Formats the first len bytes as uppercase hex pairs. For example, {0x1A, 0x2B} gives
-        /// "1A2B\r". A single byte gives just its two digits with no trailing "\r". len must be at
-        /// least 1.
+        /// "1A2B\r". A single byte gives just its two digits with no trailing "\r", and a len of 0
+        /// (a rejected reply) gives "".
         /// </summary>
         public static string byteToHexStr(byte[] bytes, int len)
         {
             string returnStr = "";
+            if (len == 0)
+                return returnStr;
             if (len == 1)
             {
                 returnStr = bytes[0].ToString("X2");

@@ -95,6 +95,19 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void UartCmdRead_RejectsAFrameWithABadCrc()
+        {
+            byte[] bad = (byte[])Reply.Clone();
+            bad[13] ^= 0xFF;
+            pty.Device.Write(bad, 0, bad.Length);
+            byte[] recbuf = new byte[100];
+            int recLen;
+            string dispStr;
+            Assert.Equal(0, uart.UartCmdRead(ref recbuf, out recLen, out dispStr));
+            Assert.Equal("", dispStr);
+        }
+
+        [Fact]
         public void UartCmdRead_TakesWhatIsBufferedUpToTheBufferLength()
         {
             byte[] recbuf = new byte[2];
