@@ -9,8 +9,10 @@ namespace NationalInstruments.UI.Fakes.Tests
 {
     /// <summary>
     /// Shims of the Fakes library (002) on ComplexDataFormatter. One ShimsContext is open at a
-    /// time, so these tests stay in one class and run one after another.
+    /// time, so these tests stay in one class and run one after another, and not beside the stub
+    /// tests, whose ComplexDataFormatter a shim would reach.
     /// </summary>
+    [Collection("ComplexDataFormatter")]
     public class ShimTests
     {
         static readonly ComplexDouble Data = new ComplexDouble();

@@ -8,6 +8,7 @@ using Xunit;
 namespace NationalInstruments.UI.Fakes.Tests
 {
     /// <summary>Stubs of the Fakes library (002): a class, an interface, and their observer.</summary>
+    [Collection("ComplexDataFormatter")]
     public class StubTests
     {
         static readonly ComplexDouble Data = new ComplexDouble();
