@@ -35,6 +35,8 @@ namespace NationalInstruments.UI.Fakes.Tests
             }
             Assert.Equal(original, one.FormatComplex(Data));
             Assert.Equal(original, other.FormatComplex(Data));
+            // Outside a ShimsContext a shim is refused rather than left in force.
+            Assert.Throws<System.InvalidOperationException>(() => ShimComplexDataFormatter.AllInstances.FormatComplexComplexDouble = (formatter, data) => "all");
         }
 
         [Fact]
