@@ -74,6 +74,18 @@ namespace SolreZo
             });
         }
 
+        void SendRaw_Click(object sender, RoutedEventArgs e)
+        {
+            Run(() =>
+            {
+                byte[] data = Hex(DataBox.Text);
+                string rec = "";
+                int len;
+                int n = uart.UartCmdSend(data, data.Length, ref rec, out len);
+                return "UartCmdSend (raw): " + n + ", RecLen " + len + ", " + rec;
+            });
+        }
+
         void Read_Click(object sender, RoutedEventArgs e)
         {
             Run(() =>
@@ -91,7 +103,7 @@ namespace SolreZo
             {
                 string rec = "";
                 int len;
-                int n = uart.UartCmdSendString(DataBox.Text, ref rec, out len);
+                int n = uart.UartCmdSendString(DataBox.Text + "\n", ref rec, out len);
                 return "UartCmdSendString: " + n + ", RecLen " + len + ", " + rec;
             });
         }
