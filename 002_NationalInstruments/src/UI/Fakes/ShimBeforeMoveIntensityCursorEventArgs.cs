@@ -60,7 +60,7 @@ namespace NationalInstruments.UI.Fakes
         /// The delegate receives the object under construction first, then the six constructor
         /// arguments, and runs in place of the real constructor body.
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeMoveIntensityCursorEventArgs, global::NationalInstruments.UI.IntensityCursor, global::NationalInstruments.UI.IntensityPlot, double, double, global::System.Action, bool> ConstructorIntensityCursorIntensityPlotDoubleDoubleActionBoolean
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeMoveIntensityCursorEventArgs, global::NationalInstruments.UI.IntensityCursor, global::NationalInstruments.UI.IntensityPlot, double, double, global::NationalInstruments.UI.Action, bool> ConstructorIntensityCursorIntensityPlotDoubleDoubleActionBoolean
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
@@ -69,7 +69,7 @@ namespace NationalInstruments.UI.Fakes
                 // (cursor, plot, two doubles, Action, bool), or the detour will not match the
                 // constructor. The null instance makes the replacement cover every object
                 // constructed while shims are active.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeMoveIntensityCursorEventArgs), null, ".ctor", typeof(void), new System.Type[]{typeof(global::NationalInstruments.UI.IntensityCursor), typeof(global::NationalInstruments.UI.IntensityPlot), typeof(double), typeof(double), typeof(global::System.Action), typeof(bool)});
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeMoveIntensityCursorEventArgs), null, ".ctor", typeof(void), new System.Type[]{typeof(global::NationalInstruments.UI.IntensityCursor), typeof(global::NationalInstruments.UI.IntensityPlot), typeof(double), typeof(double), typeof(global::NationalInstruments.UI.Action), typeof(bool)});
             }
         }
 
