@@ -76,18 +76,22 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                // The observer gets a non-virtual delegate to the real Draw plus both arguments,
-                // even though this override itself never calls base.Draw.
+                // The observer gets a non-virtual delegate to the real Draw plus both arguments.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ArrowStyleDrawArgs> enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ArrowStyleDrawArgs>(base.Draw);
                 observer.Enter(typeof (global::NationalInstruments.UI.ArrowStyle), enterDelegate, context, args);
             }
 
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ArrowStyleDrawArgs> handler = this.DrawObjectArrowStyleDrawArgs;
-            // Unlike most overrides here, Draw does not check CallBase. Setting CallBase never
-            // reaches base.Draw; only the delegate or the behavior handles the call.
+            // With CallBase set and no delegate, the call goes to base.Draw.
             if (handler != null)
             {
                 handler(context, args);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.Draw(context, args);
                 return;
             }
 
@@ -137,10 +141,13 @@ namespace NationalInstruments.UI.Fakes
             }
 
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF> handler = this.GetArrowLinePointPointFSize;
-            // CallBase is not checked here either. Without a delegate, the behavior always
+            // Without a delegate, CallBase selects the real computation; otherwise the behavior
             // computes the point.
             if (handler != null)
                 return handler(point, size);
+
+            if (CallBase)
+                return base.GetArrowLinePoint(point, size);
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // PointF is a value type, so the behavior's result comes back by value and is never
