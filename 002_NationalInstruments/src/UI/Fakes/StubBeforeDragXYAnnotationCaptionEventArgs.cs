@@ -18,7 +18,7 @@ namespace NationalInstruments.UI.Fakes
         private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         
         /// <summary>Initializes a new instance</summary>
-        public StubBeforeDragXYAnnotationCaptionEventArgs(NationalInstruments.UI.XYAnnotation annotation, float xOffset, float yOffset, System.Action action, bool cancel)
+        public StubBeforeDragXYAnnotationCaptionEventArgs(NationalInstruments.UI.XYAnnotation annotation, float xOffset, float yOffset, NationalInstruments.UI.Action action, bool cancel)
         : 
                 base(annotation, xOffset, yOffset, action, cancel)
         {

@@ -3,6 +3,6 @@ namespace NationalInstruments.UI
 {
     public class BeforeDragXYAnnotationCaptionEventArgs
     {
-        public BeforeDragXYAnnotationCaptionEventArgs(global::NationalInstruments.UI.XYAnnotation annotation, float xOffset, float yOffset, global::System.Action action, bool cancel) { }
+        public BeforeDragXYAnnotationCaptionEventArgs(global::NationalInstruments.UI.XYAnnotation annotation, float xOffset, float yOffset, global::NationalInstruments.UI.Action action, bool cancel) { }
     }
 }
