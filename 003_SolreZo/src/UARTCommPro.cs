@@ -244,7 +244,15 @@ namespace SolreZo
                         byte[] buf = new byte[readlen - 1];
                         System.Array.Copy(ReceiveBuf, buf, readlen - 1);
                         string retuFrame = Encoding.ASCII.GetString(buf);
-                        byte[] B = ToBytes(retuFrame);
+                        byte[] B;
+                        try
+                        {
+                            B = ToBytes(retuFrame);
+                        }
+                        catch (FormatException)
+                        {
+                            return 0;
+                        }
                         if (B == null) return 0;
                         if (B.Length == 0) return 0;
                         // Fewer than 7 bytes cannot hold the lead bytes, CRC and end byte needed
@@ -441,8 +449,8 @@ namespace SolreZo
                     {
                         //获取CRC
                         crc = GetCRC(ReceiveBuf, 4, RecLen - 7);
-                        ushort revcrc = (ushort)((ReceiveBuf[RecLen - 3] << 8) + ReceiveBuf[RecLen - 2]);
-                        if (crc == revcrc)
+                        ushort revcrc = (RecLen > 2) ? (ushort)((ReceiveBuf[RecLen - 3] << 8) + ReceiveBuf[RecLen - 2]) : (ushort)0;
+                        if (RecLen > 2 && crc == revcrc)
                         {
                             System.Array.Copy(ReceiveBuf, 0, recbuf, 0, RecLen);
                         }
