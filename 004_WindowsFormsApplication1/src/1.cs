@@ -224,7 +224,7 @@ namespace WindowsFormsApplication1
 
             }
 
-            if (Len == 0)
+            if (Len < 3)
                 return -1;
             // After the loop the reply is verified again, because a timeout can exit with an
             // incomplete or corrupt reply.
@@ -351,7 +351,7 @@ namespace WindowsFormsApplication1
 
             }
 
-            if (RecLen == 0)
+            if (RecLen < 3)
                 return -1;
             if (RecLen > 0 && RecLen < (ReceiveBuf.Length - 50))
             {
@@ -424,7 +424,7 @@ namespace WindowsFormsApplication1
 
             }
 
-            if (RecLen == 0)
+            if (RecLen < 3)
                 return -1;
             if (RecLen > 0 )
             {
@@ -665,9 +665,9 @@ namespace WindowsFormsApplication1
                 int fswIndex = GetFswIndex(Packet.StartBytes, 0);
                 if (fswIndex < 0)
                 {
-                    // With no start marker anywhere, nothing in the buffer can begin a packet, so
-                    // all of it is discarded.
-                    bufferlist.RemoveRange(0, bufferlist.Count);
+                    // With no start marker anywhere, only the last bytes could begin a marker, so
+                    // everything before them is discarded.
+                    bufferlist.RemoveRange(0, Math.Max(0, bufferlist.Count - (Packet.StartBytes.Length - 1)));
                     return null;
                 }
                 if (fswIndex > 0)
