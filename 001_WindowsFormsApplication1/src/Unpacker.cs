@@ -80,11 +80,11 @@ namespace WindowsFormsApplication1
                 {
                     //寻找包头
                     int index = GetFswIndex(Packet.StartBytes, 0);
-                    // With no start marker anywhere the whole buffer is discarded, including any
-                    // trailing partial marker.
+                    // With no start marker anywhere, only the last bytes could begin a marker, so
+                    // everything before them is discarded.
                     if (index < 0)
                     {
-                        bufferlist.RemoveRange(0, bufferlist.Count);
+                        bufferlist.RemoveRange(0, Math.Max(0, bufferlist.Count - (Packet.StartBytes.Length - 1)));
                         return null;
                     }
                     if (index > 0)
