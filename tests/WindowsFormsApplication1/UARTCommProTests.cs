@@ -108,6 +108,20 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void TwoStrayBytesAreNoReply()
+        {
+            byte[] stray = { 0x01, 0x02 };
+            pty.Device.Write(stray, 0, 2);
+            byte[] recbuf = new byte[100];
+            int recLen;
+            string dispStr;
+            Assert.Equal(-1, uart.UartCmdRead(ref recbuf, out recLen, out dispStr));
+            pty.Answer(Request.Length, stray);
+            RSComStruct rs = new RSComStruct();
+            Assert.Equal(-1, uart.UartCmdSend(1, 2, Data, 3, ref rs));
+        }
+
+        [Fact]
         public void UartCmdRead_TakesWhatIsBufferedUpToTheBufferLength()
         {
             byte[] recbuf = new byte[2];

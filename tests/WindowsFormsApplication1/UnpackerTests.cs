@@ -46,6 +46,13 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void AStartMarkerCutOffAtTheEndIsKept()
+        {
+            Assert.Null(Receive(new byte[10], Frame.Take(3).ToArray()));
+            AssertFrame(Receive(Frame.Skip(3).ToArray()));
+        }
+
+        [Fact]
         public void TwoFramesInOneCallComeOutOneACall()
         {
             byte[] data = Frame.Concat(Empty).ToArray();
