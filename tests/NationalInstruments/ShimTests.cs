@@ -59,9 +59,13 @@ namespace NationalInstruments.UI.Fakes.Tests
                 ShimComplexDataFormatter.Constructor = formatter => built++;
                 new ComplexDataFormatter();
                 Assert.Equal(1, built);
+                // The event args constructor takes the library's own Action type.
+                ShimBeforeMoveIntensityCursorEventArgs.ConstructorIntensityCursorIntensityPlotDoubleDoubleActionBoolean = (args, cursor, plot, x, y, action, cancel) => built++;
+                new BeforeMoveIntensityCursorEventArgs(null, null, 0, 0, null, false);
+                Assert.Equal(2, built);
             }
             new ComplexDataFormatter();
-            Assert.Equal(1, built);
+            Assert.Equal(2, built);
         }
 
         [Fact]
