@@ -470,13 +470,13 @@ namespace WindowsFormsApplication1
                 throw new ArgumentOutOfRangeException();
             }
             //先左移去掉高位，再右移只留下目标位
-            byte n;
+            byte bit;
             // Shifting left by 7-index puts the wanted bit at bit 7, and the byte cast drops
             // everything above it; shifting right by 7 then leaves 0 or 1. For input 0x05 and
             // index 2, 0x05<<5 is 0xA0 and 0xA0>>7 is 1, so the result is true.
-            n = (byte)(input << (7 - index));
-            n = (byte)(n >> 7);
-            if (n <= 0)
+            bit = (byte)(input << (7 - index));
+            bit = (byte)(bit >> 7);
+            if (bit <= 0)
             {
                 return false;
             }
@@ -502,14 +502,14 @@ namespace WindowsFormsApplication1
             // The mask for bit position index (1 to 8) is 1 at index 1 and 2 shifted left by
             // index-2 otherwise, which equals 1 << (index-1). Index 3 gives 2<<1 = 4, and index 8
             // gives 2<<6 = 128.
-            var b = index < 2 ? index : (2 << (index - 2));
+            var mask = index < 2 ? index : (2 << (index - 2));
             if (flag == false)
             {
                 // Clearing ANDs with the inverted mask, so only that bit changes; value 0xFF with
                 // index 8 gives 0x7F.
-                return (byte)(value & ~b);//返回的一个整理行的值，然后转换
+                return (byte)(value & ~mask);//返回的一个整理行的值，然后转换
             }
-            return (byte)(value | b);
+            return (byte)(value | mask);
         }
         #endregion
 

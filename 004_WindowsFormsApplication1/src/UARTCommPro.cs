@@ -613,8 +613,8 @@ namespace WindowsFormsApplication1
                 {
                     bufferlist.Add(data[i]);
                 }
-                Packet pakcet =Parse();
-                return pakcet;
+                Packet packet =Parse();
+                return packet;
             }
       
         }
