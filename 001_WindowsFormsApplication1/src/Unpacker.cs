@@ -42,7 +42,7 @@ namespace WindowsFormsApplication1
                 Len += pianyi;
                 for (int i = pianyi; i < Len; i++)
                 {
-                    wCRCWord ^= (ushort)(Array[i]);
+                    wCRCWord ^= Array[i];
                     for (int j = 0; j <= 7; j++)
                     {
                         if ((wCRCWord & 1) != 0)
@@ -134,11 +134,11 @@ namespace WindowsFormsApplication1
                             // 获取CRC
                             var crc = BitConverterEx.ToUInt16(crcBytes, 0, false);
                             // CRC16校验
-                            var data = GetCRC(buff, 4, len + 6);
+                            var computedCrc = GetCRC(buff, 4, len + 6);
 
                             // The CRC covers the address through the end of the payload, len+6
                             // bytes from offset 4.
-                            if (crc != data)
+                            if (crc != computedCrc)
                             {
                                 bufferlist.RemoveRange(0, 4);
                                 continue;//继续重试

@@ -31,7 +31,7 @@ namespace SolreZo
                     for (j = 0; j <= 7; j++)
                     {
                         if ((crc_reg & 0x0001) != 0)
-                            crc_reg = (ushort)((ushort)(crc_reg >> 1) ^ 0xA001);
+                            crc_reg = (ushort)((crc_reg >> 1) ^ 0xA001);
                         else
                             crc_reg = (ushort)(crc_reg >> 1);
                     }
@@ -281,9 +281,9 @@ namespace SolreZo
                             // RecLength comes from the reply, so it is bounded by both the
                             // received data and RecDada before copying. Otherwise nothing is
                             // copied and 0 is returned.
-                            if ((int)ttRSComStruct.RecLength <= readlen - 10 && (int)ttRSComStruct.RecLength <= ttRSComStruct.Rxdata.Length)
+                            if (ttRSComStruct.RecLength <= readlen - 10 && ttRSComStruct.RecLength <= ttRSComStruct.Rxdata.Length)
                             {
-                                System.Array.Copy(ReceiveBuf, 10, ttRSComStruct.Rxdata, 0, (int)ttRSComStruct.RecLength);
+                                System.Array.Copy(ReceiveBuf, 10, ttRSComStruct.Rxdata, 0, ttRSComStruct.RecLength);
                             }
                             else
                             {
