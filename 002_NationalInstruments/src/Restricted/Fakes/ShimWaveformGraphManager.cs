@@ -511,17 +511,17 @@ namespace NationalInstruments.Restricted.Fakes
             // The target method has exactly one type parameter, so the array has one slot, and its
             // length equals that generic arity. The parameter types further on are also built from
             // TData, so the array and the list describe the same closed method.
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             // Uncurrify adds the object parameter that the test's delegate lacks, so the runtime
             // can pass the called instance and compare it with this.Instance.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]>(shim);
 
             // The detour is registered for the method closed over the single type argument in
-            // __TSource, not for every instantiation. If TData is double, calls made with
+            // typeArguments, not for every instantiation. If TData is double, calls made with
             // ComplexWaveform<int>[,] are not covered, and a test that needs both element types
             // must call this method once for each.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsAppendMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsAppendMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsAppend&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[]) 的填充码行为实现</summary>
@@ -529,144 +529,144 @@ namespace NationalInstruments.Restricted.Fakes
         public void PlotComplexWaveformsAppendOf1ComplexWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> shim)
         {
             // One type argument, the element type of the ComplexWaveform array.
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             // The result has WaveformGraphManager as its first type argument, matching the
             // instance-method form the runtime calls.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]>(shim);
 
             // The parameter is a one-dimensional ComplexWaveform<TData>[]. The two-dimensional
             // form is a separate method name, PlotComplexWaveformsAppendMultiple.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsAppend", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsAppend", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsMultiple&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[,]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsMultiple", 20)]
         public void PlotComplexWaveformsMultipleOf1ComplexWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[,]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]>(shim);
 
             // PlotComplexWaveformsMultiple has two overloads in this class. This one takes only
             // the [,] array, and the next one adds ComplexWaveformPlotOptions.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsMultiple&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[,],NationalInstruments.UI.ComplexWaveformPlotOptions) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsMultiple", 20)]
         public void PlotComplexWaveformsMultipleOf1ComplexWaveformOfM0MdArray2ComplexWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[,], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,], global::NationalInstruments.UI.ComplexWaveformPlotOptions>(shim);
 
             // The typeof list ends in ComplexWaveformPlotOptions. That is what separates this
             // overload from the one-parameter form with the same name and type argument.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveforms&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveforms", 20)]
         public void PlotComplexWaveformsOf1ComplexWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]>(shim);
 
             // This is registered for the TData instantiation only and for the single-array
             // overload without options.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveforms&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[],NationalInstruments.UI.ComplexWaveformPlotOptions) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveforms", 20)]
         public void PlotComplexWaveformsOf1ComplexWaveformOfM0ArrayComplexWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions>(shim);
 
             // The options parameter follows the array in both the delegate and the typeof list,
             // and the two must stay in that order.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotComplexWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsAppendMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsAppendMultiple", 20)]
         public void PlotWaveformsAppendMultipleOf1AnalogWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[,]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]>(shim);
 
             // The AnalogWaveform members repeat the ComplexWaveform pattern. Only the wrapper type
             // in the parameter differs, so a detour on one family never covers the other.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsAppendMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsAppendMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsAppend&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsAppend", 20)]
         public void PlotWaveformsAppendOf1AnalogWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]>(shim);
 
             // This takes a one-dimensional AnalogWaveform<TData>[] and is limited to the wrapped
             // object through this.Instance.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsAppend", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsAppend", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsMultiple", 20)]
         public void PlotWaveformsMultipleOf1AnalogWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[,]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]>(shim);
 
             // This is the single-parameter PlotWaveformsMultiple. The overload with
             // AnalogWaveformPlotOptions below is registered separately.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,],NationalInstruments.UI.AnalogWaveformPlotOptions) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsMultiple", 20)]
         public void PlotWaveformsMultipleOf1AnalogWaveformOfM0MdArray2AnalogWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[,], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,], global::NationalInstruments.UI.AnalogWaveformPlotOptions>(shim);
 
             // The trailing AnalogWaveformPlotOptions type selects this overload over the
             // single-parameter one.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveforms&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[]) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveforms", 20)]
         public void PlotWaveformsOf1AnalogWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[]> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]>(shim);
 
             // PlotWaveforms also has an options overload below. This registration covers only the
             // form without options.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
         }
         
         /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveforms&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[],NationalInstruments.UI.AnalogWaveformPlotOptions) 的填充码行为实现</summary>
         [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveforms", 20)]
         public void PlotWaveformsOf1AnalogWaveformOfM0ArrayAnalogWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.AnalogWaveform<TData>[], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shim)
         {
-            global::System.Type[] __TSource = new global::System.Type[1];
-            __TSource[0] = typeof(TData);
+            global::System.Type[] typeArguments = new global::System.Type[1];
+            typeArguments[0] = typeof(TData);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shimCopy = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[], global::NationalInstruments.UI.AnalogWaveformPlotOptions>(shim);
 
             // This is the options form of PlotWaveforms, for this object and this TData only.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), this.Instance, "PlotWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
         }
         
         /// <summary>附加到所有 <see cref="WaveformGraphManager"/> 实例的填充码行为的形参设置</summary>
@@ -981,8 +981,8 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsAppendMultiple", 20)]
             public static void PlotComplexWaveformsAppendMultipleOf1ComplexWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 // The delegate already takes the WaveformGraphManager as its first parameter, so
                 // it is passed on unchanged. The per-instance version of this method has to
                 // Uncurrify first because its delegate lacks that parameter.
@@ -990,141 +990,141 @@ namespace NationalInstruments.Restricted.Fakes
 
                 // A null instance with one type argument means every WaveformGraphManager, but
                 // only for this TData.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsAppendMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsAppendMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsAppend&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsAppend", 20)]
             public static void PlotComplexWaveformsAppendOf1ComplexWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shimCopy = shim;
 
                 // This has the same scope as the method above, for the one-dimensional append
                 // form.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsAppend", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsAppend", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsMultiple&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[,]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsMultiple", 20)]
             public static void PlotComplexWaveformsMultipleOf1ComplexWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,]> shimCopy = shim;
 
                 // The single-parameter PlotComplexWaveformsMultiple for all instances, with the
                 // options form registered separately below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveformsMultiple&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[,],NationalInstruments.UI.ComplexWaveformPlotOptions) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveformsMultiple", 20)]
             public static void PlotComplexWaveformsMultipleOf1ComplexWaveformOfM0MdArray2ComplexWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[,], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shimCopy = shim;
 
                 // The ComplexWaveformPlotOptions entry selects the options overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[,]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveforms&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveforms", 20)]
             public static void PlotComplexWaveformsOf1ComplexWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[]> shimCopy = shim;
 
                 // The single-array PlotComplexWaveforms for every instance and this TData.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotComplexWaveforms&lt;ComplexWaveformOfM0&gt;(ComplexWaveformOfM0[],NationalInstruments.UI.ComplexWaveformPlotOptions) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotComplexWaveforms", 20)]
             public static void PlotComplexWaveformsOf1ComplexWaveformOfM0ArrayComplexWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> shimCopy = shim;
 
                 // The options form of PlotComplexWaveforms, with the options last in both lists.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotComplexWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.ComplexWaveform<TData>[]), typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsAppendMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsAppendMultiple", 20)]
             public static void PlotWaveformsAppendMultipleOf1AnalogWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shimCopy = shim;
 
                 // The AnalogWaveform two-dimensional append form for every instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsAppendMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsAppendMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsAppend&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsAppend", 20)]
             public static void PlotWaveformsAppendOf1AnalogWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shimCopy = shim;
 
                 // The one-dimensional append form for every instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsAppend", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsAppend", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsMultiple", 20)]
             public static void PlotWaveformsMultipleOf1AnalogWaveformOfM0MdArray2<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,]> shimCopy = shim;
 
                 // The PlotWaveformsMultiple form without options.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveformsMultiple&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[,],NationalInstruments.UI.AnalogWaveformPlotOptions) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveformsMultiple", 20)]
             public static void PlotWaveformsMultipleOf1AnalogWaveformOfM0MdArray2AnalogWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[,], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shimCopy = shim;
 
                 // The PlotWaveformsMultiple form with AnalogWaveformPlotOptions.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsMultiple", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveformsMultiple", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[,]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveforms&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[]) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveforms", 20)]
             public static void PlotWaveformsOf1AnalogWaveformOfM0Array<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[]> shimCopy = shim;
 
                 // The PlotWaveforms form without options, for every instance and this TData.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]));
             }
             
             /// <summary>填充码方法 Void WaveformGraphManager.PlotWaveforms&lt;AnalogWaveformOfM0&gt;(AnalogWaveformOfM0[],NationalInstruments.UI.AnalogWaveformPlotOptions) 的填充码行为实现</summary>
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PlotWaveforms", 20)]
             public static void PlotWaveformsOf1AnalogWaveformOfM0ArrayAnalogWaveformPlotOptions<TData>(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shim)
             {
-                global::System.Type[] __TSource = new global::System.Type[1];
-                __TSource[0] = typeof(TData);
+                global::System.Type[] typeArguments = new global::System.Type[1];
+                typeArguments[0] = typeof(TData);
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.WaveformGraphManager, global::NationalInstruments.AnalogWaveform<TData>[], global::NationalInstruments.UI.AnalogWaveformPlotOptions> shimCopy = shim;
 
                 // The PlotWaveforms form with options. Another element type needs another call.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveforms", __TSource, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance((shimCopy as global::System.Delegate), typeof(global::NationalInstruments.Restricted.WaveformGraphManager), null, "PlotWaveforms", typeArguments, typeof(void), typeof(global::NationalInstruments.AnalogWaveform<TData>[]), typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions));
             }
         }
     }

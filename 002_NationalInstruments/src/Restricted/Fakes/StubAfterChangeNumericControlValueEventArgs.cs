@@ -85,10 +85,10 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // Read once into a local so the null check and the call use the same delegate even if
             // the field is reassigned meanwhile.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             // A set delegate always takes precedence; CallBase matters only when ToString01 is
             // null.

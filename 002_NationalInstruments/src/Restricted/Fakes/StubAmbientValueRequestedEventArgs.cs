@@ -77,10 +77,10 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), d);
             }
             // Copied to a local so the delegate that passed the null check is the one called.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             // Reached only when ToString01 is null; a delegate always overrides CallBase.
             if (this.___callBase)

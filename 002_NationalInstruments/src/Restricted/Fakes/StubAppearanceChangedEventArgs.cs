@@ -115,10 +115,10 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // Single read so a concurrent reassignment cannot slip between the null check and the
             // call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -82,10 +82,10 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeChangeNumericValueEventArgs), d);
             }
             // Kept in a local so the same delegate is checked and invoked.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             // Only consulted when ToString01 is null; a delegate always wins over CallBase.
             if (this.___callBase)

@@ -593,11 +593,11 @@ namespace NationalInstruments.Restricted.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)this.CreateElement;
                 instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.BooleanManager), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> createElement01 = this.CreateElement01;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.CreateElement01;
             // A set CreateElement01 fully replaces the base factory, and its result is returned as
             // is with no type check here.
-            if ((object)createElement01 != null)
-                return createElement01();
+            if ((object)handler != null)
+                return handler();
             if (this.___callBase)
                 return base.CreateElement();
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;

@@ -82,9 +82,9 @@ namespace NationalInstruments.Restricted.Fakes {
             }
             // The delegate is copied to a local, so the null test and the call use the same
             // delegate even if the field is reassigned in between.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
-            if ((fh1 != null)) {
-                return fh1();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             else {
                 if (this.___callBase) {

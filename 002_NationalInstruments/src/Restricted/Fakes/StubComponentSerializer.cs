@@ -54,9 +54,9 @@ namespace NationalInstruments.Restricted.Fakes {
             }
             // The local copy keeps the null test and the call on one delegate if the field changes
             // between them.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string, string> fh2 = this.DeserializePropertyValueObjectStringString;
-            if ((fh2 != null)) {
-                fh2(source, attributeName, attributeValue);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string, string> handler = this.DeserializePropertyValueObjectStringString;
+            if ((handler != null)) {
+                handler(source, attributeName, attributeValue);
                 // Returning here stops a set delegate from also reaching the base or the behavior.
                 return;
             }
@@ -81,11 +81,11 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((cachedObserver != null)) {
                 cachedObserver.Enter(typeof(global::NationalInstruments.Restricted.ComponentSerializer), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string, object>(this.FromPropertyValue), context, propertyValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string, object> fh3 = this.FromPropertyValueITypeDescriptorContextString;
-            if ((fh3 != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string, object> handler = this.FromPropertyValueITypeDescriptorContextString;
+            if ((handler != null)) {
                 // The delegate's object is returned as is, null included. Nothing here checks its
                 // type.
-                return fh3(context, propertyValue);
+                return handler(context, propertyValue);
             }
             else {
                 if (this.___callBase) {
@@ -108,9 +108,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // argument.
                 cachedObserver.Enter(typeof(global::NationalInstruments.Restricted.ComponentSerializer), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(this.GetTagName), component);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> fh4 = this.GetTagNameObject;
-            if ((fh4 != null)) {
-                return fh4(component);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.GetTagNameObject;
+            if ((handler != null)) {
+                return handler(component);
             }
             else {
                 if (this.___callBase) {
@@ -161,11 +161,11 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((cachedObserver != null)) {
                 cachedObserver.Enter(typeof(global::NationalInstruments.Restricted.ComponentSerializer), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string>(this.ToPropertyValue), context);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string> fh5 = this.ToPropertyValueITypeDescriptorContext;
-            if ((fh5 != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ITypeDescriptorContext, string> handler = this.ToPropertyValueITypeDescriptorContext;
+            if ((handler != null)) {
                 // These overrides are protected, so a test cannot call them directly. The public
                 // delegate fields are how a test replaces their results.
-                return fh5(context);
+                return handler(context);
             }
             else {
                 if (this.___callBase) {

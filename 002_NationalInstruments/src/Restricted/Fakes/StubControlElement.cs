@@ -126,20 +126,20 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Read once per call and not cached. An observer attached or removed between calls
                 // takes effect on the very next call.
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                if(observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
                     // The true argument binds the getter of AlwaysDraw. The resulting delegate is
                     // handed to the observer only to identify the member; nothing here invokes it.
-                    FakesDelegates.Func<bool> expectation2 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool));
-                    observer1.Enter(typeof(ControlElement), expectation2);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 // Copied to a local before the null check, so a field cleared by another thread
                 // between the check and the call cannot cause a null invocation.
-                FakesDelegates.Func<bool> func7 = this.AlwaysDrawGet;
-                if(func7 != null)
+                FakesDelegates.Func<bool> handler = this.AlwaysDrawGet;
+                if(handler != null)
                 {
-                    return func7();
+                    return handler();
                 }
                 // CallBase only matters when AlwaysDrawGet is null. A set delegate wins even if
                 // CallBase is true.
@@ -150,8 +150,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // Last resort. The behavior is asked for the accessor by its CLR name,
                 // get_AlwaysDraw. Whether it returns a default or throws depends on the behavior
                 // in effect.
-                IStubBehavior behavior8 = ((IStub)this).InstanceBehavior;
-                return behavior8.Result<StubControlElement, bool>(this, "get_AlwaysDraw");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_AlwaysDraw");
             }
         }
         
@@ -162,19 +162,19 @@ namespace NationalInstruments.Restricted.Fakes
             // BackColorGet and BackColorSetColor must be null. CallBase must be false. The
             // instance behavior must produce a Color through TryGetValue. If any condition fails,
             // nothing changes and the property keeps its normal resolution order.
-            IStubBehavior fallbackBehavior1 = ((IStub)this).InstanceBehavior;
-            Color value4;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color value;
             // The && chain short-circuits, so TryGetValue is asked only after both delegates are
             // found null and CallBase is false. A test that sets only one of the two delegates
             // therefore never gets a holder for this property.
-            if((((object)this.BackColorGet == null) && ((object)this.BackColorSetColor == null)) && (!this.___callBase && fallbackBehavior1.TryGetValue<Color>(this, out value4)))
+            if((((object)this.BackColorGet == null) && ((object)this.BackColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue<Color>(this, out value)))
             {
                 // The getter and setter come from one holder, so a value written through the
                 // setter is what the next get returns. The holder starts at the value the behavior
                 // produced.
-                StubValueHolder<Color> item6 = new StubValueHolder<Color>(value4);
-                this.BackColorGet = item6.GetGetter();
-                this.BackColorSetColor = item6.GetSetter();
+                StubValueHolder<Color> holder = new StubValueHolder<Color>(value);
+                this.BackColorGet = holder.GetGetter();
+                this.BackColorSetColor = holder.GetSetter();
             }
         }
         
@@ -183,13 +183,13 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Same attach rule as for BackColor, applied to Border. After a successful attach,
             // both Border delegates are non-null, so later calls skip the attach.
-            IStubBehavior fallbackBehavior3 = ((IStub)this).InstanceBehavior;
-            Border value6;
-            if((((object)this.BorderGet == null) && ((object)this.BorderSetBorder == null)) && (!this.___callBase && fallbackBehavior3.TryGetValue<Border>(this, out value6)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Border value;
+            if((((object)this.BorderGet == null) && ((object)this.BorderSetBorder == null)) && (!this.___callBase && behavior.TryGetValue<Border>(this, out value)))
             {
-                StubValueHolder<Border> item8 = new StubValueHolder<Border>(value6);
-                this.BorderGet = item8.GetGetter();
-                this.BorderSetBorder = item8.GetSetter();
+                StubValueHolder<Border> holder = new StubValueHolder<Border>(value);
+                this.BorderGet = holder.GetGetter();
+                this.BorderSetBorder = holder.GetSetter();
             }
         }
         
@@ -198,13 +198,13 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Same attach rule, applied to Bounds. Rectangle is a value type, so the holder stores
             // its own copy of the rectangle it was given.
-            IStubBehavior fallbackBehavior5 = ((IStub)this).InstanceBehavior;
-            Rectangle value8;
-            if((((object)this.BoundsGet == null) && ((object)this.BoundsSetRectangle == null)) && (!this.___callBase && fallbackBehavior5.TryGetValue<Rectangle>(this, out value8)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Rectangle value;
+            if((((object)this.BoundsGet == null) && ((object)this.BoundsSetRectangle == null)) && (!this.___callBase && behavior.TryGetValue<Rectangle>(this, out value)))
             {
-                StubValueHolder<Rectangle> item10 = new StubValueHolder<Rectangle>(value8);
-                this.BoundsGet = item10.GetGetter();
-                this.BoundsSetRectangle = item10.GetSetter();
+                StubValueHolder<Rectangle> holder = new StubValueHolder<Rectangle>(value);
+                this.BoundsGet = holder.GetGetter();
+                this.BoundsSetRectangle = holder.GetSetter();
             }
         }
         
@@ -212,13 +212,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToCanShowFocus()
         {
             // Same attach rule, applied to CanShowFocus.
-            IStubBehavior fallbackBehavior7 = ((IStub)this).InstanceBehavior;
-            bool value10;
-            if((((object)this.CanShowFocusGet == null) && ((object)this.CanShowFocusSetBoolean == null)) && (!this.___callBase && fallbackBehavior7.TryGetValue<bool>(this, out value10)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
+            if((((object)this.CanShowFocusGet == null) && ((object)this.CanShowFocusSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
             {
-                StubValueHolder<bool> item12 = new StubValueHolder<bool>(value10);
-                this.CanShowFocusGet = item12.GetGetter();
-                this.CanShowFocusSetBoolean = item12.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                this.CanShowFocusGet = holder.GetGetter();
+                this.CanShowFocusSetBoolean = holder.GetSetter();
             }
         }
         
@@ -227,13 +227,13 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Same attach rule, applied to Font. The holder keeps the Font reference it is given,
             // so a get returns the same instance that was stored.
-            IStubBehavior fallbackBehavior9 = ((IStub)this).InstanceBehavior;
-            Font value12;
-            if((((object)this.FontGet == null) && ((object)this.FontSetFont == null)) && (!this.___callBase && fallbackBehavior9.TryGetValue<Font>(this, out value12)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Font value;
+            if((((object)this.FontGet == null) && ((object)this.FontSetFont == null)) && (!this.___callBase && behavior.TryGetValue<Font>(this, out value)))
             {
-                StubValueHolder<Font> item14 = new StubValueHolder<Font>(value12);
-                this.FontGet = item14.GetGetter();
-                this.FontSetFont = item14.GetSetter();
+                StubValueHolder<Font> holder = new StubValueHolder<Font>(value);
+                this.FontGet = holder.GetGetter();
+                this.FontSetFont = holder.GetSetter();
             }
         }
         
@@ -241,16 +241,16 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToForeColor()
         {
             // Same attach rule, applied to ForeColor.
-            IStubBehavior fallbackBehavior11 = ((IStub)this).InstanceBehavior;
-            Color value14;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color value;
             // The parentheses are grouped differently from the other attach methods, but && is
             // associative and short-circuits left to right. The tests and their order are the
             // same: delegates, then CallBase, then TryGetValue.
-            if(((((object)this.ForeColorGet == null) && ((object)this.ForeColorSetColor == null)) && (!this.___callBase)) && fallbackBehavior11.TryGetValue<Color>(this, out value14))
+            if(((((object)this.ForeColorGet == null) && ((object)this.ForeColorSetColor == null)) && (!this.___callBase)) && behavior.TryGetValue<Color>(this, out value))
             {
-                StubValueHolder<Color> item16 = new StubValueHolder<Color>(value14);
-                this.ForeColorGet = item16.GetGetter();
-                this.ForeColorSetColor = item16.GetSetter();
+                StubValueHolder<Color> holder = new StubValueHolder<Color>(value);
+                this.ForeColorGet = holder.GetGetter();
+                this.ForeColorSetColor = holder.GetSetter();
             }
         }
         
@@ -259,13 +259,13 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Same attach rule, applied to Tag. Because the value type is object, a behavior that
             // can produce any value qualifies, and a null from it is a valid starting value.
-            IStubBehavior fallbackBehavior13 = ((IStub)this).InstanceBehavior;
-            object value17;
-            if((((object)this.TagGet == null) && ((object)this.TagSetObject == null)) && (!this.___callBase && fallbackBehavior13.TryGetValue<object>(this, out value17)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            object value;
+            if((((object)this.TagGet == null) && ((object)this.TagSetObject == null)) && (!this.___callBase && behavior.TryGetValue<object>(this, out value)))
             {
-                StubValueHolder<object> item18 = new StubValueHolder<object>(value17);
-                this.TagGet = item18.GetGetter();
-                this.TagSetObject = item18.GetSetter();
+                StubValueHolder<object> holder = new StubValueHolder<object>(value);
+                this.TagGet = holder.GetGetter();
+                this.TagSetObject = holder.GetSetter();
             }
         }
         
@@ -273,13 +273,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToVisible()
         {
             // Same attach rule, applied to Visible.
-            IStubBehavior fallbackBehavior15 = ((IStub)this).InstanceBehavior;
-            bool value21;
-            if((((object)this.VisibleGet == null) && ((object)this.VisibleSetBoolean == null)) && (!this.___callBase && fallbackBehavior15.TryGetValue<bool>(this, out value21)))
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
+            if((((object)this.VisibleGet == null) && ((object)this.VisibleSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
             {
-                StubValueHolder<bool> item23 = new StubValueHolder<bool>(value21);
-                this.VisibleGet = item23.GetGetter();
-                this.VisibleSetBoolean = item23.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
+                this.VisibleGet = holder.GetGetter();
+                this.VisibleSetBoolean = holder.GetSetter();
             }
         }
         
@@ -292,24 +292,24 @@ namespace NationalInstruments.Restricted.Fakes
                 // reads from the holder. After that the delegates are non-null and the attach
                 // becomes a no-op.
                 this.AttachBackingFieldToBackColor();
-                IStubObserver observer24 = ((IStubObservable)this).InstanceObserver;
-                if(observer24 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
                     // Binds the getter, because the flag is true.
-                    FakesDelegates.Func<Color> expectation25 = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlElement), "BackColor", true, typeof(Color));
-                    observer24.Enter(typeof(ControlElement), expectation25);
+                    FakesDelegates.Func<Color> enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlElement), "BackColor", true, typeof(Color));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Color> func28 = this.BackColorGet;
-                if(func28 != null)
+                FakesDelegates.Func<Color> handler = this.BackColorGet;
+                if(handler != null)
                 {
-                    return func28();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.BackColor;
                 }
-                IStubBehavior behavior29 = ((IStub)this).InstanceBehavior;
-                return behavior29.Result<StubControlElement, Color>(this, "get_BackColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Color>(this, "get_BackColor");
             }
             
             // The setter also runs the attach first. So the first set on a fresh stub whose
@@ -317,20 +317,20 @@ namespace NationalInstruments.Restricted.Fakes
             set
             {
                 this.AttachBackingFieldToBackColor();
-                IStubObserver observer30 = ((IStubObservable)this).InstanceObserver;
-                if(observer30 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
                     // The false argument binds the setter. The observer also receives the value
                     // being written, after the bound delegate.
-                    FakesDelegates.Action<Color> expectation31 = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlElement), "BackColor", false, typeof(Color));
-                    observer30.Enter(typeof(ControlElement), expectation31, value);
+                    FakesDelegates.Action<Color> enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlElement), "BackColor", false, typeof(Color));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<Color> action33 = this.BackColorSetColor;
-                if(action33 != null)
+                FakesDelegates.Action<Color> handler = this.BackColorSetColor;
+                if(handler != null)
                 {
                     // Only the delegate runs. base.BackColor is not updated even when CallBase is
                     // true.
-                    action33(value);
+                    handler(value);
                 }
                 else
                 {
@@ -340,11 +340,11 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior32 = ((IStub)this).InstanceBehavior;
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                         // With no delegate and CallBase false, the write goes to the behavior as
                         // set_BackColor. The value is not passed to it, so the stub does not store
                         // it.
-                        behavior32.VoidResult<StubControlElement>(this, "set_BackColor");
+                        behavior.VoidResult<StubControlElement>(this, "set_BackColor");
                     }
                 }
             }
@@ -352,20 +352,20 @@ namespace NationalInstruments.Restricted.Fakes
         
         public override void BeginInit()
         {
-            IStubObserver observer34 = ((IStubObservable)this).InstanceObserver;
-            if(observer34 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
                 // The method group converts to an Action bound to this stub's own override. The
                 // observer uses it only to identify BeginInit.
-                FakesDelegates.Action expectation35 = this.BeginInit;
-                observer34.Enter(typeof(ControlElement), expectation35);
+                FakesDelegates.Action enterDelegate = this.BeginInit;
+                observer.Enter(typeof(ControlElement), enterDelegate);
             }
             // BeginInit01 replaces the base BeginInit entirely. Any initialization state the base
             // keeps is untouched unless CallBase is used instead.
-            FakesDelegates.Action action37 = this.BeginInit01;
-            if(action37 != null)
+            FakesDelegates.Action handler = this.BeginInit01;
+            if(handler != null)
             {
-                action37();
+                handler();
             }
             else
             {
@@ -375,8 +375,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior36 = ((IStub)this).InstanceBehavior;
-                    behavior36.VoidResult<StubControlElement>(this, "BeginInit");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "BeginInit");
                 }
             }
         }
@@ -387,40 +387,40 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Same attach-then-observe order as BackColor.
                 this.AttachBackingFieldToBorder();
-                IStubObserver observer38 = ((IStubObservable)this).InstanceObserver;
-                if(observer38 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<Border> expectation39 = (FakesDelegates.Func<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(ControlElement), "Border", true, typeof(Border));
-                    observer38.Enter(typeof(ControlElement), expectation39);
+                    FakesDelegates.Func<Border> enterDelegate = (FakesDelegates.Func<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(ControlElement), "Border", true, typeof(Border));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Border> func42 = this.BorderGet;
-                if(func42 != null)
+                FakesDelegates.Func<Border> handler = this.BorderGet;
+                if(handler != null)
                 {
-                    return func42();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Border;
                 }
-                IStubBehavior behavior43 = ((IStub)this).InstanceBehavior;
-                return behavior43.Result<StubControlElement, Border>(this, "get_Border");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Border>(this, "get_Border");
             }
             
             set
             {
                 this.AttachBackingFieldToBorder();
-                IStubObserver observer44 = ((IStubObservable)this).InstanceObserver;
-                if(observer44 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<Border> expectation45 = (FakesDelegates.Action<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(ControlElement), "Border", false, typeof(Border));
-                    observer44.Enter(typeof(ControlElement), expectation45, value);
+                    FakesDelegates.Action<Border> enterDelegate = (FakesDelegates.Action<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(ControlElement), "Border", false, typeof(Border));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
                 // When a holder was attached, this writes to the holder and base.Border is never
                 // updated.
-                FakesDelegates.Action<Border> action47 = this.BorderSetBorder;
-                if(action47 != null)
+                FakesDelegates.Action<Border> handler = this.BorderSetBorder;
+                if(handler != null)
                 {
-                    action47(value);
+                    handler(value);
                 }
                 else
                 {
@@ -430,8 +430,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior46 = ((IStub)this).InstanceBehavior;
-                        behavior46.VoidResult<StubControlElement>(this, "set_Border");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_Border");
                     }
                 }
             }
@@ -444,38 +444,38 @@ namespace NationalInstruments.Restricted.Fakes
                 // Same attach-then-observe order as BackColor. With a holder, the returned
                 // Rectangle is the holder's copy, not base.Bounds.
                 this.AttachBackingFieldToBounds();
-                IStubObserver observer48 = ((IStubObservable)this).InstanceObserver;
-                if(observer48 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<Rectangle> expectation49 = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "Bounds", true, typeof(Rectangle));
-                    observer48.Enter(typeof(ControlElement), expectation49);
+                    FakesDelegates.Func<Rectangle> enterDelegate = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "Bounds", true, typeof(Rectangle));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Rectangle> func52 = this.BoundsGet;
-                if(func52 != null)
+                FakesDelegates.Func<Rectangle> handler = this.BoundsGet;
+                if(handler != null)
                 {
-                    return func52();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Bounds;
                 }
-                IStubBehavior behavior53 = ((IStub)this).InstanceBehavior;
-                return behavior53.Result<StubControlElement, Rectangle>(this, "get_Bounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Rectangle>(this, "get_Bounds");
             }
             
             set
             {
                 this.AttachBackingFieldToBounds();
-                IStubObserver observer54 = ((IStubObservable)this).InstanceObserver;
-                if(observer54 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<Rectangle> expectation55 = (FakesDelegates.Action<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlElement), "Bounds", false, typeof(Rectangle));
-                    observer54.Enter(typeof(ControlElement), expectation55, value);
+                    FakesDelegates.Action<Rectangle> enterDelegate = (FakesDelegates.Action<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlElement), "Bounds", false, typeof(Rectangle));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<Rectangle> action57 = this.BoundsSetRectangle;
-                if(action57 != null)
+                FakesDelegates.Action<Rectangle> handler = this.BoundsSetRectangle;
+                if(handler != null)
                 {
-                    action57(value);
+                    handler(value);
                 }
                 else
                 {
@@ -485,8 +485,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior56 = ((IStub)this).InstanceBehavior;
-                        behavior56.VoidResult<StubControlElement>(this, "set_Bounds");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_Bounds");
                     }
                 }
             }
@@ -494,18 +494,18 @@ namespace NationalInstruments.Restricted.Fakes
         
         protected override void BubbleLayoutChanged(object sender, EventArgs e)
         {
-            IStubObserver observer58 = ((IStubObservable)this).InstanceObserver;
-            if(observer58 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
                 // Bound to this override with the (object, EventArgs) signature. Both sender and e
                 // are passed to the observer in that order.
-                FakesDelegates.Action<object, EventArgs> expectation59 = this.BubbleLayoutChanged;
-                observer58.Enter(typeof(ControlElement), expectation59, sender, e);
+                FakesDelegates.Action<object, EventArgs> enterDelegate = this.BubbleLayoutChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, sender, e);
             }
-            FakesDelegates.Action<object, EventArgs> action61 = this.BubbleLayoutChangedObjectEventArgs;
-            if(action61 != null)
+            FakesDelegates.Action<object, EventArgs> handler = this.BubbleLayoutChangedObjectEventArgs;
+            if(handler != null)
             {
-                action61(sender, e);
+                handler(sender, e);
             }
             else
             {
@@ -515,8 +515,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior60 = ((IStub)this).InstanceBehavior;
-                    behavior60.VoidResult<StubControlElement>(this, "BubbleLayoutChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "BubbleLayoutChanged");
                 }
             }
         }
@@ -548,38 +548,38 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Same attach-then-observe order as BackColor.
                 this.AttachBackingFieldToCanShowFocus();
-                IStubObserver observer62 = ((IStubObservable)this).InstanceObserver;
-                if(observer62 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<bool> expectation63 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
-                    observer62.Enter(typeof(ControlElement), expectation63);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> func66 = this.CanShowFocusGet;
-                if(func66 != null)
+                FakesDelegates.Func<bool> handler = this.CanShowFocusGet;
+                if(handler != null)
                 {
-                    return func66();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.CanShowFocus;
                 }
-                IStubBehavior behavior67 = ((IStub)this).InstanceBehavior;
-                return behavior67.Result<StubControlElement, bool>(this, "get_CanShowFocus");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_CanShowFocus");
             }
             
             set
             {
                 this.AttachBackingFieldToCanShowFocus();
-                IStubObserver observer68 = ((IStubObservable)this).InstanceObserver;
-                if(observer68 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<bool> expectation69 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
-                    observer68.Enter(typeof(ControlElement), expectation69, value);
+                    FakesDelegates.Action<bool> enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<bool> action71 = this.CanShowFocusSetBoolean;
-                if(action71 != null)
+                FakesDelegates.Action<bool> handler = this.CanShowFocusSetBoolean;
+                if(handler != null)
                 {
-                    action71(value);
+                    handler(value);
                 }
                 else
                 {
@@ -589,8 +589,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior70 = ((IStub)this).InstanceBehavior;
-                        behavior70.VoidResult<StubControlElement>(this, "set_CanShowFocus");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_CanShowFocus");
                     }
                 }
             }
@@ -605,23 +605,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer72 = ((IStubObservable)this).InstanceObserver;
-                if(observer72 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<ControlElementCollection> expectation73 = (FakesDelegates.Func<ControlElementCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
-                    observer72.Enter(typeof(ControlElement), expectation73);
+                    FakesDelegates.Func<ControlElementCollection> enterDelegate = (FakesDelegates.Func<ControlElementCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlElementCollection> func76 = this.ChildrenGet;
-                if(func76 != null)
+                FakesDelegates.Func<ControlElementCollection> handler = this.ChildrenGet;
+                if(handler != null)
                 {
-                    return func76();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Children;
                 }
-                IStubBehavior behavior77 = ((IStub)this).InstanceBehavior;
-                return behavior77.Result<StubControlElement, ControlElementCollection>(this, "get_Children");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, ControlElementCollection>(this, "get_Children");
             }
         }
         
@@ -633,23 +633,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer78 = ((IStubObservable)this).InstanceObserver;
-                if(observer78 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<bool> expectation79 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
-                    observer78.Enter(typeof(ControlElement), expectation79);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> func82 = this.ClipDrawingBoundsGet;
-                if(func82 != null)
+                FakesDelegates.Func<bool> handler = this.ClipDrawingBoundsGet;
+                if(handler != null)
                 {
-                    return func82();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.ClipDrawingBounds;
                 }
-                IStubBehavior behavior83 = ((IStub)this).InstanceBehavior;
-                return behavior83.Result<StubControlElement, bool>(this, "get_ClipDrawingBounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_ClipDrawingBounds");
             }
         }
         
@@ -659,16 +659,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void CopyTo(ControlElement clone)
         {
-            IStubObserver observer84 = ((IStubObservable)this).InstanceObserver;
-            if(observer84 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ControlElement> expectation85 = this.CopyTo;
-                observer84.Enter(typeof(ControlElement), expectation85, clone);
+                FakesDelegates.Action<ControlElement> enterDelegate = this.CopyTo;
+                observer.Enter(typeof(ControlElement), enterDelegate, clone);
             }
-            FakesDelegates.Action<ControlElement> action87 = this.CopyToControlElement;
-            if(action87 != null)
+            FakesDelegates.Action<ControlElement> handler = this.CopyToControlElement;
+            if(handler != null)
             {
-                action87(clone);
+                handler(clone);
             }
             else
             {
@@ -678,8 +678,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior86 = ((IStub)this).InstanceBehavior;
-                    behavior86.VoidResult<StubControlElement>(this, "CopyTo");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "CopyTo");
                 }
             }
         }
@@ -690,23 +690,23 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override ControlElementCollection CreateChildrenCollection()
         {
-            IStubObserver observer88 = ((IStubObservable)this).InstanceObserver;
-            if(observer88 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<ControlElementCollection> expectation89 = this.CreateChildrenCollection;
-                observer88.Enter(typeof(ControlElement), expectation89);
+                FakesDelegates.Func<ControlElementCollection> enterDelegate = this.CreateChildrenCollection;
+                observer.Enter(typeof(ControlElement), enterDelegate);
             }
-            FakesDelegates.Func<ControlElementCollection> func91 = this.CreateChildrenCollection01;
-            if(func91 != null)
+            FakesDelegates.Func<ControlElementCollection> handler = this.CreateChildrenCollection01;
+            if(handler != null)
             {
-                return func91();
+                return handler();
             }
             if(this.___callBase)
             {
                 return base.CreateChildrenCollection();
             }
-            IStubBehavior behavior92 = ((IStub)this).InstanceBehavior;
-            return behavior92.Result<StubControlElement, ControlElementCollection>(this, "CreateChildrenCollection");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, ControlElementCollection>(this, "CreateChildrenCollection");
         }
         
         /// <summary>
@@ -715,22 +715,22 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override ControlElement CreateClone()
         {
-            IStubObserver observer93 = ((IStubObservable)this).InstanceObserver;
-            if(observer93 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<ControlElement> expectation94 = this.CreateClone;
-                observer93.Enter(typeof(ControlElement), expectation94);
+                FakesDelegates.Func<ControlElement> enterDelegate = this.CreateClone;
+                observer.Enter(typeof(ControlElement), enterDelegate);
             }
             // When CreateClone01 is null, the instance behavior decides the result even if
             // CallBase is true.
-            FakesDelegates.Func<ControlElement> func95 = this.CreateClone01;
-            if(func95 != null)
+            FakesDelegates.Func<ControlElement> handler = this.CreateClone01;
+            if(handler != null)
             {
-                return func95();
+                return handler();
             }
             // The behavior is asked under the plain method name, with no get_ prefix.
-            IStubBehavior behavior96 = ((IStub)this).InstanceBehavior;
-            return behavior96.Result<StubControlElement, ControlElement>(this, "CreateClone");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, ControlElement>(this, "CreateClone");
         }
         
         /// <summary>
@@ -740,23 +740,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer97 = ((IStubObservable)this).InstanceObserver;
-                if(observer97 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<bool> expectation98 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "DesignMode", true, typeof(bool));
-                    observer97.Enter(typeof(ControlElement), expectation98);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "DesignMode", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> func101 = this.DesignModeGet;
-                if(func101 != null)
+                FakesDelegates.Func<bool> handler = this.DesignModeGet;
+                if(handler != null)
                 {
-                    return func101();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.DesignMode;
                 }
-                IStubBehavior behavior102 = ((IStub)this).InstanceBehavior;
-                return behavior102.Result<StubControlElement, bool>(this, "get_DesignMode");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_DesignMode");
             }
         }
         
@@ -767,18 +767,18 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            IStubObserver observer103 = ((IStubObservable)this).InstanceObserver;
-            if(observer103 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
                 // The method group is bound to the Dispose(bool) overload because the target type
                 // is Action<bool>.
-                FakesDelegates.Action<bool> expectation104 = this.Dispose;
-                observer103.Enter(typeof(ControlElement), expectation104, disposing);
+                FakesDelegates.Action<bool> enterDelegate = this.Dispose;
+                observer.Enter(typeof(ControlElement), enterDelegate, disposing);
             }
-            FakesDelegates.Action<bool> action106 = this.DisposeBoolean;
-            if(action106 != null)
+            FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if(handler != null)
             {
-                action106(disposing);
+                handler(disposing);
             }
             else
             {
@@ -788,8 +788,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior105 = ((IStub)this).InstanceBehavior;
-                    behavior105.VoidResult<StubControlElement>(this, "Dispose");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "Dispose");
                 }
             }
         }
@@ -800,18 +800,18 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void DrawBackground(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer107 = ((IStubObservable)this).InstanceObserver;
-            if(observer107 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation108 = this.DrawBackground;
-                observer107.Enter(typeof(ControlElement), expectation108, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.DrawBackground;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
             // Setting this delegate to an empty action stops the base from drawing the background
             // while still reporting the call to the observer.
-            FakesDelegates.Action<ComponentDrawArgsInternal> action110 = this.DrawBackgroundComponentDrawArgsInternal;
-            if(action110 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.DrawBackgroundComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action110(args);
+                handler(args);
             }
             else
             {
@@ -821,24 +821,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior109 = ((IStub)this).InstanceBehavior;
-                    behavior109.VoidResult<StubControlElement>(this, "DrawBackground");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "DrawBackground");
                 }
             }
         }
         
         protected override void DrawBackgroundImage(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer111 = ((IStubObservable)this).InstanceObserver;
-            if(observer111 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation112 = this.DrawBackgroundImage;
-                observer111.Enter(typeof(ControlElement), expectation112, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.DrawBackgroundImage;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action114 = this.DrawBackgroundImageComponentDrawArgsInternal;
-            if(action114 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.DrawBackgroundImageComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action114(args);
+                handler(args);
             }
             else
             {
@@ -848,24 +848,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior113 = ((IStub)this).InstanceBehavior;
-                    behavior113.VoidResult<StubControlElement>(this, "DrawBackgroundImage");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "DrawBackgroundImage");
                 }
             }
         }
         
         protected override void DrawBorder(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer115 = ((IStubObservable)this).InstanceObserver;
-            if(observer115 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation116 = this.DrawBorder;
-                observer115.Enter(typeof(ControlElement), expectation116, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.DrawBorder;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action118 = this.DrawBorderComponentDrawArgsInternal;
-            if(action118 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.DrawBorderComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action118(args);
+                handler(args);
             }
             else
             {
@@ -875,24 +875,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior117 = ((IStub)this).InstanceBehavior;
-                    behavior117.VoidResult<StubControlElement>(this, "DrawBorder");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "DrawBorder");
                 }
             }
         }
         
         protected override void DrawFocus(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer119 = ((IStubObservable)this).InstanceObserver;
-            if(observer119 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation120 = this.DrawFocus;
-                observer119.Enter(typeof(ControlElement), expectation120, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.DrawFocus;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action122 = this.DrawFocusComponentDrawArgsInternal;
-            if(action122 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.DrawFocusComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action122(args);
+                handler(args);
             }
             else
             {
@@ -902,24 +902,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior121 = ((IStub)this).InstanceBehavior;
-                    behavior121.VoidResult<StubControlElement>(this, "DrawFocus");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "DrawFocus");
                 }
             }
         }
         
         protected override void DrawForeground(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer123 = ((IStubObservable)this).InstanceObserver;
-            if(observer123 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation124 = this.DrawForeground;
-                observer123.Enter(typeof(ControlElement), expectation124, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.DrawForeground;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action126 = this.DrawForegroundComponentDrawArgsInternal;
-            if(action126 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.DrawForegroundComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action126(args);
+                handler(args);
             }
             else
             {
@@ -929,8 +929,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior125 = ((IStub)this).InstanceBehavior;
-                    behavior125.VoidResult<StubControlElement>(this, "DrawForeground");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "DrawForeground");
                 }
             }
         }
@@ -941,16 +941,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override void EndInit()
         {
-            IStubObserver observer127 = ((IStubObservable)this).InstanceObserver;
-            if(observer127 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action expectation128 = this.EndInit;
-                observer127.Enter(typeof(ControlElement), expectation128);
+                FakesDelegates.Action enterDelegate = this.EndInit;
+                observer.Enter(typeof(ControlElement), enterDelegate);
             }
-            FakesDelegates.Action action130 = this.EndInit01;
-            if(action130 != null)
+            FakesDelegates.Action handler = this.EndInit01;
+            if(handler != null)
             {
-                action130();
+                handler();
             }
             else
             {
@@ -960,8 +960,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior129 = ((IStub)this).InstanceBehavior;
-                    behavior129.VoidResult<StubControlElement>(this, "EndInit");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "EndInit");
                 }
             }
         }
@@ -972,38 +972,38 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Same attach-then-observe order as BackColor.
                 this.AttachBackingFieldToFont();
-                IStubObserver observer131 = ((IStubObservable)this).InstanceObserver;
-                if(observer131 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<Font> expectation132 = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ControlElement), "Font", true, typeof(Font));
-                    observer131.Enter(typeof(ControlElement), expectation132);
+                    FakesDelegates.Func<Font> enterDelegate = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ControlElement), "Font", true, typeof(Font));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Font> func135 = this.FontGet;
-                if(func135 != null)
+                FakesDelegates.Func<Font> handler = this.FontGet;
+                if(handler != null)
                 {
-                    return func135();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Font;
                 }
-                IStubBehavior behavior136 = ((IStub)this).InstanceBehavior;
-                return behavior136.Result<StubControlElement, Font>(this, "get_Font");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Font>(this, "get_Font");
             }
             
             set
             {
                 this.AttachBackingFieldToFont();
-                IStubObserver observer137 = ((IStubObservable)this).InstanceObserver;
-                if(observer137 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<Font> expectation138 = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ControlElement), "Font", false, typeof(Font));
-                    observer137.Enter(typeof(ControlElement), expectation138, value);
+                    FakesDelegates.Action<Font> enterDelegate = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ControlElement), "Font", false, typeof(Font));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<Font> action140 = this.FontSetFont;
-                if(action140 != null)
+                FakesDelegates.Action<Font> handler = this.FontSetFont;
+                if(handler != null)
                 {
-                    action140(value);
+                    handler(value);
                 }
                 else
                 {
@@ -1013,8 +1013,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior139 = ((IStub)this).InstanceBehavior;
-                        behavior139.VoidResult<StubControlElement>(this, "set_Font");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_Font");
                     }
                 }
             }
@@ -1026,38 +1026,38 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Same attach-then-observe order as BackColor.
                 this.AttachBackingFieldToForeColor();
-                IStubObserver observer141 = ((IStubObservable)this).InstanceObserver;
-                if(observer141 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<Color> expectation142 = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlElement), "ForeColor", true, typeof(Color));
-                    observer141.Enter(typeof(ControlElement), expectation142);
+                    FakesDelegates.Func<Color> enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlElement), "ForeColor", true, typeof(Color));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Color> func145 = this.ForeColorGet;
-                if(func145 != null)
+                FakesDelegates.Func<Color> handler = this.ForeColorGet;
+                if(handler != null)
                 {
-                    return func145();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.ForeColor;
                 }
-                IStubBehavior behavior146 = ((IStub)this).InstanceBehavior;
-                return behavior146.Result<StubControlElement, Color>(this, "get_ForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Color>(this, "get_ForeColor");
             }
             
             set
             {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver observer147 = ((IStubObservable)this).InstanceObserver;
-                if(observer147 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<Color> expectation148 = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlElement), "ForeColor", false, typeof(Color));
-                    observer147.Enter(typeof(ControlElement), expectation148, value);
+                    FakesDelegates.Action<Color> enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlElement), "ForeColor", false, typeof(Color));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<Color> action150 = this.ForeColorSetColor;
-                if(action150 != null)
+                FakesDelegates.Action<Color> handler = this.ForeColorSetColor;
+                if(handler != null)
                 {
-                    action150(value);
+                    handler(value);
                 }
                 else
                 {
@@ -1067,8 +1067,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior149 = ((IStub)this).InstanceBehavior;
-                        behavior149.VoidResult<StubControlElement>(this, "set_ForeColor");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_ForeColor");
                     }
                 }
             }
@@ -1080,25 +1080,25 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override ControlElement GetAncestor(Type type)
         {
-            IStubObserver observer151 = ((IStubObservable)this).InstanceObserver;
-            if(observer151 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<Type, ControlElement> expectation152 = this.GetAncestor;
-                observer151.Enter(typeof(ControlElement), expectation152, type);
+                FakesDelegates.Func<Type, ControlElement> enterDelegate = this.GetAncestor;
+                observer.Enter(typeof(ControlElement), enterDelegate, type);
             }
-            FakesDelegates.Func<Type, ControlElement> func154 = this.GetAncestorType;
-            if(func154 != null)
+            FakesDelegates.Func<Type, ControlElement> handler = this.GetAncestorType;
+            if(handler != null)
             {
-                return func154(type);
+                return handler(type);
             }
             if(this.___callBase)
             {
                 return base.GetAncestor(type);
             }
-            IStubBehavior behavior155 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The behavior is asked under the plain method name GetAncestor. The type argument is
             // not passed to it, so its answer cannot vary with the type.
-            return behavior155.Result<StubControlElement, ControlElement>(this, "GetAncestor");
+            return behavior.Result<StubControlElement, ControlElement>(this, "GetAncestor");
         }
         
         /// <summary>
@@ -1106,24 +1106,24 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override object GetService(Type serviceType)
         {
-            IStubObserver observer156 = ((IStubObservable)this).InstanceObserver;
-            if(observer156 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<Type, object> expectation157 = this.GetService;
-                observer156.Enter(typeof(ControlElement), expectation157, serviceType);
+                FakesDelegates.Func<Type, object> enterDelegate = this.GetService;
+                observer.Enter(typeof(ControlElement), enterDelegate, serviceType);
             }
-            FakesDelegates.Func<Type, object> func159 = this.GetServiceType;
-            if(func159 != null)
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if(handler != null)
             {
-                return func159(serviceType);
+                return handler(serviceType);
             }
             if(this.___callBase)
             {
                 return base.GetService(serviceType);
             }
-            IStubBehavior behavior160 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // As for GetAncestor, the behavior's answer cannot depend on serviceType.
-            return behavior160.Result<StubControlElement, object>(this, "GetService");
+            return behavior.Result<StubControlElement, object>(this, "GetService");
         }
         
         /// <summary>
@@ -1132,23 +1132,23 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override ControlElement HitTest(Point point)
         {
-            IStubObserver observer161 = ((IStubObservable)this).InstanceObserver;
-            if(observer161 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<Point, ControlElement> expectation162 = this.HitTest;
-                observer161.Enter(typeof(ControlElement), expectation162, point);
+                FakesDelegates.Func<Point, ControlElement> enterDelegate = this.HitTest;
+                observer.Enter(typeof(ControlElement), enterDelegate, point);
             }
-            FakesDelegates.Func<Point, ControlElement> func164 = this.HitTestPoint;
-            if(func164 != null)
+            FakesDelegates.Func<Point, ControlElement> handler = this.HitTestPoint;
+            if(handler != null)
             {
-                return func164(point);
+                return handler(point);
             }
             if(this.___callBase)
             {
                 return base.HitTest(point);
             }
-            IStubBehavior behavior165 = ((IStub)this).InstanceBehavior;
-            return behavior165.Result<StubControlElement, ControlElement>(this, "HitTest");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, ControlElement>(this, "HitTest");
         }
 
         /// <summary>Executes the stub initializer.</summary>
@@ -1165,23 +1165,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer166 = ((IStubObservable)this).InstanceObserver;
-                if(observer166 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<Rectangle> expectation167 = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(Rectangle));
-                    observer166.Enter(typeof(ControlElement), expectation167);
+                    FakesDelegates.Func<Rectangle> enterDelegate = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(Rectangle));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<Rectangle> func170 = this.InnerBoundsGet;
-                if(func170 != null)
+                FakesDelegates.Func<Rectangle> handler = this.InnerBoundsGet;
+                if(handler != null)
                 {
-                    return func170();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.InnerBounds;
                 }
-                IStubBehavior behavior171 = ((IStub)this).InstanceBehavior;
-                return behavior171.Result<StubControlElement, Rectangle>(this, "get_InnerBounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, Rectangle>(this, "get_InnerBounds");
             }
         }
         
@@ -1229,23 +1229,23 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override bool Intersects(Point point)
         {
-            IStubObserver observer172 = ((IStubObservable)this).InstanceObserver;
-            if(observer172 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<Point, bool> expectation173 = this.Intersects;
-                observer172.Enter(typeof(ControlElement), expectation173, point);
+                FakesDelegates.Func<Point, bool> enterDelegate = this.Intersects;
+                observer.Enter(typeof(ControlElement), enterDelegate, point);
             }
-            FakesDelegates.Func<Point, bool> func175 = this.IntersectsPoint;
-            if(func175 != null)
+            FakesDelegates.Func<Point, bool> handler = this.IntersectsPoint;
+            if(handler != null)
             {
-                return func175(point);
+                return handler(point);
             }
             if(this.___callBase)
             {
                 return base.Intersects(point);
             }
-            IStubBehavior behavior176 = ((IStub)this).InstanceBehavior;
-            return behavior176.Result<StubControlElement, bool>(this, "Intersects");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, bool>(this, "Intersects");
         }
         
         /// <summary>
@@ -1255,23 +1255,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer177 = ((IStubObservable)this).InstanceObserver;
-                if(observer177 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<bool> expectation178 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
-                    observer177.Enter(typeof(ControlElement), expectation178);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> func181 = this.IsDirtyGet;
-                if(func181 != null)
+                FakesDelegates.Func<bool> handler = this.IsDirtyGet;
+                if(handler != null)
                 {
-                    return func181();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.IsDirty;
                 }
-                IStubBehavior behavior182 = ((IStub)this).InstanceBehavior;
-                return behavior182.Result<StubControlElement, bool>(this, "get_IsDirty");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_IsDirty");
             }
         }
         
@@ -1281,16 +1281,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnAmbientValueRequested(AmbientValueRequestedEventArgs e)
         {
-            IStubObserver observer183 = ((IStubObservable)this).InstanceObserver;
-            if(observer183 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<AmbientValueRequestedEventArgs> expectation184 = this.OnAmbientValueRequested;
-                observer183.Enter(typeof(ControlElement), expectation184, e);
+                FakesDelegates.Action<AmbientValueRequestedEventArgs> enterDelegate = this.OnAmbientValueRequested;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<AmbientValueRequestedEventArgs> action186 = this.OnAmbientValueRequestedAmbientValueRequestedEventArgs;
-            if(action186 != null)
+            FakesDelegates.Action<AmbientValueRequestedEventArgs> handler = this.OnAmbientValueRequestedAmbientValueRequestedEventArgs;
+            if(handler != null)
             {
-                action186(e);
+                handler(e);
             }
             else
             {
@@ -1300,24 +1300,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior185 = ((IStub)this).InstanceBehavior;
-                    behavior185.VoidResult<StubControlElement>(this, "OnAmbientValueRequested");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnAmbientValueRequested");
                 }
             }
         }
         
         protected override void OnChildLayoutChanged(EventArgs e)
         {
-            IStubObserver observer187 = ((IStubObservable)this).InstanceObserver;
-            if(observer187 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<EventArgs> expectation188 = this.OnChildLayoutChanged;
-                observer187.Enter(typeof(ControlElement), expectation188, e);
+                FakesDelegates.Action<EventArgs> enterDelegate = this.OnChildLayoutChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action190 = this.OnChildLayoutChangedEventArgs;
-            if(action190 != null)
+            FakesDelegates.Action<EventArgs> handler = this.OnChildLayoutChangedEventArgs;
+            if(handler != null)
             {
-                action190(e);
+                handler(e);
             }
             else
             {
@@ -1327,8 +1327,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior189 = ((IStub)this).InstanceBehavior;
-                    behavior189.VoidResult<StubControlElement>(this, "OnChildLayoutChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnChildLayoutChanged");
                 }
             }
         }
@@ -1339,37 +1339,37 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override bool OnChildrenAdded(object sender, CollectionChangeEventArgs e)
         {
-            IStubObserver observer191 = ((IStubObservable)this).InstanceObserver;
-            if(observer191 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<object, CollectionChangeEventArgs, bool> expectation192 = this.OnChildrenAdded;
-                observer191.Enter(typeof(ControlElement), expectation192, sender, e);
+                FakesDelegates.Func<object, CollectionChangeEventArgs, bool> enterDelegate = this.OnChildrenAdded;
+                observer.Enter(typeof(ControlElement), enterDelegate, sender, e);
             }
-            FakesDelegates.Func<object, CollectionChangeEventArgs, bool> func194 = this.OnChildrenAddedObjectCollectionChangeEventArgs;
-            if(func194 != null)
+            FakesDelegates.Func<object, CollectionChangeEventArgs, bool> handler = this.OnChildrenAddedObjectCollectionChangeEventArgs;
+            if(handler != null)
             {
-                return func194(sender, e);
+                return handler(sender, e);
             }
             if(this.___callBase)
             {
                 return base.OnChildrenAdded(sender, e);
             }
-            IStubBehavior behavior195 = ((IStub)this).InstanceBehavior;
-            return behavior195.Result<StubControlElement, bool>(this, "OnChildrenAdded");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, bool>(this, "OnChildrenAdded");
         }
         
         protected override void OnChildrenChanged(object sender, CollectionChangeEventArgs e)
         {
-            IStubObserver observer196 = ((IStubObservable)this).InstanceObserver;
-            if(observer196 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<object, CollectionChangeEventArgs> expectation197 = this.OnChildrenChanged;
-                observer196.Enter(typeof(ControlElement), expectation197, sender, e);
+                FakesDelegates.Action<object, CollectionChangeEventArgs> enterDelegate = this.OnChildrenChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, sender, e);
             }
-            FakesDelegates.Action<object, CollectionChangeEventArgs> action199 = this.OnChildrenChangedObjectCollectionChangeEventArgs;
-            if(action199 != null)
+            FakesDelegates.Action<object, CollectionChangeEventArgs> handler = this.OnChildrenChangedObjectCollectionChangeEventArgs;
+            if(handler != null)
             {
-                action199(sender, e);
+                handler(sender, e);
             }
             else
             {
@@ -1379,8 +1379,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior198 = ((IStub)this).InstanceBehavior;
-                    behavior198.VoidResult<StubControlElement>(this, "OnChildrenChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnChildrenChanged");
                 }
             }
         }
@@ -1390,37 +1390,37 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override bool OnChildrenRemoved(object sender, CollectionChangeEventArgs e)
         {
-            IStubObserver observer200 = ((IStubObservable)this).InstanceObserver;
-            if(observer200 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<object, CollectionChangeEventArgs, bool> expectation201 = this.OnChildrenRemoved;
-                observer200.Enter(typeof(ControlElement), expectation201, sender, e);
+                FakesDelegates.Func<object, CollectionChangeEventArgs, bool> enterDelegate = this.OnChildrenRemoved;
+                observer.Enter(typeof(ControlElement), enterDelegate, sender, e);
             }
-            FakesDelegates.Func<object, CollectionChangeEventArgs, bool> func203 = this.OnChildrenRemovedObjectCollectionChangeEventArgs;
-            if(func203 != null)
+            FakesDelegates.Func<object, CollectionChangeEventArgs, bool> handler = this.OnChildrenRemovedObjectCollectionChangeEventArgs;
+            if(handler != null)
             {
-                return func203(sender, e);
+                return handler(sender, e);
             }
             if(this.___callBase)
             {
                 return base.OnChildrenRemoved(sender, e);
             }
-            IStubBehavior behavior204 = ((IStub)this).InstanceBehavior;
-            return behavior204.Result<StubControlElement, bool>(this, "OnChildrenRemoved");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, bool>(this, "OnChildrenRemoved");
         }
         
         protected override void OnContextChanged(object sender, EventArgs e)
         {
-            IStubObserver observer205 = ((IStubObservable)this).InstanceObserver;
-            if(observer205 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<object, EventArgs> expectation206 = this.OnContextChanged;
-                observer205.Enter(typeof(ControlElement), expectation206, sender, e);
+                FakesDelegates.Action<object, EventArgs> enterDelegate = this.OnContextChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, sender, e);
             }
-            FakesDelegates.Action<object, EventArgs> action208 = this.OnContextChangedObjectEventArgs;
-            if(action208 != null)
+            FakesDelegates.Action<object, EventArgs> handler = this.OnContextChangedObjectEventArgs;
+            if(handler != null)
             {
-                action208(sender, e);
+                handler(sender, e);
             }
             else
             {
@@ -1430,24 +1430,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior207 = ((IStub)this).InstanceBehavior;
-                    behavior207.VoidResult<StubControlElement>(this, "OnContextChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnContextChanged");
                 }
             }
         }
         
         protected override void OnDisposed(EventArgs e)
         {
-            IStubObserver observer209 = ((IStubObservable)this).InstanceObserver;
-            if(observer209 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<EventArgs> expectation210 = this.OnDisposed;
-                observer209.Enter(typeof(ControlElement), expectation210, e);
+                FakesDelegates.Action<EventArgs> enterDelegate = this.OnDisposed;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action212 = this.OnDisposedEventArgs;
-            if(action212 != null)
+            FakesDelegates.Action<EventArgs> handler = this.OnDisposedEventArgs;
+            if(handler != null)
             {
-                action212(e);
+                handler(e);
             }
             else
             {
@@ -1457,8 +1457,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior211 = ((IStub)this).InstanceBehavior;
-                    behavior211.VoidResult<StubControlElement>(this, "OnDisposed");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnDisposed");
                 }
             }
         }
@@ -1469,16 +1469,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnLayoutChanged(bool raiseAppearanceChanged)
         {
-            IStubObserver observer213 = ((IStubObservable)this).InstanceObserver;
-            if(observer213 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<bool> expectation214 = this.OnLayoutChanged;
-                observer213.Enter(typeof(ControlElement), expectation214, raiseAppearanceChanged);
+                FakesDelegates.Action<bool> enterDelegate = this.OnLayoutChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, raiseAppearanceChanged);
             }
-            FakesDelegates.Action<bool> action216 = this.OnLayoutChangedBoolean;
-            if(action216 != null)
+            FakesDelegates.Action<bool> handler = this.OnLayoutChangedBoolean;
+            if(handler != null)
             {
-                action216(raiseAppearanceChanged);
+                handler(raiseAppearanceChanged);
             }
             else
             {
@@ -1488,10 +1488,10 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior215 = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                     // Both OnLayoutChanged overloads ask the behavior under the same name,
                     // OnLayoutChanged. A behavior keyed only on the name cannot tell them apart.
-                    behavior215.VoidResult<StubControlElement>(this, "OnLayoutChanged");
+                    behavior.VoidResult<StubControlElement>(this, "OnLayoutChanged");
                 }
             }
         }
@@ -1502,18 +1502,18 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnLayoutChanged(EventArgs e, bool raiseAppearanceChanged)
         {
-            IStubObserver observer217 = ((IStubObservable)this).InstanceObserver;
-            if(observer217 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
                 // The target type Action<EventArgs, bool> selects the two-parameter overload from
                 // the method group.
-                FakesDelegates.Action<EventArgs, bool> expectation218 = this.OnLayoutChanged;
-                observer217.Enter(typeof(ControlElement), expectation218, e, raiseAppearanceChanged);
+                FakesDelegates.Action<EventArgs, bool> enterDelegate = this.OnLayoutChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, e, raiseAppearanceChanged);
             }
-            FakesDelegates.Action<EventArgs, bool> action220 = this.OnLayoutChangedEventArgsBoolean;
-            if(action220 != null)
+            FakesDelegates.Action<EventArgs, bool> handler = this.OnLayoutChangedEventArgsBoolean;
+            if(handler != null)
             {
-                action220(e, raiseAppearanceChanged);
+                handler(e, raiseAppearanceChanged);
             }
             else
             {
@@ -1523,25 +1523,25 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior219 = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                     // The behavior is asked under the same name as the one-parameter overload.
-                    behavior219.VoidResult<StubControlElement>(this, "OnLayoutChanged");
+                    behavior.VoidResult<StubControlElement>(this, "OnLayoutChanged");
                 }
             }
         }
         
         protected override void OnManagerChanged(EventArgs e)
         {
-            IStubObserver observer221 = ((IStubObservable)this).InstanceObserver;
-            if(observer221 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<EventArgs> expectation222 = this.OnManagerChanged;
-                observer221.Enter(typeof(ControlElement), expectation222, e);
+                FakesDelegates.Action<EventArgs> enterDelegate = this.OnManagerChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action224 = this.OnManagerChangedEventArgs;
-            if(action224 != null)
+            FakesDelegates.Action<EventArgs> handler = this.OnManagerChangedEventArgs;
+            if(handler != null)
             {
-                action224(e);
+                handler(e);
             }
             else
             {
@@ -1551,8 +1551,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior223 = ((IStub)this).InstanceBehavior;
-                    behavior223.VoidResult<StubControlElement>(this, "OnManagerChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnManagerChanged");
                 }
             }
         }
@@ -1563,16 +1563,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnManagerChanging(ControlElementManagerChangingEventArgs e)
         {
-            IStubObserver observer225 = ((IStubObservable)this).InstanceObserver;
-            if(observer225 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ControlElementManagerChangingEventArgs> expectation226 = this.OnManagerChanging;
-                observer225.Enter(typeof(ControlElement), expectation226, e);
+                FakesDelegates.Action<ControlElementManagerChangingEventArgs> enterDelegate = this.OnManagerChanging;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<ControlElementManagerChangingEventArgs> action228 = this.OnManagerChangingControlElementManagerChangingEventArgs;
-            if(action228 != null)
+            FakesDelegates.Action<ControlElementManagerChangingEventArgs> handler = this.OnManagerChangingControlElementManagerChangingEventArgs;
+            if(handler != null)
             {
-                action228(e);
+                handler(e);
             }
             else
             {
@@ -1582,8 +1582,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior227 = ((IStub)this).InstanceBehavior;
-                    behavior227.VoidResult<StubControlElement>(this, "OnManagerChanging");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnManagerChanging");
                 }
             }
         }
@@ -1594,16 +1594,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnPropertyChanged(PropertyChangedEventArgs e)
         {
-            IStubObserver observer229 = ((IStubObservable)this).InstanceObserver;
-            if(observer229 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<PropertyChangedEventArgs> expectation230 = this.OnPropertyChanged;
-                observer229.Enter(typeof(ControlElement), expectation230, e);
+                FakesDelegates.Action<PropertyChangedEventArgs> enterDelegate = this.OnPropertyChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate, e);
             }
-            FakesDelegates.Action<PropertyChangedEventArgs> action232 = this.OnPropertyChangedPropertyChangedEventArgs;
-            if(action232 != null)
+            FakesDelegates.Action<PropertyChangedEventArgs> handler = this.OnPropertyChangedPropertyChangedEventArgs;
+            if(handler != null)
             {
-                action232(e);
+                handler(e);
             }
             else
             {
@@ -1613,8 +1613,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior231 = ((IStub)this).InstanceBehavior;
-                    behavior231.VoidResult<StubControlElement>(this, "OnPropertyChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnPropertyChanged");
                 }
             }
         }
@@ -1624,16 +1624,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void OnVisibleChanged()
         {
-            IStubObserver observer233 = ((IStubObservable)this).InstanceObserver;
-            if(observer233 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action expectation234 = this.OnVisibleChanged;
-                observer233.Enter(typeof(ControlElement), expectation234);
+                FakesDelegates.Action enterDelegate = this.OnVisibleChanged;
+                observer.Enter(typeof(ControlElement), enterDelegate);
             }
-            FakesDelegates.Action action236 = this.OnVisibleChanged01;
-            if(action236 != null)
+            FakesDelegates.Action handler = this.OnVisibleChanged01;
+            if(handler != null)
             {
-                action236();
+                handler();
             }
             else
             {
@@ -1643,8 +1643,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior235 = ((IStub)this).InstanceBehavior;
-                    behavior235.VoidResult<StubControlElement>(this, "OnVisibleChanged");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "OnVisibleChanged");
                 }
             }
         }
@@ -1656,23 +1656,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer237 = ((IStubObservable)this).InstanceObserver;
-                if(observer237 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<ControlBroker> expectation238 = (FakesDelegates.Func<ControlBroker>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
-                    observer237.Enter(typeof(ControlElement), expectation238);
+                    FakesDelegates.Func<ControlBroker> enterDelegate = (FakesDelegates.Func<ControlBroker>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlBroker> func241 = this.OwnerGet;
-                if(func241 != null)
+                FakesDelegates.Func<ControlBroker> handler = this.OwnerGet;
+                if(handler != null)
                 {
-                    return func241();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Owner;
                 }
-                IStubBehavior behavior242 = ((IStub)this).InstanceBehavior;
-                return behavior242.Result<StubControlElement, ControlBroker>(this, "get_Owner");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, ControlBroker>(this, "get_Owner");
             }
         }
         
@@ -1684,23 +1684,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                IStubObserver observer243 = ((IStubObservable)this).InstanceObserver;
-                if(observer243 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<ControlElement> expectation244 = (FakesDelegates.Func<ControlElement>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
-                    observer243.Enter(typeof(ControlElement), expectation244);
+                    FakesDelegates.Func<ControlElement> enterDelegate = (FakesDelegates.Func<ControlElement>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlElement> func247 = this.ParentGet;
-                if(func247 != null)
+                FakesDelegates.Func<ControlElement> handler = this.ParentGet;
+                if(handler != null)
                 {
-                    return func247();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Parent;
                 }
-                IStubBehavior behavior248 = ((IStub)this).InstanceBehavior;
-                return behavior248.Result<StubControlElement, ControlElement>(this, "get_Parent");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, ControlElement>(this, "get_Parent");
             }
         }
         
@@ -1709,16 +1709,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override void PostDraw(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer249 = ((IStubObservable)this).InstanceObserver;
-            if(observer249 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation250 = this.PostDraw;
-                observer249.Enter(typeof(ControlElement), expectation250, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.PostDraw;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action252 = this.PostDrawComponentDrawArgsInternal;
-            if(action252 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.PostDrawComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action252(args);
+                handler(args);
             }
             else
             {
@@ -1728,24 +1728,24 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior251 = ((IStub)this).InstanceBehavior;
-                    behavior251.VoidResult<StubControlElement>(this, "PostDraw");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "PostDraw");
                 }
             }
         }
         
         protected override void PostDrawWithLayout(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer253 = ((IStubObservable)this).InstanceObserver;
-            if(observer253 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation254 = this.PostDrawWithLayout;
-                observer253.Enter(typeof(ControlElement), expectation254, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.PostDrawWithLayout;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action256 = this.PostDrawWithLayoutComponentDrawArgsInternal;
-            if(action256 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.PostDrawWithLayoutComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action256(args);
+                handler(args);
             }
             else
             {
@@ -1755,8 +1755,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior255 = ((IStub)this).InstanceBehavior;
-                    behavior255.VoidResult<StubControlElement>(this, "PostDrawWithLayout");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "PostDrawWithLayout");
                 }
             }
         }
@@ -1767,37 +1767,37 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         protected override bool PreDraw(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer257 = ((IStubObservable)this).InstanceObserver;
-            if(observer257 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<ComponentDrawArgsInternal, bool> expectation258 = this.PreDraw;
-                observer257.Enter(typeof(ControlElement), expectation258, args);
+                FakesDelegates.Func<ComponentDrawArgsInternal, bool> enterDelegate = this.PreDraw;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Func<ComponentDrawArgsInternal, bool> func260 = this.PreDrawComponentDrawArgsInternal;
-            if(func260 != null)
+            FakesDelegates.Func<ComponentDrawArgsInternal, bool> handler = this.PreDrawComponentDrawArgsInternal;
+            if(handler != null)
             {
-                return func260(args);
+                return handler(args);
             }
             if(this.___callBase)
             {
                 return base.PreDraw(args);
             }
-            IStubBehavior behavior261 = ((IStub)this).InstanceBehavior;
-            return behavior261.Result<StubControlElement, bool>(this, "PreDraw");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, bool>(this, "PreDraw");
         }
         
         protected override void PreDrawWithLayout(ComponentDrawArgsInternal args)
         {
-            IStubObserver observer262 = ((IStubObservable)this).InstanceObserver;
-            if(observer262 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ComponentDrawArgsInternal> expectation263 = this.PreDrawWithLayout;
-                observer262.Enter(typeof(ControlElement), expectation263, args);
+                FakesDelegates.Action<ComponentDrawArgsInternal> enterDelegate = this.PreDrawWithLayout;
+                observer.Enter(typeof(ControlElement), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgsInternal> action265 = this.PreDrawWithLayoutComponentDrawArgsInternal;
-            if(action265 != null)
+            FakesDelegates.Action<ComponentDrawArgsInternal> handler = this.PreDrawWithLayoutComponentDrawArgsInternal;
+            if(handler != null)
             {
-                action265(args);
+                handler(args);
             }
             else
             {
@@ -1807,8 +1807,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior264 = ((IStub)this).InstanceBehavior;
-                    behavior264.VoidResult<StubControlElement>(this, "PreDrawWithLayout");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "PreDrawWithLayout");
                 }
             }
         }
@@ -1819,16 +1819,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override void ResetChildrenBounds(ControlElementCollection children)
         {
-            IStubObserver observer266 = ((IStubObservable)this).InstanceObserver;
-            if(observer266 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<ControlElementCollection> expectation267 = this.ResetChildrenBounds;
-                observer266.Enter(typeof(ControlElement), expectation267, children);
+                FakesDelegates.Action<ControlElementCollection> enterDelegate = this.ResetChildrenBounds;
+                observer.Enter(typeof(ControlElement), enterDelegate, children);
             }
-            FakesDelegates.Action<ControlElementCollection> action269 = this.ResetChildrenBoundsControlElementCollection;
-            if(action269 != null)
+            FakesDelegates.Action<ControlElementCollection> handler = this.ResetChildrenBoundsControlElementCollection;
+            if(handler != null)
             {
-                action269(children);
+                handler(children);
             }
             else
             {
@@ -1838,8 +1838,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior268 = ((IStub)this).InstanceBehavior;
-                    behavior268.VoidResult<StubControlElement>(this, "ResetChildrenBounds");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "ResetChildrenBounds");
                 }
             }
         }
@@ -1850,16 +1850,16 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override void ResetValue(object propertyKey)
         {
-            IStubObserver observer270 = ((IStubObservable)this).InstanceObserver;
-            if(observer270 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Action<object> expectation271 = this.ResetValue;
-                observer270.Enter(typeof(ControlElement), expectation271, propertyKey);
+                FakesDelegates.Action<object> enterDelegate = this.ResetValue;
+                observer.Enter(typeof(ControlElement), enterDelegate, propertyKey);
             }
-            FakesDelegates.Action<object> action273 = this.ResetValueObject;
-            if(action273 != null)
+            FakesDelegates.Action<object> handler = this.ResetValueObject;
+            if(handler != null)
             {
-                action273(propertyKey);
+                handler(propertyKey);
             }
             else
             {
@@ -1869,8 +1869,8 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 else
                 {
-                    IStubBehavior behavior272 = ((IStub)this).InstanceBehavior;
-                    behavior272.VoidResult<StubControlElement>(this, "ResetValue");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubControlElement>(this, "ResetValue");
                 }
             }
         }
@@ -1881,23 +1881,23 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public override bool ShouldSerializeValue(object propertyKey)
         {
-            IStubObserver observer274 = ((IStubObservable)this).InstanceObserver;
-            if(observer274 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if(observer != null)
             {
-                FakesDelegates.Func<object, bool> expectation275 = this.ShouldSerializeValue;
-                observer274.Enter(typeof(ControlElement), expectation275, propertyKey);
+                FakesDelegates.Func<object, bool> enterDelegate = this.ShouldSerializeValue;
+                observer.Enter(typeof(ControlElement), enterDelegate, propertyKey);
             }
-            FakesDelegates.Func<object, bool> func277 = this.ShouldSerializeValueObject;
-            if(func277 != null)
+            FakesDelegates.Func<object, bool> handler = this.ShouldSerializeValueObject;
+            if(handler != null)
             {
-                return func277(propertyKey);
+                return handler(propertyKey);
             }
             if(this.___callBase)
             {
                 return base.ShouldSerializeValue(propertyKey);
             }
-            IStubBehavior behavior278 = ((IStub)this).InstanceBehavior;
-            return behavior278.Result<StubControlElement, bool>(this, "ShouldSerializeValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElement, bool>(this, "ShouldSerializeValue");
         }
         
         /// <summary>
@@ -1909,38 +1909,38 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToTag();
-                IStubObserver observer279 = ((IStubObservable)this).InstanceObserver;
-                if(observer279 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<object> expectation280 = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
-                    observer279.Enter(typeof(ControlElement), expectation280);
+                    FakesDelegates.Func<object> enterDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<object> func283 = this.TagGet;
-                if(func283 != null)
+                FakesDelegates.Func<object> handler = this.TagGet;
+                if(handler != null)
                 {
-                    return func283();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Tag;
                 }
-                IStubBehavior behavior284 = ((IStub)this).InstanceBehavior;
-                return behavior284.Result<StubControlElement, object>(this, "get_Tag");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, object>(this, "get_Tag");
             }
             
             set
             {
                 this.AttachBackingFieldToTag();
-                IStubObserver observer285 = ((IStubObservable)this).InstanceObserver;
-                if(observer285 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<object> expectation286 = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
-                    observer285.Enter(typeof(ControlElement), expectation286, value);
+                    FakesDelegates.Action<object> enterDelegate = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<object> action288 = this.TagSetObject;
-                if(action288 != null)
+                FakesDelegates.Action<object> handler = this.TagSetObject;
+                if(handler != null)
                 {
-                    action288(value);
+                    handler(value);
                 }
                 else
                 {
@@ -1951,8 +1951,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior287 = ((IStub)this).InstanceBehavior;
-                        behavior287.VoidResult<StubControlElement>(this, "set_Tag");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_Tag");
                     }
                 }
             }
@@ -1967,38 +1967,38 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToVisible();
-                IStubObserver observer289 = ((IStubObservable)this).InstanceObserver;
-                if(observer289 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Func<bool> expectation290 = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
-                    observer289.Enter(typeof(ControlElement), expectation290);
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> func293 = this.VisibleGet;
-                if(func293 != null)
+                FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if(handler != null)
                 {
-                    return func293();
+                    return handler();
                 }
                 if(this.___callBase)
                 {
                     return base.Visible;
                 }
-                IStubBehavior behavior294 = ((IStub)this).InstanceBehavior;
-                return behavior294.Result<StubControlElement, bool>(this, "get_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElement, bool>(this, "get_Visible");
             }
             
             set
             {
                 this.AttachBackingFieldToVisible();
-                IStubObserver observer295 = ((IStubObservable)this).InstanceObserver;
-                if(observer295 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if(observer != null)
                 {
-                    FakesDelegates.Action<bool> expectation296 = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
-                    observer295.Enter(typeof(ControlElement), expectation296, value);
+                    FakesDelegates.Action<bool> enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<bool> action298 = this.VisibleSetBoolean;
-                if(action298 != null)
+                FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if(handler != null)
                 {
-                    action298(value);
+                    handler(value);
                 }
                 else
                 {
@@ -2010,8 +2010,8 @@ namespace NationalInstruments.Restricted.Fakes
                     }
                     else
                     {
-                        IStubBehavior behavior297 = ((IStub)this).InstanceBehavior;
-                        behavior297.VoidResult<StubControlElement>(this, "set_Visible");
+                        IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubControlElement>(this, "set_Visible");
                     }
                 }
             }

@@ -144,8 +144,8 @@ namespace NationalInstruments.Restricted.Fakes
             // Every member below dispatches in this order: tell the observer, then use a
             // replacement delegate, then the base member if CallBase is true, else
             // InstanceBehavior. The observer is always told; only one of the other three runs.
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> del;
                 // A delegate made from a virtual method binds virtually, so this targets this
@@ -154,7 +154,7 @@ namespace NationalInstruments.Restricted.Fakes
                 del = this.Add;
                 // Enter runs before any implementation, so the call is recorded even if the
                 // delegate, base or behaviour then throws.
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
             }
 
             // Copied to a local so the null check and the call use the same delegate, even if
@@ -181,12 +181,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.Clear()</summary>
         public override void Clear()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action del;
                 del = this.Clear;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
             }
 
             var r0 = Clear01;
@@ -212,12 +212,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.Contains(ControlElement item)</summary>
         public override bool Contains(global::NationalInstruments.Restricted.ControlElement item)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, bool> del;
                 del = this.Contains;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
             }
 
             var r0 = ContainsControlElement;
@@ -238,12 +238,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.CopyTo(ControlElement[] array, Int32 index)</summary>
         public override void CopyTo(global::NationalInstruments.Restricted.ControlElement[] array, int index)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement[], int> del;
                 del = this.CopyTo;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, array, index);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, array, index);
             }
 
             // The stub does no checks of its own. A null array or an out-of-range index reaches
@@ -270,15 +270,15 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<int> del;
                     // A property getter has no method-group form, so it is bound by name through
                     // StubRuntime. Passing true selects the get accessor, as false selects the
                     // setter for the indexer below.
                     del = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Count", true, typeof(int));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
                 }
 
                 // CountGet, the indexer delegates and the enumerator delegates are independent.
@@ -306,13 +306,13 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<object> del;
                     // Bound by name like Count, so the string must match the base property name.
                     del = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "SyncRoot", true, typeof(object));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
                 }
 
                 var r0 = SyncRootGet;
@@ -336,12 +336,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<bool> del;
                     del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsSynchronized", true, typeof(bool));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
                 }
 
                 var r0 = IsSynchronizedGet;
@@ -363,12 +363,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.GetEnumerator()</summary>
         public override global::System.Collections.IEnumerator GetEnumerator()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::System.Collections.IEnumerator> del;
                 del = this.GetEnumerator;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
             }
 
             var r0 = GetEnumerator01;
@@ -391,12 +391,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<bool> del;
                     del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsFixedSize", true, typeof(bool));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
                 }
 
                 var r0 = IsFixedSizeGet;
@@ -420,12 +420,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<bool> del;
                     del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsReadOnly", true, typeof(bool));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
                 }
 
                 var r0 = IsReadOnlyGet;
@@ -447,12 +447,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.GetObjectEnumerator()</summary>
         public override global::System.Collections.IEnumerator GetObjectEnumerator()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::System.Collections.IEnumerator> del;
                 del = this.GetObjectEnumerator;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
             }
 
             // Separate from GetEnumerator01: replacing one enumerator leaves the other on its own
@@ -475,12 +475,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.ToString()</summary>
         public override string ToString()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<string> del;
                 del = this.ToString;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
             }
 
             var r0 = ToString01;
@@ -503,12 +503,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.IndexOf(ControlElement item)</summary>
         public override int IndexOf(global::NationalInstruments.Restricted.ControlElement item)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> del;
                 del = this.IndexOf;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
             }
 
             var r0 = IndexOfControlElement;
@@ -529,12 +529,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.Insert(Int32 index, ControlElement item)</summary>
         public override void Insert(int index, global::NationalInstruments.Restricted.ControlElement item)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> del;
                 del = this.Insert;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, item);
             }
 
             var r0 = InsertInt32ControlElement;
@@ -559,12 +559,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Protected, so only the class hierarchy calls it, but a test still controls it
             // through the public ValidateArgsControlElement field.
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> del;
                 del = this.ValidateArgs;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
             }
 
             // If this delegate returns normally, it replaces base.ValidateArgs entirely for this
@@ -589,12 +589,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.OnCollectionChanged(CollectionChangeEventArgs e)</summary>
         protected override void OnCollectionChanged(global::System.ComponentModel.CollectionChangeEventArgs e)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<global::System.ComponentModel.CollectionChangeEventArgs> del;
                 del = this.OnCollectionChanged;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, e);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, e);
             }
 
             // With a delegate set, or CallBase false, base.OnCollectionChanged is never reached.
@@ -619,12 +619,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of ControlElementCollection.RemoveAt(Int32 index)</summary>
         public override void RemoveAt(int index)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 FakesDelegates.Action<int> del;
                 del = this.RemoveAt;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
             }
 
             // The index is not range-checked here; negative or oversized values reach the delegate
@@ -651,14 +651,14 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement> del;
                     // Indexers are bound like properties: the element type comes first, then the
                     // index parameter type, and true selects the getter.
                     del = (FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", true, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
                 }
 
                 var r0 = ItemGetInt32;
@@ -679,8 +679,8 @@ namespace NationalInstruments.Restricted.Fakes
 
             set
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null))
                 {
                     FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> del;
                     // false selects the setter. The type list keeps the same order as the getter
@@ -688,7 +688,7 @@ namespace NationalInstruments.Restricted.Fakes
                     del = (FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", false, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
                     // The observer receives index then value, matching the setter delegate's
                     // parameter order.
-                    ___observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, value);
                 }
 
                 var r0 = ItemSetInt32ControlElement;

@@ -142,32 +142,32 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The observer is told about the call before any delegate, base member or behavior
                 // runs. The call is therefore recorded even when the handler that follows throws.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // The true argument selects the getter. The bound delegate names the member as
                     // declared on ControlElement, so the observer records AlwaysDraw against that
                     // declaring type.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
                 // The field is copied into a local once. If another thread clears AlwaysDrawGet
                 // between the null test and the invocation, the call still uses a non-null
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.AlwaysDrawGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.AlwaysDrawGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.AlwaysDraw;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // With no delegate and CallBase false, the instance behavior decides the result
                 // for the member named "get_AlwaysDraw". Depending on the behavior in force, that
                 // may be a default value or an exception.
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_AlwaysDraw");
+                return behavior.Result<StubGaugeManager, bool>(this, "get_AlwaysDraw");
             }
         }
         
@@ -181,7 +181,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBackColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Drawing.Color value;
             // All three conditions must hold. A delegate supplied by the test, or CallBase, keeps
             // control of the property and is never overwritten. Once a holder is attached, both
@@ -194,7 +194,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // If the behavior supplies no value, nothing is attached and the delegates stay
                 // null. The same attempt is then made on the next access, and this access falls
                 // through to CallBase or the behavior as usual.
-                if ((behavior1.TryGetValue<global::System.Drawing.Color>(this, out value) == true))
+                if ((behavior.TryGetValue<global::System.Drawing.Color>(this, out value) == true))
                 {
                     // The getter and setter come from one holder and therefore share one stored
                     // value. For example, if the behavior supplies a value, setting Bounds to a
@@ -214,13 +214,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBorder()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::NationalInstruments.UI.Border value;
             if (((this.BorderGet == null) 
                         && ((this.BorderSetBorder == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<global::NationalInstruments.UI.Border>(this, out value) == true))
+                if ((behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(value);
                     this.BorderGet = holder.GetGetter();
@@ -235,13 +235,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBounds()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Drawing.Rectangle value;
             if (((this.BoundsGet == null) 
                         && ((this.BoundsSetRectangle == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<global::System.Drawing.Rectangle>(this, out value) == true))
+                if ((behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
                     this.BoundsGet = holder.GetGetter();
@@ -255,13 +255,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToCanShowFocus()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool value;
             if (((this.CanShowFocusGet == null) 
                         && ((this.CanShowFocusSetBoolean == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<bool>(this, out value) == true))
+                if ((behavior.TryGetValue<bool>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                     this.CanShowFocusGet = holder.GetGetter();
@@ -276,13 +276,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToFont()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Drawing.Font value;
             if (((this.FontGet == null) 
                         && ((this.FontSetFont == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<global::System.Drawing.Font>(this, out value) == true))
+                if ((behavior.TryGetValue<global::System.Drawing.Font>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
                     this.FontGet = holder.GetGetter();
@@ -297,13 +297,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToForeColor()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Drawing.Color value;
             if (((this.ForeColorGet == null) 
                         && ((this.ForeColorSetColor == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<global::System.Drawing.Color>(this, out value) == true))
+                if ((behavior.TryGetValue<global::System.Drawing.Color>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
                     this.ForeColorGet = holder.GetGetter();
@@ -318,13 +318,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToInnerBoundsExternal()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Drawing.Rectangle value;
             if (((this.InnerBoundsExternalGet == null) 
                         && ((this.InnerBoundsExternalSetRectangle == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<global::System.Drawing.Rectangle>(this, out value) == true))
+                if ((behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
                     this.InnerBoundsExternalGet = holder.GetGetter();
@@ -339,13 +339,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToTag()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             object value;
             if (((this.TagGet == null) 
                         && ((this.TagSetObject == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<object>(this, out value) == true))
+                if ((behavior.TryGetValue<object>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(value);
                     this.TagGet = holder.GetGetter();
@@ -359,13 +359,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToVisible()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool value;
             if (((this.VisibleGet == null) 
                         && ((this.VisibleSetBoolean == null) 
                         && (this.___callBase == false))))
             {
-                if ((behavior1.TryGetValue<bool>(this, out value) == true))
+                if ((behavior.TryGetValue<bool>(this, out value) == true))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                     this.VisibleGet = holder.GetGetter();
@@ -386,43 +386,43 @@ namespace NationalInstruments.Restricted.Fakes
                 // would test the delegate before a holder could be attached and would fall through
                 // to CallBase or the behavior instead.
                 this.AttachBackingFieldToBackColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.BackColorGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.BackColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.BackColor;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Color>(this, "get_BackColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Color>(this, "get_BackColor");
             }
             set
             {
                 // The setter attaches as well, so a first access that is a write also installs the
                 // shared holder. The value written is then visible to later reads.
                 this.AttachBackingFieldToBackColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     // False selects the setter. The incoming value is passed to Enter so the
                     // observer records the argument together with the call.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
                 }
                 // A test-supplied setter, or the holder installed by
                 // AttachBackingFieldToBackColor, receives the value here.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.BackColorSetColor;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.BackColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // This return keeps the base setter and the behavior from also running once a
                     // delegate has handled the value.
                     return;
@@ -434,10 +434,10 @@ namespace NationalInstruments.Restricted.Fakes
                     // has run.
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // A setter has no result. The behavior is still called with the name
                 // "set_BackColor" so it can react, for example by throwing.
-                behavior1.VoidResult<StubGaugeManager>(this, "set_BackColor");
+                behavior.VoidResult<StubGaugeManager>(this, "set_BackColor");
             }
         }
         
@@ -450,39 +450,39 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToBorder();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> callback1 = this.BorderGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler = this.BorderGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Border;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::NationalInstruments.UI.Border>(this, "get_Border");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::NationalInstruments.UI.Border>(this, "get_Border");
             }
             set
             {
                 // The setter tries attachment too, so writing Border first still installs the
                 // shared holder.
                 this.AttachBackingFieldToBorder();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> callback1 = this.BorderSetBorder;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler = this.BorderSetBorder;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -490,8 +490,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Border = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_Border");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_Border");
             }
         }
         
@@ -504,39 +504,39 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToBounds();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback1 = this.BoundsGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.BoundsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Bounds;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
             }
             set
             {
                 // The setter tries attachment too, so a write made before any read is kept for
                 // later reads.
                 this.AttachBackingFieldToBounds();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> callback1 = this.BoundsSetRectangle;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> handler = this.BoundsSetRectangle;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -544,8 +544,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Bounds = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_Bounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_Bounds");
             }
         }
         
@@ -576,37 +576,37 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToCanShowFocus();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.CanShowFocusGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanShowFocusGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.CanShowFocus;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_CanShowFocus");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, bool>(this, "get_CanShowFocus");
             }
             set
             {
                 this.AttachBackingFieldToCanShowFocus();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback1 = this.CanShowFocusSetBoolean;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CanShowFocusSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -614,8 +614,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.CanShowFocus = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_CanShowFocus");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_CanShowFocus");
             }
         }
         
@@ -628,23 +628,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> callback1 = this.ChildrenGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> handler = this.ChildrenGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Children;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
             }
         }
         
@@ -656,23 +656,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.ClipDrawingBoundsGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ClipDrawingBoundsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.ClipDrawingBounds;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_ClipDrawingBounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, bool>(this, "get_ClipDrawingBounds");
             }
         }
         
@@ -684,23 +684,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.DesignModeGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.DesignModeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.DesignMode;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_DesignMode");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, bool>(this, "get_DesignMode");
             }
         }
         
@@ -713,37 +713,37 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToFont();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> callback1 = this.FontGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.FontGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Font;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Font>(this, "get_Font");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Font>(this, "get_Font");
             }
             set
             {
                 this.AttachBackingFieldToFont();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> callback1 = this.FontSetFont;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.FontSetFont;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -751,8 +751,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Font = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_Font");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_Font");
             }
         }
         
@@ -765,37 +765,37 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToForeColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.ForeColorGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ForeColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.ForeColor;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Color>(this, "get_ForeColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Color>(this, "get_ForeColor");
             }
             set
             {
                 this.AttachBackingFieldToForeColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.ForeColorSetColor;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ForeColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -803,8 +803,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.ForeColor = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_ForeColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_ForeColor");
             }
         }
         
@@ -821,23 +821,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback1 = this.InnerBoundsGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.InnerBounds;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
             }
         }
         
@@ -850,37 +850,37 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToInnerBoundsExternal();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> callback1 = this.InnerBoundsExternalGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsExternalGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.InnerBoundsExternal;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
             }
             set
             {
                 this.AttachBackingFieldToInnerBoundsExternal();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> callback1 = this.InnerBoundsExternalSetRectangle;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> handler = this.InnerBoundsExternalSetRectangle;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -888,8 +888,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.InnerBoundsExternal = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_InnerBoundsExternal");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_InnerBoundsExternal");
             }
         }
         
@@ -929,23 +929,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsDirtyGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDirtyGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.IsDirty;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_IsDirty");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, bool>(this, "get_IsDirty");
             }
         }
         
@@ -957,23 +957,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> callback1 = this.OwnerGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> handler = this.OwnerGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Owner;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
             }
         }
         
@@ -984,23 +984,23 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> callback1 = this.ParentGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> handler = this.ParentGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Parent;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, global::NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
             }
         }
         
@@ -1013,37 +1013,37 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToTag();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback1 = this.TagGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.TagGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Tag;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, object>(this, "get_Tag");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, object>(this, "get_Tag");
             }
             set
             {
                 this.AttachBackingFieldToTag();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback1 = this.TagSetObject;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.TagSetObject;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -1051,8 +1051,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Tag = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_Tag");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_Tag");
             }
         }
         
@@ -1065,39 +1065,39 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 this.AttachBackingFieldToVisible();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.VisibleGet;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Visible;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return behavior1.Result<StubGaugeManager, bool>(this, "get_Visible");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubGaugeManager, bool>(this, "get_Visible");
             }
             set
             {
                 // The setter tries attachment first, so writing Visible before reading it still
                 // stores the value in the shared holder.
                 this.AttachBackingFieldToVisible();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool))));
-                    observer1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback1 = this.VisibleSetBoolean;
-                if ((callback1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -1105,8 +1105,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Visible = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                behavior1.VoidResult<StubGaugeManager>(this, "set_Visible");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubGaugeManager>(this, "set_Visible");
             }
         }
     }

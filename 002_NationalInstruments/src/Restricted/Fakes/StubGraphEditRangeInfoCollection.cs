@@ -102,10 +102,10 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // Copied to a local so the null check and the call use the same delegate even if a
             // test clears the field meanwhile.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             if (this.___callBase)
             {

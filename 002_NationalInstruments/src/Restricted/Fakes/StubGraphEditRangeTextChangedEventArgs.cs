@@ -87,10 +87,10 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // The local copy keeps the null check and the call on one delegate if the field
             // changes between them.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -58,9 +58,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     global::System.Delegate getter = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(global::NationalInstruments.Restricted.ICursorService), "Cursor", true, typeof(System.Windows.Forms.Cursor));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ICursorService), getter);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Cursor> getter_1 = this.CursorGet;
-                if ((getter_1 != null)) {
-                    return getter_1.Invoke();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.Cursor> handler = this.CursorGet;
+                if ((handler != null)) {
+                    return handler.Invoke();
                 }
                 IStubBehavior stubBehavior = ((IStub)(this)).InstanceBehavior;
                 // Reached only when no getter is set and no stored value was attached; the
@@ -77,9 +77,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     global::System.Delegate setter = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.Cursor>), this, typeof(global::NationalInstruments.Restricted.ICursorService), "Cursor", false, typeof(System.Windows.Forms.Cursor));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ICursorService), setter, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.Cursor> setter_1 = this.CursorSetCursor;
-                if ((setter_1 != null)) {
-                    setter_1.Invoke(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.Cursor> handler = this.CursorSetCursor;
+                if ((handler != null)) {
+                    handler.Invoke(value);
                     return;
                 }
                 IStubBehavior stubBehavior = ((IStub)(this)).InstanceBehavior;
@@ -100,9 +100,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     global::System.Delegate getter = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ICursorService), "IsCursorSet", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ICursorService), getter);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getter_1 = this.IsCursorSetGet;
-                if ((getter_1 != null)) {
-                    return getter_1.Invoke();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsCursorSetGet;
+                if ((handler != null)) {
+                    return handler.Invoke();
                 }
                 IStubBehavior stubBehavior = ((IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<StubICursorService, bool>(this, "NationalInstruments.Restricted.ICursorService.get_IsCursorSet");

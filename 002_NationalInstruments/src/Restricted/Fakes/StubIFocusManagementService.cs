@@ -51,9 +51,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     global::System.Delegate getter = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.IFocusManagementService), "HasFocus", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IFocusManagementService), getter);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> getter_1 = this.HasFocusGet;
-                if ((getter_1 != null)) {
-                    return getter_1.Invoke();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.HasFocusGet;
+                if ((handler != null)) {
+                    return handler.Invoke();
                 }
                 IStubBehavior stubBehavior = ((IStub)(this)).InstanceBehavior;
                 // Without HasFocusGet the behavior supplies the value, so a test that checks focus

@@ -89,14 +89,14 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // The property getter is bound as a delegate so the observer records which
                     // member was read.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> act_get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "Capture", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), act_get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "Capture", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), enterDelegate);
                 }
                 // Copying the field to a local means a concurrent reset to null between the check
                 // and the call cannot cause a null invocation.
-                var func_get = this.CaptureGet;
-                if (func_get != null)
-                    return func_get();
+                var handler = this.CaptureGet;
+                if (handler != null)
+                    return handler();
                 var stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate set, the instance behavior decides the result; the string names
                 // the accessor for that behavior.
@@ -109,15 +109,15 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> act_set = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "Capture", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "Capture", false, typeof(bool));
                     // The assigned value is passed to the observer so it sees the argument as well
                     // as the call.
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), act_set, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), enterDelegate, value);
                 }
-                var func_set = this.CaptureSetBoolean;
-                if (func_set != null)
+                var handler = this.CaptureSetBoolean;
+                if (handler != null)
                 {
-                    func_set(value);
+                    handler(value);
                     // A set delegate replaces the behavior completely; the fallback below is
                     // skipped.
                     return;
@@ -140,12 +140,12 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons> act_get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "MouseButtons", true, typeof(MouseButtons));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), act_get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MouseButtons>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "MouseButtons", true, typeof(MouseButtons));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), enterDelegate);
                 }
-                var func_get = this.MouseButtonsGet;
-                if (func_get != null)
-                    return func_get();
+                var handler = this.MouseButtonsGet;
+                if (handler != null)
+                    return handler();
                 var stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<global::NationalInstruments.Restricted.Fakes.StubIMouseHandlerService, global::System.Windows.Forms.MouseButtons>(this, "NationalInstruments.Restricted.IMouseHandlerService.get_MouseButtons");
             }
@@ -229,12 +229,12 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point> act_get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "MousePosition", true, typeof(Point));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), act_get);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Point>), this, typeof(NationalInstruments.Restricted.IMouseHandlerService), "MousePosition", true, typeof(Point));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.IMouseHandlerService), enterDelegate);
                 }
-                var func_get = this.MousePositionGet;
-                if (func_get != null)
-                    return func_get();
+                var handler = this.MousePositionGet;
+                if (handler != null)
+                    return handler();
                 var stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<global::NationalInstruments.Restricted.Fakes.StubIMouseHandlerService, global::System.Drawing.Point>(this, "NationalInstruments.Restricted.IMouseHandlerService.get_MousePosition");
             }

@@ -34,12 +34,12 @@ public StubINumericScaleEditRange()
 				{
 					// BindProperty gives the observer a delegate to this getter so the read is
 					// recorded against EditRangeData.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection> act_get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection>), this, typeof(NationalInstruments.Restricted.INumericScaleEditRange), "EditRangeData", true, typeof(NationalInstruments.Restricted.EditRangeInfoCollection));
-					observer.Enter(typeof(global::NationalInstruments.Restricted.INumericScaleEditRange), act_get);
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EditRangeInfoCollection>), this, typeof(NationalInstruments.Restricted.INumericScaleEditRange), "EditRangeData", true, typeof(NationalInstruments.Restricted.EditRangeInfoCollection));
+					observer.Enter(typeof(global::NationalInstruments.Restricted.INumericScaleEditRange), enterDelegate);
 				}
-				var func_get = this.EditRangeDataGet;
-				if (func_get != null)
-					return func_get();
+				var handler = this.EditRangeDataGet;
+				if (handler != null)
+					return handler();
 				var stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
 				// The behavior decides what collection, if any, the fallback returns.
 				return stubBehavior.Result<global::NationalInstruments.Restricted.Fakes.StubINumericScaleEditRange, global::NationalInstruments.Restricted.EditRangeInfoCollection>(this, "NationalInstruments.Restricted.INumericScaleEditRange.get_EditRangeData");

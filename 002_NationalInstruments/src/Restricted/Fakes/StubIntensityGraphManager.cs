@@ -159,9 +159,9 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // Getters dispatch in this order: the test delegate first, the real base getter
                 // only when CallBase is on, otherwise the behaviour.
-                FakesDelegates.Func<bool> func1 = AlwaysDrawGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = AlwaysDrawGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.AlwaysDraw;
@@ -210,9 +210,9 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // The field is copied to a local before the null test. If another thread clears
                 // the field between the test and the call, that cannot turn into a null call.
-                FakesDelegates.Func<Color> func1 = BackColorGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Color> handler = BackColorGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.BackColor;
@@ -234,9 +234,9 @@ namespace NationalInstruments.Restricted.Fakes
                 // Setters dispatch in the same order as getters: test delegate, then the real
                 // setter under CallBase, then the behaviour. Without a holder, a value sent to the
                 // behaviour is not kept for the next read.
-                FakesDelegates.Action<Color> action1 = BackColorSetColor;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Color> handler = BackColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.BackColor = value;
@@ -270,9 +270,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<NationalInstruments.UI.Border> func = (FakesDelegates.Func<NationalInstruments.UI.Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<NationalInstruments.UI.Border> func1 = BorderGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<NationalInstruments.UI.Border> handler = BorderGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Border;
@@ -289,9 +289,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<NationalInstruments.UI.Border> action = (FakesDelegates.Action<NationalInstruments.UI.Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), action, value);
                 }
-                FakesDelegates.Action<NationalInstruments.UI.Border> action1 = BorderSetBorder;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<NationalInstruments.UI.Border> handler = BorderSetBorder;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.Border = value;
@@ -326,9 +326,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Rectangle> func = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), func);
                 }
-                FakesDelegates.Func<Rectangle> func1 = BoundsGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Rectangle> handler = BoundsGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Bounds;
@@ -343,9 +343,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<Rectangle> action = (FakesDelegates.Action<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), action, value);
                 }
-                FakesDelegates.Action<Rectangle> action1 = BoundsSetRectangle;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Rectangle> handler = BoundsSetRectangle;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.Bounds = value;
@@ -395,9 +395,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<bool> func1 = CanShowFocusGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = CanShowFocusGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.CanShowFocus;
@@ -412,9 +412,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), action, value);
                 }
-                FakesDelegates.Action<bool> action1 = CanShowFocusSetBoolean;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<bool> handler = CanShowFocusSetBoolean;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.CanShowFocus = value;
@@ -437,9 +437,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<ControlElementCollection> func = (FakesDelegates.Func<ControlElementCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<ControlElementCollection> func1 = ChildrenGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<ControlElementCollection> handler = ChildrenGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Children;
@@ -461,9 +461,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<bool> func1 = ClipDrawingBoundsGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = ClipDrawingBoundsGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.ClipDrawingBounds;
@@ -485,9 +485,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlManager), func);
                 }
-                FakesDelegates.Func<bool> func1 = DesignModeGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = DesignModeGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.DesignMode;
@@ -520,9 +520,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Font> func = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ControlManager), "Font", true, typeof(Font));
                     instanceObserver.Enter(typeof(ControlManager), func);
                 }
-                FakesDelegates.Func<Font> func1 = FontGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Font> handler = FontGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Font;
@@ -537,9 +537,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<Font> action = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ControlManager), "Font", false, typeof(Font));
                     instanceObserver.Enter(typeof(ControlManager), action, value);
                 }
-                FakesDelegates.Action<Font> action1 = FontSetFont;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Font> handler = FontSetFont;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.Font = value;
@@ -573,9 +573,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Color> func = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlManager), "ForeColor", true, typeof(Color));
                     instanceObserver.Enter(typeof(ControlManager), func);
                 }
-                FakesDelegates.Func<Color> func1 = ForeColorGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Color> handler = ForeColorGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.ForeColor;
@@ -590,9 +590,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<Color> action = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlManager), "ForeColor", false, typeof(Color));
                     instanceObserver.Enter(typeof(ControlManager), action, value);
                 }
-                FakesDelegates.Action<Color> action1 = ForeColorSetColor;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Color> handler = ForeColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.ForeColor = value;
@@ -619,9 +619,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Rectangle> func = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(Rectangle));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<Rectangle> func1 = InnerBoundsGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Rectangle> handler = InnerBoundsGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.InnerBounds;
@@ -654,9 +654,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Rectangle> func = (FakesDelegates.Func<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), func);
                 }
-                FakesDelegates.Func<Rectangle> func1 = InnerBoundsExternalGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Rectangle> handler = InnerBoundsExternalGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.InnerBoundsExternal;
@@ -671,9 +671,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<Rectangle> action = (FakesDelegates.Action<Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), action, value);
                 }
-                FakesDelegates.Action<Rectangle> action1 = InnerBoundsExternalSetRectangle;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Rectangle> handler = InnerBoundsExternalSetRectangle;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.InnerBoundsExternal = value;
@@ -728,9 +728,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<bool> func1 = IsDirtyGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = IsDirtyGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.IsDirty;
@@ -753,9 +753,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<ControlBroker> func = (FakesDelegates.Func<ControlBroker>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<ControlBroker> func1 = OwnerGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<ControlBroker> handler = OwnerGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Owner;
@@ -777,9 +777,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<ControlElement> func = (FakesDelegates.Func<ControlElement>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<ControlElement> func1 = ParentGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<ControlElement> handler = ParentGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Parent;
@@ -815,9 +815,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<Color> func = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(GraphManager), "PlotAreaColor", true, typeof(Color));
                     instanceObserver.Enter(typeof(GraphManager), func);
                 }
-                FakesDelegates.Func<Color> func1 = PlotAreaColorGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<Color> handler = PlotAreaColorGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.PlotAreaColor;
@@ -832,9 +832,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<Color> action = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(GraphManager), "PlotAreaColor", false, typeof(Color));
                     instanceObserver.Enter(typeof(GraphManager), action, value);
                 }
-                FakesDelegates.Action<Color> action1 = PlotAreaColorSetColor;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<Color> handler = PlotAreaColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.PlotAreaColor = value;
@@ -855,9 +855,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<object> func = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(GraphManager), "PlotAreaManager", true, typeof(object));
                     instanceObserver.Enter(typeof(GraphManager), func);
                 }
-                FakesDelegates.Func<object> func1 = PlotAreaManagerGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<object> handler = PlotAreaManagerGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.PlotAreaManager;
@@ -890,9 +890,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<object> func = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<object> func1 = TagGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<object> handler = TagGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Tag;
@@ -907,9 +907,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<object> action = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), action, value);
                 }
-                FakesDelegates.Action<object> action1 = TagSetObject;
-                if ((action1 != null))
-                    action1(value);
+                FakesDelegates.Action<object> handler = TagSetObject;
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.Tag = value;
@@ -943,9 +943,9 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), func);
                 }
-                FakesDelegates.Func<bool> func1 = VisibleGet;
-                if ((func1 != null))
-                    return func1();
+                FakesDelegates.Func<bool> handler = VisibleGet;
+                if ((handler != null))
+                    return handler();
                 else
                     if (___callBase)
                         return base.Visible;
@@ -960,11 +960,11 @@ namespace NationalInstruments.Restricted.Fakes
                     FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), action, value);
                 }
-                FakesDelegates.Action<bool> action1 = VisibleSetBoolean;
+                FakesDelegates.Action<bool> handler = VisibleSetBoolean;
                 // The Visible setter reaches base.Visible only under CallBase. With a delegate or
                 // holder in place, base visibility handling is skipped.
-                if ((action1 != null))
-                    action1(value);
+                if ((handler != null))
+                    handler(value);
                 else
                     if (___callBase)
                         base.Visible = value;

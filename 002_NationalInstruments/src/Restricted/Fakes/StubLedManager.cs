@@ -73,17 +73,17 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToBackColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color ___backingField;
+            global::System.Drawing.Color value;
             // The holder is attached only when four things hold: both delegates are null, CallBase
             // is false, and the behavior reports a stored value for this stub. After that both
             // delegates are non-null, so every later call skips this block. The same holder then
             // serves BackColor for the rest of the stub's life.
-            if (this.BackColorGet == null && this.BackColorSetColor == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.BackColorGet == null && this.BackColorSetColor == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter come from one holder, so a colour written through BackColor is
                 // what the next read returns. The holder starts out with the value the behavior
                 // supplied through TryGetValue.
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
 
                 this.BackColorGet = stubHolder.GetGetter();
                 this.BackColorSetColor = stubHolder.GetSetter();
@@ -173,12 +173,12 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToBorder()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::NationalInstruments.UI.Border ___backingField;
+            global::NationalInstruments.UI.Border value;
             // Same attach rule as for BackColor. Border is a reference type, so the stored value
             // and anything written later may be null.
-            if (this.BorderGet == null && this.BorderSetBorder == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.BorderGet == null && this.BorderSetBorder == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(value);
 
                 this.BorderGet = stubHolder.GetGetter();
                 this.BorderSetBorder = stubHolder.GetSetter();
@@ -236,15 +236,15 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToBounds()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Rectangle ___backingField;
+            global::System.Drawing.Rectangle value;
             // Bounds gets its own holder, separate from InnerBoundsExternal even though both hold
             // a Rectangle.
-            if (this.BoundsGet == null && this.BoundsSetRectangle == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.BoundsGet == null && this.BoundsSetRectangle == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
                 // Once attached, setting Bounds to a rectangle at (0, 0) sized 10 by 20 and then
                 // reading it returns that same rectangle at (0, 0) sized 10 by 20. Layout code in
                 // the base class is not run.
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
 
                 this.BoundsGet = stubHolder.GetGetter();
                 this.BoundsSetRectangle = stubHolder.GetSetter();
@@ -302,12 +302,12 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToCanShowFocus()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Boolean ___backingField;
+            global::System.Boolean value;
             // Same attach rule. The held flag starts from the behavior's stored value, not from
             // the base class.
-            if (this.CanShowFocusGet == null && this.CanShowFocusSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.CanShowFocusGet == null && this.CanShowFocusSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
 
                 this.CanShowFocusGet = stubHolder.GetGetter();
                 this.CanShowFocusSetBoolean = stubHolder.GetSetter();
@@ -429,11 +429,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToFont()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Font ___backingField;
+            global::System.Drawing.Font value;
             // Same attach rule. The held Font starts from the behavior's value and may be null.
-            if (this.FontGet == null && this.FontSetFont == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.FontGet == null && this.FontSetFont == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
 
                 this.FontGet = stubHolder.GetGetter();
                 this.FontSetFont = stubHolder.GetSetter();
@@ -488,12 +488,12 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToForeColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color ___backingField;
+            global::System.Drawing.Color value;
             // ForeColor gets its own holder, so writing ForeColor never changes a held BackColor
             // even though both are Color.
-            if (this.ForeColorGet == null && this.ForeColorSetColor == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.ForeColorGet == null && this.ForeColorSetColor == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
 
                 this.ForeColorGet = stubHolder.GetGetter();
                 this.ForeColorSetColor = stubHolder.GetSetter();
@@ -552,13 +552,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToInnerBoundsExternal()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Rectangle ___backingField;
+            global::System.Drawing.Rectangle value;
             // InnerBoundsExternal has its own holder. A value held here is not returned by
             // InnerBounds, which has no holder and reads only InnerBoundsGet, the base or the
             // behavior.
-            if (this.InnerBoundsExternalGet == null && this.InnerBoundsExternalSetRectangle == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.InnerBoundsExternalGet == null && this.InnerBoundsExternalSetRectangle == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
 
                 this.InnerBoundsExternalGet = stubHolder.GetGetter();
                 this.InnerBoundsExternalSetRectangle = stubHolder.GetSetter();
@@ -726,11 +726,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToTag()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Object ___backingField;
+            global::System.Object value;
             // Same attach rule. Tag is an object, so the held value may be any reference or null.
-            if (this.TagGet == null && this.TagSetObject == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.TagGet == null && this.TagSetObject == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Object>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Object>(value);
 
                 this.TagGet = stubHolder.GetGetter();
                 this.TagSetObject = stubHolder.GetSetter();
@@ -785,11 +785,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToVisible()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Boolean ___backingField;
+            global::System.Boolean value;
             // Same attach rule. The held visibility starts from the behavior's stored value.
-            if (this.VisibleGet == null && this.VisibleSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out ___backingField))
+            if (this.VisibleGet == null && this.VisibleSetBoolean == null && !this.___callBase && behavior.TryGetValue(this, out value))
             {
-                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(___backingField);
+                var stubHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
 
                 this.VisibleGet = stubHolder.GetGetter();
                 this.VisibleSetBoolean = stubHolder.GetSetter();

@@ -71,14 +71,14 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // The observer is told about the call before dispatch, so it records the call
             // whichever branch below handles it.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((___observer != null))
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f;
                 // Passes this method as a delegate so the observer can tell which member was
                 // entered.
                 f = this.Dispose;
-                ___observer.Enter(typeof(global::NationalInstruments.Restricted.NotifyContextChanged), f, disposing);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.NotifyContextChanged), f, disposing);
             }
             // A test-supplied delegate takes priority over CallBase; returning here means the base
             // Dispose never runs.
@@ -96,8 +96,8 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // Last resort when neither a delegate nor CallBase applies; the outcome depends on the
             // behavior in effect.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___fallbackBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            ___fallbackBehavior.VoidResult<global::NationalInstruments.Restricted.Fakes.StubNotifyContextChanged>(this, "Dispose");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.Restricted.Fakes.StubNotifyContextChanged>(this, "Dispose");
         }
 
         /// <summary>Initializes a new instance of type Stub</summary>

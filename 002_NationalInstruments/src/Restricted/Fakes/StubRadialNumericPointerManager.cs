@@ -293,9 +293,9 @@ namespace NationalInstruments.Restricted.Fakes {
             // The test's delegate runs first, then the base implementation when CallBase is set,
             // then the behavior's VoidResult keyed by the method name. Exactly one of the three
             // runs; a delegate replaces the base call rather than adding to it.
-            var vActionBody = this.OnManagerChangedEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(eventArgs);
+            var handler = this.OnManagerChangedEventArgs;
+            if (handler != null) {
+                handler.Invoke(eventArgs);
                 return;
             }
             if (this.___callBase) {
@@ -304,8 +304,8 @@ namespace NationalInstruments.Restricted.Fakes {
             }
             // The behavior is read through IStub, so a null instance field resolves to the current
             // global behavior at the moment of the call.
-            IStubBehavior v17_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v17_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnManagerChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnManagerChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.get_AlwaysDraw()</summary>
@@ -317,18 +317,18 @@ namespace NationalInstruments.Restricted.Fakes {
                 // even when the test's delegate, the base accessor or the behavior then throws.
                 // The methods in this class never report to the observer; only property accessors
                 // do.
-                IStubObserver v19_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v20_getter = null;
-                if ((v19_instanceObserver != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
                     // The binding is built only when an observer is present, so unobserved reads
                     // skip it. The true argument selects the get accessor; the setters pass false
                     // with an Action type and also hand the assigned value to Enter.
-                    v20_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool))));
-                    v19_instanceObserver.Enter(typeof(ControlElement), v20_getter);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v21_getter = this.AlwaysDrawGet;
-                if ((v21_getter != null)) {
-                    return v21_getter();
+                var handler = this.AlwaysDrawGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.AlwaysDraw;
@@ -337,8 +337,8 @@ namespace NationalInstruments.Restricted.Fakes {
                     // This is reached only with no AlwaysDrawGet and CallBase off. AlwaysDraw has
                     // no backing-field attachment, so each read asks the behavior afresh and no
                     // value is remembered between reads.
-                    IStubBehavior v25_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v25_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_AlwaysDraw");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_AlwaysDraw");
                 }
             }
         }
@@ -349,8 +349,8 @@ namespace NationalInstruments.Restricted.Fakes {
         /// a test can attach before any access.
         /// </summary>
         public void AttachBackingFieldToBackColor() {
-            IStubBehavior v26_behaviorValue = ((IStub)this).InstanceBehavior;
-            Color v27_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color value;
             // The holder is attached only if all four hold: neither delegate is set, CallBase is
             // off, and the behavior supplies an initial value through TryGetValue. After
             // attaching, both delegate fields are non-null, so later calls never replace the
@@ -358,13 +358,13 @@ namespace NationalInstruments.Restricted.Fakes {
             // and the access falls through to get_BackColor or set_BackColor on the behavior.
             if (((this.BackColorGet == null) 
                         && ((this.BackColorSetColor == null) 
-                        && (!this.___callBase && v26_behaviorValue.TryGetValue(this, out v27_backingFieldValue))))) {
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
                 // Getter and setter come from one holder, so a value written through set is what
                 // the next get returns. For example, assigning Color.Red and then reading
                 // BackColor gives Color.Red without the base class being involved.
-                var v28_holder = new StubValueHolder<Color>(v27_backingFieldValue);
-                this.BackColorGet = v28_holder.GetGetter();
-                this.BackColorSetColor = v28_holder.GetSetter();
+                var holder = new StubValueHolder<Color>(value);
+                this.BackColorGet = holder.GetGetter();
+                this.BackColorSetColor = holder.GetSetter();
             }
         }
 
@@ -376,35 +376,35 @@ namespace NationalInstruments.Restricted.Fakes {
                 // and is checked first. To reach the base property, clear BackColorGet and
                 // BackColorSetColor and set CallBase before the next access.
                 this.AttachBackingFieldToBackColor();
-                IStubObserver v29_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Color> v30_getter = null;
-                if ((v29_instanceObserver != null)) {
-                    v30_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>), this, typeof(ControlManager), "BackColor", true, typeof(Color))));
-                    v29_instanceObserver.Enter(typeof(ControlManager), v30_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Color> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>), this, typeof(ControlManager), "BackColor", true, typeof(Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
-                var v31_getter = this.BackColorGet;
-                if ((v31_getter != null)) {
-                    return v31_getter();
+                var handler = this.BackColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.BackColor;
                 }
                 else {
-                    IStubBehavior v35_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v35_instanceBehavior.Result<StubRadialNumericPointerManager, Color>(this, "get_BackColor");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Color>(this, "get_BackColor");
                 }
             }
             set {
                 this.AttachBackingFieldToBackColor();
-                IStubObserver v36_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Color> v37_setter = null;
-                if ((v36_instanceObserver != null)) {
-                    v37_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>), this, typeof(ControlManager), "BackColor", false, typeof(Color))));
-                    v36_instanceObserver.Enter(typeof(ControlManager), v37_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Color> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>), this, typeof(ControlManager), "BackColor", false, typeof(Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                var v38_setter = this.BackColorSetColor;
-                if ((v38_setter != null)) {
-                    v38_setter(value);
+                var handler = this.BackColorSetColor;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -414,8 +414,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Only the member name reaches the behavior, not the value. Without a setter
                 // delegate, a holder or CallBase, the assigned color is not stored anywhere in
                 // this stub, and the next read does not return it.
-                IStubBehavior v40_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v40_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_BackColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_BackColor");
             }
         }
 
@@ -425,14 +425,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// CallBase or the behavior and are not read back through BorderGet.
         /// </summary>
         public void AttachBackingFieldToBorder() {
-            IStubBehavior v41_behaviorValue = ((IStub)this).InstanceBehavior;
-            NationalInstruments.UI.Border v42_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            NationalInstruments.UI.Border value;
             if (((this.BorderGet == null) 
                         && ((this.BorderSetBorder == null) 
-                        && (!this.___callBase && v41_behaviorValue.TryGetValue(this, out v42_backingFieldValue))))) {
-                var v43_holder = new StubValueHolder<NationalInstruments.UI.Border>(v42_backingFieldValue);
-                this.BorderGet = v43_holder.GetGetter();
-                this.BorderSetBorder = v43_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<NationalInstruments.UI.Border>(value);
+                this.BorderGet = holder.GetGetter();
+                this.BorderSetBorder = holder.GetSetter();
             }
         }
 
@@ -440,43 +440,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override NationalInstruments.UI.Border Border {
             get {
                 this.AttachBackingFieldToBorder();
-                IStubObserver v44_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<NationalInstruments.UI.Border> v45_getter = null;
-                if ((v44_instanceObserver != null)) {
-                    v45_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border))));
-                    v44_instanceObserver.Enter(typeof(ControlElement), v45_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<NationalInstruments.UI.Border> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v46_getter = this.BorderGet;
-                if ((v46_getter != null)) {
-                    return v46_getter();
+                var handler = this.BorderGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Border;
                 }
                 else {
-                    IStubBehavior v50_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v50_instanceBehavior.Result<StubRadialNumericPointerManager, NationalInstruments.UI.Border>(this, "get_Border");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, NationalInstruments.UI.Border>(this, "get_Border");
                 }
             }
             set {
                 this.AttachBackingFieldToBorder();
-                IStubObserver v51_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<NationalInstruments.UI.Border> v52_setter = null;
-                if ((v51_instanceObserver != null)) {
-                    v52_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border))));
-                    v51_instanceObserver.Enter(typeof(ControlElement), v52_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<NationalInstruments.UI.Border> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                var v53_setter = this.BorderSetBorder;
-                if ((v53_setter != null)) {
-                    v53_setter(value);
+                var handler = this.BorderSetBorder;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Border = value;
                     return;
                 }
-                IStubBehavior v55_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v55_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Border");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Border");
             }
         }
 
@@ -485,14 +485,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// writing one has no effect on what the other returns.
         /// </summary>
         public void AttachBackingFieldToBounds() {
-            IStubBehavior v56_behaviorValue = ((IStub)this).InstanceBehavior;
-            System.Drawing.Rectangle v57_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            System.Drawing.Rectangle value;
             if (((this.BoundsGet == null) 
                         && ((this.BoundsSetRectangle == null) 
-                        && (!this.___callBase && v56_behaviorValue.TryGetValue(this, out v57_backingFieldValue))))) {
-                var v58_holder = new StubValueHolder<System.Drawing.Rectangle>(v57_backingFieldValue);
-                this.BoundsGet = v58_holder.GetGetter();
-                this.BoundsSetRectangle = v58_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<System.Drawing.Rectangle>(value);
+                this.BoundsGet = holder.GetGetter();
+                this.BoundsSetRectangle = holder.GetSetter();
             }
         }
 
@@ -500,43 +500,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override System.Drawing.Rectangle Bounds {
             get {
                 this.AttachBackingFieldToBounds();
-                IStubObserver v59_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Rectangle> v60_getter = null;
-                if ((v59_instanceObserver != null)) {
-                    v60_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(Rectangle))));
-                    v59_instanceObserver.Enter(typeof(ControlBaseManager), v60_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Rectangle> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
-                var v61_getter = this.BoundsGet;
-                if ((v61_getter != null)) {
-                    return v61_getter();
+                var handler = this.BoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Bounds;
                 }
                 else {
-                    IStubBehavior v65_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v65_instanceBehavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_Bounds");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_Bounds");
                 }
             }
             set {
                 this.AttachBackingFieldToBounds();
-                IStubObserver v66_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Rectangle> v67_setter = null;
-                if ((v66_instanceObserver != null)) {
-                    v67_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(Rectangle))));
-                    v66_instanceObserver.Enter(typeof(ControlBaseManager), v67_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Rectangle> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
-                var v68_setter = this.BoundsSetRectangle;
-                if ((v68_setter != null)) {
-                    v68_setter(value);
+                var handler = this.BoundsSetRectangle;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Bounds = value;
                     return;
                 }
-                IStubBehavior v70_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v70_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Bounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Bounds");
             }
         }
 
@@ -546,14 +546,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// nothing is ever attached.
         /// </summary>
         public void AttachBackingFieldToCanShowFocus() {
-            IStubBehavior v71_behaviorValue = ((IStub)this).InstanceBehavior;
-            bool v72_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             if (((this.CanShowFocusGet == null) 
                         && ((this.CanShowFocusSetBoolean == null) 
-                        && (!this.___callBase && v71_behaviorValue.TryGetValue(this, out v72_backingFieldValue))))) {
-                var v73_holder = new StubValueHolder<bool>(v72_backingFieldValue);
-                this.CanShowFocusGet = v73_holder.GetGetter();
-                this.CanShowFocusSetBoolean = v73_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<bool>(value);
+                this.CanShowFocusGet = holder.GetGetter();
+                this.CanShowFocusSetBoolean = holder.GetSetter();
             }
         }
 
@@ -561,43 +561,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override bool CanShowFocus {
             get {
                 this.AttachBackingFieldToCanShowFocus();
-                IStubObserver v74_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v75_getter = null;
-                if ((v74_instanceObserver != null)) {
-                    v75_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool))));
-                    v74_instanceObserver.Enter(typeof(ControlElement), v75_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v76_getter = this.CanShowFocusGet;
-                if ((v76_getter != null)) {
-                    return v76_getter();
+                var handler = this.CanShowFocusGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CanShowFocus;
                 }
                 else {
-                    IStubBehavior v80_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v80_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_CanShowFocus");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_CanShowFocus");
                 }
             }
             set {
                 this.AttachBackingFieldToCanShowFocus();
-                IStubObserver v81_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<bool> v82_setter = null;
-                if ((v81_instanceObserver != null)) {
-                    v82_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool))));
-                    v81_instanceObserver.Enter(typeof(ControlElement), v82_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                var v83_setter = this.CanShowFocusSetBoolean;
-                if ((v83_setter != null)) {
-                    v83_setter(value);
+                var handler = this.CanShowFocusSetBoolean;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.CanShowFocus = value;
                     return;
                 }
-                IStubBehavior v85_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v85_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_CanShowFocus");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_CanShowFocus");
             }
         }
 
@@ -607,22 +607,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // every read asks the behavior, and nothing in this stub makes two reads return the
             // same collection.
             get {
-                IStubObserver v86_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<ControlElementCollection> v87_getter = null;
-                if ((v86_instanceObserver != null)) {
-                    v87_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection))));
-                    v86_instanceObserver.Enter(typeof(ControlElement), v87_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ControlElementCollection> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v88_getter = this.ChildrenGet;
-                if ((v88_getter != null)) {
-                    return v88_getter();
+                var handler = this.ChildrenGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Children;
                 }
                 else {
-                    IStubBehavior v92_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v92_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElementCollection>(this, "get_Children");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, ControlElementCollection>(this, "get_Children");
                 }
             }
         }
@@ -633,22 +633,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // it is set. With neither that field nor CallBase, the behavior decides for every
             // read.
             get {
-                IStubObserver v93_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v94_getter = null;
-                if ((v93_instanceObserver != null)) {
-                    v94_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool))));
-                    v93_instanceObserver.Enter(typeof(ControlElement), v94_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v95_getter = this.ClipDrawingBoundsGet;
-                if ((v95_getter != null)) {
-                    return v95_getter();
+                var handler = this.ClipDrawingBoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.ClipDrawingBounds;
                 }
                 else {
-                    IStubBehavior v99_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v99_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_ClipDrawingBounds");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_ClipDrawingBounds");
                 }
             }
         }
@@ -657,17 +657,17 @@ namespace NationalInstruments.Restricted.Fakes {
         protected override void CopyTo(ControlElement target) {
             // With CallBase off and no delegate, nothing is copied into target; the behavior only
             // sees the name.
-            var vActionBody = this.CopyToControlElement;
-            if (vActionBody != null) {
-                vActionBody.Invoke(target);
+            var handler = this.CopyToControlElement;
+            if (handler != null) {
+                handler.Invoke(target);
                 return;
             }
             if (this.___callBase) {
                 base.CopyTo(target);
                 return;
             }
-            IStubBehavior v100_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v100_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "CopyTo");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.CreateChildrenCollection()</summary>
@@ -677,36 +677,36 @@ namespace NationalInstruments.Restricted.Fakes {
             // CreateClone, CreateElement, GetAncestor, GetService, HitTest, Intersects,
             // InverseMapValue, MapValue, OnChildrenAdded, OnChildrenRemoved, PreDraw and
             // ShouldSerializeValue.
-            var v101_behaviorBody = this.CreateChildrenCollection01;
+            var handler = this.CreateChildrenCollection01;
             if ((this.CreateChildrenCollection01 != null)) {
-                return v101_behaviorBody();
+                return handler();
             }
-            IStubBehavior v105_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v105_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElementCollection>(this, "CreateChildrenCollection");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, ControlElementCollection>(this, "CreateChildrenCollection");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.CreateClone()</summary>
         protected override ControlElement CreateClone() {
             // The clone comes only from CreateClone01 or the behavior. CallBase does not reach
             // base.CreateClone, so a test that relies on real cloning must supply the delegate.
-            var v106_behaviorBody = this.CreateClone01;
+            var handler = this.CreateClone01;
             if ((this.CreateClone01 != null)) {
-                return v106_behaviorBody();
+                return handler();
             }
-            IStubBehavior v110_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v110_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "CreateClone");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "CreateClone");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.CreateElement()</summary>
         public override object CreateElement() {
             // CreateElement ignores CallBase. Without CreateElement01, the behavior supplies the
             // object by name.
-            var v111_behaviorBody = this.CreateElement01;
+            var handler = this.CreateElement01;
             if ((this.CreateElement01 != null)) {
-                return v111_behaviorBody();
+                return handler();
             }
-            IStubBehavior v115_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v115_instanceBehavior.Result<StubRadialNumericPointerManager, object>(this, "CreateElement");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, object>(this, "CreateElement");
         }
 
         /// <summary>Sets the stub of ControlManager.get_DesignMode()</summary>
@@ -715,22 +715,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // DesignModeGet, for example () => true, or turns CallBase on to use ControlManager's
             // own value.
             get {
-                IStubObserver v116_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v117_getter = null;
-                if ((v116_instanceObserver != null)) {
-                    v117_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool))));
-                    v116_instanceObserver.Enter(typeof(ControlManager), v117_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
-                var v118_getter = this.DesignModeGet;
-                if ((v118_getter != null)) {
-                    return v118_getter();
+                var handler = this.DesignModeGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.DesignMode;
                 }
                 else {
-                    IStubBehavior v122_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v122_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_DesignMode");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_DesignMode");
                 }
             }
         }
@@ -739,17 +739,17 @@ namespace NationalInstruments.Restricted.Fakes {
         protected override void Dispose(bool disposing) {
             // Unless CallBase is on or the delegate does the work, base.Dispose never runs, so
             // disposing the stub releases nothing held by the base class.
-            var vActionBody = this.DisposeBoolean;
-            if (vActionBody != null) {
-                vActionBody.Invoke(disposing);
+            var handler = this.DisposeBoolean;
+            if (handler != null) {
+                handler.Invoke(disposing);
                 return;
             }
             if (this.___callBase) {
                 base.Dispose(disposing);
                 return;
             }
-            IStubBehavior v123_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v123_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "Dispose");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "Dispose");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.DrawBackgroundImage(ComponentDrawArgsInternal args)</summary>
@@ -757,82 +757,82 @@ namespace NationalInstruments.Restricted.Fakes {
             // First of the drawing steps handled by this stub. With CallBase off and no delegate,
             // nothing is painted and only the name reaches the behavior; args goes only to the
             // delegate or base.
-            var vActionBody = this.DrawBackgroundImageComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.DrawBackgroundImageComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.DrawBackgroundImage(args);
                 return;
             }
-            IStubBehavior v124_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v124_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBackgroundImage");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBackgroundImage");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.DrawBackground(ComponentDrawArgsInternal args)</summary>
         protected override void DrawBackground(ComponentDrawArgsInternal args) {
             // Same dispatch as DrawBackgroundImage. Background painting runs only through the
             // delegate or CallBase.
-            var vActionBody = this.DrawBackgroundComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.DrawBackgroundComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.DrawBackground(args);
                 return;
             }
-            IStubBehavior v125_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v125_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBackground");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBackground");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.DrawBorder(ComponentDrawArgsInternal args)</summary>
         protected override void DrawBorder(ComponentDrawArgsInternal args) {
             // Same dispatch. The border is drawn only through the delegate or CallBase.
-            var vActionBody = this.DrawBorderComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.DrawBorderComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.DrawBorder(args);
                 return;
             }
-            IStubBehavior v126_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v126_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBorder");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawBorder");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.DrawFocus(ComponentDrawArgsInternal args)</summary>
         protected override void DrawFocus(ComponentDrawArgsInternal args) {
             // Same dispatch. The focus cue is drawn only through the delegate or CallBase.
-            var vActionBody = this.DrawFocusComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.DrawFocusComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.DrawFocus(args);
                 return;
             }
-            IStubBehavior v127_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v127_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawFocus");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawFocus");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.DrawForeground(ComponentDrawArgsInternal args)</summary>
         protected override void DrawForeground(ComponentDrawArgsInternal args) {
             // Same dispatch. Foreground painting runs only through the delegate or CallBase.
-            var vActionBody = this.DrawForegroundComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.DrawForegroundComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.DrawForeground(args);
                 return;
             }
-            IStubBehavior v128_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v128_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawForeground");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawForeground");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.DrawScale(NumericPointerStyle myStyle, Graphics gr, Rectangle bounds)</summary>
@@ -840,34 +840,34 @@ namespace NationalInstruments.Restricted.Fakes {
             // myStyle, gr and bounds reach the delegate or base unchanged; the behavior gets none
             // of them. A test that needs to see what was drawn, or where, must set
             // DrawScaleNumericPointerStyleGraphicsRectangle.
-            var vActionBody = this.DrawScaleNumericPointerStyleGraphicsRectangle;
-            if (vActionBody != null) {
-                vActionBody.Invoke(myStyle, gr, bounds);
+            var handler = this.DrawScaleNumericPointerStyleGraphicsRectangle;
+            if (handler != null) {
+                handler.Invoke(myStyle, gr, bounds);
                 return;
             }
             if (this.___callBase) {
                 base.DrawScale(myStyle, gr, bounds);
                 return;
             }
-            IStubBehavior v129_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v129_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawScale");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "DrawScale");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.EndInit()</summary>
         public override void EndInit() {
             // With CallBase off and no delegate, base.EndInit never runs, so whatever the base
             // class does when initialisation ends does not happen in the stub.
-            var vActionBody = this.EndInit01;
-            if (vActionBody != null) {
-                vActionBody.Invoke();
+            var handler = this.EndInit01;
+            if (handler != null) {
+                handler.Invoke();
                 return;
             }
             if (this.___callBase) {
                 base.EndInit();
                 return;
             }
-            IStubBehavior v130_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v130_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "EndInit");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "EndInit");
         }
 
         /// <summary>
@@ -875,14 +875,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// whatever Font object was last assigned.
         /// </summary>
         public void AttachBackingFieldToFont() {
-            IStubBehavior v131_behaviorValue = ((IStub)this).InstanceBehavior;
-            System.Drawing.Font v132_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            System.Drawing.Font value;
             if (((this.FontGet == null) 
                         && ((this.FontSetFont == null) 
-                        && (!this.___callBase && v131_behaviorValue.TryGetValue(this, out v132_backingFieldValue))))) {
-                var v133_holder = new StubValueHolder<Font>(v132_backingFieldValue);
-                this.FontGet = v133_holder.GetGetter();
-                this.FontSetFont = v133_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<Font>(value);
+                this.FontGet = holder.GetGetter();
+                this.FontSetFont = holder.GetSetter();
             }
         }
 
@@ -890,46 +890,46 @@ namespace NationalInstruments.Restricted.Fakes {
         public override System.Drawing.Font Font {
             get {
                 this.AttachBackingFieldToFont();
-                IStubObserver v134_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Font> v135_getter = null;
-                if ((v134_instanceObserver != null)) {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Font> enterDelegate = null;
+                if ((observer != null)) {
                     // Font reports to the observer against ControlManager, while the read-only
                     // element properties report against ControlElement. An observer that filters
                     // by declaring type must include ControlManager to see Font.
-                    v135_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Font>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Font>), this, typeof(ControlManager), "Font", true, typeof(Font))));
-                    v134_instanceObserver.Enter(typeof(ControlManager), v135_getter);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Font>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Font>), this, typeof(ControlManager), "Font", true, typeof(Font))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
-                var v136_getter = this.FontGet;
-                if ((v136_getter != null)) {
-                    return v136_getter();
+                var handler = this.FontGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Font;
                 }
                 else {
-                    IStubBehavior v140_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v140_instanceBehavior.Result<StubRadialNumericPointerManager, Font>(this, "get_Font");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Font>(this, "get_Font");
                 }
             }
             set {
                 this.AttachBackingFieldToFont();
-                IStubObserver v141_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Font> v142_setter = null;
-                if ((v141_instanceObserver != null)) {
-                    v142_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Font>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Font>), this, typeof(ControlManager), "Font", false, typeof(Font))));
-                    v141_instanceObserver.Enter(typeof(ControlManager), v142_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Font> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Font>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Font>), this, typeof(ControlManager), "Font", false, typeof(Font))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                var v143_setter = this.FontSetFont;
-                if ((v143_setter != null)) {
-                    v143_setter(value);
+                var handler = this.FontSetFont;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Font = value;
                     return;
                 }
-                IStubBehavior v145_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v145_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Font");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Font");
             }
         }
 
@@ -938,14 +938,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// the other, and the two colors never share storage.
         /// </summary>
         public void AttachBackingFieldToForeColor() {
-            IStubBehavior v146_behaviorValue = ((IStub)this).InstanceBehavior;
-            Color v147_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            Color value;
             if (((this.ForeColorGet == null) 
                         && ((this.ForeColorSetColor == null) 
-                        && (!this.___callBase && v146_behaviorValue.TryGetValue(this, out v147_backingFieldValue))))) {
-                var v148_holder = new StubValueHolder<Color>(v147_backingFieldValue);
-                this.ForeColorGet = v148_holder.GetGetter();
-                this.ForeColorSetColor = v148_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<Color>(value);
+                this.ForeColorGet = holder.GetGetter();
+                this.ForeColorSetColor = holder.GetSetter();
             }
         }
 
@@ -953,43 +953,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override System.Drawing.Color ForeColor {
             get {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver v149_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Color> v150_getter = null;
-                if ((v149_instanceObserver != null)) {
-                    v150_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>), this, typeof(ControlManager), "ForeColor", true, typeof(Color))));
-                    v149_instanceObserver.Enter(typeof(ControlManager), v150_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Color> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Color>), this, typeof(ControlManager), "ForeColor", true, typeof(Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
-                var v151_getter = this.ForeColorGet;
-                if ((v151_getter != null)) {
-                    return v151_getter();
+                var handler = this.ForeColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.ForeColor;
                 }
                 else {
-                    IStubBehavior v155_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v155_instanceBehavior.Result<StubRadialNumericPointerManager, Color>(this, "get_ForeColor");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Color>(this, "get_ForeColor");
                 }
             }
             set {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver v156_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Color> v157_setter = null;
-                if ((v156_instanceObserver != null)) {
-                    v157_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>), this, typeof(ControlManager), "ForeColor", false, typeof(Color))));
-                    v156_instanceObserver.Enter(typeof(ControlManager), v157_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Color> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Color>), this, typeof(ControlManager), "ForeColor", false, typeof(Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                var v158_setter = this.ForeColorSetColor;
-                if ((v158_setter != null)) {
-                    v158_setter(value);
+                var handler = this.ForeColorSetColor;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.ForeColor = value;
                     return;
                 }
-                IStubBehavior v160_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v160_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_ForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_ForeColor");
             }
         }
 
@@ -997,50 +997,50 @@ namespace NationalInstruments.Restricted.Fakes {
         public override ControlElement GetAncestor(System.Type type) {
             // The type argument reaches only GetAncestorType. The behavior is asked by name alone,
             // so its answer cannot depend on which ancestor type was requested.
-            var v161_behaviorBody = this.GetAncestorType;
-            if ((v161_behaviorBody != null)) {
-                return v161_behaviorBody(type);
+            var handler = this.GetAncestorType;
+            if ((handler != null)) {
+                return handler(type);
             }
-            IStubBehavior v165_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v165_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "GetAncestor");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "GetAncestor");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.GetService(Type type)</summary>
         public override object GetService(System.Type type) {
             // The type argument reaches only GetServiceType. With no delegate, every service
             // request gets the same behavior answer, whatever type is asked for.
-            var v166_behaviorBody = this.GetServiceType;
-            if ((v166_behaviorBody != null)) {
-                return v166_behaviorBody(type);
+            var handler = this.GetServiceType;
+            if ((handler != null)) {
+                return handler(type);
             }
-            IStubBehavior v170_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v170_instanceBehavior.Result<StubRadialNumericPointerManager, object>(this, "GetService");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, object>(this, "GetService");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.HitTest(Point location)</summary>
         public override ControlElement HitTest(System.Drawing.Point location) {
             // The location reaches only HitTestPoint. The behavior's answer is the same for every
             // point, and base hit testing is never reached.
-            var v171_behaviorBody = this.HitTestPoint;
+            var handler = this.HitTestPoint;
             if ((this.HitTestPoint != null)) {
-                return v171_behaviorBody(location);
+                return handler(location);
             }
-            IStubBehavior v175_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v175_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "HitTest");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "HitTest");
         }
 
         /// <summary>
         /// Same rule. Only InnerBoundsExternal gets a holder; InnerBounds has none.
         /// </summary>
         public void AttachBackingFieldToInnerBoundsExternal() {
-            IStubBehavior v176_behaviorValue = ((IStub)this).InstanceBehavior;
-            System.Drawing.Rectangle v177_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            System.Drawing.Rectangle value;
             if (((this.InnerBoundsExternalGet == null) 
                         && ((this.InnerBoundsExternalSetRectangle == null) 
-                        && (!this.___callBase && v176_behaviorValue.TryGetValue(this, out v177_backingFieldValue))))) {
-                var v178_holder = new StubValueHolder<System.Drawing.Rectangle>(v177_backingFieldValue);
-                this.InnerBoundsExternalGet = v178_holder.GetGetter();
-                this.InnerBoundsExternalSetRectangle = v178_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<System.Drawing.Rectangle>(value);
+                this.InnerBoundsExternalGet = holder.GetGetter();
+                this.InnerBoundsExternalSetRectangle = holder.GetSetter();
             }
         }
 
@@ -1050,22 +1050,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // a value. Each read goes to InnerBoundsGet, then base when CallBase is set, then the
             // behavior.
             get {
-                IStubObserver v179_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Rectangle> v180_getter = null;
-                if ((v179_instanceObserver != null)) {
-                    v180_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(Rectangle))));
-                    v179_instanceObserver.Enter(typeof(ControlElement), v180_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Rectangle> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(Rectangle))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v181_getter = this.InnerBoundsGet;
-                if ((v181_getter != null)) {
-                    return v181_getter();
+                var handler = this.InnerBoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.InnerBounds;
                 }
                 else {
-                    IStubBehavior v185_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v185_instanceBehavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_InnerBounds");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_InnerBounds");
                 }
             }
         }
@@ -1074,43 +1074,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override System.Drawing.Rectangle InnerBoundsExternal {
             get {
                 this.AttachBackingFieldToInnerBoundsExternal();
-                IStubObserver v186_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Rectangle> v187_getter = null;
-                if ((v186_instanceObserver != null)) {
-                    v187_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(Rectangle))));
-                    v186_instanceObserver.Enter(typeof(ControlBaseManager), v187_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<Rectangle> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
-                var v188_getter = this.InnerBoundsExternalGet;
-                if ((v188_getter != null)) {
-                    return v188_getter();
+                var handler = this.InnerBoundsExternalGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.InnerBoundsExternal;
                 }
                 else {
-                    IStubBehavior v192_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v192_instanceBehavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_InnerBoundsExternal");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, Rectangle>(this, "get_InnerBoundsExternal");
                 }
             }
             set {
                 this.AttachBackingFieldToInnerBoundsExternal();
-                IStubObserver v193_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Rectangle> v194_setter = null;
-                if ((v193_instanceObserver != null)) {
-                    v194_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(Rectangle))));
-                    v193_instanceObserver.Enter(typeof(ControlBaseManager), v194_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<Rectangle> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
-                var v195_setter = this.InnerBoundsExternalSetRectangle;
-                if ((v195_setter != null)) {
-                    v195_setter(value);
+                var handler = this.InnerBoundsExternalSetRectangle;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.InnerBoundsExternal = value;
                     return;
                 }
-                IStubBehavior v197_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v197_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_InnerBoundsExternal");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_InnerBoundsExternal");
             }
         }
 
@@ -1118,12 +1118,12 @@ namespace NationalInstruments.Restricted.Fakes {
         public override bool Intersects(System.Drawing.Point location) {
             // Like HitTest, the point reaches only IntersectsPoint. The fallback bool cannot vary
             // with location.
-            var v198_behaviorBody = this.IntersectsPoint;
+            var handler = this.IntersectsPoint;
             if ((this.IntersectsPoint != null)) {
-                return v198_behaviorBody(location);
+                return handler(location);
             }
-            IStubBehavior v202_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v202_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "Intersects");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, bool>(this, "Intersects");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.InverseMapValue(NumericPointerStyle myStyle, Rectangle drawingBounds, float tipx, float tipy)</summary>
@@ -1132,12 +1132,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // alone and cannot vary with myStyle, drawingBounds, tipx or tipy. A test that checks
             // a round trip against MapValue needs both delegates set, since CallBase reaches
             // neither base method.
-            var v203_behaviorBody = this.InverseMapValueNumericPointerStyleRectangleSingleSingle;
+            var handler = this.InverseMapValueNumericPointerStyleRectangleSingleSingle;
             if ((this.InverseMapValueNumericPointerStyleRectangleSingleSingle != null)) {
-                return v203_behaviorBody(myStyle, drawingBounds, tipx, tipy);
+                return handler(myStyle, drawingBounds, tipx, tipy);
             }
-            IStubBehavior v207_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v207_instanceBehavior.Result<StubRadialNumericPointerManager, double>(this, "InverseMapValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, double>(this, "InverseMapValue");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.get_IsDirty()</summary>
@@ -1145,22 +1145,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // IsDirty is read-only and has no holder, so a test cannot mark the stub clean or
             // dirty except through IsDirtyGet or CallBase.
             get {
-                IStubObserver v208_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v209_getter = null;
-                if ((v208_instanceObserver != null)) {
-                    v209_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool))));
-                    v208_instanceObserver.Enter(typeof(ControlElement), v209_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v210_getter = this.IsDirtyGet;
-                if ((v210_getter != null)) {
-                    return v210_getter();
+                var handler = this.IsDirtyGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.IsDirty;
                 }
                 else {
-                    IStubBehavior v214_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v214_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_IsDirty");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_IsDirty");
                 }
             }
         }
@@ -1169,220 +1169,220 @@ namespace NationalInstruments.Restricted.Fakes {
         public override void MapValue(NationalInstruments.UI.NumericPointerStyle myStyle, System.Drawing.Rectangle drawingBounds, double value, out System.Drawing.PointF tip, out System.Drawing.PointF recessedTip) {
             // MapValue consults neither CallBase nor the instance observer. The base mapping is
             // unreachable from this stub unless the delegate does that work itself.
-            var vActionBody = this.MapValueNumericPointerStyleRectangleDoublePointFOutPointFOut;
-            if ((vActionBody != null)) {
+            var handler = this.MapValueNumericPointerStyleRectangleDoublePointFOutPointFOut;
+            if ((handler != null)) {
                 // Any C# lambda for this delegate must assign both out parameters, so on this path
                 // tip and recessedTip always come from the test's delegate and the behavior is
                 // never asked.
-                vActionBody.Invoke(myStyle, drawingBounds, value, out tip, out recessedTip);
+                handler.Invoke(myStyle, drawingBounds, value, out tip, out recessedTip);
                 return;
             }
-            IStubBehavior v217_instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Both out points must be assigned before MapValue returns, so they are filled from
             // the behavior first, tip and then recessedTip, and only after that is VoidResult
             // called. If VoidResult throws, the caller's tip and recessedTip variables already
             // hold the behavior's values, because out arguments are written through by reference.
-            v217_instanceBehavior.ValueAtReturn<System.Drawing.PointF>(this, out tip);
-            v217_instanceBehavior.ValueAtReturn<System.Drawing.PointF>(this, out recessedTip);
-            v217_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "MapValue");
+            behavior.ValueAtReturn<System.Drawing.PointF>(this, out tip);
+            behavior.ValueAtReturn<System.Drawing.PointF>(this, out recessedTip);
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "MapValue");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnAmbientValueRequested(AmbientValueRequestedEventArgs e)</summary>
         public override void OnAmbientValueRequested(AmbientValueRequestedEventArgs e) {
             // e is passed only to the delegate or base. With neither, this stub supplies nothing
             // through e.
-            var vActionBody = this.OnAmbientValueRequestedAmbientValueRequestedEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(e);
+            var handler = this.OnAmbientValueRequestedAmbientValueRequestedEventArgs;
+            if (handler != null) {
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase) {
                 base.OnAmbientValueRequested(e);
                 return;
             }
-            IStubBehavior v220_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v220_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnAmbientValueRequested");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnAmbientValueRequested");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnChildLayoutChanged(EventArgs eventArgs)</summary>
         protected override void OnChildLayoutChanged(System.EventArgs eventArgs) {
             // The notification reaches the base handler only with CallBase on; otherwise the
             // behavior sees just the name.
-            var vActionBody = this.OnChildLayoutChangedEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(eventArgs);
+            var handler = this.OnChildLayoutChangedEventArgs;
+            if (handler != null) {
+                handler.Invoke(eventArgs);
                 return;
             }
             if (this.___callBase) {
                 base.OnChildLayoutChanged(eventArgs);
                 return;
             }
-            IStubBehavior v221_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v221_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnChildLayoutChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnChildLayoutChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnChildrenAdded(Object parent, CollectionChangeEventArgs e)</summary>
         protected override bool OnChildrenAdded(object parent, System.ComponentModel.CollectionChangeEventArgs e) {
             // OnChildrenAdded ignores CallBase. Without the delegate, the bool comes from the
             // behavior, and parent and e are not passed on.
-            var v222_behaviorBody = this.OnChildrenAddedObjectCollectionChangeEventArgs;
+            var handler = this.OnChildrenAddedObjectCollectionChangeEventArgs;
             if ((this.OnChildrenAddedObjectCollectionChangeEventArgs != null)) {
-                return v222_behaviorBody(parent, e);
+                return handler(parent, e);
             }
-            IStubBehavior v222_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v222_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "OnChildrenAdded");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, bool>(this, "OnChildrenAdded");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnChildrenChanged(Object parent, CollectionChangeEventArgs e)</summary>
         protected override void OnChildrenChanged(object parent, System.ComponentModel.CollectionChangeEventArgs e) {
             // parent and e reach only the delegate or base. The behavior is told the name and
             // nothing else.
-            var vActionBody = this.OnChildrenChangedObjectCollectionChangeEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(parent, e);
+            var handler = this.OnChildrenChangedObjectCollectionChangeEventArgs;
+            if (handler != null) {
+                handler.Invoke(parent, e);
                 return;
             }
             if (this.___callBase) {
                 base.OnChildrenChanged(parent, e);
                 return;
             }
-            IStubBehavior v223_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v223_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnChildrenChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnChildrenChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnChildrenRemoved(Object parent, CollectionChangeEventArgs e)</summary>
         protected override bool OnChildrenRemoved(object parent, System.ComponentModel.CollectionChangeEventArgs e) {
             // OnChildrenRemoved mirrors OnChildrenAdded. The base method is never called, and the
             // arguments reach only the delegate.
-            var v224_behaviorBody = this.OnChildrenRemovedObjectCollectionChangeEventArgs;
+            var handler = this.OnChildrenRemovedObjectCollectionChangeEventArgs;
             if ((this.OnChildrenRemovedObjectCollectionChangeEventArgs != null)) {
-                return v224_behaviorBody(parent, e);
+                return handler(parent, e);
             }
-            IStubBehavior v224_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v224_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "OnChildrenRemoved");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, bool>(this, "OnChildrenRemoved");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnContextChanged(Object sender, EventArgs e)</summary>
         protected override void OnContextChanged(object sender, System.EventArgs e) {
             // sender and e reach only the delegate or base. Without either, the context change is
             // not handled.
-            var vActionBody = this.OnContextChangedObjectEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(sender, e);
+            var handler = this.OnContextChangedObjectEventArgs;
+            if (handler != null) {
+                handler.Invoke(sender, e);
                 return;
             }
             if (this.___callBase) {
                 base.OnContextChanged(sender, e);
                 return;
             }
-            IStubBehavior v225_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v225_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnContextChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnContextChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnDisposed(EventArgs eventArgs)</summary>
         protected override void OnDisposed(System.EventArgs eventArgs) {
             // OnDisposed honours CallBase, unlike the members listed at CreateChildrenCollection.
             // The event data goes only to the delegate or base.
-            var vActionBody = this.OnDisposedEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(eventArgs);
+            var handler = this.OnDisposedEventArgs;
+            if (handler != null) {
+                handler.Invoke(eventArgs);
                 return;
             }
             if (this.___callBase) {
                 base.OnDisposed(eventArgs);
                 return;
             }
-            IStubBehavior v226_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v226_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnDisposed");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnDisposed");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnLayoutChanged(Boolean performedLayout)</summary>
         public override void OnLayoutChanged(bool performedLayout) {
             // The single-argument overload. performedLayout reaches only the delegate or base.
-            var vActionBody = this.OnLayoutChangedBoolean;
-            if (vActionBody != null) {
-                vActionBody.Invoke(performedLayout);
+            var handler = this.OnLayoutChangedBoolean;
+            if (handler != null) {
+                handler.Invoke(performedLayout);
                 return;
             }
             if (this.___callBase) {
                 base.OnLayoutChanged(performedLayout);
                 return;
             }
-            IStubBehavior v227_instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Both OnLayoutChanged overloads report the same name to the behavior. Without a
             // delegate, a behavior that records calls cannot tell which overload ran; set
             // OnLayoutChangedBoolean or OnLayoutChangedEventArgsBoolean to distinguish them.
-            v227_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnLayoutChanged");
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnLayoutChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnLayoutChanged(EventArgs e, bool performedLayout)</summary>
         public override void OnLayoutChanged(System.EventArgs e, bool performedLayout) {
             // The two-argument overload. It has its own delegate field, separate from
             // OnLayoutChangedBoolean.
-            var vActionBody = this.OnLayoutChangedEventArgsBoolean;
-            if (vActionBody != null) {
-                vActionBody.Invoke(e, performedLayout);
+            var handler = this.OnLayoutChangedEventArgsBoolean;
+            if (handler != null) {
+                handler.Invoke(e, performedLayout);
                 return;
             }
             if (this.___callBase) {
                 base.OnLayoutChanged(e, performedLayout);
                 return;
             }
-            IStubBehavior v228_instanceBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Same name as the single-argument overload above. Neither e nor performedLayout
             // reaches the behavior.
-            v228_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnLayoutChanged");
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnLayoutChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnManagerChanging(ControlElementManagerChangingEventArgs e)</summary>
         protected override void OnManagerChanging(ControlElementManagerChangingEventArgs e) {
             // e reaches only the delegate or base. Without either, the manager change is neither
             // processed nor recorded with its arguments.
-            var vActionBody = this.OnManagerChangingControlElementManagerChangingEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(e);
+            var handler = this.OnManagerChangingControlElementManagerChangingEventArgs;
+            if (handler != null) {
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase) {
                 base.OnManagerChanging(e);
                 return;
             }
-            IStubBehavior v229_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v229_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnManagerChanging");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnManagerChanging");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnPropertyChanged(PropertyChangedEventArgs eventArgs)</summary>
         protected override void OnPropertyChanged(PropertyChangedEventArgs eventArgs) {
             // With CallBase off, property changes are not passed on to the base handler, so
             // anything it would do in response is skipped.
-            var vActionBody = this.OnPropertyChangedPropertyChangedEventArgs;
-            if (vActionBody != null) {
-                vActionBody.Invoke(eventArgs);
+            var handler = this.OnPropertyChangedPropertyChangedEventArgs;
+            if (handler != null) {
+                handler.Invoke(eventArgs);
                 return;
             }
             if (this.___callBase) {
                 base.OnPropertyChanged(eventArgs);
                 return;
             }
-            IStubBehavior v230_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v230_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnPropertyChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnPropertyChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.OnVisibleChanged()</summary>
         protected override void OnVisibleChanged() {
             // OnVisibleChanged takes no arguments. Without the delegate or CallBase, only the name
             // reaches the behavior.
-            var vActionBody = this.OnVisibleChanged01;
-            if (vActionBody != null) {
-                vActionBody.Invoke();
+            var handler = this.OnVisibleChanged01;
+            if (handler != null) {
+                handler.Invoke();
                 return;
             }
             if (this.___callBase) {
                 base.OnVisibleChanged();
                 return;
             }
-            IStubBehavior v231_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v231_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "OnVisibleChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "OnVisibleChanged");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.get_Owner()</summary>
@@ -1390,22 +1390,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // With CallBase off and no OwnerGet, the broker passed to the constructor is not what
             // this returns; the behavior supplies the value by name.
             get {
-                IStubObserver v232_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<ControlBroker> v233_getter = null;
-                if ((v232_instanceObserver != null)) {
-                    v233_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker))));
-                    v232_instanceObserver.Enter(typeof(ControlElement), v233_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ControlBroker> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v234_getter = this.OwnerGet;
-                if ((v234_getter != null)) {
-                    return v234_getter();
+                var handler = this.OwnerGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Owner;
                 }
                 else {
-                    IStubBehavior v238_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v238_instanceBehavior.Result<StubRadialNumericPointerManager, ControlBroker>(this, "get_Owner");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, ControlBroker>(this, "get_Owner");
                 }
             }
         }
@@ -1415,22 +1415,22 @@ namespace NationalInstruments.Restricted.Fakes {
             // Parent is read-only with no holder. Without ParentGet or CallBase, the behavior
             // answers every read.
             get {
-                IStubObserver v239_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<ControlElement> v240_getter = null;
-                if ((v239_instanceObserver != null)) {
-                    v240_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement))));
-                    v239_instanceObserver.Enter(typeof(ControlElement), v240_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<ControlElement> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v241_getter = this.ParentGet;
-                if ((v241_getter != null)) {
-                    return v241_getter();
+                var handler = this.ParentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Parent;
                 }
                 else {
-                    IStubBehavior v245_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v245_instanceBehavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "get_Parent");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, ControlElement>(this, "get_Parent");
                 }
             }
         }
@@ -1438,34 +1438,34 @@ namespace NationalInstruments.Restricted.Fakes {
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.PostDraw(ComponentDrawArgsInternal args)</summary>
         protected override void PostDraw(ComponentDrawArgsInternal args) {
             // Same dispatch as the drawing steps. args reaches only the delegate or base.
-            var vActionBody = this.PostDrawComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.PostDrawComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.PostDraw(args);
                 return;
             }
-            IStubBehavior v246_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v246_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "PostDraw");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "PostDraw");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.PostDrawWithLayout(ComponentDrawArgsInternal args)</summary>
         protected override void PostDrawWithLayout(ComponentDrawArgsInternal args) {
             // Same dispatch. The layout-aware post-draw step runs only through the delegate or
             // CallBase.
-            var vActionBody = this.PostDrawWithLayoutComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.PostDrawWithLayoutComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.PostDrawWithLayout(args);
                 return;
             }
-            IStubBehavior v247_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v247_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "PostDrawWithLayout");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "PostDrawWithLayout");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.PreDraw(ComponentDrawArgsInternal args)</summary>
@@ -1473,87 +1473,87 @@ namespace NationalInstruments.Restricted.Fakes {
             // The return value comes only from PreDrawComponentDrawArgsInternal or the behavior.
             // Turning CallBase on does not restore base.PreDraw, although PreDrawWithLayout,
             // PostDraw and the Draw methods here do honour CallBase.
-            var v248_behaviorBody = this.PreDrawComponentDrawArgsInternal;
+            var handler = this.PreDrawComponentDrawArgsInternal;
             if ((this.PreDrawComponentDrawArgsInternal != null)) {
-                return v248_behaviorBody(args);
+                return handler(args);
             }
-            IStubBehavior v252_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v252_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "PreDraw");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, bool>(this, "PreDraw");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.PreDrawWithLayout(ComponentDrawArgsInternal args)</summary>
         protected override void PreDrawWithLayout(ComponentDrawArgsInternal args) {
             // Honours CallBase, unlike PreDraw above, so with CallBase on the base layout step
             // runs while PreDraw still goes to the behavior.
-            var vActionBody = this.PreDrawWithLayoutComponentDrawArgsInternal;
-            if (vActionBody != null) {
-                vActionBody.Invoke(args);
+            var handler = this.PreDrawWithLayoutComponentDrawArgsInternal;
+            if (handler != null) {
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase) {
                 base.PreDrawWithLayout(args);
                 return;
             }
-            IStubBehavior v253_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v253_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "PreDrawWithLayout");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "PreDrawWithLayout");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.ResetChildrenBounds(ControlElementCollection values)</summary>
         protected override void ResetChildrenBounds(ControlElementCollection values) {
             // values reaches only the delegate or base. Without either, no child bounds are reset.
-            var vActionBody = this.ResetChildrenBoundsControlElementCollection;
-            if (vActionBody != null) {
-                vActionBody.Invoke(values);
+            var handler = this.ResetChildrenBoundsControlElementCollection;
+            if (handler != null) {
+                handler.Invoke(values);
                 return;
             }
             if (this.___callBase) {
                 base.ResetChildrenBounds(values);
                 return;
             }
-            IStubBehavior v254_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v254_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "ResetChildrenBounds");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "ResetChildrenBounds");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.ResetValue(Object value)</summary>
         public override void ResetValue(object value) {
             // value reaches only the delegate or base. Without either, nothing is reset.
-            var vActionBody = this.ResetValueObject;
-            if (vActionBody != null) {
-                vActionBody.Invoke(value);
+            var handler = this.ResetValueObject;
+            if (handler != null) {
+                handler.Invoke(value);
                 return;
             }
             if (this.___callBase) {
                 base.ResetValue(value);
                 return;
             }
-            IStubBehavior v255_instanceBehavior = ((IStub)this).InstanceBehavior;
-            v255_instanceBehavior.VoidResult<StubRadialNumericPointerManager>(this, "ResetValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubRadialNumericPointerManager>(this, "ResetValue");
         }
 
         /// <summary>Sets the stub of RadialNumericPointerManager.ControlElement.ShouldSerializeValue(Object value)</summary>
         public override bool ShouldSerializeValue(object value) {
             // ShouldSerializeValue ignores CallBase. Without the delegate, the behavior's bool is
             // returned for every value argument.
-            var v256_behaviorBody = this.ShouldSerializeValueObject;
+            var handler = this.ShouldSerializeValueObject;
             if ((this.ShouldSerializeValueObject != null)) {
-                return v256_behaviorBody(value);
+                return handler(value);
             }
-            IStubBehavior v260_instanceBehavior = ((IStub)this).InstanceBehavior;
-            return v260_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "ShouldSerializeValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubRadialNumericPointerManager, bool>(this, "ShouldSerializeValue");
         }
 
         public void AttachBackingFieldToTag() {
-            IStubBehavior v261_behaviorValue = ((IStub)this).InstanceBehavior;
-            object v262_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            object value;
             // Tag holds object, so once the holder is attached it can store null. A stored null is
             // then returned by the holder rather than falling back to the behavior, because TagGet
             // itself stays non-null.
             if (((this.TagGet == null) 
                         && ((this.TagSetObject == null) 
-                        && (!this.___callBase && v261_behaviorValue.TryGetValue(this, out v262_backingFieldValue))))) {
-                var v263_holder = new StubValueHolder<object>(v262_backingFieldValue);
-                this.TagGet = v263_holder.GetGetter();
-                this.TagSetObject = v263_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<object>(value);
+                this.TagGet = holder.GetGetter();
+                this.TagSetObject = holder.GetSetter();
             }
         }
 
@@ -1561,43 +1561,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override object Tag {
             get {
                 this.AttachBackingFieldToTag();
-                IStubObserver v264_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<object> v265_getter = null;
-                if ((v264_instanceObserver != null)) {
-                    v265_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object))));
-                    v264_instanceObserver.Enter(typeof(ControlElement), v265_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<object> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v266_getter = this.TagGet;
-                if ((v266_getter != null)) {
-                    return v266_getter();
+                var handler = this.TagGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Tag;
                 }
                 else {
-                    IStubBehavior v270_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v270_instanceBehavior.Result<StubRadialNumericPointerManager, object>(this, "get_Tag");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, object>(this, "get_Tag");
                 }
             }
             set {
                 this.AttachBackingFieldToTag();
-                IStubObserver v271_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<object> v272_setter = null;
-                if ((v271_instanceObserver != null)) {
-                    v272_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object))));
-                    v271_instanceObserver.Enter(typeof(ControlElement), v272_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<object> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                var v273_setter = this.TagSetObject;
-                if ((v273_setter != null)) {
-                    v273_setter(value);
+                var handler = this.TagSetObject;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Tag = value;
                     return;
                 }
-                IStubBehavior v275_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v275_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Tag");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Tag");
             }
         }
 
@@ -1606,14 +1606,14 @@ namespace NationalInstruments.Restricted.Fakes {
         /// anything else in this class.
         /// </summary>
         public void AttachBackingFieldToVisible() {
-            IStubBehavior v276_behaviorValue = ((IStub)this).InstanceBehavior;
-            bool v277_backingFieldValue;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            bool value;
             if (((this.VisibleGet == null) 
                         && ((this.VisibleSetBoolean == null) 
-                        && (!this.___callBase && v276_behaviorValue.TryGetValue(this, out v277_backingFieldValue))))) {
-                var v278_holder = new StubValueHolder<bool>(v277_backingFieldValue);
-                this.VisibleGet = v278_holder.GetGetter();
-                this.VisibleSetBoolean = v278_holder.GetSetter();
+                        && (!this.___callBase && behavior.TryGetValue(this, out value))))) {
+                var holder = new StubValueHolder<bool>(value);
+                this.VisibleGet = holder.GetGetter();
+                this.VisibleSetBoolean = holder.GetSetter();
             }
         }
 
@@ -1621,43 +1621,43 @@ namespace NationalInstruments.Restricted.Fakes {
         public override bool Visible {
             get {
                 this.AttachBackingFieldToVisible();
-                IStubObserver v279_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> v280_getter = null;
-                if ((v279_instanceObserver != null)) {
-                    v280_getter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool))));
-                    v279_instanceObserver.Enter(typeof(ControlElement), v280_getter);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
-                var v281_getter = this.VisibleGet;
-                if ((v281_getter != null)) {
-                    return v281_getter();
+                var handler = this.VisibleGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Visible;
                 }
                 else {
-                    IStubBehavior v285_instanceBehavior = ((IStub)this).InstanceBehavior;
-                    return v285_instanceBehavior.Result<StubRadialNumericPointerManager, bool>(this, "get_Visible");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubRadialNumericPointerManager, bool>(this, "get_Visible");
                 }
             }
             set {
                 this.AttachBackingFieldToVisible();
-                IStubObserver v286_instanceObserver = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<bool> v287_setter = null;
-                if ((v286_instanceObserver != null)) {
-                    v287_setter = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool))));
-                    v286_instanceObserver.Enter(typeof(ControlElement), v287_setter, value);
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<bool> enterDelegate = null;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                var v288_setter = this.VisibleSetBoolean;
-                if ((v288_setter != null)) {
-                    v288_setter(value);
+                var handler = this.VisibleSetBoolean;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Visible = value;
                     return;
                 }
-                IStubBehavior v290_rulesBehavior = ((IStub)this).InstanceBehavior;
-                v290_rulesBehavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubRadialNumericPointerManager>(this, "set_Visible");
             }
         }
     }

@@ -78,65 +78,65 @@ namespace NationalInstruments.Restricted.Fakes
             // Every override follows the same order: notify the observer, then use the test
             // delegate if one is set, then fall back to the instance behavior. The observer
             // therefore records calls even when a delegate answers them.
-            var _observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
             // The cast to object makes this a reference null check rather than any overloaded
             // equality on the observer type.
-            if ((object)_observer != null)
+            if ((object)observer != null)
             {
                 // The delegate is bound to this override, so the observer reports the stub member
                 // that was called, keyed under the declaring type passed next.
-                var _observed = new FakesDelegates.RefFunc<Arc, Rectangle, RectangleF, RectangleF, PointF, PointF, float, PointF>(this.AdjustShield);
+                var enterDelegate = new FakesDelegates.RefFunc<Arc, Rectangle, RectangleF, RectangleF, PointF, PointF, float, PointF>(this.AdjustShield);
                 // shieldRadius is boxed by value here, so the observer sees the radius as it was
                 // on entry, before a delegate or behavior can change it.
-                _observer.Enter(typeof(SpindlePointLocation), _observed, arc, bounds, baseScaleBounds, shieldScaleBounds, flushedSpindlePoint, spindlePoint, shieldRadius);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, arc, bounds, baseScaleBounds, shieldScaleBounds, flushedSpindlePoint, spindlePoint, shieldRadius);
             }
             // The field is read once into a local, so a concurrent reassignment cannot make the
             // null check and the call see different delegates.
-            var _action = this.AdjustShieldArcRectangleRectangleFRectangleFPointFPointFSingleRef;
+            var handler = this.AdjustShieldArcRectangleRectangleFRectangleFPointFPointFSingleRef;
             // The delegate receives shieldRadius by reference, so whatever it writes is what the
             // caller gets back. Its return value is passed through unchanged.
-            if ((object)_action != null)
-                return _action(arc, bounds, baseScaleBounds, shieldScaleBounds, flushedSpindlePoint, spindlePoint, ref shieldRadius);
-            var _behavior = ((IStub)this).InstanceBehavior;
+            if ((object)handler != null)
+                return handler(arc, bounds, baseScaleBounds, shieldScaleBounds, flushedSpindlePoint, spindlePoint, ref shieldRadius);
+            var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the behavior may supply the outgoing shieldRadius under the key
             // "AdjustShield.shieldRadius" before the return value is requested, so both outputs
             // come from the same behavior.
-            _behavior.ValueAtEnterAndReturn<StubSpindlePointLocation, float>(this, "AdjustShield.shieldRadius", ref shieldRadius);
+            behavior.ValueAtEnterAndReturn<StubSpindlePointLocation, float>(this, "AdjustShield.shieldRadius", ref shieldRadius);
             // The result key is the bare method name, so a behavior answering by name cannot tell
             // apart calls with different arguments.
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustShield");
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustShield");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.AdjustSpindlePoint(Rectangle bounds, PointF spindlePoint, Single negativeSideAngle, Single positiveSideAngle)</summary>
         protected override PointF AdjustSpindlePoint(Rectangle bounds, PointF spindlePoint, float negativeSideAngle, float positiveSideAngle)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<Rectangle, PointF, float, float, PointF>(this.AdjustSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
+                var enterDelegate = new FakesDelegates.Func<Rectangle, PointF, float, float, PointF>(this.AdjustSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
             }
-            var _action = this.AdjustSpindlePointRectanglePointFSingleSingle;
-            if ((object)_action != null)
-                return _action(bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePoint");
+            var handler = this.AdjustSpindlePointRectanglePointFSingleSingle;
+            if ((object)handler != null)
+                return handler(bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePoint");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.AdjustSpindlePointForClippedLabels(Rectangle bounds, PointF baseSpindle, PointF shieldSpindle)</summary>
         public override PointF AdjustSpindlePointForClippedLabels(Rectangle bounds, PointF baseSpindle, PointF shieldSpindle)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<Rectangle, PointF, PointF, PointF>(this.AdjustSpindlePointForClippedLabels);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, bounds, baseSpindle, shieldSpindle);
+                var enterDelegate = new FakesDelegates.Func<Rectangle, PointF, PointF, PointF>(this.AdjustSpindlePointForClippedLabels);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, bounds, baseSpindle, shieldSpindle);
             }
-            var _action = this.AdjustSpindlePointForClippedLabelsRectanglePointFPointF;
-            if ((object)_action != null)
-                return _action(bounds, baseSpindle, shieldSpindle);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePointForClippedLabels");
+            var handler = this.AdjustSpindlePointForClippedLabelsRectanglePointFPointF;
+            if ((object)handler != null)
+                return handler(bounds, baseSpindle, shieldSpindle);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePointForClippedLabels");
         }
 
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
@@ -149,140 +149,140 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Sets the stub of EnumObject.Equals(Object obj)</summary>
         public override bool Equals(object obj)
         {
-            var _observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer =      ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed =  new FakesDelegates.Func<object, bool>(this.Equals);
+                var enterDelegate =  new FakesDelegates.Func<object, bool>(this.Equals);
                 // The call is registered under EnumObject, the type that declares Equals, not
                 // under SpindlePointLocation.
-                _observer.Enter(typeof(EnumObject), _observed, obj);
+                observer.Enter(typeof(EnumObject), enterDelegate, obj);
             }
-            var _action =        this.EqualsObject;
-            if ((object)_action != null)
-                return _action(obj);
+            var handler =        this.EqualsObject;
+            if ((object)handler != null)
+                return handler(obj);
             // CallBase is consulted only after the delegate, so a set EqualsObject wins even when
             // CallBase is true.
             if (this.___callBase)
                 return base.Equals(obj);
-            var _behavior =      ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, bool>(this, "Equals");
+            var behavior =      ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, bool>(this, "Equals");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetFlushedSpindlePoint(PointF spindlePoint, Rectangle bounds)</summary>
         public override PointF GetFlushedSpindlePoint(PointF spindlePoint, Rectangle bounds)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<PointF, Rectangle, PointF>(this.GetFlushedSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, spindlePoint, bounds);
+                var enterDelegate = new FakesDelegates.Func<PointF, Rectangle, PointF>(this.GetFlushedSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, spindlePoint, bounds);
             }
-            var _action = this.GetFlushedSpindlePointPointFRectangle;
-            if ((object)_action != null)
-                return _action(spindlePoint, bounds);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "GetFlushedSpindlePoint");
+            var handler = this.GetFlushedSpindlePointPointFRectangle;
+            if ((object)handler != null)
+                return handler(spindlePoint, bounds);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetFlushedSpindlePoint");
         }
 
         /// <summary>Sets the stub of EnumObject.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            var _observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer =      ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed =  new FakesDelegates.Func<int>(this.GetHashCode);
-                _observer.Enter(typeof(EnumObject), _observed);
+                var enterDelegate =  new FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(EnumObject), enterDelegate);
             }
-            var _action =        this.GetHashCode01;
-            if ((object)_action != null)
-                return _action();
+            var handler =        this.GetHashCode01;
+            if ((object)handler != null)
+                return handler();
             // Precedence matches Equals: delegate, then base hash, then behavior. Keep the Equals
             // and GetHashCode delegates consistent, since hashed collections rely on equal objects
             // hashing alike.
             if (this.___callBase)
                 return base.GetHashCode();
-            var _behavior =      ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, int>(this, "GetHashCode");
+            var behavior =      ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, int>(this, "GetHashCode");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetNonShieldedSpindlePoint(PointF spindlePoint, RectangleF spindleRect)</summary>
         public override PointF GetNonShieldedSpindlePoint(PointF spindlePoint, RectangleF spindleRect)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<PointF, RectangleF, PointF>(this.GetNonShieldedSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, spindlePoint, spindleRect);
+                var enterDelegate = new FakesDelegates.Func<PointF, RectangleF, PointF>(this.GetNonShieldedSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, spindlePoint, spindleRect);
             }
-            var _action = this.GetNonShieldedSpindlePointPointFRectangleF;
-            if ((object)_action != null)
-                return _action(spindlePoint, spindleRect);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "GetNonShieldedSpindlePoint");
+            var handler = this.GetNonShieldedSpindlePointPointFRectangleF;
+            if ((object)handler != null)
+                return handler(spindlePoint, spindleRect);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetNonShieldedSpindlePoint");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetRadiusAtEdgeCenter(SpindleLayoutArgs args, PointF spindlePoint, Single negativeSideAngle, Single positiveSideAngle)</summary>
         protected override float GetRadiusAtEdgeCenter(SpindleLayoutArgs args, PointF spindlePoint, float negativeSideAngle, float positiveSideAngle)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float, float, float>(this.GetRadiusAtEdgeCenter);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, args, spindlePoint, negativeSideAngle, positiveSideAngle);
+                var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float, float, float>(this.GetRadiusAtEdgeCenter);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, args, spindlePoint, negativeSideAngle, positiveSideAngle);
             }
-            var _action = this.GetRadiusAtEdgeCenterSpindleLayoutArgsPointFSingleSingle;
-            if ((object)_action != null)
-                return _action(args, spindlePoint, negativeSideAngle, positiveSideAngle);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusAtEdgeCenter");
+            var handler = this.GetRadiusAtEdgeCenterSpindleLayoutArgsPointFSingleSingle;
+            if ((object)handler != null)
+                return handler(args, spindlePoint, negativeSideAngle, positiveSideAngle);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusAtEdgeCenter");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetRadiusFromSpindlePoint(SpindleLayoutArgs args, PointF spindlePoint)</summary>
         public override float GetRadiusFromSpindlePoint(SpindleLayoutArgs args, PointF spindlePoint)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float>(this.GetRadiusFromSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, args, spindlePoint);
+                var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float>(this.GetRadiusFromSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, args, spindlePoint);
             }
-            var _action = this.GetRadiusFromSpindlePointSpindleLayoutArgsPointF;
-            if ((object)_action != null)
-                return _action(args, spindlePoint);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusFromSpindlePoint");
+            var handler = this.GetRadiusFromSpindlePointSpindleLayoutArgsPointF;
+            if ((object)handler != null)
+                return handler(args, spindlePoint);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusFromSpindlePoint");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetShieldedSpindlePoint(Arc arc, Rectangle bounds, PointF spindlePoint, Single shieldRadius)</summary>
         public override PointF GetShieldedSpindlePoint(Arc arc, Rectangle bounds, PointF spindlePoint, float shieldRadius)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<Arc, Rectangle, PointF, float, PointF>(this.GetShieldedSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, arc, bounds, spindlePoint, shieldRadius);
+                var enterDelegate = new FakesDelegates.Func<Arc, Rectangle, PointF, float, PointF>(this.GetShieldedSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, arc, bounds, spindlePoint, shieldRadius);
             }
-            var _action = this.GetShieldedSpindlePointArcRectanglePointFSingle;
-            if ((object)_action != null)
-                return _action(arc, bounds, spindlePoint, shieldRadius);
-            var _behavior = ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "GetShieldedSpindlePoint");
+            var handler = this.GetShieldedSpindlePointArcRectanglePointFSingle;
+            if ((object)handler != null)
+                return handler(arc, bounds, spindlePoint, shieldRadius);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetShieldedSpindlePoint");
         }
 
         /// <summary>Sets the stub of SpindlePointLocation.GetSpindlePoint(SpindleLayoutArgs args)</summary>
         public override PointF GetSpindlePoint(SpindleLayoutArgs args)
         {
-            var _observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed = new FakesDelegates.Func<SpindleLayoutArgs, PointF>(this.GetSpindlePoint);
-                _observer.Enter(typeof(SpindlePointLocation), _observed, args);
+                var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF>(this.GetSpindlePoint);
+                observer.Enter(typeof(SpindlePointLocation), enterDelegate, args);
             }
-            var _action =    this.GetSpindlePointSpindleLayoutArgs;
-            if ((object)_action != null)
-                return _action(args);
-            var _behavior =  ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, PointF>(this, "GetSpindlePoint");
+            var handler =    this.GetSpindlePointSpindleLayoutArgs;
+            if ((object)handler != null)
+                return handler(args);
+            var behavior =  ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetSpindlePoint");
         }
 
         /// <summary>Initializes the stub</summary>
@@ -313,24 +313,24 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var _observer =  ((IStubObservable)this).InstanceObserver;
-                if ((object)_observer != null)
+                var observer =  ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     // A property getter has no method group, so the observer's delegate is bound
                     // through StubRuntime by property name and declaring type.
-                    var _observed =  (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(EnumObject), "Name", true, typeof(string));
-                    _observer.Enter(typeof(EnumObject), _observed);
+                    var enterDelegate =  (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(EnumObject), enterDelegate);
                 }
-                var _action =        this.NameGet;
-                if ((object)_action != null)
-                    return _action();
+                var handler =        this.NameGet;
+                if ((object)handler != null)
+                    return handler();
                 // base.Name is reached only when no NameGet delegate is set and CallBase is true.
                 if (this.___callBase)
                     return base.Name;
-                var _behavior =      ((IStub)this).InstanceBehavior;
+                var behavior =      ((IStub)this).InstanceBehavior;
                 // Behavior results for getters are keyed by the accessor name "get_Name", not by
                 // "Name".
-                return _behavior.Result<StubSpindlePointLocation, string>(this, "get_Name");
+                return behavior.Result<StubSpindlePointLocation, string>(this, "get_Name");
             }
         }
 
@@ -339,40 +339,40 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                var _observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)_observer != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    var _observed = (FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(SpindlePointLocation), "ShieldRadiusFraction", true, typeof(float));
-                    _observer.Enter(typeof(SpindlePointLocation), _observed);
+                    var enterDelegate = (FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(SpindlePointLocation), "ShieldRadiusFraction", true, typeof(float));
+                    observer.Enter(typeof(SpindlePointLocation), enterDelegate);
                 }
-                var _action = this.ShieldRadiusFractionGet;
-                if ((object)_action != null)
-                    return _action();
+                var handler = this.ShieldRadiusFractionGet;
+                if ((object)handler != null)
+                    return handler();
                 // ShieldRadiusFraction ignores CallBase: without ShieldRadiusFractionGet the value
                 // always comes from the instance behavior, keyed "get_ShieldRadiusFraction".
-                var _behavior = ((IStub)this).InstanceBehavior;
-                return _behavior.Result<StubSpindlePointLocation, float>(this, "get_ShieldRadiusFraction");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubSpindlePointLocation, float>(this, "get_ShieldRadiusFraction");
             }
         }
 
         /// <summary>Sets the stub of EnumObject.ToString()</summary>
         public override string ToString()
         {
-            var _observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)_observer != null)
+            var observer =      ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                var _observed =  new FakesDelegates.Func<string>(this.ToString);
-                _observer.Enter(typeof(EnumObject), _observed);
+                var enterDelegate =  new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(EnumObject), enterDelegate);
             }
-            var _action =        this.ToString01;
-            if ((object)_action != null)
-                return _action();
+            var handler =        this.ToString01;
+            if ((object)handler != null)
+                return handler();
             // base.ToString is used only when ToString01 is unset and CallBase is true. Otherwise
             // the behavior decides the text.
             if (this.___callBase)
                 return base.ToString();
-            var _behavior =      ((IStub)this).InstanceBehavior;
-            return _behavior.Result<StubSpindlePointLocation, string>(this, "ToString");
+            var behavior =      ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubSpindlePointLocation, string>(this, "ToString");
         }
     }
 }

@@ -137,17 +137,17 @@ namespace NationalInstruments.Restricted.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // Casting to object makes this a plain reference comparison, so no == operator
                 // defined for the observer type can affect the null check.
-                if ((object)testValue1 != null)
+                if ((object)observer != null)
                 {
                     // The observer gets a delegate bound to the same property on the declaring
                     // type, with true selecting the getter. An observer can invoke it later to
                     // repeat the call. The observer is told about every read, whichever path below
                     // then answers it.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 // AlwaysDraw is protected, so tests cannot read it directly, but the public
@@ -155,8 +155,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // asks.
                 if (this.AlwaysDrawGet != null)
                 {
-                    bool value2 = this.AlwaysDrawGet.Invoke();
-                    return value2;
+                    bool result = this.AlwaysDrawGet.Invoke();
+                    return result;
                 }
 
                 // AlwaysDraw has no setter and no backing-field support, so the only sources are
@@ -166,8 +166,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.AlwaysDraw;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_AlwaysDraw");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_AlwaysDraw");
             }
         }
         /// <summary>Sets the stub of ControlManager.BackColor to access its value in a field. Once attached you can switch between use of the field and normal get/set valued.</summary>
@@ -298,11 +298,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // or write of BackColor can itself switch the property to field mode. A test that
                 // wants base behavior must set CallBase to true before that first access.
                 this.AttachBackingFieldToBackColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
 
                 // A delegate is checked before CallBase, so a test-supplied or attached delegate
@@ -310,8 +310,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // the base BackColor.
                 if (this.BackColorGet != null)
                 {
-                    global::System.Drawing.Color value2 = this.BackColorGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Color result = this.BackColorGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -322,8 +322,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // This is reached only when there is no delegate and CallBase is false. The
                 // "get_BackColor" name tells the behavior which accessor is being resolved, and
                 // the behavior decides whether to return a value or throw.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Color>(this, "get_BackColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Color>(this, "get_BackColor");
             }
 
             set
@@ -332,14 +332,14 @@ namespace NationalInstruments.Restricted.Fakes
                 // that case the value is then stored in the new holder by the setter delegate just
                 // below.
                 this.AttachBackingFieldToBackColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color));
                     // A setter's observer entry carries the incoming value next to the bound
                     // delegate, so an observer can record what was written as well as which
                     // property was written.
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
 
                 if (this.BackColorSetColor != null)
@@ -354,11 +354,11 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no setter delegate and CallBase false, the value is passed to no store
                 // here. Only the behavior sees this call, so a later read does not return this
                 // value unless the behavior provides it.
-                testValue3.VoidResult<StubTankManager>(this, "set_BackColor");
+                behavior.VoidResult<StubTankManager>(this, "set_BackColor");
             }
         }
         /// <summary>Sets the stub of ControlElement.Border</summary>
@@ -370,11 +370,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // access decides whether Border is served from a field or from the base and
                 // behavior path.
                 this.AttachBackingFieldToBorder();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 // If a test sets BorderGet but not BorderSetBorder, attaching is skipped. Reads
@@ -382,8 +382,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // and are not seen by reads.
                 if (this.BorderGet != null)
                 {
-                    global::NationalInstruments.UI.Border value2 = this.BorderGet.Invoke();
-                    return value2;
+                    global::NationalInstruments.UI.Border result = this.BorderGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -391,18 +391,18 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Border;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::NationalInstruments.UI.Border>(this, "get_Border");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::NationalInstruments.UI.Border>(this, "get_Border");
             }
 
             set
             {
                 this.AttachBackingFieldToBorder();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
 
                 if (this.BorderSetBorder != null)
@@ -417,8 +417,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_Border");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_Border");
             }
         }
         /// <summary>Sets the stub of ControlBaseManager.Bounds</summary>
@@ -429,17 +429,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // Bounds and InnerBoundsExternal are separate properties with separate holders.
                 // Writing one never changes what the other returns in field mode.
                 this.AttachBackingFieldToBounds();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
                 }
 
                 if (this.BoundsGet != null)
                 {
-                    global::System.Drawing.Rectangle value2 = this.BoundsGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Rectangle result = this.BoundsGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -447,8 +447,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Bounds;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
             }
 
             set
@@ -456,11 +456,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write is observed before it is stored, so an observer that throws stops the
                 // value from reaching the delegate, the base or the behavior.
                 this.AttachBackingFieldToBounds();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
                 }
 
                 if (this.BoundsSetRectangle != null)
@@ -475,8 +475,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_Bounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_Bounds");
             }
         }
 
@@ -507,17 +507,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // When CanShowFocus is attached, its starting value is whatever the behavior
                 // supplied on that first access, not the base class value.
                 this.AttachBackingFieldToCanShowFocus();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.CanShowFocusGet != null)
                 {
-                    bool value2 = this.CanShowFocusGet.Invoke();
-                    return value2;
+                    bool result = this.CanShowFocusGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -525,18 +525,18 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.CanShowFocus;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_CanShowFocus");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_CanShowFocus");
             }
 
             set
             {
                 this.AttachBackingFieldToCanShowFocus();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
 
                 if (this.CanShowFocusSetBoolean != null)
@@ -551,8 +551,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_CanShowFocus");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_CanShowFocus");
             }
         }
         /// <summary>Sets the stub of ControlElement.Children</summary>
@@ -562,17 +562,17 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Children has no setter and no attach step. A test must supply ChildrenGet or set
                 // CallBase to get a collection, and otherwise the behavior decides the result.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.ChildrenGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlElementCollection value2 = this.ChildrenGet.Invoke();
-                    return value2;
+                    global::NationalInstruments.Restricted.ControlElementCollection result = this.ChildrenGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -580,8 +580,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Children;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
             }
         }
         /// <summary>Sets the stub of ControlElement.ClipDrawingBounds</summary>
@@ -591,17 +591,17 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // ClipDrawingBounds is protected and read-only, so only the base class or the
                 // test's delegate decides its value.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.ClipDrawingBoundsGet != null)
                 {
-                    bool value2 = this.ClipDrawingBoundsGet.Invoke();
-                    return value2;
+                    bool result = this.ClipDrawingBoundsGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -609,8 +609,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.ClipDrawingBounds;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_ClipDrawingBounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_ClipDrawingBounds");
             }
         }
         /// <summary>Sets the stub of ControlManager.DesignMode</summary>
@@ -620,17 +620,17 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // DesignMode has no setter here. Returning true from DesignModeGet changes only
                 // what callers of this property see, not any value stored in the base class.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
 
                 if (this.DesignModeGet != null)
                 {
-                    bool value2 = this.DesignModeGet.Invoke();
-                    return value2;
+                    bool result = this.DesignModeGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -638,8 +638,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.DesignMode;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_DesignMode");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_DesignMode");
             }
         }
         /// <summary>Sets the stub of ControlManager.Font</summary>
@@ -651,17 +651,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // reference was last set. Disposing that Font elsewhere affects what later reads
                 // return.
                 this.AttachBackingFieldToFont();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
 
                 if (this.FontGet != null)
                 {
-                    global::System.Drawing.Font value2 = this.FontGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Font result = this.FontGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -669,18 +669,18 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Font;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Font>(this, "get_Font");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Font>(this, "get_Font");
             }
 
             set
             {
                 this.AttachBackingFieldToFont();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
 
                 if (this.FontSetFont != null)
@@ -695,8 +695,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_Font");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_Font");
             }
         }
         /// <summary>Sets the stub of ControlManager.ForeColor</summary>
@@ -707,17 +707,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // ForeColor and BackColor both use Color but have separate holders and delegates,
                 // so setting one never changes the other.
                 this.AttachBackingFieldToForeColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
 
                 if (this.ForeColorGet != null)
                 {
-                    global::System.Drawing.Color value2 = this.ForeColorGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Color result = this.ForeColorGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -725,18 +725,18 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.ForeColor;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Color>(this, "get_ForeColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Color>(this, "get_ForeColor");
             }
 
             set
             {
                 this.AttachBackingFieldToForeColor();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
 
                 if (this.ForeColorSetColor != null)
@@ -751,8 +751,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_ForeColor");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_ForeColor");
             }
         }
         /// <summary>Creates the default object for the stub.</summary>
@@ -767,17 +767,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // InnerBounds is read-only here and is separate from InnerBoundsExternal. Setting
                 // InnerBoundsExternal does not change what this getter returns unless the base
                 // class links them when CallBase is true.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.InnerBoundsGet != null)
                 {
-                    global::System.Drawing.Rectangle value2 = this.InnerBoundsGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Rectangle result = this.InnerBoundsGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -785,8 +785,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.InnerBounds;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
             }
         }
         /// <summary>Sets the stub of ControlBaseManager.InnerBoundsExternal</summary>
@@ -797,17 +797,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // InnerBoundsExternal is declared on ControlBaseManager, which is why that type is
                 // passed to the observer calls below.
                 this.AttachBackingFieldToInnerBoundsExternal();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
                 }
 
                 if (this.InnerBoundsExternalGet != null)
                 {
-                    global::System.Drawing.Rectangle value2 = this.InnerBoundsExternalGet.Invoke();
-                    return value2;
+                    global::System.Drawing.Rectangle result = this.InnerBoundsExternalGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -815,18 +815,18 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.InnerBoundsExternal;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
             }
 
             set
             {
                 this.AttachBackingFieldToInnerBoundsExternal();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
                 }
 
                 if (this.InnerBoundsExternalSetRectangle != null)
@@ -841,8 +841,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_InnerBoundsExternal");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_InnerBoundsExternal");
             }
         }
 
@@ -884,17 +884,17 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // IsDirty has no delegate-backed store, so a test that needs it to change between
                 // reads must give IsDirtyGet logic that returns different values.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.IsDirtyGet != null)
                 {
-                    bool value2 = this.IsDirtyGet.Invoke();
-                    return value2;
+                    bool result = this.IsDirtyGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -902,8 +902,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.IsDirty;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_IsDirty");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_IsDirty");
             }
         }
         /// <summary>Sets the stub of ControlElement.Owner</summary>
@@ -914,17 +914,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // Owner is read-only here. Without OwnerGet or CallBase, the broker passed to the
                 // constructor is not returned by this stub's own code; the answer comes from the
                 // behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.OwnerGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlBroker value2 = this.OwnerGet.Invoke();
-                    return value2;
+                    global::NationalInstruments.Restricted.ControlBroker result = this.OwnerGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -932,8 +932,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Owner;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
             }
         }
         /// <summary>Sets the stub of ControlElement.Parent</summary>
@@ -943,17 +943,17 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Parent follows the same order as the other read-only properties, with the
                 // delegate first, then the base class, then the behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.ParentGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlElement value2 = this.ParentGet.Invoke();
-                    return value2;
+                    global::NationalInstruments.Restricted.ControlElement result = this.ParentGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -961,8 +961,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Parent;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, global::NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, global::NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
             }
         }
         /// <summary>Sets the stub of ControlElement.Tag</summary>
@@ -973,17 +973,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // Tag is typed as object, so in field mode any value, including null, can be
                 // stored and read back unchanged by this stub.
                 this.AttachBackingFieldToTag();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.TagGet != null)
                 {
-                    object value2 = this.TagGet.Invoke();
-                    return value2;
+                    object result = this.TagGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -991,8 +991,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Tag;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, object>(this, "get_Tag");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, object>(this, "get_Tag");
             }
 
             set
@@ -1000,11 +1000,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // Writing Tag through the setter before any read also attaches the holder, so a
                 // test can seed Tag with a single assignment.
                 this.AttachBackingFieldToTag();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
 
                 if (this.TagSetObject != null)
@@ -1019,8 +1019,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_Tag");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_Tag");
             }
         }
         /// <summary>Sets the stub of ControlElement.Visible</summary>
@@ -1031,17 +1031,17 @@ namespace NationalInstruments.Restricted.Fakes
                 // For Visible, the field starts from the behavior's value, so a test that wants a
                 // known starting state should set Visible once before relying on reads.
                 this.AttachBackingFieldToVisible();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
 
                 if (this.VisibleGet != null)
                 {
-                    bool value2 = this.VisibleGet.Invoke();
-                    return value2;
+                    bool result = this.VisibleGet.Invoke();
+                    return result;
                 }
 
                 if (this.___callBase)
@@ -1049,8 +1049,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Visible;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return testValue3.Result<StubTankManager, bool>(this, "get_Visible");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubTankManager, bool>(this, "get_Visible");
             }
 
             set
@@ -1058,11 +1058,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // As for the other settable properties, after Visible is attached, writes are kept
                 // in the shared holder and never reach base.Visible.
                 this.AttachBackingFieldToVisible();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)testValue1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> value1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool));
-                    testValue1.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), value1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
 
                 if (this.VisibleSetBoolean != null)
@@ -1077,8 +1077,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                testValue3.VoidResult<StubTankManager>(this, "set_Visible");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubTankManager>(this, "set_Visible");
             }
         }
     }

@@ -124,16 +124,16 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
+                    FakesDelegates.Func<bool> enterDelegate;
                     // ControlElement is the declaring type passed to the observer for AlwaysDraw.
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.AlwaysDrawGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.AlwaysDrawGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -187,17 +187,17 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
+                    FakesDelegates.Func<bool> enterDelegate;
                     // ControlManager, not ControlElement, is the declaring type recorded for
                     // DesignMode.
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0);
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.DesignModeGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.DesignModeGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -374,19 +374,19 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 // Accesses answered by a delegate are therefore still recorded.
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Color> call_0;
+                    FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
                     // The true flag binds the getter, and the setter binds with false.
                     // ControlManager is the declaring type the observer records for BackColor.
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ControlManager), "BackColor", true, typeof(global::System.Drawing.Color));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0);
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ControlManager), "BackColor", true, typeof(global::System.Drawing.Color));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> call_1;
+                FakesDelegates.Func<global::System.Drawing.Color> handler;
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate even if a test reassigns the field in between.
-                call_1 = this.BackColorGet;
-                if (((object)(call_1) != null))
+                handler = this.BackColorGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 // CallBase is checked only after the delegate, so an assigned BackColorGet wins
                 // even when CallBase is true.
@@ -405,18 +405,18 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToBackColor();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::System.Drawing.Color> call_0;
+                    FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
                     // Unlike the getter, the observer also receives the value being assigned.
-                    call_0 = (FakesDelegates.Action<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ControlManager), "BackColor", false, typeof(global::System.Drawing.Color));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0, value);
+                    enterDelegate = (FakesDelegates.Action<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ControlManager), "BackColor", false, typeof(global::System.Drawing.Color));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> call_1;
-                call_1 = this.BackColorSetColor;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler;
+                handler = this.BackColorSetColor;
+                if (((object)(handler) != null))
                 {
                     // The early return keeps a delegate-handled write from also reaching the base
                     // property or the behavior.
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -436,16 +436,16 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToBorder();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::NationalInstruments.UI.Border> call_0;
+                    FakesDelegates.Func<global::NationalInstruments.UI.Border> enterDelegate;
                     // ControlElement is the declaring type recorded for Border.
-                    call_0 = (FakesDelegates.Func<global::NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    enterDelegate = (FakesDelegates.Func<global::NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.Border> call_1;
-                call_1 = this.BorderGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.Border> handler;
+                handler = this.BorderGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -460,15 +460,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToBorder();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::NationalInstruments.UI.Border> call_0;
-                    call_0 = (FakesDelegates.Action<global::NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0, value);
+                    FakesDelegates.Action<global::NationalInstruments.UI.Border> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<global::NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.Border> call_1;
-                call_1 = this.BorderSetBorder;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.Border> handler;
+                handler = this.BorderSetBorder;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -487,16 +487,16 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToBounds();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Rectangle> call_0;
+                    FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
                     // ControlBaseManager is the declaring type recorded for Bounds.
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), call_0);
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Rectangle> call_1;
-                call_1 = this.BoundsGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
+                handler = this.BoundsGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -511,15 +511,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToBounds();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::System.Drawing.Rectangle> call_0;
-                    call_0 = (FakesDelegates.Action<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), call_0, value);
+                    FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Rectangle> call_1;
-                call_1 = this.BoundsSetRectangle;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
+                handler = this.BoundsSetRectangle;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -538,15 +538,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToCanShowFocus();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.CanShowFocusGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.CanShowFocusGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -561,15 +561,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToCanShowFocus();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<bool> call_0;
-                    call_0 = (FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0, value);
+                    FakesDelegates.Action<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<bool> call_1;
-                call_1 = this.CanShowFocusSetBoolean;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<bool> handler;
+                handler = this.CanShowFocusSetBoolean;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -591,15 +591,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<ControlElementCollection> call_0;
-                    call_0 = (FakesDelegates.Func<ControlElementCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<ControlElementCollection> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<ControlElementCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlElementCollection> call_1;
-                call_1 = this.ChildrenGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<ControlElementCollection> handler;
+                handler = this.ChildrenGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -621,15 +621,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.ClipDrawingBoundsGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.ClipDrawingBoundsGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -649,16 +649,16 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToFont();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Font> call_0;
+                    FakesDelegates.Func<global::System.Drawing.Font> enterDelegate;
                     // ControlManager is the declaring type recorded for Font.
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(ControlManager), "Font", true, typeof(global::System.Drawing.Font));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0);
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(ControlManager), "Font", true, typeof(global::System.Drawing.Font));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Font> call_1;
-                call_1 = this.FontGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::System.Drawing.Font> handler;
+                handler = this.FontGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -673,15 +673,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToFont();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::System.Drawing.Font> call_0;
-                    call_0 = (FakesDelegates.Action<global::System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(ControlManager), "Font", false, typeof(global::System.Drawing.Font));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0, value);
+                    FakesDelegates.Action<global::System.Drawing.Font> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<global::System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(ControlManager), "Font", false, typeof(global::System.Drawing.Font));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Font> call_1;
-                call_1 = this.FontSetFont;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::System.Drawing.Font> handler;
+                handler = this.FontSetFont;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -700,15 +700,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToForeColor();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Color> call_0;
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0);
+                    FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> call_1;
-                call_1 = this.ForeColorGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler;
+                handler = this.ForeColorGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -723,15 +723,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToForeColor();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::System.Drawing.Color> call_0;
-                    call_0 = (FakesDelegates.Action<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), call_0, value);
+                    FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<global::System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlManager), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> call_1;
-                call_1 = this.ForeColorSetColor;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler;
+                handler = this.ForeColorSetColor;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -755,15 +755,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Rectangle> call_0;
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Rectangle> call_1;
-                call_1 = this.InnerBoundsGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
+                handler = this.InnerBoundsGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -786,16 +786,16 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToInnerBoundsExternal();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<global::System.Drawing.Rectangle> call_0;
+                    FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
                     // ControlBaseManager is the declaring type recorded for InnerBoundsExternal.
-                    call_0 = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), call_0);
+                    enterDelegate = (FakesDelegates.Func<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
-                FakesDelegates.Func<global::System.Drawing.Rectangle> call_1;
-                call_1 = this.InnerBoundsExternalGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
+                handler = this.InnerBoundsExternalGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -810,15 +810,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToInnerBoundsExternal();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<global::System.Drawing.Rectangle> call_0;
-                    call_0 = (FakesDelegates.Action<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), call_0, value);
+                    FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<global::System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Rectangle> call_1;
-                call_1 = this.InnerBoundsExternalSetRectangle;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
+                handler = this.InnerBoundsExternalSetRectangle;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -839,15 +839,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.IsDirtyGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.IsDirtyGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -893,15 +893,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<ControlBroker> call_0;
-                    call_0 = (FakesDelegates.Func<ControlBroker>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<ControlBroker> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<ControlBroker>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlBroker> call_1;
-                call_1 = this.OwnerGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<ControlBroker> handler;
+                handler = this.OwnerGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -931,15 +931,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<ControlElement> call_0;
-                    call_0 = (FakesDelegates.Func<ControlElement>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<ControlElement> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<ControlElement>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<ControlElement> call_1;
-                call_1 = this.ParentGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<ControlElement> handler;
+                handler = this.ParentGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -965,15 +965,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToTag();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<object> call_0;
-                    call_0 = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<object> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<object> call_1;
-                call_1 = this.TagGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<object> handler;
+                handler = this.TagGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -988,15 +988,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToTag();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<object> call_0;
-                    call_0 = (FakesDelegates.Action<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0, value);
+                    FakesDelegates.Action<object> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<object> call_1;
-                call_1 = this.TagSetObject;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<object> handler;
+                handler = this.TagSetObject;
+                if (((object)(handler) != null))
                 {
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)
@@ -1018,15 +1018,15 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToVisible();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Func<bool> call_0;
-                    call_0 = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate);
                 }
-                FakesDelegates.Func<bool> call_1;
-                call_1 = this.VisibleGet;
-                if (((object)(call_1) != null))
+                FakesDelegates.Func<bool> handler;
+                handler = this.VisibleGet;
+                if (((object)(handler) != null))
                 {
-                    return call_1();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -1041,17 +1041,17 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 AttachBackingFieldToVisible();
                 if ((((IStubObservable)this).InstanceObserver != null))
                 {
-                    FakesDelegates.Action<bool> call_0;
-                    call_0 = (FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), call_0, value);
+                    FakesDelegates.Action<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ControlElement), enterDelegate, value);
                 }
-                FakesDelegates.Action<bool> call_1;
-                call_1 = this.VisibleSetBoolean;
-                if (((object)(call_1) != null))
+                FakesDelegates.Action<bool> handler;
+                handler = this.VisibleSetBoolean;
+                if (((object)(handler) != null))
                 {
                     // The early return keeps a delegate-handled write from also reaching
                     // base.Visible or the behavior.
-                    call_1(value);
+                    handler(value);
                     return ;
                 }
                 if (this.___callBase)

@@ -218,8 +218,8 @@ namespace NationalInstruments.Restricted.Fakes
       // The observer is told about the call before the delegate, base or fallback path runs, so
       // the call is recorded even if that path throws. The delegate passed is bound to this
       // override, and it identifies the method to the observer together with the arguments.
-      var ___plugin = this.InstanceObserver;
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<Object, PropertyChangedEventArgs>(this.OnPlotPropertyChanged), sender, e);
+      var observer = this.InstanceObserver;
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<Object, PropertyChangedEventArgs>(this.OnPlotPropertyChanged), sender, e);
       // The field is copied to a local so the null check and the call use the same delegate, even
       // if the field is reassigned in between.
       var func = OnPlotPropertyChangedObjectPropertyChangedEventArgs;
@@ -241,10 +241,10 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.OnPlotsChanged(Object sender, CollectionChangeEventArgs e)</summary>
     protected override void OnPlotsChanged(Object sender, CollectionChangeEventArgs e)
     {
-      var ___plugin = this.InstanceObserver;
+      var observer = this.InstanceObserver;
       // Plot collection notifications reach the observer with the sender and the change arguments
       // before any delegate runs.
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<Object, CollectionChangeEventArgs>(this.OnPlotsChanged), sender, e);
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<Object, CollectionChangeEventArgs>(this.OnPlotsChanged), sender, e);
       var func = OnPlotsChangedObjectCollectionChangeEventArgs;
       if (func != null)
         func(sender, e);
@@ -260,9 +260,9 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.UpdateEditRangeData()</summary>
     protected override void UpdateEditRangeData()
     {
-      var ___plugin = this.InstanceObserver;
+      var observer = this.InstanceObserver;
       // The observer is given no arguments, so only the fact and order of calls can be checked.
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action(this.UpdateEditRangeData));
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action(this.UpdateEditRangeData));
       var func = UpdateEditRangeData01;
       if (func != null)
         func();
@@ -278,10 +278,10 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.UpdateRange(String newLabel, Double oldValue, EditRangeValue editRangeValue, XYAxisType axisType, Int32 index)</summary>
     public override void UpdateRange(String newLabel, Double oldValue, EditRangeValue editRangeValue, XYAxisType axisType, Int32 index)
     {
-      var ___plugin = this.InstanceObserver;
+      var observer = this.InstanceObserver;
       // The observer receives all five arguments in declared order: label, old value, edit range
       // value, axis type, index.
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<String, Double, EditRangeValue, XYAxisType, Int32>(this.UpdateRange), newLabel, oldValue, editRangeValue, axisType, index);
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Action<String, Double, EditRangeValue, XYAxisType, Int32>(this.UpdateRange), newLabel, oldValue, editRangeValue, axisType, index);
       var func = UpdateRangeStringDoubleEditRangeValueXYAxisTypeInt32;
       if (func != null)
         func(newLabel, oldValue, editRangeValue, axisType, index);
@@ -345,11 +345,11 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // A property accessor cannot be bound as a method group, so the observer gets a property
         // binding instead. Throughout this class the flag is true in getter bindings and false in
         // setter bindings, which tells the observer which accessor was entered.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(Boolean)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(Boolean)));
         var func = AlwaysDrawGet;
         if (func != null)
           return func();
@@ -403,8 +403,8 @@ namespace NationalInstruments.Restricted.Fakes
         // value-supplying behavior installs the holder, and this same get already reads from it
         // instead of falling through to the behavior.
         AttachBackingFieldToBackColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color)));
         var func = BackColorGet;
         if (func != null)
           return func();
@@ -421,8 +421,8 @@ namespace NationalInstruments.Restricted.Fakes
         // The setter performs the same attach step first. The first set can install the holder and
         // then store into it, so a later get returns the value just set.
         AttachBackingFieldToBackColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color)), value);
         var func = BackColorSetColor;
         if (func != null)
           func(value);
@@ -441,8 +441,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToBorder();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(Border)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(Border)));
         var func = BorderGet;
         if (func != null)
           return func();
@@ -459,8 +459,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToBorder();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(Border)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(Border)), value);
         var func = BorderSetBorder;
         if (func != null)
           func(value);
@@ -479,8 +479,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToBounds();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle)));
         var func = BoundsGet;
         if (func != null)
           return func();
@@ -495,8 +495,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToBounds();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle)), value);
         var func = BoundsSetRectangle;
         if (func != null)
           func(value);
@@ -517,8 +517,8 @@ namespace NationalInstruments.Restricted.Fakes
         // The attach step runs on each get, but after the first success the null checks fail and
         // the existing holder is kept.
         AttachBackingFieldToCanShowFocus();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(Boolean)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(Boolean)));
         var func = CanShowFocusGet;
         if (func != null)
           return func();
@@ -533,8 +533,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToCanShowFocus();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(Boolean)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(Boolean)), value);
         var func = CanShowFocusSetBoolean;
         if (func != null)
           func(value);
@@ -552,10 +552,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // Children has no attach step. With no delegate and CallBase off, every read asks the
         // behavior again, and repeated reads return the same collection only if the behavior does.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(ControlElementCollection)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(ControlElementCollection)));
         var func = ChildrenGet;
         if (func != null)
           return func();
@@ -575,10 +575,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // ClipDrawingBounds is protected and getter-only here. Its value follows the same
         // delegate, CallBase, behavior order.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(Boolean)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(Boolean)));
         var func = ClipDrawingBoundsGet;
         if (func != null)
           return func();
@@ -596,10 +596,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // DesignMode has no holder. It comes from the delegate, the base getter or the behavior,
         // in that order.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(Boolean)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(Boolean)));
         var func = DesignModeGet;
         if (func != null)
           return func();
@@ -644,8 +644,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToFont();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font)));
         var func = FontGet;
         if (func != null)
           return func();
@@ -660,8 +660,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToFont();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font)), value);
         var func = FontSetFont;
         if (func != null)
           func(value);
@@ -680,8 +680,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToForeColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color)));
         var func = ForeColorGet;
         if (func != null)
           return func();
@@ -696,8 +696,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToForeColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color)), value);
         var func = ForeColorSetColor;
         if (func != null)
           func(value);
@@ -713,8 +713,8 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.GetErrorBandAt(Int32 x, Int32 y)</summary>
     public override ControlElement GetErrorBandAt(Int32 x, Int32 y)
     {
-      var ___plugin = this.InstanceObserver;
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<Int32, Int32, ControlElement>(this.GetErrorBandAt), x, y);
+      var observer = this.InstanceObserver;
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<Int32, Int32, ControlElement>(this.GetErrorBandAt), x, y);
       var func = GetErrorBandAtInt32Int32;
       if (func != null)
         return func(x, y);
@@ -732,8 +732,8 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.GetPlotAt(Int32 x, Int32 y)</summary>
     public override ControlElement GetPlotAt(Int32 x, Int32 y)
     {
-      var ___plugin = this.InstanceObserver;
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<Int32, Int32, ControlElement>(this.GetPlotAt), x, y);
+      var observer = this.InstanceObserver;
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<Int32, Int32, ControlElement>(this.GetPlotAt), x, y);
       var func = GetPlotAtInt32Int32;
       if (func != null)
         return func(x, y);
@@ -752,10 +752,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // InnerBounds is getter-only here, so no holder is attached and a test must stub
         // InnerBoundsGet to fix its value.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle)));
         var func = InnerBoundsGet;
         if (func != null)
           return func();
@@ -789,8 +789,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToInnerBoundsExternal();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle)));
         var func = InnerBoundsExternalGet;
         if (func != null)
           return func();
@@ -805,8 +805,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToInnerBoundsExternal();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle)), value);
         var func = InnerBoundsExternalSetRectangle;
         if (func != null)
           func(value);
@@ -840,10 +840,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // IsDirty has no holder. Its result comes from the delegate, the base getter or the
         // behavior, in that order, on every read.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(Boolean)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(Boolean)));
         var func = IsDirtyGet;
         if (func != null)
           return func();
@@ -861,10 +861,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // Owner has no holder, so the broker given to the constructor is returned only when
         // CallBase is on or a delegate returns it.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(ControlBroker)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(ControlBroker)));
         var func = OwnerGet;
         if (func != null)
           return func();
@@ -882,10 +882,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // Parent has no holder. Without a delegate or CallBase, the parent comes from the behavior
         // under get_Parent.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(ControlElement)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(ControlElement)));
         var func = ParentGet;
         if (func != null)
           return func();
@@ -918,8 +918,8 @@ namespace NationalInstruments.Restricted.Fakes
         // PlotAreaColor is held apart from BackColor. Setting one on the stub leaves the other
         // unchanged unless a delegate links them.
         AttachBackingFieldToPlotAreaColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", true, typeof(global::System.Drawing.Color)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", true, typeof(global::System.Drawing.Color)));
         var func = PlotAreaColorGet;
         if (func != null)
           return func();
@@ -934,8 +934,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToPlotAreaColor();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", false, typeof(global::System.Drawing.Color)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", false, typeof(global::System.Drawing.Color)), value);
         var func = PlotAreaColorSetColor;
         if (func != null)
           func(value);
@@ -953,10 +953,10 @@ namespace NationalInstruments.Restricted.Fakes
     {
       get
       {
-        var ___plugin = this.InstanceObserver;
+        var observer = this.InstanceObserver;
         // PlotAreaManager is getter-only here and has no holder. Without a delegate or CallBase,
         // each read goes back to the behavior under get_PlotAreaManager.
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaManager", true, typeof(Object)));
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaManager", true, typeof(Object)));
         var func = PlotAreaManagerGet;
         if (func != null)
           return func();
@@ -989,8 +989,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToTag();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(Object)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(Object)));
         var func = TagGet;
         if (func != null)
           return func();
@@ -1005,8 +1005,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToTag();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(Object)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(Object)), value);
         var func = TagSetObject;
         if (func != null)
           func(value);
@@ -1039,8 +1039,8 @@ namespace NationalInstruments.Restricted.Fakes
       get
       {
         AttachBackingFieldToVisible();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(Boolean)));
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(Boolean)));
         var func = VisibleGet;
         if (func != null)
           return func();
@@ -1055,8 +1055,8 @@ namespace NationalInstruments.Restricted.Fakes
       set
       {
         AttachBackingFieldToVisible();
-        var ___plugin = this.InstanceObserver;
-        if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(Boolean)), value);
+        var observer = this.InstanceObserver;
+        if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(Boolean)), value);
         var func = VisibleSetBoolean;
         if (func != null)
           func(value);
@@ -1092,10 +1092,10 @@ namespace NationalInstruments.Restricted.Fakes
     /// <summary>Sets the stub of XYGraphManager.CreateInteractionStackEntryForAllAxes()</summary>
     protected override global::System.Collections.ArrayList CreateInteractionStackEntryForAllAxes()
     {
-      var ___plugin = this.InstanceObserver;
+      var observer = this.InstanceObserver;
       // The observer receives a parameterless delegate bound to this protected override. There are
       // no arguments to record.
-      if (___plugin != null) ___plugin.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<ArrayList>(this.CreateInteractionStackEntryForAllAxes));
+      if (observer != null) observer.Enter(typeof(global::NationalInstruments.Restricted.XYGraphManager), new FakesDelegates.Func<ArrayList>(this.CreateInteractionStackEntryForAllAxes));
       var func = CreateInteractionStackEntryForAllAxes01;
       if (func != null)
         return func();
