@@ -38,20 +38,20 @@ namespace NationalInstruments.Restricted.Fakes {
                 // whose first parameter is the ControlElement. That is the shape the runtime
                 // invokes. The object parameter is the method's own first argument, not the
                 // receiver, so the result takes three arguments.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, System.Delegate> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, System.Delegate>(value);
-                System.Type c = typeof(ControlElement);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, System.Delegate> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, System.Delegate>(value);
+                System.Type declaringType = typeof(ControlElement);
                 // Passing this shim's instance limits the detour to that one object. Other
                 // ControlElement instances keep their own behaviour.
-                ControlElement d = base.Instance;
-                string e = "AddEventHandler";
-                System.Type f = typeof(void);
+                ControlElement instance = base.Instance;
+                string methodName = "AddEventHandler";
+                System.Type returnType = typeof(void);
                 // The name, the return type and these parameter types, in declaration order,
                 // together select the exact method to detour. A wrong count or order aims the shim
                 // at another overload or at none.
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(System.Delegate);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Delegate);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -64,14 +64,14 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Shimming the add accessor intercepts the subscription itself. The handler goes
                 // to the test delegate, and the original accessor runs only if that delegate calls
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "add_AfterDraw";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(ControlElementDrawEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "add_AfterDraw";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(ControlElementDrawEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -83,14 +83,14 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // Removal is a separate detour. Shimming only add_AfterDraw leaves
                 // remove_AfterDraw on the original accessor.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "remove_AfterDraw";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(ControlElementDrawEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "remove_AfterDraw";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(ControlElementDrawEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -113,16 +113,16 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<AmbientValueRequestedEventHandler> AmbientValueRequestedAddAmbientValueRequestedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_AmbientValueRequested", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AmbientValueRequestedEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AmbientValueRequestedEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "add_AmbientValueRequested";
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AmbientValueRequestedEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AmbientValueRequestedEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "add_AmbientValueRequested";
                 // Event accessors return nothing, so the return type given is void and the only
                 // parameter type is the handler's delegate type.
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(AmbientValueRequestedEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(AmbientValueRequestedEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -132,14 +132,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<AmbientValueRequestedEventHandler> AmbientValueRequestedRemoveAmbientValueRequestedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AmbientValueRequested", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AmbientValueRequestedEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AmbientValueRequestedEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "remove_AmbientValueRequested";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(AmbientValueRequestedEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AmbientValueRequestedEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AmbientValueRequestedEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "remove_AmbientValueRequested";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(AmbientValueRequestedEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -149,14 +149,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<AppearanceChangedEventHandler> AppearanceChangedAddAppearanceChangedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_AppearanceChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AppearanceChangedEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AppearanceChangedEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "add_AppearanceChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(AppearanceChangedEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AppearanceChangedEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AppearanceChangedEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "add_AppearanceChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(AppearanceChangedEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -166,14 +166,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<AppearanceChangedEventHandler> AppearanceChangedRemoveAppearanceChangedEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AppearanceChanged", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AppearanceChangedEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AppearanceChangedEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "remove_AppearanceChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(AppearanceChangedEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, AppearanceChangedEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, AppearanceChangedEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "remove_AppearanceChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(AppearanceChangedEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -197,14 +197,14 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // The uncurried delegate receives the instance first and then the Color being
                 // assigned. It returns nothing, matching the void return type below.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Color> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Color>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_BackColor";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Color> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Color>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_BackColor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -224,14 +224,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> BackgroundImageAlignmentSetImageAlignment {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackgroundImageAlignment", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, NationalInstruments.UI.ImageAlignment> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, NationalInstruments.UI.ImageAlignment>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_BackgroundImageAlignment";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(NationalInstruments.UI.ImageAlignment);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, NationalInstruments.UI.ImageAlignment> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, NationalInstruments.UI.ImageAlignment>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_BackgroundImageAlignment";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(NationalInstruments.UI.ImageAlignment);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -251,14 +251,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<System.Drawing.Image> BackgroundImageSetImage {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackgroundImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Image> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Image>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_BackgroundImage";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(System.Drawing.Image);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Image> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Image>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_BackgroundImage";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Image);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -268,14 +268,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<ControlElementDrawEventHandler> BeforeDrawAddControlElementDrawEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "add_BeforeDraw";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(ControlElementDrawEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "add_BeforeDraw";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(ControlElementDrawEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -285,14 +285,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<ControlElementDrawEventHandler> BeforeDrawRemoveControlElementDrawEventHandler {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "remove_BeforeDraw";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(ControlElementDrawEventHandler);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElementDrawEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElementDrawEventHandler>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "remove_BeforeDraw";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(ControlElementDrawEventHandler);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -447,14 +447,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<NationalInstruments.UI.Border> BorderSetBorder {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Border", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, NationalInstruments.UI.Border> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, NationalInstruments.UI.Border>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_Border";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(NationalInstruments.UI.Border);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, NationalInstruments.UI.Border> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, NationalInstruments.UI.Border>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_Border";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(NationalInstruments.UI.Border);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -477,14 +477,14 @@ namespace NationalInstruments.Restricted.Fakes {
             // never collide.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Bounds", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Rectangle> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Rectangle>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_Bounds";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(System.Drawing.Rectangle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, System.Drawing.Rectangle> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, System.Drawing.Rectangle>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_Bounds";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Rectangle);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -496,18 +496,18 @@ namespace NationalInstruments.Restricted.Fakes {
             // use SetShimNonPublicInstance.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BubbleAppearanceChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, AppearanceChangedEventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, AppearanceChangedEventArgs>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "BubbleAppearanceChanged";
-                System.Type f = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, AppearanceChangedEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, AppearanceChangedEventArgs>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "BubbleAppearanceChanged";
+                System.Type returnType = typeof(void);
                 // There are two entries here: the object argument and the event arguments. The
                 // receiver is not listed, because Uncurrify already supplies it as the delegate's
                 // first parameter.
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(AppearanceChangedEventArgs);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(AppearanceChangedEventArgs);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -519,15 +519,15 @@ namespace NationalInstruments.Restricted.Fakes {
             // but plain EventArgs as the second type.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BubbleLayoutChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, System.EventArgs>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "BubbleLayoutChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(System.EventArgs);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, object, System.EventArgs>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "BubbleLayoutChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.EventArgs);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -547,14 +547,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public FakesDelegates.Action<bool> CanShowFocusSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CanShowFocus", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, bool>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "set_CanShowFocus";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, bool>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "set_CanShowFocus";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(bool);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -602,14 +602,14 @@ namespace NationalInstruments.Restricted.Fakes {
             // return keep it from replacing Clone() above.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElement> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElement>(value);
-                System.Type c = typeof(ControlElement);
-                ControlElement d = base.Instance;
-                string e = "Clone";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(NationalInstruments.Restricted.ControlElement);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElement> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ControlElement, ControlElement>(value);
+                System.Type declaringType = typeof(ControlElement);
+                ControlElement instance = base.Instance;
+                string methodName = "Clone";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(NationalInstruments.Restricted.ControlElement);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -637,16 +637,16 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The first ControlElement parameter is the instance being constructed. The second
                 // ControlElement and the object are the constructor's own arguments, matching the
                 // two-entry type array below.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElement, object> b = value;
-                System.Type c = typeof(ControlElement);
-                string d = ".ctor";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, ControlElement, object> shim = value;
+                System.Type declaringType = typeof(ControlElement);
+                string methodName = ".ctor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
                 // Order matters. (ControlElement, object) is a different signature from the
                 // single-object constructor below, and swapping the entries would match neither.
-                a[0] = typeof(NationalInstruments.Restricted.ControlElement);
-                a[1] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, null, d, e, a);
+                parameterTypes[0] = typeof(NationalInstruments.Restricted.ControlElement);
+                parameterTypes[1] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), declaringType, null, methodName, returnType, parameterTypes);
             }
         }
         
@@ -658,13 +658,13 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // The first parameter is again the new instance, and the object is the
                 // constructor's only argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object> b = value;
-                System.Type c = typeof(ControlElement);
-                string d = ".ctor";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, null, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlElement, object> shim = value;
+                System.Type declaringType = typeof(ControlElement);
+                string methodName = ".ctor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), declaringType, null, methodName, returnType, parameterTypes);
             }
         }
     }

@@ -203,10 +203,10 @@ namespace NationalInstruments.Restricted.Fakes
                     // one that also takes the DigitalWaveformGraphManager and ignores it. That is
                     // the shape the shim runtime calls with, so the replacement cannot see which
                     // object invoked it.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
                     // Passing this.Instance limits the shim to the one object this shim wraps.
                     // Other instances keep running the real add_AfterCollapseWaveform.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_AfterCollapseWaveform", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_AfterCollapseWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -221,8 +221,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterCollapseWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_AfterCollapseWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_AfterCollapseWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -237,8 +237,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_AfterExpandWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_AfterExpandWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_AfterExpandWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -252,8 +252,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterExpandWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_AfterExpandWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_AfterExpandWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -268,8 +268,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeCollapseWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_BeforeCollapseWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_BeforeCollapseWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -284,8 +284,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeCollapseWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_BeforeCollapseWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_BeforeCollapseWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -300,8 +300,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeExpandWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_BeforeExpandWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_BeforeExpandWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -315,8 +315,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeExpandWaveform", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_BeforeExpandWaveform", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_BeforeExpandWaveform", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementActionCancelEventHandler)});
             }
         }
@@ -331,10 +331,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalculateVerticalDataRange", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Drawing.Rectangle, global::System.Int32, global::NationalInstruments.UI.Range> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Drawing.Rectangle, global::System.Int32, global::NationalInstruments.UI.Range>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Drawing.Rectangle, global::System.Int32, global::NationalInstruments.UI.Range> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Drawing.Rectangle, global::System.Int32, global::NationalInstruments.UI.Range>(value);
                     // The parameter types must stay in the order Rectangle, Int32 to match the
                     // method. The delegate receives the arguments in that same order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CalculateVerticalDataRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CalculateVerticalDataRange", typeof(global::NationalInstruments.UI.Range), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle),
                         typeof(global::System.Int32)});
             }
@@ -348,10 +348,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClearData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
                     // The empty type list matches only the overload of ClearData that takes no
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "ClearData", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "ClearData", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -363,10 +363,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CollapseSignals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
                     // Only the parameterless CollapseSignals is replaced, and only on this
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CollapseSignals", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CollapseSignals", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -383,12 +383,12 @@ namespace NationalInstruments.Restricted.Fakes
                     // No Uncurrify here, because the delegate already takes the object under
                     // construction as its first argument. That argument is the only way the
                     // replacement can reach the new instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlBroker> del = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.Restricted.ControlBroker> shim = value;
                     // Null is passed as the instance, and the property is static, so this shim
                     // applies to every DigitalWaveformGraphManager constructed while it is set,
                     // not to one object. The delegate runs in place of the constructor body, so
                     // the new object gets only what the delegate sets on it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), null, ".ctor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlBroker)});
             }
         }
@@ -403,8 +403,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreatePlotAreaManager", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Object> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Object>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CreatePlotAreaManager", typeof(global::System.Object), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Object> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Object>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "CreatePlotAreaManager", typeof(global::System.Object), new global::System.Type[0]);
             }
         }
         
@@ -419,8 +419,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_DataChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_DataChanged", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "add_DataChanged", typeof(void), new global::System.Type[] {
                         typeof(global::System.EventHandler)});
             }
         }
@@ -434,8 +434,8 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_DataChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler>(value);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_DataChanged", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.EventHandler>(value);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "remove_DataChanged", typeof(void), new global::System.Type[] {
                         typeof(global::System.EventHandler)});
             }
         }
@@ -448,10 +448,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DigitalXAxis", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalXAxis> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalXAxis>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalXAxis> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalXAxis>(value);
                     // Only the getter is shimmed, and DigitalXAxis has no setter shim in this
                     // class.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DigitalXAxis", typeof(global::NationalInstruments.UI.DigitalXAxis), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DigitalXAxis", typeof(global::NationalInstruments.UI.DigitalXAxis), new global::System.Type[0]);
             }
         }
         
@@ -463,10 +463,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DigitalYAxis", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalYAxis> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalYAxis>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalYAxis> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalYAxis>(value);
                     // Getter only, for this instance. Other instances return their real
                     // DigitalYAxis.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DigitalYAxis", typeof(global::NationalInstruments.UI.DigitalYAxis), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DigitalYAxis", typeof(global::NationalInstruments.UI.DigitalYAxis), new global::System.Type[0]);
             }
         }
         
@@ -478,10 +478,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DisplayMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode>(value);
                     // Shimming the getter alone leaves set_DisplayMode running real code, so a
                     // value the code under test sets is not what this getter returns.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DisplayMode", typeof(global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "get_DisplayMode", typeof(global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode), new global::System.Type[0]);
             }
         }
         
@@ -493,10 +493,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisplayMode", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode>(value);
                     // Shimming the setter alone means the real getter still returns its own stored
                     // mode, which the delegate does not change unless it does so itself.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "set_DisplayMode", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "set_DisplayMode", typeof(void), new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.DigitalWaveformGraphDisplayMode)});
             }
         }
@@ -512,10 +512,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Boolean> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Boolean>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Boolean> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Boolean>(value);
                     // While this shim is set on the instance, the real Dispose(Boolean) body does
                     // not run for it, so whatever cleanup that body performs is skipped.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                         typeof(global::System.Boolean)});
             }
         }
@@ -528,10 +528,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ExpandSignals", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager>(value);
                     // Only the parameterless ExpandSignals is replaced. Pair it with the
                     // CollapseSignals shim when a test needs both directions.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "ExpandSignals", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "ExpandSignals", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -543,11 +543,11 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GenerateXData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Double, global::System.Double, global::System.Int32> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Double, global::System.Double, global::System.Int32>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Double, global::System.Double, global::System.Int32> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Double, global::System.Double, global::System.Int32>(value);
                     // The parameter types must stay in the order Int32, Double, Double, Int32. The
                     // delegate receives the arguments in that order, so swapping the two Double
                     // arguments in a test goes unnoticed by the compiler.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GenerateXData", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GenerateXData", typeof(void), new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Double),
                         typeof(global::System.Double),
@@ -563,9 +563,9 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetNumberDataBuses", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32>(value);
                     // Replaces the Int32 result of GetNumberDataBuses on this instance only.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetNumberDataBuses", typeof(global::System.Int32), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetNumberDataBuses", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
 
@@ -577,10 +577,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetSignalPlotAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
                     // Two Int32 arguments, in the same order as the real GetSignalPlotAt. The
                     // replacement may return any ControlElement, including null.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetSignalPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetSignalPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Int32)});
             }
@@ -594,10 +594,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetSignalPlotLabel", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.String> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.String>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.String> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.String>(value);
                     // Same two-Int32 signature as GetSignalPlotAt but returns String. Each needs
                     // its own shim.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetSignalPlotLabel", typeof(global::System.String), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetSignalPlotLabel", typeof(global::System.String), new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Int32)});
             }
@@ -611,10 +611,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetWaveformPlotAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
                     // This is the two-argument GetWaveformPlotAt. The four-argument overload with
                     // out parameters below is a separate member and is not covered here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetWaveformPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetWaveformPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Int32)});
             }
@@ -634,11 +634,11 @@ namespace NationalInstruments.Restricted.Fakes
                     // OutOutFunc is needed because a plain Func cannot assign out arguments. The
                     // replacement must assign both out values before it returns, as C# requires
                     // for any out parameter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutFunc<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> del = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutFunc<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.DigitalWaveformGraphManager, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::NationalInstruments.Restricted.ControlElement>(value);
                     // The last two entries are built with MakeByRefType because this overload's
                     // third and fourth parameters are out parameters. Without them the list would
                     // not match this overload, and the shim would not attach to it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetWaveformPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.DigitalWaveformGraphManager), this.Instance, "GetWaveformPlotAt", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Int32),
                         typeof(global::System.Int32).MakeByRefType(),

@@ -24,23 +24,23 @@ namespace NationalInstruments.Restricted.Fakes
                 // one that takes the GraphManager first, because ShimRuntime expects that form.
                 // The receiver the wrapper gets is ignored, which is fine since the shim only
                 // applies to this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
                 // Passing the wrapped instance instead of null limits the replacement to this
                 // object. Other GraphManager objects keep running their real code.
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "b";
-                System.Type g = typeof(void);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "b";
+                System.Type returnType = typeof(void);
                 // The parameter types must be listed in declaration order and must match exactly.
                 // If they don't, no method is found, or the other "b" overload is taken instead.
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
-                b[1] = typeof(System.EventArgs);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.EventArgs);
                 // The NonPublic variant must match the target's real accessibility, because the
                 // lookup does not fall back to the public variant.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -53,19 +53,19 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "b";
-                System.Type g = typeof(void);
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "b";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // This entry alone separates this overload from bObjectEventArgs. Using a base
                 // type here would not match this overload.
-                b[1] = typeof(System.Windows.Forms.MouseEventArgs);
+                parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -78,17 +78,17 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("c", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "c";
-                System.Type g = typeof(void);
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
-                b[1] = typeof(System.EventArgs);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "c";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.EventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -100,17 +100,17 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("c", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "c";
-                System.Type g = typeof(void);
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
-                b[1] = typeof(System.Windows.Forms.MouseEventArgs);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "c";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -122,17 +122,17 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("d", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.EventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "d";
-                System.Type g = typeof(void);
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
-                b[1] = typeof(System.EventArgs);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "d";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.EventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -145,17 +145,17 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("d", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> c = 
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs> shim = 
                     Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, object, System.Windows.Forms.MouseEventArgs>(value);
-                System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                global::NationalInstruments.Restricted.GraphManager e = this.Instance;
-                string f = "d";
-                System.Type g = typeof(void);
-                System.Type[] b = new System.Type[2];
-                b[0] = typeof(object);
-                b[1] = typeof(System.Windows.Forms.MouseEventArgs);
+                System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                global::NationalInstruments.Restricted.GraphManager instance = this.Instance;
+                string methodName = "d";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    c, ((System.Type)(d)), ((object)(e)), f, ((System.Type)(g)), ((System.Type[])(b)));
+                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -173,16 +173,16 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_AfterDrawPlotArea", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "add_AfterDrawPlotArea";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ControlElementDrawEventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "add_AfterDrawPlotArea";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     // A null instance argument makes the shim apply to all objects of the type.
                     // The delegate's first parameter then tells which object was called.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -195,14 +195,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterDrawPlotArea", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "remove_AfterDrawPlotArea";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ControlElementDrawEventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "remove_AfterDrawPlotArea";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -215,14 +215,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDrawPlotArea", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "add_BeforeDrawPlotArea";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ControlElementDrawEventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "add_BeforeDrawPlotArea";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -231,14 +231,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDrawPlotArea", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "remove_BeforeDrawPlotArea";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ControlElementDrawEventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "remove_BeforeDrawPlotArea";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -251,17 +251,17 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BeforeZoomPan", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.RectangleF, System.Drawing.RectangleF> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "BeforeZoomPan";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[2];
-                    b[0] = typeof(System.Drawing.RectangleF);
-                    b[1] = typeof(System.Drawing.RectangleF);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.RectangleF, System.Drawing.RectangleF> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "BeforeZoomPan";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[2];
+                    parameterTypes[0] = typeof(System.Drawing.RectangleF);
+                    parameterTypes[1] = typeof(System.Drawing.RectangleF);
                     // All-instances shims of non-public members still pass null as the instance.
                     // Only the accessibility variant changes.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -334,14 +334,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, bool> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "Dispose";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, bool> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "Dispose";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -355,16 +355,16 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoPanXY", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, float, global::NationalInstruments.UI.Action> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DoPanXY";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[3];
-                    b[0] = typeof(float);
-                    b[1] = typeof(float);
-                    b[2] = typeof(global::NationalInstruments.UI.Action);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, float, global::NationalInstruments.UI.Action> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DoPanXY";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[3];
+                    parameterTypes[0] = typeof(float);
+                    parameterTypes[1] = typeof(float);
+                    parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -373,14 +373,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoResetZoomPan", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DoResetZoomPan";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(global::NationalInstruments.UI.Action);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DoResetZoomPan";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -389,14 +389,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoUndoZoomPan", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DoUndoZoomPan";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(global::NationalInstruments.UI.Action);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DoUndoZoomPan";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -409,17 +409,17 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoZoomAroundPoint", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, System.Drawing.PointF, global::NationalInstruments.UI.Action, bool> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DoZoomAroundPoint";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[4];
-                    b[0] = typeof(float);
-                    b[1] = typeof(System.Drawing.PointF);
-                    b[2] = typeof(global::NationalInstruments.UI.Action);
-                    b[3] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, System.Drawing.PointF, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DoZoomAroundPoint";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[4];
+                    parameterTypes[0] = typeof(float);
+                    parameterTypes[1] = typeof(System.Drawing.PointF);
+                    parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
+                    parameterTypes[3] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -432,17 +432,17 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoZoomXY", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.Rectangle, System.Drawing.RectangleF, global::NationalInstruments.UI.Action, bool> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DoZoomXY";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[4];
-                    b[0] = typeof(System.Drawing.Rectangle);
-                    b[1] = typeof(System.Drawing.RectangleF);
-                    b[2] = typeof(global::NationalInstruments.UI.Action);
-                    b[3] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.Rectangle, System.Drawing.RectangleF, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DoZoomXY";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[4];
+                    parameterTypes[0] = typeof(System.Drawing.Rectangle);
+                    parameterTypes[1] = typeof(System.Drawing.RectangleF);
+                    parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
+                    parameterTypes[3] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -451,14 +451,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawGridLines", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DrawGridLines";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ComponentDrawArgsInternal);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DrawGridLines";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -467,14 +467,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawPlotAreaComponents", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DrawPlotAreaComponents";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ComponentDrawArgsInternal);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DrawPlotAreaComponents";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -483,14 +483,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawPlotAreaImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DrawPlotAreaImage";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(ComponentDrawArgsInternal);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ComponentDrawArgsInternal> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DrawPlotAreaImage";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -499,15 +499,15 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawXYAnimation", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.Rectangle, bool> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DrawXYAnimation";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[2];
-                    b[0] = typeof(System.Drawing.Rectangle);
-                    b[1] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Drawing.Rectangle, bool> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DrawXYAnimation";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[2];
+                    parameterTypes[0] = typeof(System.Drawing.Rectangle);
+                    parameterTypes[1] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -516,16 +516,16 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawZoomAroundPointAnimation", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, System.Drawing.PointF, bool> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "DrawZoomAroundPointAnimation";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[3];
-                    b[0] = typeof(float);
-                    b[1] = typeof(System.Drawing.PointF);
-                    b[2] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, float, System.Drawing.PointF, bool> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "DrawZoomAroundPointAnimation";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[3];
+                    parameterTypes[0] = typeof(float);
+                    parameterTypes[1] = typeof(System.Drawing.PointF);
+                    parameterTypes[2] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -548,18 +548,18 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetYMouseWheelPanFactor", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.GraphManager, System.Drawing.PointF, System.Drawing.PointF, System.Drawing.Rectangle, float> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "GetYMouseWheelPanFactor";
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.GraphManager, System.Drawing.PointF, System.Drawing.PointF, System.Drawing.Rectangle, float> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "GetYMouseWheelPanFactor";
                     // The return type float is checked when the method is looked up, just as the
                     // parameter types are.
-                    System.Type f = typeof(float);
-                    System.Type[] b = new System.Type[3];
-                    b[0] = typeof(System.Drawing.PointF);
-                    b[1] = typeof(System.Drawing.PointF);
-                    b[2] = typeof(System.Drawing.Rectangle);
+                    System.Type returnType = typeof(float);
+                    System.Type[] parameterTypes = new System.Type[3];
+                    parameterTypes[0] = typeof(System.Drawing.PointF);
+                    parameterTypes[1] = typeof(System.Drawing.PointF);
+                    parameterTypes[2] = typeof(System.Drawing.Rectangle);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -572,14 +572,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_InteractionHistoryCountChanged", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.EventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "add_InteractionHistoryCountChanged";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(System.EventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.EventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "add_InteractionHistoryCountChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -588,14 +588,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_InteractionHistoryCountChanged", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.EventHandler> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "remove_InteractionHistoryCountChanged";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(System.EventHandler);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.EventHandler> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "remove_InteractionHistoryCountChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -637,14 +637,14 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InteractionModeDefault", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.GraphDefaultInteractionMode> c = value;
-                    System.Type d = typeof(global::NationalInstruments.Restricted.GraphManager);
-                    string e = "set_InteractionModeDefault";
-                    System.Type f = typeof(void);
-                    System.Type[] b = new System.Type[1];
-                    b[0] = typeof(global::NationalInstruments.UI.GraphDefaultInteractionMode);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.GraphDefaultInteractionMode> shim = value;
+                    System.Type declaringType = typeof(global::NationalInstruments.Restricted.GraphManager);
+                    string methodName = "set_InteractionModeDefault";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(global::NationalInstruments.UI.GraphDefaultInteractionMode);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        c, ((System.Type)(d)), ((object)(null)), e, ((System.Type)(f)), ((System.Type[])(b)));
+                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
                 }
             }
             

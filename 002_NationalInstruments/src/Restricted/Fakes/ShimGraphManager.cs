@@ -171,12 +171,12 @@ namespace NationalInstruments.Restricted.Fakes
                 // Uncurrify turns a delegate without a receiver into one whose first parameter is
                 // the GraphManager. This lets the test's handler ignore the instance while the
                 // runtime still dispatches per object.
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
                 // Passing base.Instance limits the shim to the bound object. Replacing the add
                 // accessor means handlers passed to it reach the delegate instead of the real
                 // event, so the real BeforeDrawPlotArea and AfterDrawPlotArea paths never see them
                 // unless the delegate forwards them.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_AfterDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_AfterDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
             }
         }
         
@@ -193,8 +193,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // The remove accessor is shimmed on its own. Replacing add without remove, or the
                 // other way round, can leave subscriptions uneven between the delegate and the
                 // real event.
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_AfterDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_AfterDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
             }
         }
         
@@ -208,8 +208,8 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<ControlElementDrawEventHandler> BeforeDrawPlotAreaAddControlElementDrawEventHandler {
             [ShimMethodAttribute("add_BeforeDrawPlotArea", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_BeforeDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_BeforeDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
             }
         }
         
@@ -223,8 +223,8 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<ControlElementDrawEventHandler> BeforeDrawPlotAreaRemoveControlElementDrawEventHandler {
             [ShimMethodAttribute("remove_BeforeDrawPlotArea", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_BeforeDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, ControlElementDrawEventHandler>(value);
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_BeforeDrawPlotArea", typeof(void), typeof(ControlElementDrawEventHandler));
             }
         }
         
@@ -238,11 +238,11 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<RectangleF, RectangleF> BeforeZoomPanRectangleFRectangleF {
             [ShimMethodAttribute("BeforeZoomPan", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.RectangleF, global::System.Drawing.RectangleF> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.RectangleF, global::System.Drawing.RectangleF>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.RectangleF, global::System.Drawing.RectangleF> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.RectangleF, global::System.Drawing.RectangleF>(value);
                 // BeforeZoomPan is not public, so the non-public lookup is used. The name, void
                 // return and two RectangleF parameter types must all match exactly. A mismatch
                 // means no method is found.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "BeforeZoomPan", typeof(void), typeof(global::System.Drawing.RectangleF), typeof(global::System.Drawing.RectangleF));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "BeforeZoomPan", typeof(void), typeof(global::System.Drawing.RectangleF), typeof(global::System.Drawing.RectangleF));
             }
         }
         
@@ -274,13 +274,13 @@ namespace NationalInstruments.Restricted.Fakes
             set {
                 // The property is static because a constructor shim cannot be tied to an object
                 // that does not exist yet.
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlBroker> d = value;
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, ControlBroker> shim = value;
                 // The constructor shim is registered with a null instance, so it covers every
                 // GraphManager built while the shim context is active, not only one bound
                 // instance. The delegate already takes the new object as its first argument, so it
                 // is passed as is with no Uncurrify step. The constructor body the delegate
                 // replaces does not run.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), null, ".ctor", typeof(void), typeof(ControlBroker));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), null, ".ctor", typeof(void), typeof(ControlBroker));
             }
         }
         
@@ -294,12 +294,12 @@ namespace NationalInstruments.Restricted.Fakes
         public static FakesDelegates.Func<global::NationalInstruments.UI.Action, global::NationalInstruments.UI.ActionEventArgs> CreateActionEventArgsAction {
             [ShimMethodAttribute("CreateActionEventArgs", 40)]
             set {
-                FakesDelegates.Func<global::NationalInstruments.UI.Action, global::NationalInstruments.UI.ActionEventArgs> d = value;
+                FakesDelegates.Func<global::NationalInstruments.UI.Action, global::NationalInstruments.UI.ActionEventArgs> shim = value;
                 // CreateActionEventArgs is a non-public static method, so no instance is passed
                 // and the delegate needs no receiver argument. The return type and the single
                 // Action parameter type must match the real signature, or the runtime cannot find
                 // the method.
-                ShimRuntime.SetShimNonPublicStatic(d, typeof(global::NationalInstruments.Restricted.GraphManager), "CreateActionEventArgs", typeof(global::NationalInstruments.UI.ActionEventArgs), typeof(global::NationalInstruments.UI.Action));
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::NationalInstruments.Restricted.GraphManager), "CreateActionEventArgs", typeof(global::NationalInstruments.UI.ActionEventArgs), typeof(global::NationalInstruments.UI.Action));
             }
         }
         
@@ -377,11 +377,11 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<bool> DisposeBoolean {
             [ShimMethodAttribute("Dispose", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Boolean> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, bool>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Boolean> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, bool>(value);
                 // The bool parameter type selects Dispose(bool) and not a parameterless Dispose. A
                 // test that only sets this shim still runs the real code for any other Dispose
                 // overload.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -395,10 +395,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<float, float, global::NationalInstruments.UI.Action> DoPanXYSingleSingleAction {
             [ShimMethodAttribute("DoPanXY", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Single, global::NationalInstruments.UI.Action> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, float, global::NationalInstruments.UI.Action>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Single, global::NationalInstruments.UI.Action> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, float, global::NationalInstruments.UI.Action>(value);
                 // Both float parameters are listed separately because the lookup needs one type
                 // per parameter, not one per distinct type.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoPanXY", typeof(void), typeof(float), typeof(float), typeof(global::NationalInstruments.UI.Action));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoPanXY", typeof(void), typeof(float), typeof(float), typeof(global::NationalInstruments.UI.Action));
             }
         }
         
@@ -412,10 +412,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::NationalInstruments.UI.Action> DoResetZoomPanAction {
             [ShimMethodAttribute("DoResetZoomPan", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action>(value);
                 // Reset, undo and the other zoom and pan paths are shimmed separately. Stubbing
                 // one does not stop the others from running real code under CurrentProxy.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoResetZoomPan", typeof(void), typeof(global::NationalInstruments.UI.Action));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoResetZoomPan", typeof(void), typeof(global::NationalInstruments.UI.Action));
             }
         }
         
@@ -429,10 +429,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::NationalInstruments.UI.Action> DoUndoZoomPanAction {
             [ShimMethodAttribute("DoUndoZoomPan", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.UI.Action>(value);
                 // The UI.Action argument reaches the delegate unchanged, so a test can check which
                 // action triggered the undo.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoUndoZoomPan", typeof(void), typeof(global::NationalInstruments.UI.Action));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoUndoZoomPan", typeof(void), typeof(global::NationalInstruments.UI.Action));
             }
         }
         
@@ -446,10 +446,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<float, PointF, global::NationalInstruments.UI.Action, bool> DoZoomAroundPointSinglePointFActionBoolean {
             [ShimMethodAttribute("DoZoomAroundPoint", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Drawing.PointF, global::NationalInstruments.UI.Action, System.Boolean> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, global::System.Drawing.PointF, global::NationalInstruments.UI.Action, bool>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Drawing.PointF, global::NationalInstruments.UI.Action, System.Boolean> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, global::System.Drawing.PointF, global::NationalInstruments.UI.Action, bool>(value);
                 // The parameter type order float, PointF, Action, bool must follow the real
                 // signature. The final bool is passed through untouched.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoZoomAroundPoint", typeof(void), typeof(float), typeof(global::System.Drawing.PointF), typeof(global::NationalInstruments.UI.Action), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoZoomAroundPoint", typeof(void), typeof(float), typeof(global::System.Drawing.PointF), typeof(global::NationalInstruments.UI.Action), typeof(bool));
             }
         }
         
@@ -463,10 +463,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<Rectangle, RectangleF, global::NationalInstruments.UI.Action, bool> DoZoomXYRectangleRectangleFActionBoolean {
             [ShimMethodAttribute("DoZoomXY", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, global::NationalInstruments.UI.Action, System.Boolean> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, global::NationalInstruments.UI.Action, bool>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, global::NationalInstruments.UI.Action, System.Boolean> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, global::NationalInstruments.UI.Action, bool>(value);
                 // Rectangle and RectangleF are distinct types here. Listing RectangleF first, or
                 // both as the same type, would target a method that does not exist.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoZoomXY", typeof(void), typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.RectangleF), typeof(global::NationalInstruments.UI.Action), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DoZoomXY", typeof(void), typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.RectangleF), typeof(global::NationalInstruments.UI.Action), typeof(bool));
             }
         }
         
@@ -480,10 +480,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawGridLinesComponentDrawArgsInternal {
             [ShimMethodAttribute("DrawGridLines", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
                 // DrawGridLines is public, so the public lookup is used. Choosing the wrong
                 // visibility means the method is not found even when the name matches.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawGridLines", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawGridLines", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -497,10 +497,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawPlotAreaComponentsComponentDrawArgsInternal {
             [ShimMethodAttribute("DrawPlotAreaComponents", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
                 // Replacing DrawPlotAreaComponents skips the real component drawing for this
                 // instance. Only what the delegate draws with the given args appears.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawPlotAreaComponents", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawPlotAreaComponents", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -514,10 +514,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> DrawPlotAreaImageComponentDrawArgsInternal {
             [ShimMethodAttribute("DrawPlotAreaImage", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(value);
                 // The plot-area image step is shimmed apart from component and grid drawing, so a
                 // test can keep one drawing step and drop another.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawPlotAreaImage", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawPlotAreaImage", typeof(void), typeof(global::NationalInstruments.Restricted.ComponentDrawArgsInternal));
             }
         }
         
@@ -531,11 +531,11 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<Rectangle, bool> DrawXYAnimationRectangleBoolean {
             [ShimMethodAttribute("DrawXYAnimation", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, System.Boolean> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, bool>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, System.Boolean> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.Rectangle, bool>(value);
                 // Shimming the animation stops the real drawing step for the bound instance. Code
                 // that relies on it running, for example while a zoom is applied, sees only what
                 // the delegate does.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawXYAnimation", typeof(void), typeof(global::System.Drawing.Rectangle), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawXYAnimation", typeof(void), typeof(global::System.Drawing.Rectangle), typeof(bool));
             }
         }
         
@@ -549,10 +549,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<float, PointF, bool> DrawZoomAroundPointAnimationSinglePointFBoolean {
             [ShimMethodAttribute("DrawZoomAroundPointAnimation", 36)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Drawing.PointF, System.Boolean> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, global::System.Drawing.PointF, bool>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, System.Single, System.Drawing.PointF, System.Boolean> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, float, global::System.Drawing.PointF, bool>(value);
                 // Same lookup rule as the other shims: float, PointF, bool in that order with a
                 // void return.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawZoomAroundPointAnimation", typeof(void), typeof(float), typeof(global::System.Drawing.PointF), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "DrawZoomAroundPointAnimation", typeof(void), typeof(float), typeof(global::System.Drawing.PointF), typeof(bool));
             }
         }
         
@@ -583,11 +583,11 @@ namespace NationalInstruments.Restricted.Fakes
             set {
                 // The receiver is prepended, so the underlying delegate takes four inputs and
                 // returns a float. A test's value goes straight back as the pan factor.
-                FakesDelegates.Func<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, System.Single> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float>(value);
+                FakesDelegates.Func<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, System.Single> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float>(value);
                 // The first type listed is the float return type. The three after it are the
                 // parameters in order: two PointF then a Rectangle. Swapping the order stops the
                 // lookup from matching.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "GetYMouseWheelPanFactor", typeof(float), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.Rectangle));
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "GetYMouseWheelPanFactor", typeof(float), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.Rectangle));
             }
         }
         
@@ -601,10 +601,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::System.EventHandler> InteractionHistoryCountChangedAddEventHandler {
             [ShimMethodAttribute("add_InteractionHistoryCountChanged", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler>(value);
                 // This is the add accessor of InteractionHistoryCountChanged. Handlers given to it
                 // go to the delegate, not to the real event.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_InteractionHistoryCountChanged", typeof(void), typeof(global::System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "add_InteractionHistoryCountChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
         
@@ -618,10 +618,10 @@ namespace NationalInstruments.Restricted.Fakes
         public FakesDelegates.Action<global::System.EventHandler> InteractionHistoryCountChangedRemoveEventHandler {
             [ShimMethodAttribute("remove_InteractionHistoryCountChanged", 20)]
             set {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler> d = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler>(value);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler> shim = FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.GraphManager, global::System.EventHandler>(value);
                 // Pair this with the add shim when a test subscribes and unsubscribes, so both
                 // sides go to the same place.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_InteractionHistoryCountChanged", typeof(void), typeof(global::System.EventHandler));
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.GraphManager), base.Instance, "remove_InteractionHistoryCountChanged", typeof(void), typeof(global::System.EventHandler));
             }
         }
         

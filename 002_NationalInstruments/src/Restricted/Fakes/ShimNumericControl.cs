@@ -32,19 +32,19 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Uncurrify wraps the instance-free delegate so the runtime can call it with the
                 // NumericControl as its first argument. That argument is dropped, so the test's
                 // delegate never sees which control raised the call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventHandler>(value);
-                System.Type t = typeof(NumericControl);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
                 // this.Instance limits the detour to calls on this one object. Other
                 // NumericControl objects keep their real behaviour unless AllInstances is used.
-                NumericControl i = this.Instance;
-                string n = "add_AfterChangeValue";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                NumericControl instance = this.Instance;
+                string methodName = "add_AfterChangeValue";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(AfterChangeNumericControlValueEventHandler)};
                 // Arguments go in the order delegate, declaring type, instance, member name,
                 // return type, parameter types. Outside an active ShimsContext this throws, and
                 // the detour is removed when that context is disposed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -55,14 +55,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterChangeNumericControlValueEventHandler> AfterChangeValueRemoveAfterChangeNumericControlValueEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterChangeValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventHandler>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "remove_AfterChangeValue";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "remove_AfterChangeValue";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(AfterChangeNumericControlValueEventHandler)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -73,14 +73,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeChangeNumericControlValueEventHandler> BeforeChangeValueAddBeforeChangeNumericControlValueEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeChangeValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventHandler>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "add_BeforeChangeValue";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "add_BeforeChangeValue";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(BeforeChangeNumericControlValueEventHandler)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -91,14 +91,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeChangeNumericControlValueEventHandler> BeforeChangeValueRemoveBeforeChangeNumericControlValueEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeChangeValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventHandler>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "remove_BeforeChangeValue";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "remove_BeforeChangeValue";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(BeforeChangeNumericControlValueEventHandler)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -149,20 +149,20 @@ namespace NationalInstruments.Restricted.Fakes {
         }
         
         /// <summary>
-        /// Targets the Clone overload that takes one NumericControl and returns void. s and r must
+        /// Targets the Clone overload that takes one NumericControl and returns void. parameterTypes and returnType must
         /// keep that exact shape.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl> CloneNumericControl {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, NumericControl> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, NumericControl>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "Clone";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, NumericControl> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, NumericControl>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "Clone";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(NumericControl)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -195,14 +195,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> CoercionIntervalBaseSetDouble {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CoercionIntervalBase", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_CoercionIntervalBase";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_CoercionIntervalBase";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -220,21 +220,21 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // While set, assignments to CoercionInterval go only to the delegate and leave the
                 // real value unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_CoercionInterval";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_CoercionInterval";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode> CoercionModeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CoercionMode", 20)]
             set {
-                // r must be NumericCoercionMode so the runtime matches the real getter's return
+                // returnType must be NumericCoercionMode so the runtime matches the real getter's return
                 // type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericCoercionMode>(value), typeof(NumericControl), this.Instance, "get_CoercionMode", typeof(global::NationalInstruments.UI.NumericCoercionMode), new System.Type[0]);
             }
@@ -245,14 +245,14 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // While set, assigned coercion modes reach only the delegate and the control's
                 // real mode stays as it was.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericCoercionMode> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericCoercionMode>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_CoercionMode";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericCoercionMode> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericCoercionMode>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_CoercionMode";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.NumericCoercionMode)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -264,17 +264,17 @@ namespace NationalInstruments.Restricted.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.INumericControl, bool> ConstructorINumericControlBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.INumericControl, bool> d = value;
-                System.Type t = typeof(NumericControl);
-                string n = ".ctor";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.INumericControl, bool> shim = value;
+                System.Type declaringType = typeof(NumericControl);
+                string methodName = ".ctor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.INumericControl),
                         typeof(bool)};
                 // A null instance makes this detour apply to construction of every NumericControl.
                 // The delegate is passed without Uncurrify because it already takes the object
                 // under construction as its first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
             }
         }
         
@@ -307,7 +307,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MoveNext {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNext", 20)]
             set {
-                // The real member returns bool, so r is typeof(bool) and the Func's last type
+                // The real member returns bool, so returnType is typeof(bool) and the Func's last type
                 // argument must agree with it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, bool>(value), typeof(NumericControl), this.Instance, "MoveNext", typeof(bool), new System.Type[0]);
             }
@@ -321,16 +321,16 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Action, bool> MoveNextFromSourceAction {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoveNextFromSource", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Action, bool>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "MoveNextFromSource";
-                // The Func's last type argument and r must both be bool to match the real
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Action, bool>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "MoveNextFromSource";
+                // The Func's last type argument and returnType must both be bool to match the real
                 // MoveNextFromSource.
-                System.Type r = typeof(bool);
-                System.Type[] s = new System.Type[] {
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.Action)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -346,21 +346,21 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MovePreviousFromSource", 20)]
             set {
                 // Same shape as MoveNextFromSource. Only the member name separates the two.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Action, bool>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "MovePreviousFromSource";
-                System.Type r = typeof(bool);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Action, bool>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "MovePreviousFromSource";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.Action)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode> OutOfRangeModeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OutOfRangeMode", 20)]
             set {
-                // r must be NumericOutOfRangeMode so the runtime matches the real getter.
+                // returnType must be NumericOutOfRangeMode so the runtime matches the real getter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode>(value), typeof(NumericControl), this.Instance, "get_OutOfRangeMode", typeof(global::NationalInstruments.UI.NumericOutOfRangeMode), new System.Type[0]);
             }
         }
@@ -370,14 +370,14 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // While set, assigned modes reach only the delegate and the control's real
                 // out-of-range mode is unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_OutOfRangeMode";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_OutOfRangeMode";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.NumericOutOfRangeMode)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -389,14 +389,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyChangedEventHandler> PropertyChangedAddPropertyChangedEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_PropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventHandler>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "add_PropertyChanged";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "add_PropertyChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(PropertyChangedEventHandler)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -406,14 +406,14 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyChangedEventHandler> PropertyChangedRemovePropertyChangedEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_PropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventHandler>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "remove_PropertyChanged";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventHandler>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "remove_PropertyChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(PropertyChangedEventHandler)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -431,31 +431,31 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // While set, a Range assigned to this control reaches only the delegate, so a
                 // shimmed getter and the real value can disagree.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.Range> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Range>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_Range";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.Range> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, global::NationalInstruments.UI.Range>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_Range";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(global::NationalInstruments.UI.Range)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, global::NationalInstruments.UI.Action> SetValueDoubleAction {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", 20)]
             set {
-                // The parameters are double then Action, in that order. Swapping them in s names a
+                // The parameters are double then Action, in that order. Swapping them in parameterTypes names a
                 // signature with no matching member.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "SetValue";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "SetValue";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double),
                         typeof(global::NationalInstruments.UI.Action)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -464,15 +464,15 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // Same parameter shape as SetValue. Only the name SetValueFromSource selects this
                 // member.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "SetValueFromSource";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "SetValueFromSource";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double),
                         typeof(global::NationalInstruments.UI.Action)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -504,14 +504,14 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // While set, assignments to Value go only to the delegate. The real value does not
                 // change, so an unshimmed getter keeps returning the old number.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "set_Value";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "set_Value";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -522,57 +522,57 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
                 // The empty parameter array picks the a overload with no parameters. The other a
-                // shims differ only in s.
+                // shims differ only in parameterTypes.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl>(value), typeof(NumericControl), this.Instance, "a", typeof(void), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterChangeNumericControlValueEventArgs> NonPublicMethodAfterChangeNumericControlValueEventArgs {
-            // s holds the single AfterChangeNumericControlValueEventArgs parameter type, and that
+            // parameterTypes holds the single AfterChangeNumericControlValueEventArgs parameter type, and that
             // alone separates this shim from the other a shims.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventArgs>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, AfterChangeNumericControlValueEventArgs>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(AfterChangeNumericControlValueEventArgs)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeChangeNumericControlValueEventArgs> NonPublicMethodBeforeChangeNumericControlValueEventArgs {
-            // s holds the single BeforeChangeNumericControlValueEventArgs parameter type. Keep it
+            // parameterTypes holds the single BeforeChangeNumericControlValueEventArgs parameter type. Keep it
             // distinct from the AfterChange variant above, or both setters would replace the same
             // overload.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventArgs>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, BeforeChangeNumericControlValueEventArgs>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(BeforeChangeNumericControlValueEventArgs)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> NonPublicMethodBoolean {
-            // s holds one bool parameter. It must not be confused with the three-parameter form
+            // parameterTypes holds one bool parameter. It must not be confused with the three-parameter form
             // that also ends in bool.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, bool>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, bool>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -581,52 +581,52 @@ namespace NationalInstruments.Restricted.Fakes {
             // them names a signature the runtime will not match to this overload.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action, bool>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action, bool>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double),
                         typeof(global::NationalInstruments.UI.Action),
                         typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyChangedEventArgs> NonPublicMethodPropertyChangedEventArgs {
-            // s holds one PropertyChangedEventArgs parameter, which separates this a shim from the
+            // parameterTypes holds one PropertyChangedEventArgs parameter, which separates this a shim from the
             // others.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventArgs>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyChangedEventArgs>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(PropertyChangedEventArgs)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyKey> NonPublicMethodPropertyKey {
-            // s holds one PropertyKey parameter, which separates this a shim from the others.
+            // parameterTypes holds one PropertyKey parameter, which separates this a shim from the others.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyKey> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyKey>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "a";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyKey> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, PropertyKey>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "a";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(PropertyKey)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> SecondNonPublicMethod {
-            // This b shim returns bool and takes no parameters. r is passed along with the name
+            // This b shim returns bool and takes no parameters. returnType is passed along with the name
             // and parameters to pick the member, so it must stay typeof(bool).
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set {
@@ -639,16 +639,16 @@ namespace NationalInstruments.Restricted.Fakes {
             // returns void. Only the name b separates the two.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action, bool>(value);
-                System.Type t = typeof(NumericControl);
-                NumericControl i = this.Instance;
-                string n = "b";
-                System.Type r = typeof(void);
-                System.Type[] s = new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NumericControl, double, global::NationalInstruments.UI.Action, bool>(value);
+                System.Type declaringType = typeof(NumericControl);
+                NumericControl instance = this.Instance;
+                string methodName = "b";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[] {
                         typeof(double),
                         typeof(global::NationalInstruments.UI.Action),
                         typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, i, n, r, s);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
         
@@ -665,13 +665,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Used as is with no Uncurrify, because the delegate already takes the
                     // NumericControl first.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "add_AfterChangeValue";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "add_AfterChangeValue";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(AfterChangeNumericControlValueEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -682,13 +682,13 @@ namespace NationalInstruments.Restricted.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> AfterChangeValueRemoveAfterChangeNumericControlValueEventHandler {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterChangeValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "remove_AfterChangeValue";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "remove_AfterChangeValue";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(AfterChangeNumericControlValueEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -699,13 +699,13 @@ namespace NationalInstruments.Restricted.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> BeforeChangeValueAddBeforeChangeNumericControlValueEventHandler {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeChangeValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "add_BeforeChangeValue";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "add_BeforeChangeValue";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(BeforeChangeNumericControlValueEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -716,13 +716,13 @@ namespace NationalInstruments.Restricted.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> BeforeChangeValueRemoveBeforeChangeNumericControlValueEventHandler {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeChangeValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "remove_BeforeChangeValue";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "remove_BeforeChangeValue";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(BeforeChangeNumericControlValueEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -741,13 +741,13 @@ namespace NationalInstruments.Restricted.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, NumericControl> CloneNumericControl {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, NumericControl> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "Clone";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, NumericControl> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "Clone";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(NumericControl)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -772,13 +772,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CoercionIntervalBase", 20)]
                 set {
                     // Every control's CoercionIntervalBase assignment reaches only this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_CoercionIntervalBase";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_CoercionIntervalBase";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -795,13 +795,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CoercionInterval", 20)]
                 set {
                     // Every control's CoercionInterval assignment reaches only this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_CoercionInterval";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_CoercionInterval";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -817,13 +817,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CoercionMode", 20)]
                 set {
                     // Every control's CoercionMode assignment reaches only this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericCoercionMode> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_CoercionMode";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericCoercionMode> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_CoercionMode";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(global::NationalInstruments.UI.NumericCoercionMode)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -866,13 +866,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // The delegate receives the control and then the Action argument, in that
                     // order.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "MoveNextFromSource";
-                    System.Type r = typeof(bool);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "MoveNextFromSource";
+                    System.Type returnType = typeof(bool);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(global::NationalInstruments.UI.Action)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -889,13 +889,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // The delegate receives the control and then the Action argument. It has the
                     // same shape as MoveNextFromSource.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "MovePreviousFromSource";
-                    System.Type r = typeof(bool);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "MovePreviousFromSource";
+                    System.Type returnType = typeof(bool);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(global::NationalInstruments.UI.Action)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -911,13 +911,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OutOfRangeMode", 20)]
                 set {
                     // Every control's OutOfRangeMode assignment reaches only this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_OutOfRangeMode";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.NumericOutOfRangeMode> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_OutOfRangeMode";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(global::NationalInstruments.UI.NumericOutOfRangeMode)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -926,13 +926,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // PropertyChanged subscriptions on every control reach this delegate instead
                     // of the real event.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "add_PropertyChanged";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "add_PropertyChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(PropertyChangedEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -941,13 +941,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // PropertyChanged unsubscriptions on every control reach this delegate. It
                     // pairs with the add shim above.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "remove_PropertyChanged";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventHandler> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "remove_PropertyChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(PropertyChangedEventHandler)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -964,13 +964,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Range", 20)]
                 set {
                     // Every control's Range assignment reaches only this delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.Range> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_Range";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, global::NationalInstruments.UI.Range> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_Range";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(global::NationalInstruments.UI.Range)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -978,15 +978,15 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetValue", 20)]
                 set {
                     // The delegate receives the control, the double value and the Action, in the
-                    // same order as s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "SetValue";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // same order as parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "SetValue";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double),
                             typeof(global::NationalInstruments.UI.Action)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -995,14 +995,14 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Same argument order as SetValue. Only the name SetValueFromSource selects
                     // this member.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "SetValueFromSource";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "SetValueFromSource";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double),
                             typeof(global::NationalInstruments.UI.Action)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -1019,13 +1019,13 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Every control's Value assignment reaches only this delegate, so the real
                     // values stay unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "set_Value";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "set_Value";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1042,14 +1042,14 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
                     // The a overload is chosen by the single
-                    // AfterChangeNumericControlValueEventArgs parameter in s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventArgs> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // AfterChangeNumericControlValueEventArgs parameter in parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, AfterChangeNumericControlValueEventArgs> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(AfterChangeNumericControlValueEventArgs)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -1057,28 +1057,28 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
                     // The a overload is chosen by the single
-                    // BeforeChangeNumericControlValueEventArgs parameter in s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventArgs> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // BeforeChangeNumericControlValueEventArgs parameter in parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, BeforeChangeNumericControlValueEventArgs> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(BeforeChangeNumericControlValueEventArgs)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, bool> NonPublicMethodBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
-                    // The a overload is chosen by the single bool parameter in s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, bool> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // The a overload is chosen by the single bool parameter in parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, bool> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -1086,15 +1086,15 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
                     // Parameter order double, Action, bool must match the real overload exactly.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double),
                             typeof(global::NationalInstruments.UI.Action),
                             typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -1102,35 +1102,35 @@ namespace NationalInstruments.Restricted.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
                     // The a overload is chosen by the single PropertyChangedEventArgs parameter in
-                    // s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventArgs> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyChangedEventArgs> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(PropertyChangedEventArgs)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyKey> NonPublicMethodPropertyKey {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
-                    // The a overload is chosen by the single PropertyKey parameter in s.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyKey> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "a";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    // The a overload is chosen by the single PropertyKey parameter in parameterTypes.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, PropertyKey> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "a";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(PropertyKey)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericControl, bool> SecondNonPublicMethod {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
                 set {
-                    // This b shim takes no parameters and returns bool, so r is typeof(bool).
+                    // This b shim takes no parameters and returns bool, so returnType is typeof(bool).
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(NumericControl), null, "b", typeof(bool), new System.Type[0]);
                 }
             }
@@ -1140,15 +1140,15 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Same parameters as the three-parameter a shim. Only the name b and the void
                     // return type pick this member.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> d = value;
-                    System.Type t = typeof(NumericControl);
-                    string n = "b";
-                    System.Type r = typeof(void);
-                    System.Type[] s = new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericControl, double, global::NationalInstruments.UI.Action, bool> shim = value;
+                    System.Type declaringType = typeof(NumericControl);
+                    string methodName = "b";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[] {
                             typeof(double),
                             typeof(global::NationalInstruments.UI.Action),
                             typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, n, r, s);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
         }

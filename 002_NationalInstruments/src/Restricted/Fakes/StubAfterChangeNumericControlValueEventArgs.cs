@@ -78,10 +78,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Bound to this override, so an observer that invokes it runs this whole method
                 // again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = this.ToString;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
                 // Recorded under AfterChangeNumericValueEventArgs, the type the summary names for
                 // ToString, not under the stubbed type.
-                observer.Enter(typeof(global::NationalInstruments.UI.AfterChangeNumericValueEventArgs), d);
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterChangeNumericValueEventArgs), enterDelegate);
             }
             // Read once into a local so the null check and the call use the same delegate even if
             // the field is reassigned meanwhile.

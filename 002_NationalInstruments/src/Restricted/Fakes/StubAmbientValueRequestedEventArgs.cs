@@ -73,8 +73,8 @@ namespace NationalInstruments.Restricted.Fakes
             if ((observer != null))
             {
                 // Refers to this override, so invoking it from the observer re-enters the stub.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), enterDelegate);
             }
             // Copied to a local so the delegate that passed the null check is the one called.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;

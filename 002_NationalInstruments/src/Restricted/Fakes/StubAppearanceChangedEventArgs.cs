@@ -46,10 +46,10 @@ namespace NationalInstruments.Restricted.Fakes
                     // A property getter cannot be taken as a method group, so the runtime binds a
                     // delegate to it for the observer; invoking that delegate runs this getter
                     // again.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), "ClipRectangle", true, typeof(global::System.Drawing.Rectangle))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), "ClipRectangle", true, typeof(global::System.Drawing.Rectangle))));
                     // Reported before the delegate or CallBase is checked, so observation happens
                     // on every read of ClipRectangle.
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), d);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), enterDelegate);
                 }
                 // Read into a local once so the checked delegate and the invoked one cannot
                 // differ.
@@ -110,8 +110,8 @@ namespace NationalInstruments.Restricted.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), enterDelegate);
             }
             // Single read so a concurrent reassignment cannot slip between the null check and the
             // call.

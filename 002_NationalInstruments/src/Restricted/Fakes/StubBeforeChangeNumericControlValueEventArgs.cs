@@ -76,10 +76,10 @@ namespace NationalInstruments.Restricted.Fakes
             if ((observer != null))
             {
                 // Bound to this override, so an observer calling it repeats the full dispatch.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = this.ToString;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
                 // Recorded under BeforeChangeNumericValueEventArgs, the type the summary names for
                 // ToString, rather than the stubbed type.
-                observer.Enter(typeof(global::NationalInstruments.UI.BeforeChangeNumericValueEventArgs), d);
+                observer.Enter(typeof(global::NationalInstruments.UI.BeforeChangeNumericValueEventArgs), enterDelegate);
             }
             // Kept in a local so the same delegate is checked and invoked.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;

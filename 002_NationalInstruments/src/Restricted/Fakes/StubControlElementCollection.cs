@@ -147,24 +147,24 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> del;
+                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> enterDelegate;
                 // A delegate made from a virtual method binds virtually, so this targets this
                 // override. An observer that invokes it goes through this dispatch again, not
                 // straight to the base code.
-                del = this.Add;
+                enterDelegate = this.Add;
                 // Enter runs before any implementation, so the call is recorded even if the
                 // delegate, base or behaviour then throws.
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, item);
             }
 
             // Copied to a local so the null check and the call use the same delegate, even if
             // another thread clears the field in between.
-            var r0 = AddControlElement;
-            if ((r0 != null))
+            var handler = AddControlElement;
+            if ((handler != null))
             {
                 // The delegate's result is returned as is, and this override does not call
                 // base.Add.
-                return r0(item);
+                return handler(item);
             }
 
             if (this.___callBase)
@@ -172,10 +172,10 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.Add(item);
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             // The behaviour gets only the member name, not the item, and decides whether to return
             // a value or throw.
-            return r1.Result<StubControlElementCollection, int>(this, "Add");
+            return behavior.Result<StubControlElementCollection, int>(this, "Add");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.Clear()</summary>
@@ -184,15 +184,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action del;
-                del = this.Clear;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                FakesDelegates.Action enterDelegate;
+                enterDelegate = this.Clear;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
             }
 
-            var r0 = Clear01;
-            if ((r0 != null))
+            var handler = Clear01;
+            if ((handler != null))
             {
-                r0();
+                handler();
                 // Returns here so neither base.Clear nor the behaviour runs after the delegate.
                 return;
             }
@@ -203,10 +203,10 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             // There is no value to supply for a void member, so the behaviour can only do nothing
             // or throw.
-            r1.VoidResult<StubControlElementCollection>(this, "Clear");
+            behavior.VoidResult<StubControlElementCollection>(this, "Clear");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.Contains(ControlElement item)</summary>
@@ -215,15 +215,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, bool> del;
-                del = this.Contains;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, bool> enterDelegate;
+                enterDelegate = this.Contains;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, item);
             }
 
-            var r0 = ContainsControlElement;
-            if ((r0 != null))
+            var handler = ContainsControlElement;
+            if ((handler != null))
             {
-                return r0(item);
+                return handler(item);
             }
 
             if (this.___callBase)
@@ -231,8 +231,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.Contains(item);
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            return r1.Result<StubControlElementCollection, bool>(this, "Contains");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElementCollection, bool>(this, "Contains");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.CopyTo(ControlElement[] array, Int32 index)</summary>
@@ -241,17 +241,17 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement[], int> del;
-                del = this.CopyTo;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, array, index);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement[], int> enterDelegate;
+                enterDelegate = this.CopyTo;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, array, index);
             }
 
             // The stub does no checks of its own. A null array or an out-of-range index reaches
             // the delegate or base exactly as passed.
-            var r0 = CopyToControlElementArrayInt32;
-            if ((r0 != null))
+            var handler = CopyToControlElementArrayInt32;
+            if ((handler != null))
             {
-                r0(array, index);
+                handler(array, index);
                 return;
             }
 
@@ -261,8 +261,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            r1.VoidResult<StubControlElementCollection>(this, "CopyTo");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubControlElementCollection>(this, "CopyTo");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.get_Count()</summary>
@@ -273,21 +273,21 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<int> del;
+                    FakesDelegates.Func<int> enterDelegate;
                     // A property getter has no method-group form, so it is bound by name through
                     // StubRuntime. Passing true selects the get accessor, as false selects the
                     // setter for the indexer below.
-                    del = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Count", true, typeof(int));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    enterDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Count", true, typeof(int));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
                 }
 
                 // CountGet, the indexer delegates and the enumerator delegates are independent.
                 // Faking one without the others lets Count disagree with what the indexer or an
                 // enumeration returns.
-                var r0 = CountGet;
-                if ((r0 != null))
+                var handler = CountGet;
+                if ((handler != null))
                 {
-                    return r0();
+                    return handler();
                 }
 
                 if (this.___callBase)
@@ -295,9 +295,9 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Count;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The accessor name get_Count, not Count, identifies the getter to the behaviour.
-                return r1.Result<StubControlElementCollection, int>(this, "get_Count");
+                return behavior.Result<StubControlElementCollection, int>(this, "get_Count");
             }
         }
 
@@ -309,16 +309,16 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<object> del;
+                    FakesDelegates.Func<object> enterDelegate;
                     // Bound by name like Count, so the string must match the base property name.
-                    del = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "SyncRoot", true, typeof(object));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    enterDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "SyncRoot", true, typeof(object));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
                 }
 
-                var r0 = SyncRootGet;
-                if ((r0 != null))
+                var handler = SyncRootGet;
+                if ((handler != null))
                 {
-                    return r0();
+                    return handler();
                 }
 
                 if (this.___callBase)
@@ -326,8 +326,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.SyncRoot;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
-                return r1.Result<StubControlElementCollection, object>(this, "get_SyncRoot");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElementCollection, object>(this, "get_SyncRoot");
             }
         }
 
@@ -339,15 +339,15 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<bool> del;
-                    del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsSynchronized", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsSynchronized", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
                 }
 
-                var r0 = IsSynchronizedGet;
-                if ((r0 != null))
+                var handler = IsSynchronizedGet;
+                if ((handler != null))
                 {
-                    return r0();
+                    return handler();
                 }
 
                 if (this.___callBase)
@@ -355,8 +355,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.IsSynchronized;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
-                return r1.Result<StubControlElementCollection, bool>(this, "get_IsSynchronized");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElementCollection, bool>(this, "get_IsSynchronized");
             }
         }
 
@@ -366,15 +366,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Collections.IEnumerator> del;
-                del = this.GetEnumerator;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> enterDelegate;
+                enterDelegate = this.GetEnumerator;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
             }
 
-            var r0 = GetEnumerator01;
-            if ((r0 != null))
+            var handler = GetEnumerator01;
+            if ((handler != null))
             {
-                return r0();
+                return handler();
             }
 
             if (this.___callBase)
@@ -382,8 +382,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.GetEnumerator();
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            return r1.Result<StubControlElementCollection, global::System.Collections.IEnumerator>(this, "GetEnumerator");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElementCollection, global::System.Collections.IEnumerator>(this, "GetEnumerator");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.get_IsFixedSize()</summary>
@@ -394,15 +394,15 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<bool> del;
-                    del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsFixedSize", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsFixedSize", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
                 }
 
-                var r0 = IsFixedSizeGet;
-                if ((r0 != null))
+                var handler = IsFixedSizeGet;
+                if ((handler != null))
                 {
-                    return r0();
+                    return handler();
                 }
 
                 if (this.___callBase)
@@ -410,8 +410,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.IsFixedSize;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
-                return r1.Result<StubControlElementCollection, bool>(this, "get_IsFixedSize");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElementCollection, bool>(this, "get_IsFixedSize");
             }
         }
 
@@ -423,15 +423,15 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<bool> del;
-                    del = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsReadOnly", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                    FakesDelegates.Func<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "IsReadOnly", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
                 }
 
-                var r0 = IsReadOnlyGet;
-                if ((r0 != null))
+                var handler = IsReadOnlyGet;
+                if ((handler != null))
                 {
-                    return r0();
+                    return handler();
                 }
 
                 if (this.___callBase)
@@ -439,8 +439,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.IsReadOnly;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
-                return r1.Result<StubControlElementCollection, bool>(this, "get_IsReadOnly");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubControlElementCollection, bool>(this, "get_IsReadOnly");
             }
         }
 
@@ -450,17 +450,17 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Collections.IEnumerator> del;
-                del = this.GetObjectEnumerator;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> enterDelegate;
+                enterDelegate = this.GetObjectEnumerator;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
             }
 
             // Separate from GetEnumerator01: replacing one enumerator leaves the other on its own
             // dispatch path.
-            var r0 = GetObjectEnumerator01;
-            if ((r0 != null))
+            var handler = GetObjectEnumerator01;
+            if ((handler != null))
             {
-                return r0();
+                return handler();
             }
 
             if (this.___callBase)
@@ -468,8 +468,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.GetObjectEnumerator();
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            return r1.Result<StubControlElementCollection, global::System.Collections.IEnumerator>(this, "GetObjectEnumerator");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElementCollection, global::System.Collections.IEnumerator>(this, "GetObjectEnumerator");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.ToString()</summary>
@@ -478,15 +478,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string> del;
-                del = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del);
+                FakesDelegates.Func<string> enterDelegate;
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate);
             }
 
-            var r0 = ToString01;
-            if ((r0 != null))
+            var handler = ToString01;
+            if ((handler != null))
             {
-                return r0();
+                return handler();
             }
 
             // With no delegate and CallBase false, even ToString goes to InstanceBehavior, so a
@@ -496,8 +496,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.ToString();
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            return r1.Result<StubControlElementCollection, string>(this, "ToString");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElementCollection, string>(this, "ToString");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.IndexOf(ControlElement item)</summary>
@@ -506,15 +506,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> del;
-                del = this.IndexOf;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement, int> enterDelegate;
+                enterDelegate = this.IndexOf;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, item);
             }
 
-            var r0 = IndexOfControlElement;
-            if ((r0 != null))
+            var handler = IndexOfControlElement;
+            if ((handler != null))
             {
-                return r0(item);
+                return handler(item);
             }
 
             if (this.___callBase)
@@ -522,8 +522,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.IndexOf(item);
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            return r1.Result<StubControlElementCollection, int>(this, "IndexOf");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubControlElementCollection, int>(this, "IndexOf");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.Insert(Int32 index, ControlElement item)</summary>
@@ -532,15 +532,15 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> del;
-                del = this.Insert;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, item);
+                FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> enterDelegate;
+                enterDelegate = this.Insert;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, index, item);
             }
 
-            var r0 = InsertInt32ControlElement;
-            if ((r0 != null))
+            var handler = InsertInt32ControlElement;
+            if ((handler != null))
             {
-                r0(index, item);
+                handler(index, item);
                 return;
             }
 
@@ -550,8 +550,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            r1.VoidResult<StubControlElementCollection>(this, "Insert");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubControlElementCollection>(this, "Insert");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.ValidateArgs(ControlElement item)</summary>
@@ -562,17 +562,17 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> del;
-                del = this.ValidateArgs;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, item);
+                FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElement> enterDelegate;
+                enterDelegate = this.ValidateArgs;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, item);
             }
 
             // If this delegate returns normally, it replaces base.ValidateArgs entirely for this
             // call.
-            var r0 = ValidateArgsControlElement;
-            if ((r0 != null))
+            var handler = ValidateArgsControlElement;
+            if ((handler != null))
             {
-                r0(item);
+                handler(item);
                 return;
             }
 
@@ -582,8 +582,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            r1.VoidResult<StubControlElementCollection>(this, "ValidateArgs");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubControlElementCollection>(this, "ValidateArgs");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.OnCollectionChanged(CollectionChangeEventArgs e)</summary>
@@ -592,17 +592,17 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::System.ComponentModel.CollectionChangeEventArgs> del;
-                del = this.OnCollectionChanged;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, e);
+                FakesDelegates.Action<global::System.ComponentModel.CollectionChangeEventArgs> enterDelegate;
+                enterDelegate = this.OnCollectionChanged;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, e);
             }
 
             // With a delegate set, or CallBase false, base.OnCollectionChanged is never reached.
             // Whatever the base does on a change is skipped.
-            var r0 = OnCollectionChangedCollectionChangeEventArgs;
-            if ((r0 != null))
+            var handler = OnCollectionChangedCollectionChangeEventArgs;
+            if ((handler != null))
             {
-                r0(e);
+                handler(e);
                 return;
             }
 
@@ -612,8 +612,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            r1.VoidResult<StubControlElementCollection>(this, "OnCollectionChanged");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubControlElementCollection>(this, "OnCollectionChanged");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.RemoveAt(Int32 index)</summary>
@@ -622,17 +622,17 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<int> del;
-                del = this.RemoveAt;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
+                FakesDelegates.Action<int> enterDelegate;
+                enterDelegate = this.RemoveAt;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, index);
             }
 
             // The index is not range-checked here; negative or oversized values reach the delegate
             // or behaviour unchanged.
-            var r0 = RemoveAtInt32;
-            if ((r0 != null))
+            var handler = RemoveAtInt32;
+            if ((handler != null))
             {
-                r0(index);
+                handler(index);
                 return;
             }
 
@@ -642,8 +642,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return;
             }
 
-            var r1 = ((IStub)this).InstanceBehavior;
-            r1.VoidResult<StubControlElementCollection>(this, "RemoveAt");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubControlElementCollection>(this, "RemoveAt");
         }
 
         /// <summary>Sets the stub of ControlElementCollection.get_Item(Int32 index)</summary>
@@ -654,17 +654,17 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement> del;
+                    FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement> enterDelegate;
                     // Indexers are bound like properties: the element type comes first, then the
                     // index parameter type, and true selects the getter.
-                    del = (FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", true, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index);
+                    enterDelegate = (FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", true, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, index);
                 }
 
-                var r0 = ItemGetInt32;
-                if ((r0 != null))
+                var handler = ItemGetInt32;
+                if ((handler != null))
                 {
-                    return r0(index);
+                    return handler(index);
                 }
 
                 if (this.___callBase)
@@ -672,9 +672,9 @@ namespace NationalInstruments.Restricted.Fakes
                     return base[index];
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // get_Item is the accessor name of the indexer as the behaviour sees it.
-                return r1.Result<StubControlElementCollection, global::NationalInstruments.Restricted.ControlElement>(this, "get_Item");
+                return behavior.Result<StubControlElementCollection, global::NationalInstruments.Restricted.ControlElement>(this, "get_Item");
             }
 
             set
@@ -682,19 +682,19 @@ namespace NationalInstruments.Restricted.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> del;
+                    FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement> enterDelegate;
                     // false selects the setter. The type list keeps the same order as the getter
                     // binding.
-                    del = (FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", false, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
+                    enterDelegate = (FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>)StubRuntime.BindIndexer(typeof(FakesDelegates.Action<int, global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElementCollection), "Item", false, typeof(global::NationalInstruments.Restricted.ControlElement), typeof(int));
                     // The observer receives index then value, matching the setter delegate's
                     // parameter order.
-                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), del, index, value);
+                    observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElementCollection), enterDelegate, index, value);
                 }
 
-                var r0 = ItemSetInt32ControlElement;
-                if ((r0 != null))
+                var handler = ItemSetInt32ControlElement;
+                if ((handler != null))
                 {
-                    r0(index, value);
+                    handler(index, value);
                     return;
                 }
 
@@ -704,10 +704,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return;
                 }
 
-                var r1 = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // set_Item is distinct from get_Item, so a behaviour treats the two indexer
                 // accessors as separate members.
-                r1.VoidResult<StubControlElementCollection>(this, "set_Item");
+                behavior.VoidResult<StubControlElementCollection>(this, "set_Item");
             }
         }
     }

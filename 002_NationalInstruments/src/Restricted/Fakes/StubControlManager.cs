@@ -32,15 +32,15 @@ namespace NationalInstruments.Restricted.Fakes
             // Reads through the IStub interface, so when no instance behavior was assigned, the
             // current shared behavior supplies the value.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color _v;
+            global::System.Drawing.Color value;
             // Attaches only when both delegates are null, CallBase is false, and the behavior
             // yields a value. If a test has set either delegate, or turned CallBase on, its own
             // handling is left untouched. The explicit object casts make both checks plain
             // reference comparisons.
-            if ((object)(BackColorGet) == null && (object)(BackColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out _v)) {
+            if ((object)(BackColorGet) == null && (object)(BackColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
                 // The holder starts with the color the behavior supplied. The getter and setter
                 // below share this one holder.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(_v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
                 // Once both delegates are assigned, the null checks above fail on every later
                 // access, so the holder is created at most once per instance. Clearing both
                 // delegates lets a later access attach a fresh holder.
@@ -67,13 +67,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToBorder()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            NationalInstruments.UI.Border _v;
+            NationalInstruments.UI.Border value;
             // Assigning BorderGet alone blocks attachment. Sets then skip the holder and go to
             // CallBase or the behavior instead.
-            if ((object)(BorderGet) == null && (object)(BorderSetBorder) == null && !___callBase && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out _v)) {
+            if ((object)(BorderGet) == null && (object)(BorderSetBorder) == null && !___callBase && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out value)) {
                 // Seeded with whatever Border value the behavior returned, including null, which
                 // the holder keeps as the stored value.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(_v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(value);
                 BorderGet = holder.GetGetter();
                 BorderSetBorder = holder.GetSetter();
             }
@@ -93,13 +93,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToBounds()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Rectangle _v;
+            global::System.Drawing.Rectangle value;
             // Turning CallBase on after this has attached does not restore base behavior for
             // Bounds. The delegates are now non-null, and the accessors check them before
             // CallBase.
-            if ((object)(BoundsGet) == null && (object)(BoundsSetRectangle) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out _v)) {
+            if ((object)(BoundsGet) == null && (object)(BoundsSetRectangle) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out value)) {
                 // Rectangle is a struct, so the holder keeps its own copy of the seeded value.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(_v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
                 // Each get returns a copy. Changing Width on a value read from Bounds leaves the
                 // stored rectangle unchanged. Only assigning the property updates it, for example
                 // setting new Rectangle(0, 0, 100, 50) and then reading back a width of 100.
@@ -135,11 +135,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToCanShowFocus()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool _v;
+            bool value;
             // A bool value from the behavior is enough to attach. After that, both true and false
             // are stored and read back as set.
-            if ((object)(CanShowFocusGet) == null && (object)(CanShowFocusSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out _v)) {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_v);
+            if ((object)(CanShowFocusGet) == null && (object)(CanShowFocusSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 // The getter and setter come from the same holder. Setting false and then reading
                 // CanShowFocus gives false, not the behavior's value.
                 CanShowFocusGet = holder.GetGetter();
@@ -193,13 +193,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToFont()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Font _v;
+            global::System.Drawing.Font value;
             // Assigning only FontSetFont blocks attachment. Gets then fall back to CallBase or to
             // the behavior on every call.
-            if ((object)(FontGet) == null && (object)(FontSetFont) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Font>(this, out _v)) {
+            if ((object)(FontGet) == null && (object)(FontSetFont) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Font>(this, out value)) {
                 // Font is a reference type, so the holder keeps the reference returned by the
                 // behavior, and a get returns that same object.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(_v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
                 // After this line, the FontGet and FontSetFont fields that tests can read are the
                 // holder's delegates, not null.
                 FontGet = holder.GetGetter();
@@ -221,11 +221,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToForeColor()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            global::System.Drawing.Color _v;
+            global::System.Drawing.Color value;
             // The attach condition is checked on every ForeColor access. It returns early once
             // either delegate is present.
-            if ((object)(ForeColorGet) == null && (object)(ForeColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out _v)) {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(_v);
+            if ((object)(ForeColorGet) == null && (object)(ForeColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
                 // The holder stores a Color copy. Setting ForeColor to Blue and then reading it
                 // returns Blue until the next set.
                 ForeColorGet = holder.GetGetter();
@@ -338,13 +338,13 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToTag()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            object _v;
+            object value;
             // The behavior is asked for an object value. A true result seeds the holder even when
             // the value returned is null.
-            if ((object)(TagGet) == null && (object)(TagSetObject) == null && !___callBase && behavior.TryGetValue<object>(this, out _v)) {
+            if ((object)(TagGet) == null && (object)(TagSetObject) == null && !___callBase && behavior.TryGetValue<object>(this, out value)) {
                 // Tag is typed as object, so the holder keeps the reference as given and returns
                 // that same reference.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(_v);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(value);
                 TagGet = holder.GetGetter();
                 TagSetObject = holder.GetSetter();
             }
@@ -365,11 +365,11 @@ namespace NationalInstruments.Restricted.Fakes
         public void AttachBackingFieldToVisible()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool _v;
+            bool value;
             // The attach condition is checked on every get and set. With CallBase false and both
             // delegates null, the first access decides whether Visible acts as a stored field.
-            if ((object)(VisibleGet) == null && (object)(VisibleSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out _v)) {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(_v);
+            if ((object)(VisibleGet) == null && (object)(VisibleSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 // After this line, Visible keeps its own value. Setting true and then false leaves
                 // false as the value read back.
                 VisibleGet = holder.GetGetter();

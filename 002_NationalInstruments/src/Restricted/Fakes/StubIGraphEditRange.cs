@@ -38,11 +38,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // Reading the field into a local once means a delegate cleared by another thread
                 // between the null test and the call cannot cause a null invocation.
-                var del = this.EditRangeDataGet;
-                if (del != null)
+                var handler = this.EditRangeDataGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 // With no delegate set, the behavior's result is returned; the name string must
                 // match the interface getter exactly, since the behavior looks up the member by
@@ -69,11 +69,11 @@ namespace NationalInstruments.Restricted.Fakes
                 args[4] = index;
                 observer.Enter(typeof(global::NationalInstruments.Restricted.IGraphEditRange), action, args);
             }
-            var del = this.UpdateRangeStringDoubleEditRangeValueXYAxisTypeInt32;
-            if (del != null)
+            var handler = this.UpdateRangeStringDoubleEditRangeValueXYAxisTypeInt32;
+            if (handler != null)
             {
                 // Just call the delegate
-                del(newLabel, oldValue, editRangeValue, axisType, index);
+                handler(newLabel, oldValue, editRangeValue, axisType, index);
                 // Return here so that a set delegate fully replaces the default behavior; falling
                 // through would also run VoidResult, which may throw for an unconfigured stub.
                 return;

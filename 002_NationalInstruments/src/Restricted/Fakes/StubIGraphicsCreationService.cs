@@ -31,11 +31,11 @@ namespace NationalInstruments.Restricted.Fakes
             // The public field shares the method's name; this.CreateGraphics here reads the field,
             // because the interface method is implemented explicitly and cannot be reached through
             // this without a cast.
-            var del = this.CreateGraphics;
-            if (del != null)
+            var handler = this.CreateGraphics;
+            if (handler != null)
             {
                 // Call the delegate
-                return del();
+                return handler();
             }
             // Whatever Graphics the behavior yields is returned unchanged; this stub never creates
             // or disposes one itself.

@@ -87,11 +87,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // A test sets ModifierKeysGet to simulate held keys; Keys is a flags value, so a
                 // combination such as Control and Shift is returned as one value.
-                var del = this.ModifierKeysGet;
-                if (del != null)
+                var handler = this.ModifierKeysGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 // Without a delegate the behavior supplies the Keys value, which for a default
                 // behavior may be Keys.None.

@@ -34,11 +34,11 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // A set delegate answers every descriptor, including null; the stub itself never
             // checks the argument.
-            var del = this.GetLegendItemSourceVirtualProxyDescriptor;
-            if (del != null)
+            var handler = this.GetLegendItemSourceVirtualProxyDescriptor;
+            if (handler != null)
             {
                 // Call the delegate
-                return del(descriptor);
+                return handler(descriptor);
             }
             // When no delegate is set, the returned source comes from the behavior, which may be
             // null rather than a found item.
@@ -57,11 +57,11 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // The array the delegate returns is passed back as is, so callers get the delegate's
             // own instance, not a copy.
-            var del = this.GetLegendItemSources;
-            if (del != null)
+            var handler = this.GetLegendItemSources;
+            if (handler != null)
             {
                 // Call the delegate
-                return del();
+                return handler();
             }
             // The default behavior may give null or an empty array here, and callers see it
             // unchanged.
@@ -78,11 +78,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // separate, so a test that needs a round trip must set both to agree.
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ILegendItemSourceProvider), new FakesDelegates.Func<global::NationalInstruments.UI.ILegendItemSource, global::NationalInstruments.Restricted.VirtualProxyDescriptor>(((global::NationalInstruments.Restricted.ILegendItemSourceProvider)this).GetVirtualProxyDescriptor), source);
             }
-            var del = this.GetVirtualProxyDescriptorILegendItemSource;
-            if (del != null)
+            var handler = this.GetVirtualProxyDescriptorILegendItemSource;
+            if (handler != null)
             {
                 // Call the delegate
-                return del(source);
+                return handler(source);
             }
             // The behavior result is used only when GetVirtualProxyDescriptorILegendItemSource is
             // unset.

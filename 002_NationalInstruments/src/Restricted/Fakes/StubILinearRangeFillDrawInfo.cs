@@ -50,11 +50,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // Rectangle is a value type, so an unset delegate falls back to the behavior,
                 // which for a default behavior may be an empty rectangle with zero size.
-                var del = this.BoundsGet;
-                if (del != null)
+                var handler = this.BoundsGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 // The string names the getter as get_Bounds, which is how the behavior keys
                 // property reads.
@@ -76,11 +76,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ILinearRangeFillDrawInfo), func);
                 }
                 // A test that sets ContextGet controls the exact object drawing code receives.
-                var del = this.ContextGet;
-                if (del != null)
+                var handler = this.ContextGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubILinearRangeFillDrawInfo, object>(this, "NationalInstruments.Restricted.ILinearRangeFillDrawInfo.get_Context");
@@ -101,11 +101,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // GraphicsGet can hand back a Graphics from a test bitmap so drawing code runs
                 // without a window.
-                var del = this.GraphicsGet;
-                if (del != null)
+                var handler = this.GraphicsGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubILinearRangeFillDrawInfo, global::System.Drawing.Graphics>(this, "NationalInstruments.Restricted.ILinearRangeFillDrawInfo.get_Graphics");
@@ -126,11 +126,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // A test sets InvertedGet to check both directions of the fill without changing
                 // any other property.
-                var del = this.InvertedGet;
-                if (del != null)
+                var handler = this.InvertedGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubILinearRangeFillDrawInfo, bool>(this, "NationalInstruments.Restricted.ILinearRangeFillDrawInfo.get_Inverted");
@@ -148,11 +148,11 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // The delegate converts a double to a float, so a test can give a simple rule; for
             // example value => (float)(value * 10) maps 2.5 to 25.
-            var del = this.MapDouble;
-            if (del != null)
+            var handler = this.MapDouble;
+            if (handler != null)
             {
                 // Call the delegate
-                return del(value);
+                return handler(value);
             }
             // Without MapDouble the behavior supplies the float, so every input may map to the
             // same value, such as zero under a default behavior.
@@ -173,11 +173,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ILinearRangeFillDrawInfo), func);
                 }
                 // PositionGet lets a test choose which scale side the fill is drawn against.
-                var del = this.PositionGet;
-                if (del != null)
+                var handler = this.PositionGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubILinearRangeFillDrawInfo, global::NationalInstruments.UI.NumericScalePosition>(this, "NationalInstruments.Restricted.ILinearRangeFillDrawInfo.get_Position");
@@ -198,11 +198,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // The delegate may return a shared fill object; the stub does not copy it, so
                 // changes made by drawing code are seen by the test.
-                var del = this.RangeFillGet;
-                if (del != null)
+                var handler = this.RangeFillGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubILinearRangeFillDrawInfo, global::NationalInstruments.UI.ScaleRangeFill>(this, "NationalInstruments.Restricted.ILinearRangeFillDrawInfo.get_RangeFill");
@@ -223,11 +223,11 @@ namespace NationalInstruments.Restricted.Fakes
                 }
                 // Both rectangle getters share one type; setting BoundsGet does not change what
                 // ScaleBounds returns.
-                var del = this.ScaleBoundsGet;
-                if (del != null)
+                var handler = this.ScaleBoundsGet;
+                if (handler != null)
                 {
                     // Call the delegate
-                    return del();
+                    return handler();
                 }
                 // The behavior is keyed by get_ScaleBounds, separate from get_Bounds, so each
                 // default can be set on its own.

@@ -51,8 +51,8 @@ public StubINotifyContextChanged()
 			{
 				// The observer receives a delegate to the interface method, not the user-assigned
 				// field of the same name.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::NationalInstruments.Restricted.INotifyContextChanged)this).Disable);
-				observer.Enter(typeof(global::NationalInstruments.Restricted.INotifyContextChanged), act);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::NationalInstruments.Restricted.INotifyContextChanged)this).Disable);
+				observer.Enter(typeof(global::NationalInstruments.Restricted.INotifyContextChanged), enterDelegate);
 			}
 			// Reading the field once into a local keeps the null check and the call on the same
 			// delegate.
@@ -77,8 +77,8 @@ public StubINotifyContextChanged()
 			if (observer != null)
 			{
 				// Bound through the interface cast for the same reason as in Disable.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::NationalInstruments.Restricted.INotifyContextChanged)this).Enable);
-				observer.Enter(typeof(global::NationalInstruments.Restricted.INotifyContextChanged), act);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::NationalInstruments.Restricted.INotifyContextChanged)this).Enable);
+				observer.Enter(typeof(global::NationalInstruments.Restricted.INotifyContextChanged), enterDelegate);
 			}
 			var func = this.Enable;
 			if (func != null)

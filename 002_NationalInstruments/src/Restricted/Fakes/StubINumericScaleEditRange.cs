@@ -54,10 +54,10 @@ public StubINumericScaleEditRange()
 			var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 			if (observer != null)
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double, EditRangeValue> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double, EditRangeValue>(((global::NationalInstruments.Restricted.INumericScaleEditRange)this).UpdateRange);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double, EditRangeValue> enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double, EditRangeValue>(((global::NationalInstruments.Restricted.INumericScaleEditRange)this).UpdateRange);
 				// Arguments go to the observer in declaration order: newLabel, oldValue,
 				// editRangeValue.
-				observer.Enter(typeof(global::NationalInstruments.Restricted.INumericScaleEditRange), act, newLabel, oldValue, editRangeValue);
+				observer.Enter(typeof(global::NationalInstruments.Restricted.INumericScaleEditRange), enterDelegate, newLabel, oldValue, editRangeValue);
 			}
 			// Once UpdateRangeStringDoubleEditRangeValue is set, the behavior is never consulted
 			// for this call.

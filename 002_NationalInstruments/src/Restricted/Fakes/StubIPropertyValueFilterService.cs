@@ -27,8 +27,8 @@ public StubIPropertyValueFilterService()
 			if (observer != null)
 			{
 				// The propertyValue argument, null included, is passed along as given.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> act = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(((global::NationalInstruments.Restricted.IPropertyValueFilterService)this).ShouldFilterPropertyValue);
-				observer.Enter(typeof(global::NationalInstruments.Restricted.IPropertyValueFilterService), act, propertyValue);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(((global::NationalInstruments.Restricted.IPropertyValueFilterService)this).ShouldFilterPropertyValue);
+				observer.Enter(typeof(global::NationalInstruments.Restricted.IPropertyValueFilterService), enterDelegate, propertyValue);
 			}
 			var func = this.ShouldFilterPropertyValueObject;
 			// A set delegate alone decides whether the value is filtered.

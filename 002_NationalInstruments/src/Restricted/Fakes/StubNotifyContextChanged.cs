@@ -74,18 +74,18 @@ namespace NationalInstruments.Restricted.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
                 // Passes this method as a delegate so the observer can tell which member was
                 // entered.
-                f = this.Dispose;
-                observer.Enter(typeof(global::NationalInstruments.Restricted.NotifyContextChanged), f, disposing);
+                enterDelegate = this.Dispose;
+                observer.Enter(typeof(global::NationalInstruments.Restricted.NotifyContextChanged), enterDelegate, disposing);
             }
             // A test-supplied delegate takes priority over CallBase; returning here means the base
             // Dispose never runs.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d = this.DisposeBoolean;
-            if ((d != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
-                d(disposing);
+                handler(disposing);
                 return;
             }
             // Reached only when no delegate is set.

@@ -478,12 +478,12 @@ namespace NationalInstruments.Restricted.Fakes {
             }
             // The field is copied to a local before the null test. A delegate cleared on another
             // thread between the test and the call cannot then cause a NullReferenceException.
-            FakesDelegates.Action<Double[,], DataOrientation> h = this.PlotXAppendMultipleDoubleMdArray2DataOrientation;
+            FakesDelegates.Action<Double[,], DataOrientation> handler = this.PlotXAppendMultipleDoubleMdArray2DataOrientation;
             // A set delegate short-circuits everything after it. For example, with this delegate
             // assigned and CallBase true, a call to PlotXAppendMultiple(data, orientation) runs
             // only the delegate and the base method never sees the data.
-            if ((h != null)) {
-                h(xData, orientation);
+            if ((handler != null)) {
+                handler(xData, orientation);
                 return;
             }
             // Reached only when no delegate is set for this overload.
@@ -510,9 +510,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // increment.
                 FakesDelegates.Action<Double[,], DataOrientation, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double>(this.PlotXAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double> h = this.PlotXAppendMultipleDoubleMdArray2DataOrientationDouble;
-            if ((h != null)) {
-                h(xData, orientation, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double> handler = this.PlotXAppendMultipleDoubleMdArray2DataOrientationDouble;
+            if ((handler != null)) {
+                handler(xData, orientation, increment);
                 return;
             }
             // Reached only when the three-argument delegate is null, regardless of whether the
@@ -538,9 +538,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The observer gets four arguments: xData, orientation, increment, precisionMode.
                 FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode>(this.PlotXAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation, increment, precisionMode);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> h = this.PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpanPlotDateTimePrecisionMode;
-            if ((h != null)) {
-                h(xData, orientation, increment, precisionMode);
+            FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> handler = this.PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpanPlotDateTimePrecisionMode;
+            if ((handler != null)) {
+                handler(xData, orientation, increment, precisionMode);
                 return;
             }
             // The base method receives the TimeSpan and precision mode unchanged.
@@ -564,9 +564,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // orientation.
                 FakesDelegates.Action<Double[,], DataOrientation> observedAction = new FakesDelegates.Action<Double[,], DataOrientation>(this.PlotXMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation);
             }
-            FakesDelegates.Action<Double[,], DataOrientation> h = this.PlotXMultipleDoubleMdArray2DataOrientation;
-            if ((h != null)) {
-                h(xData, orientation);
+            FakesDelegates.Action<Double[,], DataOrientation> handler = this.PlotXMultipleDoubleMdArray2DataOrientation;
+            if ((handler != null)) {
+                handler(xData, orientation);
                 return;
             }
             if (this.___callBase) {
@@ -591,9 +591,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // increment.
                 FakesDelegates.Action<Double[,], DataOrientation, Double, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double, Double>(this.PlotXMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation, start, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> h = this.PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble;
-            if ((h != null)) {
-                h(xData, orientation, start, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> handler = this.PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble;
+            if ((handler != null)) {
+                handler(xData, orientation, start, increment);
                 return;
             }
             if (this.___callBase) {
@@ -615,9 +615,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // precisionMode.
                 FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode>(this.PlotXMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation, start, increment, precisionMode);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> h = this.PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpanPlotDateTimePrecisionMode;
-            if ((h != null)) {
-                h(xData, orientation, start, increment, precisionMode);
+            FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> handler = this.PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpanPlotDateTimePrecisionMode;
+            if ((handler != null)) {
+                handler(xData, orientation, start, increment, precisionMode);
                 return;
             }
             if (this.___callBase) {
@@ -641,9 +641,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // and orientation.
                 FakesDelegates.Action<Double[,], DataOrientation> observedAction = new FakesDelegates.Action<Double[,], DataOrientation>(this.PlotYAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation);
             }
-            FakesDelegates.Action<Double[,], DataOrientation> h = this.PlotYAppendMultipleDoubleMdArray2DataOrientation;
-            if ((h != null)) {
-                h(yData, orientation);
+            FakesDelegates.Action<Double[,], DataOrientation> handler = this.PlotYAppendMultipleDoubleMdArray2DataOrientation;
+            if ((handler != null)) {
+                handler(yData, orientation);
                 return;
             }
             if (this.___callBase) {
@@ -663,9 +663,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double>(this.PlotYAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double> h = this.PlotYAppendMultipleDoubleMdArray2DataOrientationDouble;
-            if ((h != null)) {
-                h(yData, orientation, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double> handler = this.PlotYAppendMultipleDoubleMdArray2DataOrientationDouble;
+            if ((handler != null)) {
+                handler(yData, orientation, increment);
                 return;
             }
             if (this.___callBase) {
@@ -685,9 +685,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode>(this.PlotYAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation, increment, precisionMode);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> h = this.PlotYAppendMultipleDoubleMdArray2DataOrientationTimeSpanPlotDateTimePrecisionMode;
-            if ((h != null)) {
-                h(yData, orientation, increment, precisionMode);
+            FakesDelegates.Action<Double[,], DataOrientation, TimeSpan, PlotDateTimePrecisionMode> handler = this.PlotYAppendMultipleDoubleMdArray2DataOrientationTimeSpanPlotDateTimePrecisionMode;
+            if ((handler != null)) {
+                handler(yData, orientation, increment, precisionMode);
                 return;
             }
             if (this.___callBase) {
@@ -707,9 +707,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation> observedAction = new FakesDelegates.Action<Double[,], DataOrientation>(this.PlotYMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation);
             }
-            FakesDelegates.Action<Double[,], DataOrientation> h = this.PlotYMultipleDoubleMdArray2DataOrientation;
-            if ((h != null)) {
-                h(yData, orientation);
+            FakesDelegates.Action<Double[,], DataOrientation> handler = this.PlotYMultipleDoubleMdArray2DataOrientation;
+            if ((handler != null)) {
+                handler(yData, orientation);
                 return;
             }
             if (this.___callBase) {
@@ -730,9 +730,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation, Double, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double, Double>(this.PlotYMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation, start, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> h = this.PlotYMultipleDoubleMdArray2DataOrientationDoubleDouble;
-            if ((h != null)) {
-                h(yData, orientation, start, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> handler = this.PlotYMultipleDoubleMdArray2DataOrientationDoubleDouble;
+            if ((handler != null)) {
+                handler(yData, orientation, start, increment);
                 return;
             }
             if (this.___callBase) {
@@ -752,9 +752,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode>(this.PlotYMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation, start, increment, precisionMode);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> h = this.PlotYMultipleDoubleMdArray2DataOrientationDateTimeTimeSpanPlotDateTimePrecisionMode;
-            if ((h != null)) {
-                h(yData, orientation, start, increment, precisionMode);
+            FakesDelegates.Action<Double[,], DataOrientation, DateTime, TimeSpan, PlotDateTimePrecisionMode> handler = this.PlotYMultipleDoubleMdArray2DataOrientationDateTimeTimeSpanPlotDateTimePrecisionMode;
+            if ((handler != null)) {
+                handler(yData, orientation, start, increment, precisionMode);
                 return;
             }
             if (this.___callBase) {
@@ -1043,7 +1043,7 @@ namespace NationalInstruments.Restricted.Fakes {
         /// </summary>
         public override Color BackColor {
             get {
-                // Must run before h is read below. Otherwise the first get would miss a newly
+                // Must run before handler is read below. Otherwise the first get would miss a newly
                 // attached holder and go to CallBase or the behavior.
                 this.AttachBackingFieldToBackColor();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
@@ -1053,9 +1053,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     // through this override.
                     FakesDelegates.Func<Color> observedPropertyGetter = ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlManager), "BackColor", true, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Color> h = this.BackColorGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Color> handler = this.BackColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // Reached only if no getter delegate exists even after the attach attempt.
                 if (this.___callBase) {
@@ -1076,9 +1076,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     // false, and the observer gets the assigned value as its argument.
                     FakesDelegates.Action<Color> observedPropertyGetter = ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlManager), "BackColor", false, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Color> h = this.BackColorSetColor;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Color> handler = this.BackColorSetColor;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 // Reached only if no setter delegate exists. A getter delegate set on its own does
@@ -1107,9 +1107,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     // and the observer is entered with that type.
                     FakesDelegates.Func<ControlElementCollection> observedPropertyGetter = ((FakesDelegates.Func<ControlElementCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<ControlElementCollection> h = this.ChildrenGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<ControlElementCollection> handler = this.ChildrenGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Children;
@@ -1129,9 +1129,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.AlwaysDrawGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.AlwaysDrawGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.AlwaysDraw;
@@ -1151,9 +1151,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.ClipDrawingBoundsGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.ClipDrawingBoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.ClipDrawingBounds;
@@ -1173,9 +1173,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.DesignModeGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.DesignModeGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.DesignMode;
@@ -1197,9 +1197,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Rectangle> observedPropertyGetter = ((FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Rectangle> h = this.BoundsGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Rectangle> handler = this.BoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Bounds;
@@ -1216,9 +1216,9 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The setter is bound with false. The observer receives the new Rectangle.
                     FakesDelegates.Action<Rectangle> observedPropertyGetter = ((FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Rectangle> h = this.BoundsSetRectangle;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Rectangle> handler = this.BoundsSetRectangle;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1240,9 +1240,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<object> observedPropertyGetter = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(GraphManager), "PlotAreaManager", true, typeof(object)))); observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<object> h = this.PlotAreaManagerGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<object> handler = this.PlotAreaManagerGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.PlotAreaManager;
@@ -1263,9 +1263,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 // WaveformGraphManager.
                 FakesDelegates.Action<Double[,], DataOrientation, Double, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double, Double>(this.BindingPlotXAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, xData, orientation, start, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> h = this.BindingPlotXAppendMultipleDoubleMdArray2DataOrientationDoubleDouble;
-            if ((h != null)) {
-                h(xData, orientation, start, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> handler = this.BindingPlotXAppendMultipleDoubleMdArray2DataOrientationDoubleDouble;
+            if ((handler != null)) {
+                handler(xData, orientation, start, increment);
                 return;
             }
             if (this.___callBase) {
@@ -1287,9 +1287,9 @@ namespace NationalInstruments.Restricted.Fakes {
             if ((observer != null)) {
                 FakesDelegates.Action<Double[,], DataOrientation, Double, Double> observedAction = new FakesDelegates.Action<Double[,], DataOrientation, Double, Double>(this.BindingPlotYAppendMultiple); observer.Enter(typeof(WaveformGraphManager), observedAction, yData, orientation, start, increment);
             }
-            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> h = this.BindingPlotYAppendMultipleDoubleMdArray2DataOrientationDoubleDouble;
-            if ((h != null)) {
-                h(yData, orientation, start, increment);
+            FakesDelegates.Action<Double[,], DataOrientation, Double, Double> handler = this.BindingPlotYAppendMultipleDoubleMdArray2DataOrientationDoubleDouble;
+            if ((handler != null)) {
+                handler(yData, orientation, start, increment);
                 return;
             }
             if (this.___callBase) {
@@ -1310,9 +1310,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Rectangle> observedPropertyGetter = ((FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Rectangle> h = this.InnerBoundsGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Rectangle> handler = this.InnerBoundsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.InnerBounds;
@@ -1333,9 +1333,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Rectangle> observedPropertyGetter = ((FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Rectangle> h = this.InnerBoundsExternalGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Rectangle> handler = this.InnerBoundsExternalGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.InnerBoundsExternal;
@@ -1350,9 +1350,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<Rectangle> observedPropertyGetter = ((FakesDelegates.Action<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Rectangle> h = this.InnerBoundsExternalSetRectangle;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Rectangle> handler = this.InnerBoundsExternalSetRectangle;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1374,9 +1374,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.IsDirtyGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.IsDirtyGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.IsDirty;
@@ -1397,9 +1397,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<ControlBroker> observedPropertyGetter = ((FakesDelegates.Func<ControlBroker>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<ControlBroker> h = this.OwnerGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<ControlBroker> handler = this.OwnerGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Owner;
@@ -1418,9 +1418,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<ControlElement> observedPropertyGetter = ((FakesDelegates.Func<ControlElement>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<ControlElement> h = this.ParentGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<ControlElement> handler = this.ParentGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Parent;
@@ -1440,9 +1440,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Font> observedPropertyGetter = ((FakesDelegates.Func<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ControlManager), "Font", true, typeof(global::System.Drawing.Font)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Font> h = this.FontGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Font> handler = this.FontGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Font;
@@ -1458,9 +1458,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<Font> observedPropertyGetter = ((FakesDelegates.Action<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ControlManager), "Font", false, typeof(global::System.Drawing.Font)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Font> h = this.FontSetFont;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Font> handler = this.FontSetFont;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1483,9 +1483,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Border> observedPropertyGetter = ((FakesDelegates.Func<Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Border> h = this.BorderGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Border> handler = this.BorderGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Border;
@@ -1499,9 +1499,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<Border> observedPropertyGetter = ((FakesDelegates.Action<Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Border> h = this.BorderSetBorder;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Border> handler = this.BorderSetBorder;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1524,9 +1524,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.CanShowFocusGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.CanShowFocusGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.CanShowFocus;
@@ -1540,9 +1540,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> observedPropertyGetter = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<bool> h = this.CanShowFocusSetBoolean;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<bool> handler = this.CanShowFocusSetBoolean;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1564,9 +1564,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Color> observedPropertyGetter = ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Color> h = this.ForeColorGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Color> handler = this.ForeColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.ForeColor;
@@ -1580,9 +1580,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<Color> observedPropertyGetter = ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Color> h = this.ForeColorSetColor;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Color> handler = this.ForeColorSetColor;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1605,9 +1605,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<Color> observedPropertyGetter = ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(GraphManager), "PlotAreaColor", true, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), observedPropertyGetter);
                 }
-                FakesDelegates.Func<Color> h = this.PlotAreaColorGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Color> handler = this.PlotAreaColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.PlotAreaColor;
@@ -1621,9 +1621,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<Color> observedPropertyGetter = ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(GraphManager), "PlotAreaColor", false, typeof(global::System.Drawing.Color)))); observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<Color> h = this.PlotAreaColorSetColor;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<Color> handler = this.PlotAreaColorSetColor;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1645,9 +1645,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<bool> observedPropertyGetter = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<bool> h = this.VisibleGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Visible;
@@ -1661,9 +1661,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<bool> observedPropertyGetter = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<bool> h = this.VisibleSetBoolean;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -1686,9 +1686,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Func<object> observedPropertyGetter = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter);
                 }
-                FakesDelegates.Func<object> h = this.TagGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<object> handler = this.TagGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Tag;
@@ -1704,9 +1704,9 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     FakesDelegates.Action<object> observedPropertyGetter = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object)))); observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), observedPropertyGetter, value);
                 }
-                FakesDelegates.Action<object> h = this.TagSetObject;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<object> handler = this.TagSetObject;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
