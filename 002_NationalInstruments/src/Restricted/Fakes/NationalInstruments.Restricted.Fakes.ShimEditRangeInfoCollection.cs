@@ -181,8 +181,8 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The delegate already has the new object as its first parameter, so it is
                 // registered as given.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[]> show = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[]> shim = value;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.Restricted.EditRangeInfo[])});
             }
         }
@@ -192,10 +192,10 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfoCollection> show = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfoCollection> shim = value;
                 // Only the parameter type separates this constructor from the array overload
                 // above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection)});
             }
         }
@@ -529,11 +529,11 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> show = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
                 // A static member has no receiver, so no instance is passed and nothing is
                 // uncurried. The single object parameter maps straight onto the method's one
                 // argument, and the assignment affects every caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), "a", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), "a", typeof(void), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -553,8 +553,8 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // The delegate already takes the collection first, so it is registered without
                     // Uncurrify. The null instance argument is what widens it to all objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, int> show = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Add", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, int> shim = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Add", typeof(int), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
             }
@@ -566,8 +566,8 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Only the array parameter type keeps this apart from the collection overload
                     // below.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[]> show = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "AddRange", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[]> shim = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "AddRange", typeof(void), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo[])});
                 }
             }
@@ -579,8 +579,8 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Only the collection parameter type keeps this apart from the array overload
                     // above.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfoCollection> show = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "AddRange", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfoCollection> shim = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "AddRange", typeof(void), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection)});
                 }
             }
@@ -600,10 +600,10 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, bool> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, bool> shim = value;
                     // Typed Contains for all instances. IList callers need
                     // SystemCollectionsIListContainsObject as well.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Contains", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Contains", typeof(bool), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
             }
@@ -613,10 +613,10 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[], int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo[], int> shim = value;
                     // Parameter order in the Type array follows the delegate after the receiver,
                     // array first and then index.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "CopyTo", typeof(void), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo[]),
                                 typeof(int)});
                 }
@@ -648,9 +648,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo, int> shim = value;
                     // Typed IndexOf only; the object-typed IList version is a separate member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "IndexOf", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "IndexOf", typeof(int), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
             }
@@ -660,9 +660,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> shim = value;
                     // Index first, item second, matching the delegate after the receiver.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Insert", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Insert", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
@@ -704,10 +704,10 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> shim = value;
                     // The EditRangeInfo return type separates this from the object-returning
                     // IList.get_Item.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "get_Item", typeof(global::NationalInstruments.Restricted.EditRangeInfo), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "get_Item", typeof(global::NationalInstruments.Restricted.EditRangeInfo), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -717,9 +717,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, global::NationalInstruments.Restricted.EditRangeInfo> shim = value;
                     // Write accessor of the indexer, taking the index then the value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "set_Item", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "set_Item", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
@@ -730,9 +730,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> shim = value;
                     // Reads through an IList reference come here, not to get_Item.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.get_Item", typeof(object), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.get_Item", typeof(object), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -742,9 +742,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> shim = value;
                     // Writes through an IList reference come here, not to set_Item.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.set_Item", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.set_Item", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(object)});
                 }
@@ -755,9 +755,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int> shim = value;
                     // Removal by position; removal by item is a separate member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "RemoveAt", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "RemoveAt", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -767,9 +767,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::NationalInstruments.Restricted.EditRangeInfo> shim = value;
                     // Removal by item; removal by position is a separate member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Remove", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "Remove", typeof(void), new global::System.Type[] {
                                 typeof(global::NationalInstruments.Restricted.EditRangeInfo)});
                 }
             }
@@ -789,9 +789,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::System.Array, int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, global::System.Array, int> shim = value;
                     // Only copies made through an ICollection reference come here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Array),
                                 typeof(int)});
                 }
@@ -802,9 +802,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, int> shim = value;
                     // The int returned is what an IList caller receives from Add.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Add", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Add", typeof(int), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
@@ -814,9 +814,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, bool> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, bool> shim = value;
                     // Object-typed Contains for IList callers.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Contains", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Contains", typeof(bool), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
@@ -826,9 +826,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, int> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.EditRangeInfoCollection, object, int> shim = value;
                     // Object-typed IndexOf for IList callers.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.IndexOf", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.IndexOf", typeof(int), new global::System.Type[] {
                                 typeof(object)});
                 }
             }
@@ -838,9 +838,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, int, object> shim = value;
                     // Object-typed Insert, taking the index then the value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Insert", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Insert", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(object)});
                 }
@@ -851,9 +851,9 @@ namespace NationalInstruments.Restricted.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, object> show = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.EditRangeInfoCollection, object> shim = value;
                     // Object-typed Remove for IList callers.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(show, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Remove", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), null, "System.Collections.IList.Remove", typeof(void), new global::System.Type[] {
                                 typeof(object)});
                 }
             }

@@ -175,7 +175,7 @@ namespace NationalInstruments.Restricted.Fakes
             // only when neither delegate is set, CallBase is false and the behavior can supply a
             // starting value. After that both delegates are non-null, so the check fails on every
             // later call and the behavior is not asked about BackColor again for this instance.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             Color value;
             // If CallBase is true on the first access, nothing is attached. Turning CallBase off
             // later lets the next access attach, and the stored field then starts from whatever
@@ -183,7 +183,7 @@ namespace NationalInstruments.Restricted.Fakes
             if (BackColorGet == null
                 && BackColorSetColor == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 // The getter and setter come from one holder, so a value written through the
                 // setter is the one the getter returns next.
@@ -267,12 +267,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Border uses the same one-time attach as BackColor. Its own pair of delegates is
             // checked, so stubbing BackColor has no effect on it.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             NationalInstruments.UI.Border value;
             if (BorderGet == null
                 && BorderSetBorder == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 var valueHolder = new StubValueHolder<NationalInstruments.UI.Border>(value);
                 BorderGet = valueHolder.GetGetter();
@@ -336,12 +336,12 @@ namespace NationalInstruments.Restricted.Fakes
             // Example: the behavior supplies Rectangle(0, 0, 10, 10) on first access. After Bounds
             // = Rectangle(5, 5, 20, 20), a read returns (5, 5, 20, 20), because the holder keeps
             // the last write.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             Rectangle value;
             if (BoundsGet == null
                 && BoundsSetRectangle == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 var valueHolder = new StubValueHolder<Rectangle>(value);
                 BoundsGet = valueHolder.GetGetter();
@@ -404,12 +404,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // If TryGetValue finds no value, nothing is attached. Every read of CanShowFocus then
             // asks the behavior again.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             bool value;
             if (CanShowFocusGet == null
                 && CanShowFocusSetBoolean == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 // Example: the behavior supplies false, a test sets true, and later reads return
                 // true.
@@ -554,12 +554,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Font uses the same one-time attach. Once attached, the holder returns whatever Font
             // object was last written, and the behavior is not asked again.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             Font value;
             if (FontGet == null
                 && FontSetFont == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 var valueHolder = new StubValueHolder<Font>(value);
                 FontGet = valueHolder.GetGetter();
@@ -620,12 +620,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // ForeColor keeps its own holder, separate from BackColor's. Writing one never changes
             // the other, even though both are Color.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             Color value;
             if (ForeColorGet == null
                 && ForeColorSetColor == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 var valueHolder = new StubValueHolder<Color>(value);
                 ForeColorGet = valueHolder.GetGetter();
@@ -712,12 +712,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // InnerBoundsExternal can be read and written, so it gets a stored field. InnerBounds
             // has none.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             Rectangle value;
             if (InnerBoundsExternalGet == null
                 && InnerBoundsExternalSetRectangle == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 // Example: the behavior supplies Rectangle(2, 2, 6, 6), and writing Rectangle(1,
                 // 1, 8, 8) makes the next read return (1, 1, 8, 8).
@@ -886,12 +886,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Tag is typed object, so the holder accepts any value the behavior or a test
             // supplies, including null.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             object value;
             if (TagGet == null
                 && TagSetObject == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 var valueHolder = new StubValueHolder<object>(value);
                 TagGet = valueHolder.GetGetter();
@@ -953,12 +953,12 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // Visible uses the same one-time attach. After it fires, VisibleGet and
             // VisibleSetBoolean are both non-null, and CallBase no longer reaches base.Visible.
-            var fieldHolder = InstanceBehavior;
+            var behavior = InstanceBehavior;
             bool value;
             if (VisibleGet == null
                 && VisibleSetBoolean == null
                 && !CallBase
-                && fieldHolder.TryGetValue(this, out value))
+                && behavior.TryGetValue(this, out value))
             {
                 // Example: the behavior supplies true, a test sets false, and the next read
                 // returns false.

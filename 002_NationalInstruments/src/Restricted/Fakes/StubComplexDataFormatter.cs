@@ -50,8 +50,8 @@ namespace NationalInstruments.Restricted.Fakes
       // or the base code supplies the result.
       if (observer != null)
       {
-        FakesDelegates.Func<IComplexFormatProvider, ComplexDataFormatter> self = new FakesDelegates.Func<IComplexFormatProvider, ComplexDataFormatter>(this.Clone);
-        observer.Enter(typeof(ComplexDataFormatter), self, cloneProvider);
+        FakesDelegates.Func<IComplexFormatProvider, ComplexDataFormatter> enterDelegate = new FakesDelegates.Func<IComplexFormatProvider, ComplexDataFormatter>(this.Clone);
+        observer.Enter(typeof(ComplexDataFormatter), enterDelegate, cloneProvider);
       }
       // A set delegate wins over CallBase; clear it to reach the base method.
       FakesDelegates.Func<IComplexFormatProvider, ComplexDataFormatter> replacement = this.CloneIComplexFormatProvider;
@@ -68,8 +68,8 @@ namespace NationalInstruments.Restricted.Fakes
       IStubObserver observer = this.InstanceObserver;
       if (observer != null)
       {
-        FakesDelegates.Func<ComplexDouble, string> self = new FakesDelegates.Func<ComplexDouble, string>(this.FormatComplex);
-        observer.Enter(typeof(ComplexDataFormatter), self, data);
+        FakesDelegates.Func<ComplexDouble, string> enterDelegate = new FakesDelegates.Func<ComplexDouble, string>(this.FormatComplex);
+        observer.Enter(typeof(ComplexDataFormatter), enterDelegate, data);
       }
       // Same order as Clone: observer, delegate, base, default behaviour.
       FakesDelegates.Func<ComplexDouble, string> replacement = this.FormatComplexComplexDouble;

@@ -266,10 +266,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.AlwaysDraw;
                 else
                 {
-                    var stub = this.InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     // With no delegate and CallBase off, the value comes from the behavior under
                     // the name get_AlwaysDraw.
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_AlwaysDraw");
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_AlwaysDraw");
                 }
             }
         }
@@ -279,7 +279,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             // This runs at the start of every BackColor read and write. If TryGetValue fails,
             // nothing changes, and the next access tries again.
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Drawing.Color backingValue;
             // Attaching needs all four conditions: no getter delegate, no setter delegate,
@@ -288,7 +288,7 @@ namespace NationalInstruments.Restricted.Fakes
             // to CallBase or the behavior.
             if (null == this.BackColorGet &&
                 null == this.BackColorSetColor &&
-                !this.___callBase && stub.TryGetValue<System.Drawing.Color>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Drawing.Color>(this, out backingValue))
             {
                 // The holder is seeded from the behavior; after this, the behavior is no longer
                 // asked for BackColor.
@@ -304,12 +304,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="Border"/>.</summary>
         public void AttachBackingFieldToBorder()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             NationalInstruments.UI.Border backingValue;
             if (null == this.BorderGet &&
                 null == this.BorderSetBorder &&
-                !this.___callBase && stub.TryGetValue<NationalInstruments.UI.Border>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out backingValue))
             {
                 var holder = new StubValueHolder<NationalInstruments.UI.Border>(backingValue);
                 this.BorderGet = holder.GetGetter();
@@ -320,13 +320,13 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="Bounds"/>.</summary>
         public void AttachBackingFieldToBounds()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Drawing.Rectangle backingValue;
             // The same four conditions as for BackColor decide whether Bounds gets a stored value.
             if (null == this.BoundsGet &&
                 null == this.BoundsSetRectangle &&
-                !this.___callBase && stub.TryGetValue<System.Drawing.Rectangle>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Drawing.Rectangle>(this, out backingValue))
             {
                 // Example: if the behavior seeds Rectangle(0, 0, 100, 50) and a test then sets
                 // Bounds to Rectangle(10, 10, 20, 20), every later read returns (10, 10, 20, 20)
@@ -340,12 +340,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="CanShowFocus"/>.</summary>
         public void AttachBackingFieldToCanShowFocus()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Boolean backingValue;
             if (null == this.CanShowFocusGet &&
                 null == this.CanShowFocusSetBoolean &&
-                !this.___callBase && stub.TryGetValue<System.Boolean>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Boolean>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Boolean>(backingValue);
                 this.CanShowFocusGet = holder.GetGetter();
@@ -356,14 +356,14 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="Font"/>.</summary>
         public void AttachBackingFieldToFont()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             // For Font, a TryGetValue that succeeds with a null value still attaches the holder,
             // and reads then return null until a font is assigned.
             System.Drawing.Font backingValue;
             if (null == this.FontGet &&
                 null == this.FontSetFont &&
-                !this.___callBase && stub.TryGetValue<System.Drawing.Font>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Drawing.Font>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Drawing.Font>(backingValue);
                 this.FontGet = holder.GetGetter();
@@ -374,12 +374,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="ForeColor"/>.</summary>
         public void AttachBackingFieldToForeColor()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Drawing.Color backingValue;
             if (null == this.ForeColorGet &&
                 null == this.ForeColorSetColor &&
-                !this.___callBase && stub.TryGetValue<System.Drawing.Color>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Drawing.Color>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Drawing.Color>(backingValue);
                 this.ForeColorGet = holder.GetGetter();
@@ -390,12 +390,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="InnerBoundsExternal"/>.</summary>
         public void AttachBackingFieldToInnerBoundsExternal()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Drawing.Rectangle backingValue;
             if (null == this.InnerBoundsExternalGet &&
                 null == this.InnerBoundsExternalSetRectangle &&
-                !this.___callBase && stub.TryGetValue<System.Drawing.Rectangle>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Drawing.Rectangle>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Drawing.Rectangle>(backingValue);
                 this.InnerBoundsExternalGet = holder.GetGetter();
@@ -406,14 +406,14 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="Tag"/>.</summary>
         public void AttachBackingFieldToTag()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Object backingValue;
             // Tag is typed object, so any seed the behavior supplies, null included, is stored
             // once TryGetValue succeeds.
             if (null == this.TagGet &&
                 null == this.TagSetObject &&
-                !this.___callBase && stub.TryGetValue<System.Object>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Object>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Object>(backingValue);
                 this.TagGet = holder.GetGetter();
@@ -424,12 +424,12 @@ namespace NationalInstruments.Restricted.Fakes
         /// <summary>Attaches a backing field to stub the <see cref="Visible"/>.</summary>
         public void AttachBackingFieldToVisible()
         {
-            var stub = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
 
             System.Boolean backingValue;
             if (null == this.VisibleGet &&
                 null == this.VisibleSetBoolean &&
-                !this.___callBase && stub.TryGetValue<System.Boolean>(this, out backingValue))
+                !this.___callBase && behavior.TryGetValue<System.Boolean>(this, out backingValue))
             {
                 var holder = new StubValueHolder<System.Boolean>(backingValue);
                 this.VisibleGet = holder.GetGetter();
@@ -469,10 +469,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.BackColor;
                 else
                 {
-                    var stub = this.InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     // The string is the CLR accessor name get_BackColor, and the behavior gets
                     // this name rather than a bound delegate.
-                    return stub.Result<StubControlBaseManager, System.Drawing.Color>(this, "get_BackColor");
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Color>(this, "get_BackColor");
                 }
             }
 
@@ -494,10 +494,10 @@ namespace NationalInstruments.Restricted.Fakes
                     base.BackColor = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     // Only the accessor name reaches the behavior here; the assigned value does
                     // not.
-                    stub.VoidResult<StubControlBaseManager>(this, "set_BackColor");
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_BackColor");
                 }
             }
         }
@@ -524,8 +524,8 @@ namespace NationalInstruments.Restricted.Fakes
                 base.BeginUpdate();
             else
             {
-                var stub = this.InstanceBehavior;
-                stub.VoidResult<StubControlBaseManager>(this, "BeginUpdate");
+                var behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubControlBaseManager>(this, "BeginUpdate");
             }
         }
 
@@ -553,8 +553,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Border;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, NationalInstruments.UI.Border>(this, "get_Border");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, NationalInstruments.UI.Border>(this, "get_Border");
                 }
             }
 
@@ -578,8 +578,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Border = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_Border");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_Border");
                 }
             }
         }
@@ -607,8 +607,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Bounds;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_Bounds");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_Bounds");
                 }
             }
 
@@ -630,8 +630,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Bounds = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_Bounds");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_Bounds");
                 }
             }
         }
@@ -659,8 +659,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.CanShowFocus;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_CanShowFocus");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_CanShowFocus");
                 }
             }
 
@@ -682,8 +682,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.CanShowFocus = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_CanShowFocus");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_CanShowFocus");
                 }
             }
         }
@@ -710,8 +710,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Children;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, ControlElementCollection>(this, "get_Children");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, ControlElementCollection>(this, "get_Children");
                 }
             }
         }
@@ -738,8 +738,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.ClipDrawingBounds;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_ClipDrawingBounds");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_ClipDrawingBounds");
                 }
             }
         }
@@ -765,8 +765,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.DesignMode;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_DesignMode");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_DesignMode");
                 }
             }
         }
@@ -790,10 +790,10 @@ namespace NationalInstruments.Restricted.Fakes
                 return base.EndUpdate(invalidate);
             else
             {
-                var stub = this.InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // Only the method name reaches the behavior; invalidate is not passed, so the
                 // behavior's result cannot depend on it.
-                return stub.Result<StubControlBaseManager, bool>(this, "EndUpdate");
+                return behavior.Result<StubControlBaseManager, bool>(this, "EndUpdate");
             }
         }
 
@@ -819,8 +819,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Font;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, System.Drawing.Font>(this, "get_Font");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Font>(this, "get_Font");
                 }
             }
 
@@ -841,8 +841,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Font = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_Font");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_Font");
                 }
             }
         }
@@ -870,8 +870,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.ForeColor;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, System.Drawing.Color>(this, "get_ForeColor");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Color>(this, "get_ForeColor");
                 }
             }
 
@@ -892,8 +892,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.ForeColor = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_ForeColor");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_ForeColor");
                 }
             }
         }
@@ -925,8 +925,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.InnerBounds;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_InnerBounds");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_InnerBounds");
                 }
             }
         }
@@ -954,8 +954,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.InnerBoundsExternal;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
                 }
             }
 
@@ -977,8 +977,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.InnerBoundsExternal = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_InnerBoundsExternal");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_InnerBoundsExternal");
                 }
             }
         }
@@ -1053,8 +1053,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.IsDirty;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_IsDirty");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_IsDirty");
                 }
             }
         }
@@ -1081,8 +1081,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Owner;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, ControlBroker>(this, "get_Owner");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, ControlBroker>(this, "get_Owner");
                 }
             }
         }
@@ -1108,8 +1108,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Parent;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, ControlElement>(this, "get_Parent");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, ControlElement>(this, "get_Parent");
                 }
             }
         }
@@ -1137,8 +1137,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Tag;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, object>(this, "get_Tag");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, object>(this, "get_Tag");
                 }
             }
 
@@ -1159,8 +1159,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Tag = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_Tag");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_Tag");
                 }
             }
         }
@@ -1187,8 +1187,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return base.Visible;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    return stub.Result<StubControlBaseManager, bool>(this, "get_Visible");
+                    var behavior = this.InstanceBehavior;
+                    return behavior.Result<StubControlBaseManager, bool>(this, "get_Visible");
                 }
             }
 
@@ -1210,8 +1210,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Visible = value;
                 else
                 {
-                    var stub = this.InstanceBehavior;
-                    stub.VoidResult<StubControlBaseManager>(this, "set_Visible");
+                    var behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubControlBaseManager>(this, "set_Visible");
                 }
             }
         }

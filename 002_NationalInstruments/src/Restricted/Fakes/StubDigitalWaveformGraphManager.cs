@@ -176,8 +176,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // This is the last resort. The installed behavior decides the outcome, for example
                 // a default value or an exception. The string is the runtime name of the getter
                 // and identifies the member to the behavior.
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_AlwaysDraw");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_AlwaysDraw");
             }
         }
         /// <summary>
@@ -189,7 +189,7 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBackColor()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // All three conditions are required. A test that set only the getter, only the setter,
             // or CallBase keeps exactly that setup, and the untouched accessor still falls through
             // to CallBase or InstanceBehavior.
@@ -198,7 +198,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Color value;
                 // The installed behavior decides whether an initial value exists. Without one,
                 // both delegates stay null for this call.
-                if (instance.TryGetValue<System.Drawing.Color>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Color>(this, out value))
                 {
                     // Getter and setter come from the same holder, so a later set is what the next
                     // get returns. Example: if the behavior offers Color.Red, a get returns Red;
@@ -214,11 +214,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBorder()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.BorderGet == null && this.BorderSetBorder == null && !this.___callBase)
             {
                 NationalInstruments.UI.Border value;
-                if (instance.TryGetValue<NationalInstruments.UI.Border>(this, out value))
+                if (behavior.TryGetValue<NationalInstruments.UI.Border>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>((NationalInstruments.UI.Border)value);
                     this.BorderGet = holder.GetGetter();
@@ -233,11 +233,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToBounds()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.BoundsGet == null && this.BoundsSetRectangle == null && !this.___callBase)
             {
                 System.Drawing.Rectangle value;
-                if (instance.TryGetValue<System.Drawing.Rectangle>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Rectangle>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>((System.Drawing.Rectangle)value);
                     this.BoundsGet = holder.GetGetter();
@@ -251,11 +251,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToCanShowFocus()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.CanShowFocusGet == null && this.CanShowFocusSetBoolean == null && !this.___callBase)
             {
                 System.Boolean value;
-                if (instance.TryGetValue<System.Boolean>(this, out value))
+                if (behavior.TryGetValue<System.Boolean>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>((System.Boolean)value);
                     this.CanShowFocusGet = holder.GetGetter();
@@ -269,11 +269,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToFont()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.FontGet == null && this.FontSetFont == null && !this.___callBase)
             {
                 System.Drawing.Font value;
-                if (instance.TryGetValue<System.Drawing.Font>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Font>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>((System.Drawing.Font)value);
                     this.FontGet = holder.GetGetter();
@@ -287,11 +287,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToForeColor()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.ForeColorGet == null && this.ForeColorSetColor == null && !this.___callBase)
             {
                 System.Drawing.Color value;
-                if (instance.TryGetValue<System.Drawing.Color>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Color>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>((System.Drawing.Color)value);
                     this.ForeColorGet = holder.GetGetter();
@@ -305,11 +305,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToInnerBoundsExternal()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.InnerBoundsExternalGet == null && this.InnerBoundsExternalSetRectangle == null && !this.___callBase)
             {
                 System.Drawing.Rectangle value;
-                if (instance.TryGetValue<System.Drawing.Rectangle>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Rectangle>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>((System.Drawing.Rectangle)value);
                     this.InnerBoundsExternalGet = holder.GetGetter();
@@ -322,11 +322,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToPlotAreaColor()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.PlotAreaColorGet == null && this.PlotAreaColorSetColor == null && !this.___callBase)
             {
                 System.Drawing.Color value;
-                if (instance.TryGetValue<System.Drawing.Color>(this, out value))
+                if (behavior.TryGetValue<System.Drawing.Color>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>((System.Drawing.Color)value);
                     this.PlotAreaColorGet = holder.GetGetter();
@@ -340,11 +340,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToTag()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.TagGet == null && this.TagSetObject == null && !this.___callBase)
             {
                 System.Object value;
-                if (instance.TryGetValue<System.Object>(this, out value))
+                if (behavior.TryGetValue<System.Object>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Object>((System.Object)value);
                     this.TagGet = holder.GetGetter();
@@ -357,11 +357,11 @@ namespace NationalInstruments.Restricted.Fakes
         /// </summary>
         public void AttachBackingFieldToVisible()
         {
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             if (this.VisibleGet == null && this.VisibleSetBoolean == null && !this.___callBase)
             {
                 System.Boolean value;
-                if (instance.TryGetValue<System.Boolean>(this, out value))
+                if (behavior.TryGetValue<System.Boolean>(this, out value))
                 {
                     var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>((System.Boolean)value);
                     this.VisibleGet = holder.GetGetter();
@@ -390,8 +390,8 @@ namespace NationalInstruments.Restricted.Fakes
                 // have filled it, so the base getter runs only when the behavior offered no value.
                 if (this.___callBase)
                     return base.BackColor;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_BackColor");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_BackColor");
             }
             set
             {
@@ -417,8 +417,8 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Only the member name reaches the behavior, not the value. With no holder
                     // attached, a later get does not return what was set here.
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_BackColor");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_BackColor");
                 }
             }
         }
@@ -438,8 +438,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Border;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.UI.Border>(this, "get_Border");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, NationalInstruments.UI.Border>(this, "get_Border");
             }
             set
             {
@@ -459,8 +459,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Border = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Border");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Border");
                 }
             }
         }
@@ -480,8 +480,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Bounds;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_Bounds");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_Bounds");
             }
             set
             {
@@ -501,8 +501,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Bounds = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Bounds");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Bounds");
                 }
             }
         }
@@ -539,8 +539,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.CanShowFocus;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_CanShowFocus");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_CanShowFocus");
             }
             set
             {
@@ -560,8 +560,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.CanShowFocus = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_CanShowFocus");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_CanShowFocus");
                 }
             }
         }
@@ -584,8 +584,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Children;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElementCollection>(this, "get_Children");
             }
         }
         /// <summary>
@@ -606,8 +606,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.ClipDrawingBounds;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_ClipDrawingBounds");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_ClipDrawingBounds");
             }
         }
         /// <summary>
@@ -629,8 +629,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.DesignMode;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_DesignMode");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_DesignMode");
             }
         }
         public override System.Drawing.Font Font
@@ -649,8 +649,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Font;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Font>(this, "get_Font");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Font>(this, "get_Font");
             }
             set
             {
@@ -670,8 +670,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Font = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Font");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Font");
                 }
             }
         }
@@ -691,8 +691,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.ForeColor;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_ForeColor");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_ForeColor");
             }
             set
             {
@@ -712,8 +712,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.ForeColor = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_ForeColor");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_ForeColor");
                 }
             }
         }
@@ -741,8 +741,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.InnerBounds;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_InnerBounds");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_InnerBounds");
             }
         }
         public override System.Drawing.Rectangle InnerBoundsExternal
@@ -761,8 +761,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.InnerBoundsExternal;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
             }
             set
             {
@@ -782,8 +782,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.InnerBoundsExternal = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_InnerBoundsExternal");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_InnerBoundsExternal");
                 }
             }
         }
@@ -835,8 +835,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.IsDirty;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_IsDirty");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_IsDirty");
             }
         }
         /// <summary>
@@ -864,9 +864,9 @@ namespace NationalInstruments.Restricted.Fakes
                 base.OnDataChanged(e);
             else
             {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Only the method name reaches the behavior; the event arguments are not passed.
-                instance.VoidResult<StubDigitalWaveformGraphManager>(this, "OnDataChanged");
+                behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "OnDataChanged");
             }
         }
         /// <summary>
@@ -889,8 +889,8 @@ namespace NationalInstruments.Restricted.Fakes
                 base.OnYAxisMouseHover(sender, e);
             else
             {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                instance.VoidResult<StubDigitalWaveformGraphManager>(this, "OnYAxisMouseHover");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "OnYAxisMouseHover");
             }
         }
         /// <summary>
@@ -914,8 +914,8 @@ namespace NationalInstruments.Restricted.Fakes
                 base.OnYAxisMouseMove(sender, e);
             else
             {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                instance.VoidResult<StubDigitalWaveformGraphManager>(this, "OnYAxisMouseMove");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "OnYAxisMouseMove");
             }
         }
         /// <summary>
@@ -938,8 +938,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Owner;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlBroker>(this, "get_Owner");
             }
         }
         /// <summary>
@@ -960,8 +960,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Parent;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, NationalInstruments.Restricted.ControlElement>(this, "get_Parent");
             }
         }
         /// <summary>
@@ -983,8 +983,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.PlotAreaColor;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_PlotAreaColor");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Drawing.Color>(this, "get_PlotAreaColor");
             }
             set
             {
@@ -1004,8 +1004,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.PlotAreaColor = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_PlotAreaColor");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_PlotAreaColor");
                 }
             }
         }
@@ -1027,8 +1027,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.PlotAreaManager;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Object>(this, "get_PlotAreaManager");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Object>(this, "get_PlotAreaManager");
             }
         }
         /// <summary>
@@ -1051,8 +1051,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Tag;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Object>(this, "get_Tag");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Object>(this, "get_Tag");
             }
             set
             {
@@ -1072,8 +1072,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Tag = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Tag");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Tag");
                 }
             }
         }
@@ -1097,8 +1097,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return stubBehavior();
                 if (this.___callBase)
                     return base.Visible;
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return instance.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_Visible");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubDigitalWaveformGraphManager, System.Boolean>(this, "get_Visible");
             }
             set
             {
@@ -1118,8 +1118,8 @@ namespace NationalInstruments.Restricted.Fakes
                     base.Visible = value;
                 else
                 {
-                    var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    instance.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Visible");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubDigitalWaveformGraphManager>(this, "set_Visible");
                 }
             }
         }

@@ -347,14 +347,14 @@ namespace NationalInstruments.Restricted.Fakes
                 // The observer is read on every call. Assigning InstanceObserver partway through a
                 // test affects only later calls.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The true argument selects the getter. The recorded call names
                     // ControlElement, the class that declares AlwaysDraw, rather than this stub.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(bool))));
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "AlwaysDraw", true, typeof(bool))));
                     // Recording happens before any dispatch, so the call is logged even if the
                     // delegate or the behavior then throws.
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 // A test-supplied delegate takes precedence over CallBase. Setting both still runs
                 // only the delegate.
@@ -388,12 +388,12 @@ namespace NationalInstruments.Restricted.Fakes
             get {
                 this.AttachBackingFieldToBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlManager, which declares BackColor, not
                     // ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
                 // This delegate is either the test's own or the one the attach step installed. The
                 // code here cannot tell them apart.
@@ -420,14 +420,14 @@ namespace NationalInstruments.Restricted.Fakes
                 // holder, and a following read returns it.
                 this.AttachBackingFieldToBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The false argument selects the setter of BackColor on ControlManager. The
                     // value written is passed to the observer separately.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color))));
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color))));
                     // The new Color is handed to the observer before any dispatch, so it is
                     // recorded even when the write is discarded.
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message, value);
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
                 if ((this.BackColorSetColor != null)) {
                     // The early return keeps CallBase from also writing the base property after
@@ -465,11 +465,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // ControlElement, unlike BackColor.
                 this.AttachBackingFieldToBorder();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement as the declaring type.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.BorderGet != null)) {
                     // An attached holder returns the same reference that was last written, or the
@@ -495,11 +495,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // kept.
                 this.AttachBackingFieldToBorder();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
                 if ((this.BorderSetBorder != null)) {
                     // The early return keeps the base setter from running once a delegate has
@@ -535,11 +535,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // first read may already be served by a holder.
                 this.AttachBackingFieldToBounds();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
                 if ((stubObserver != null)) {
                     // Bounds is recorded against ControlBaseManager, the class that declares it.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
                 }
                 if ((this.BoundsGet != null)) {
                     // A Rectangle returned here is a copy. Changing it does not change what the
@@ -565,12 +565,12 @@ namespace NationalInstruments.Restricted.Fakes
                 // with it and then immediately overwritten by this write.
                 this.AttachBackingFieldToBounds();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlBaseManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle))));
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle))));
                     // The Rectangle is boxed for the observer, which therefore sees a copy.
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), message, value);
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
                 }
                 if ((this.BoundsSetRectangle != null)) {
                     // Once a delegate exists, the base bounds are never updated through this
@@ -606,11 +606,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // on the read.
                 this.AttachBackingFieldToCanShowFocus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.CanShowFocusGet != null)) {
                     // The delegate's result is returned as is. No base state is consulted.
@@ -633,11 +633,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches before recording, matching the getter.
                 this.AttachBackingFieldToCanShowFocus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
                 if ((this.CanShowFocusSetBoolean != null)) {
                     // The early return keeps the base setter from running after the delegate.
@@ -672,11 +672,11 @@ namespace NationalInstruments.Restricted.Fakes
             // built.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.ChildrenGet != null)) {
                     // A delegate can return any collection, including null. Nothing here checks
@@ -705,13 +705,13 @@ namespace NationalInstruments.Restricted.Fakes
             // ClearData has no return value. A configured delegate, CallBase or the behavior
             // decides what the call does.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate;
             if ((stubObserver != null)) {
                 // The delegate is bound to the virtual ClearData of this instance. Invoking the
                 // recorded message runs this override again, with the same dispatch order.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearData);
                 // The recorded call names GraphManager, which declares ClearData.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
             }
             if ((this.ClearData01 != null)) {
                 // The delegate replaces the whole method, so base clearing does not happen as
@@ -743,11 +743,11 @@ namespace NationalInstruments.Restricted.Fakes
             // ClipDrawingBoundsGet.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.ClipDrawingBoundsGet != null)) {
                     // The delegate's bool is returned directly. CallBase is not consulted.
@@ -775,12 +775,12 @@ namespace NationalInstruments.Restricted.Fakes
             // CreatePlotAreaManager returns a bare object. Nothing here checks the type of what a
             // delegate or the behavior returns.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance, so
                 // invoking it goes through this override again.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.CreatePlotAreaManager);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.CreatePlotAreaManager);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
             }
             if ((this.CreatePlotAreaManager01 != null)) {
                 // With CallBase off, this factory and the PlotAreaManager getter are configured
@@ -809,11 +809,11 @@ namespace NationalInstruments.Restricted.Fakes
             // or from any container.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
                 if ((this.DesignModeGet != null)) {
                     // The delegate's value is returned directly.
@@ -843,13 +843,13 @@ namespace NationalInstruments.Restricted.Fakes
             // This is the protected Dispose(bool) overload. Any public disposal path in the base
             // that calls it virtually arrives here.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to this Dispose(bool) overload of the instance, so
                 // invoking it disposes through this override again.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag is boxed and passed to the observer before any dispatch.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, disposing);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, disposing);
             }
             if ((this.DisposeBoolean != null)) {
                 // The delegate replaces base disposal entirely. Anything the base would release
@@ -881,11 +881,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Each drawing step is stubbed on its own. A test can replace one step with a delegate
             // and let the others run through CallBase on the same instance.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual DrawBackground of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBackground);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, args);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBackground);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, args);
             }
             if ((this.DrawBackgroundComponentDrawArgsInternal != null)) {
                 // The draw arguments are passed through unchanged. With a delegate set, the base
@@ -915,12 +915,12 @@ namespace NationalInstruments.Restricted.Fakes
             // The background image is stubbed separately from the background, so either step can
             // be replaced while the other still draws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual DrawBackgroundImage of this
                 // instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBackgroundImage);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, args);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBackgroundImage);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, args);
             }
             if ((this.DrawBackgroundImageComponentDrawArgsInternal != null)) {
                 // With a delegate set, the base image drawing is skipped entirely.
@@ -949,11 +949,11 @@ namespace NationalInstruments.Restricted.Fakes
             // The border drawing step is independent of the Border property. Replacing the
             // property does not change how this method dispatches.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual DrawBorder of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBorder);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, args);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawBorder);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, args);
             }
             if ((this.DrawBorderComponentDrawArgsInternal != null)) {
                 // With a delegate set, the base border is not drawn.
@@ -982,11 +982,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Focus drawing is dispatched here whatever CanShowFocus returns. Any check against
             // that property happens in the caller, not in this method.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual DrawFocus of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawFocus);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, args);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawFocus);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, args);
             }
             if ((this.DrawFocusComponentDrawArgsInternal != null)) {
                 // With a delegate set, the base focus drawing is skipped.
@@ -1015,11 +1015,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Foreground drawing is stubbed separately from the background steps, so its dispatch
             // is decided independently.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual DrawForeground of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawForeground);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, args);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ComponentDrawArgsInternal>(this.DrawForeground);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, args);
             }
             if ((this.DrawForegroundComponentDrawArgsInternal != null)) {
                 // With a delegate set, the base foreground is not drawn.
@@ -1050,11 +1050,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // behavior keeps whatever Font is written.
                 this.AttachBackingFieldToFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
                 if ((this.FontGet != null)) {
                     // The delegate's Font reference is returned as is.
@@ -1077,11 +1077,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches first, so the Font written is the one read back.
                 this.AttachBackingFieldToFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
                 if ((this.FontSetFont != null)) {
                     // The early return keeps the base setter from running after the delegate.
@@ -1115,11 +1115,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // ForeColor attaches its own Color holder before recording.
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
                 }
                 if ((this.ForeColorGet != null)) {
                     // The delegate's Color is returned directly.
@@ -1142,11 +1142,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches before recording, matching the getter.
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
                 }
                 if ((this.ForeColorSetColor != null)) {
                     // The early return keeps the base setter from also running.
@@ -1179,14 +1179,14 @@ namespace NationalInstruments.Restricted.Fakes
             // The three arguments keep their order all the way through: the reflected zoom point,
             // the zoom point, then the plot area bounds.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance, so
                 // invoking it runs this override again.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float>(this.GetYMouseWheelPanFactor);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Rectangle, float>(this.GetYMouseWheelPanFactor);
                 // The two PointF values and the Rectangle are boxed for the observer, which
                 // therefore sees copies.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, reflectedZoomAroundPoint, zoomAroundPoint, plotAreaBounds);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, reflectedZoomAroundPoint, zoomAroundPoint, plotAreaBounds);
             }
             if ((this.GetYMouseWheelPanFactorPointFPointFRectangle != null)) {
                 // The delegate's float is returned unchecked. Any value, including NaN or
@@ -1215,12 +1215,12 @@ namespace NationalInstruments.Restricted.Fakes
             // InnerBoundsExternal while CallBase is off.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement, while InnerBoundsExternal is
                     // recorded against ControlBaseManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.InnerBoundsGet != null)) {
                     // The delegate's Rectangle is returned as a copy.
@@ -1250,11 +1250,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // read.
                 this.AttachBackingFieldToInnerBoundsExternal();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlBaseManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
                 }
                 if ((this.InnerBoundsExternalGet != null)) {
                     // An attached holder returns the last Rectangle written through this property.
@@ -1277,11 +1277,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches first, so a value set before any read is kept.
                 this.AttachBackingFieldToInnerBoundsExternal();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlBaseManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
                 }
                 if ((this.InnerBoundsExternalSetRectangle != null)) {
                     // The early return keeps the base setter from also running.
@@ -1315,11 +1315,11 @@ namespace NationalInstruments.Restricted.Fakes
             // other members run.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.IsDirtyGet != null)) {
                     // The delegate's bool is returned directly.
@@ -1347,11 +1347,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Key handling receives the original sender and the KeyEventArgs. Neither is checked
             // for null here.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs>(this.OnInteractiveKeyDown);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs>(this.OnInteractiveKeyDown);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnInteractiveKeyDownObjectKeyEventArgs != null)) {
                 // The delegate sees the same KeyEventArgs instance. Anything it sets on the
@@ -1381,11 +1381,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Key-up is dispatched independently of key-down. A test that replaces only one still
             // sends the other to CallBase or the behavior.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs>(this.OnInteractiveKeyUp);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.KeyEventArgs>(this.OnInteractiveKeyUp);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnInteractiveKeyUpObjectKeyEventArgs != null)) {
                 // The delegate receives the original sender and event arguments.
@@ -1415,11 +1415,11 @@ namespace NationalInstruments.Restricted.Fakes
             // further down also take a sender, so each pair is configured through differently
             // typed delegates.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseDown);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseDown);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, e);
             }
             if ((this.OnInteractiveMouseDownMouseEventArgs != null)) {
                 // The delegate receives the same MouseEventArgs instance.
@@ -1448,11 +1448,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Mouse moves are dispatched separately from presses and releases, so a test can let
             // moves reach the base while it replaces clicks.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseMove);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseMove);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, e);
             }
             if ((this.OnInteractiveMouseMoveMouseEventArgs != null)) {
                 // The delegate receives the same MouseEventArgs instance.
@@ -1481,11 +1481,11 @@ namespace NationalInstruments.Restricted.Fakes
             // The release handler is independent of the press handler. Replacing only the press
             // leaves the release on CallBase or the behavior.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseUp);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseUp);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, e);
             }
             if ((this.OnInteractiveMouseUpMouseEventArgs != null)) {
                 // The delegate receives the same MouseEventArgs instance.
@@ -1514,11 +1514,11 @@ namespace NationalInstruments.Restricted.Fakes
             // The wheel handler is stubbed on its own. A delegate here stops the base from
             // reaching any wheel-driven zoom or pan through this method.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseWheel);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnInteractiveMouseWheel);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, e);
             }
             if ((this.OnInteractiveMouseWheelMouseEventArgs != null)) {
                 // The delegate receives the same MouseEventArgs instance, including its wheel
@@ -1548,12 +1548,12 @@ namespace NationalInstruments.Restricted.Fakes
             // The plot-area handlers take a sender as well as the event arguments. Both are passed
             // on unchanged.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseDown);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseDown);
                 // The sender and the arguments are recorded in parameter order.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnPlotAreaMouseDownObjectMouseEventArgs != null)) {
                 // The delegate receives the original sender and MouseEventArgs.
@@ -1581,11 +1581,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Hover carries plain EventArgs, not MouseEventArgs, so its delegate takes a different
             // argument type from the other plot-area handlers.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs>(this.OnPlotAreaMouseHover);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.EventArgs>(this.OnPlotAreaMouseHover);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnPlotAreaMouseHoverObjectEventArgs != null)) {
                 // The delegate receives the original sender and EventArgs.
@@ -1614,11 +1614,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Plot-area moves are dispatched separately from interactive moves, through their own
             // delegate.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseMove);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseMove);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnPlotAreaMouseMoveObjectMouseEventArgs != null)) {
                 // The delegate receives the original sender and MouseEventArgs.
@@ -1646,11 +1646,11 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void OnPlotAreaMouseUp(object sender, MouseEventArgs e) {
             // Plot-area release is independent of plot-area press.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseUp);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseUp);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnPlotAreaMouseUpObjectMouseEventArgs != null)) {
                 // The delegate receives the original sender and MouseEventArgs.
@@ -1678,11 +1678,11 @@ namespace NationalInstruments.Restricted.Fakes
             // The plot-area wheel handler is separate from the interactive wheel handler. A test
             // that replaces one still sends the other to CallBase or the behavior.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseWheel);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, sender, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs>(this.OnPlotAreaMouseWheel);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, sender, e);
             }
             if ((this.OnPlotAreaMouseWheelObjectMouseEventArgs != null)) {
                 // The delegate receives the original sender and MouseEventArgs.
@@ -1712,11 +1712,11 @@ namespace NationalInstruments.Restricted.Fakes
             // OwnerGet, this getter does not return that broker; the behavior decides instead.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.OwnerGet != null)) {
                     // A delegate can return any ControlBroker, including one other than the
@@ -1746,12 +1746,12 @@ namespace NationalInstruments.Restricted.Fakes
             // any virtual member it calls comes back through this class and follows that member's
             // own delegate or CallBase.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual PanXY of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.PanXY);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.PanXY);
                 // Both factors are boxed and recorded in parameter order, x first.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, xFactor, yFactor);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, xFactor, yFactor);
             }
             if ((this.PanXYSingleSingle != null)) {
                 // The delegate receives the factors unchanged. Nothing here checks their range or
@@ -1780,12 +1780,12 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void PanXYInternal(float xFactor, float yFactor, global::NationalInstruments.UI.Action action) {
             // The extra action argument is passed through untouched. This class never inspects it.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, global::NationalInstruments.UI.Action> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, global::NationalInstruments.UI.Action> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, global::NationalInstruments.UI.Action>(this.PanXYInternal);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, global::NationalInstruments.UI.Action>(this.PanXYInternal);
                 // The factors and the action are recorded in parameter order.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, xFactor, yFactor, action);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, xFactor, yFactor, action);
             }
             if ((this.PanXYInternalSingleSingleAction != null)) {
                 // The delegate receives the same three arguments in the same order.
@@ -1815,11 +1815,11 @@ namespace NationalInstruments.Restricted.Fakes
             // class records.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.ParentGet != null)) {
                     // A delegate can return any ControlElement, including null.
@@ -1848,12 +1848,12 @@ namespace NationalInstruments.Restricted.Fakes
                 // PlotAreaColor attaches its own Color holder before recording.
                 this.AttachBackingFieldToPlotAreaColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names GraphManager, unlike the other colours, which
                     // name ControlManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", true, typeof(global::System.Drawing.Color))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", true, typeof(global::System.Drawing.Color))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
                 }
                 if ((this.PlotAreaColorGet != null)) {
                     // The delegate's Color is returned directly.
@@ -1876,11 +1876,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches first, so the written colour is the one read back.
                 this.AttachBackingFieldToPlotAreaColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names GraphManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", false, typeof(global::System.Drawing.Color))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaColor", false, typeof(global::System.Drawing.Color))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, value);
                 }
                 if ((this.PlotAreaColorSetColor != null)) {
                     // The early return keeps the base setter from also running.
@@ -1914,11 +1914,11 @@ namespace NationalInstruments.Restricted.Fakes
             // PlotAreaManagerGet, independently of CreatePlotAreaManager while CallBase is off.
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names GraphManager.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaManager", true, typeof(object))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.GraphManager), "PlotAreaManager", true, typeof(object))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
                 }
                 if ((this.PlotAreaManagerGet != null)) {
                     // The delegate can return any object. Nothing here checks its type.
@@ -1946,11 +1946,11 @@ namespace NationalInstruments.Restricted.Fakes
             // Reset and undo of zoom and pan are stubbed separately, so a test can observe one
             // while the other still reaches the base.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetZoomPanInternal);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetZoomPanInternal);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
             }
             if ((this.ResetZoomPanInternal01 != null)) {
                 // With a delegate set, the base reset does not run.
@@ -1981,11 +1981,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // unconfigured stub is kept if the behavior supplied an initial value.
                 this.AttachBackingFieldToTag();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.TagGet != null)) {
                     // The delegate's object is returned as is, including null.
@@ -2008,11 +2008,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches first, matching the getter.
                 this.AttachBackingFieldToTag();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
                 if ((this.TagSetObject != null)) {
                     // The early return keeps the base setter from also running.
@@ -2043,11 +2043,11 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void UndoZoomPanInternal() {
             // Undo is dispatched independently of reset and of the zoom and pan methods.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual method of this instance.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UndoZoomPanInternal);
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UndoZoomPanInternal);
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate);
             }
             if ((this.UndoZoomPanInternal01 != null)) {
                 // With a delegate set, the base undo does not run.
@@ -2077,11 +2077,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // Visible attaches a bool holder before recording, like CanShowFocus.
                 this.AttachBackingFieldToVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded getter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
                 }
                 if ((this.VisibleGet != null)) {
                     // The delegate's bool is returned directly.
@@ -2104,11 +2104,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // A write attaches first, so the visibility written is the one read back.
                 this.AttachBackingFieldToVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> message;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
                 if ((stubObserver != null)) {
                     // The recorded setter call names ControlElement.
-                    message = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool))));
-                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), message, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool))));
+                    stubObserver.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
                 }
                 if ((this.VisibleSetBoolean != null)) {
                     // The early return keeps the base setter from also running.
@@ -2141,15 +2141,15 @@ namespace NationalInstruments.Restricted.Fakes
             // This is the only override here with four parameters. The observer receives them
             // packed into an array rather than as separate arguments.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, bool, NationalInstruments.UI.Action> message;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, bool, NationalInstruments.UI.Action> enterDelegate;
             if ((stubObserver != null)) {
                 // The recorded message is bound to the virtual ZoomXYInternal of this instance, so
                 // invoking it runs this override again.
-                message = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, bool, NationalInstruments.UI.Action>(this.ZoomXYInternal);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF, bool, NationalInstruments.UI.Action>(this.ZoomXYInternal);
                 // The array holds the arguments in parameter order: actual rectangle, virtual
                 // rectangle, animation flag, action. The two rectangles and the flag are boxed, so
                 // the observer sees copies.
-                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), message, new object[] {
+                stubObserver.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enterDelegate, new object[] {
                             actualRect,
                             virtualRectangle,
                             zoomAnimation,

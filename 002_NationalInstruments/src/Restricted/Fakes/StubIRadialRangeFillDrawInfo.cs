@@ -90,8 +90,8 @@ namespace NationalInstruments.Restricted.Fakes
             // With no delegate set, the result comes from the instance behaviour keyed by the full
             // interface method name, so the string must match "Namespace.Interface.Method" exactly
             // for name-based behaviours to find it.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubIRadialRangeFillDrawInfo, float>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.MapToAngle");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubIRadialRangeFillDrawInfo, float>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.MapToAngle");
         }
         
         /// <summary>
@@ -122,10 +122,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The key uses the accessor name "get_Arc", not "Arc", so behaviours keyed on the
                 // property name alone will not match.
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::NationalInstruments.UI.Arc>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Arc");
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::NationalInstruments.UI.Arc>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Arc");
             }
         }
         
@@ -150,10 +150,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // Rectangle is a value type, so a default behaviour that returns default values
                 // yields an empty rectangle here rather than null.
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Bounds");
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Bounds");
             }
         }
         
@@ -178,10 +178,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // Of all these getters, only Context, Graphics, RangeFill and Arc return reference
                 // types, so only they can hand the caller null from the fallback behaviour.
-                return stub.Result<StubIRadialRangeFillDrawInfo, object>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Context");
+                return behavior.Result<StubIRadialRangeFillDrawInfo, object>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Context");
             }
         }
         
@@ -206,10 +206,10 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // Any Graphics returned here is handed over as is; this stub neither creates nor
                 // disposes it.
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.Graphics>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Graphics");
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.Graphics>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Graphics");
             }
         }
         
@@ -235,8 +235,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                return stub.Result<StubIRadialRangeFillDrawInfo, bool>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_IsScaleInside");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIRadialRangeFillDrawInfo, bool>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_IsScaleInside");
             }
         }
         
@@ -261,8 +261,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                return stub.Result<StubIRadialRangeFillDrawInfo, float>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Radius");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIRadialRangeFillDrawInfo, float>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_Radius");
             }
         }
         
@@ -287,8 +287,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::NationalInstruments.UI.ScaleRangeFill>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_RangeFill");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::NationalInstruments.UI.ScaleRangeFill>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_RangeFill");
             }
         }
         
@@ -314,8 +314,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.RectangleF>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_ScaleBounds");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.RectangleF>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_ScaleBounds");
             }
         }
         
@@ -341,8 +341,8 @@ namespace NationalInstruments.Restricted.Fakes
                     return func();
                 }
 
-                IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                return stub.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.PointF>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_SpindlePoint");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIRadialRangeFillDrawInfo, global::System.Drawing.PointF>(this, "NationalInstruments.Restricted.IRadialRangeFillDrawInfo.get_SpindlePoint");
             }
         }
     }

@@ -60,10 +60,10 @@ namespace NationalInstruments.Restricted.Fakes
                 return func(point);
             }
 
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The fallback key must be the full interface method name for name-based behaviours to
             // match.
-            return stub.Result<StubIScreenMappingService, global::System.Drawing.Point>(this, "NationalInstruments.Restricted.IScreenMappingService.PointToClient");
+            return behavior.Result<StubIScreenMappingService, global::System.Drawing.Point>(this, "NationalInstruments.Restricted.IScreenMappingService.PointToClient");
         }
         
         /// <summary>
@@ -85,8 +85,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return func(point);
             }
 
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubIScreenMappingService, global::System.Drawing.Point>(this, "NationalInstruments.Restricted.IScreenMappingService.PointToScreen");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubIScreenMappingService, global::System.Drawing.Point>(this, "NationalInstruments.Restricted.IScreenMappingService.PointToScreen");
         }
         
         /// <summary>
@@ -108,10 +108,10 @@ namespace NationalInstruments.Restricted.Fakes
                 return func(rectangle);
             }
 
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Rectangle is a value type, so the fallback can return an empty rectangle but never
             // null.
-            return stub.Result<StubIScreenMappingService, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IScreenMappingService.RectangleToClient");
+            return behavior.Result<StubIScreenMappingService, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IScreenMappingService.RectangleToClient");
         }
         
         /// <summary>
@@ -133,8 +133,8 @@ namespace NationalInstruments.Restricted.Fakes
                 return func(rectangle);
             }
 
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubIScreenMappingService, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IScreenMappingService.RectangleToScreen");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubIScreenMappingService, global::System.Drawing.Rectangle>(this, "NationalInstruments.Restricted.IScreenMappingService.RectangleToScreen");
         }
     }
 }

@@ -51,11 +51,11 @@ namespace NationalInstruments.Restricted.Fakes
                 // has handled the call.
                 return;
             }
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate, the void fallback may do nothing or throw, depending on the
             // configured behaviour; the name must match the interface method for name-based
             // behaviours.
-            stub.VoidResult<StubIScreenRefreshService>(this, "NationalInstruments.Restricted.IScreenRefreshService.Invalidate");
+            behavior.VoidResult<StubIScreenRefreshService>(this, "NationalInstruments.Restricted.IScreenRefreshService.Invalidate");
         }
         
         /// <summary>
@@ -80,8 +80,8 @@ namespace NationalInstruments.Restricted.Fakes
                 action();
                 return;
             }
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            stub.VoidResult<StubIScreenRefreshService>(this, "NationalInstruments.Restricted.IScreenRefreshService.Update");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubIScreenRefreshService>(this, "NationalInstruments.Restricted.IScreenRefreshService.Update");
         }
         
         /// <summary>

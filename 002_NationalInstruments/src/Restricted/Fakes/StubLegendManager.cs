@@ -277,12 +277,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Rectangle(10, 20, 100, 50) makes the next get return Rectangle(10, 20, 100, 50)
                 // without reaching the base class. Rectangle is a struct, so callers receive
                 // copies, and changing a returned value does not change what the holder keeps.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
                 // Once these two fields are filled they take precedence over CallBase, so turning
                 // CallBase on after the first access no longer reaches base.Bounds. If a test
                 // later replaces only one of the two, the other stays bound to the holder.
-                this.BoundsGet = data.GetGetter();
-                this.BoundsSetRectangle = data.GetSetter();
+                this.BoundsGet = holder.GetGetter();
+                this.BoundsSetRectangle = holder.GetSetter();
             }
         }
         
@@ -297,9 +297,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.InnerBoundsExternalSetRectangle == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
-                this.InnerBoundsExternalGet = data.GetGetter();
-                this.InnerBoundsExternalSetRectangle = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
+                this.InnerBoundsExternalGet = holder.GetGetter();
+                this.InnerBoundsExternalSetRectangle = holder.GetSetter();
             }
         }
         
@@ -313,9 +313,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.BackColorSetColor == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
-                this.BackColorGet = data.GetGetter();
-                this.BackColorSetColor = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
+                this.BackColorGet = holder.GetGetter();
+                this.BackColorSetColor = holder.GetSetter();
             }
         }
         
@@ -329,9 +329,9 @@ namespace NationalInstruments.Restricted.Fakes {
                                 && (behavior.TryGetValue(this, out value) == true))))) {
                 // Font is a reference type, so the holder and the delegates pass the same instance
                 // around, and nothing in this stub disposes it.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(value);
-                this.FontGet = data.GetGetter();
-                this.FontSetFont = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(value);
+                this.FontGet = holder.GetGetter();
+                this.FontSetFont = holder.GetSetter();
             }
         }
         
@@ -343,9 +343,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.ForeColorSetColor == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
-                this.ForeColorGet = data.GetGetter();
-                this.ForeColorSetColor = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
+                this.ForeColorGet = holder.GetGetter();
+                this.ForeColorSetColor = holder.GetSetter();
             }
         }
 
@@ -359,9 +359,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.CanShowFocusSetBoolean == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
-                this.CanShowFocusGet = data.GetGetter();
-                this.CanShowFocusSetBoolean = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                this.CanShowFocusGet = holder.GetGetter();
+                this.CanShowFocusSetBoolean = holder.GetSetter();
             }
         }
         
@@ -375,9 +375,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.TagSetObject == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(value);
-                this.TagGet = data.GetGetter();
-                this.TagSetObject = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(value);
+                this.TagGet = holder.GetGetter();
+                this.TagSetObject = holder.GetSetter();
             }
         }
         
@@ -391,9 +391,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.VisibleSetBoolean == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
-                this.VisibleGet = data.GetGetter();
-                this.VisibleSetBoolean = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
+                this.VisibleGet = holder.GetGetter();
+                this.VisibleSetBoolean = holder.GetSetter();
             }
         }
         
@@ -407,9 +407,9 @@ namespace NationalInstruments.Restricted.Fakes {
                         && ((this.BorderSetBorder == null) 
                             && ((this.CallBase == false) 
                                 && (behavior.TryGetValue(this, out value) == true))))) {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border> data = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(value);
-                this.BorderGet = data.GetGetter();
-                this.BorderSetBorder = data.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(value);
+                this.BorderGet = holder.GetGetter();
+                this.BorderSetBorder = holder.GetSetter();
             }
         }
 

@@ -73,14 +73,14 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The observer is told of the call before any result is chosen, so it sees every
                 // call whether the delegate, the base or the behavior answers.
-                FakesDelegates.Func<string> self = ToString;
-                observer.Enter(typeof(UI.DrawArgs), self);
+                FakesDelegates.Func<string> enterDelegate = ToString;
+                observer.Enter(typeof(UI.DrawArgs), enterDelegate);
             }
             // A set delegate wins over both CallBase and the behavior.
-            FakesDelegates.Func<string> stub = ToString01;
-            if (stub != null)
+            FakesDelegates.Func<string> handler = ToString01;
+            if (handler != null)
             {
-                return stub();
+                return handler();
             }
             if (callBase)
             {

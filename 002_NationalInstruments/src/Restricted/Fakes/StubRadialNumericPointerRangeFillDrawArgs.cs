@@ -109,10 +109,10 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(NationalInstruments.UI.DrawArgs), (Delegate)callback);
             }
             // A delegate set on ToString01 takes precedence over CallBase.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.ToString01;
-            if ((object)stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((object)handler != null)
             {
-                return stub.Invoke();
+                return handler.Invoke();
             }
             // Only reached when ToString01 is null; the field starts false, so by default the call
             // falls through to the behavior.

@@ -55,14 +55,14 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
                 // The field is read once into a local, and that local is both tested and called. A
                 // reassignment of AlwaysDrawGet between the test and the call therefore cannot
                 // make the call go to null. Casting to object keeps the null test a plain
                 // reference check.
-                if ((object)(original = AlwaysDrawGet) != null)
+                if ((object)(handler = AlwaysDrawGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.AlwaysDraw;
                 else
@@ -274,12 +274,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler;
                 // A test delegate wins over both CallBase and the behavior. This includes a
                 // delegate installed by the value holder.
-                if ((object)(original = BackColorGet) != null)
+                if ((object)(handler = BackColorGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.BackColor;
                 else
@@ -307,12 +307,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler;
                 // The value goes to the test delegate, or to the holder's setter once attached,
                 // ahead of CallBase.
-                if ((object)(original = BackColorSetColor) != null)
+                if ((object)(handler = BackColorSetColor) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.BackColor = value;
                 else
@@ -344,10 +344,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> original;
-                if ((object)(original = BorderGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler;
+                if ((object)(handler = BorderGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Border;
                 else
@@ -367,12 +367,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler;
                 // Once the Border holder is attached, this delegate is its setter. The value is
                 // stored and not passed on to base.Border.
-                if ((object)(original = BorderSetBorder) != null)
+                if ((object)(handler = BorderSetBorder) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.Border = value;
                 else
@@ -402,10 +402,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlBaseManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> original;
-                if ((object)(original = BoundsGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
+                if ((object)(handler = BoundsGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Bounds;
                 else
@@ -427,10 +427,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlBaseManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> original;
-                if ((object)(original = BoundsSetRectangle) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
+                if ((object)(handler = BoundsSetRectangle) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.Bounds = value;
                 else
@@ -481,10 +481,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
-                if ((object)(original = CanShowFocusGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
+                if ((object)(handler = CanShowFocusGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.CanShowFocus;
                 else
@@ -506,12 +506,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Boolean> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Boolean> handler;
                 // The holder's setter, or a test delegate, takes the value before CallBase is
                 // considered.
-                if ((object)(original = CanShowFocusSetBoolean) != null)
+                if ((object)(handler = CanShowFocusSetBoolean) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.CanShowFocus = value;
                 else
@@ -538,11 +538,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> handler;
                 // ChildrenGet fully replaces the base collection while it is set.
-                if ((object)(original = ChildrenGet) != null)
+                if ((object)(handler = ChildrenGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Children;
                 else
@@ -571,10 +571,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
-                if ((object)(original = ClipDrawingBoundsGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
+                if ((object)(handler = ClipDrawingBoundsGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.ClipDrawingBounds;
                 else
@@ -602,10 +602,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
-                if ((object)(original = DesignModeGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
+                if ((object)(handler = DesignModeGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.DesignMode;
                 else
@@ -634,11 +634,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler;
                 // FontGet, or the holder's getter, takes priority over CallBase.
-                if ((object)(original = FontGet) != null)
+                if ((object)(handler = FontGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Font;
                 else
@@ -659,12 +659,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler;
                 // The Font goes to the test delegate or the holder, not to base.Font, while either
                 // is present.
-                if ((object)(original = FontSetFont) != null)
+                if ((object)(handler = FontSetFont) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.Font = value;
                 else
@@ -692,10 +692,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> original;
-                if ((object)(original = ForeColorGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler;
+                if ((object)(handler = ForeColorGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.ForeColor;
                 else
@@ -716,12 +716,12 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler;
                 // Once a holder or test delegate exists, CallBase is no longer consulted for
                 // ForeColor sets.
-                if ((object)(original = ForeColorSetColor) != null)
+                if ((object)(handler = ForeColorSetColor) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.ForeColor = value;
                 else
@@ -756,11 +756,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
                 // Only InnerBoundsGet or CallBase can bypass the behavior here.
-                if ((object)(original = InnerBoundsGet) != null)
+                if ((object)(handler = InnerBoundsGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.InnerBounds;
                 else
@@ -788,10 +788,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlBaseManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> original;
-                if ((object)(original = InnerBoundsExternalGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
+                if ((object)(handler = InnerBoundsExternalGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.InnerBoundsExternal;
                 else
@@ -812,11 +812,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlBaseManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
                 // The holder's setter stores the Rectangle without touching Bounds or InnerBounds.
-                if ((object)(original = InnerBoundsExternalSetRectangle) != null)
+                if ((object)(handler = InnerBoundsExternalSetRectangle) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.InnerBoundsExternal = value;
                 else
@@ -879,10 +879,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
-                if ((object)(original = IsDirtyGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
+                if ((object)(handler = IsDirtyGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.IsDirty;
                 else
@@ -910,11 +910,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> handler;
                 // OwnerGet takes priority over the base class.
-                if ((object)(original = OwnerGet) != null)
+                if ((object)(handler = OwnerGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Owner;
                 else
@@ -942,10 +942,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> original;
-                if ((object)(original = ParentGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> handler;
+                if ((object)(handler = ParentGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Parent;
                 else
@@ -976,10 +976,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> original;
-                if ((object)(original = PlotAreaColorGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler;
+                if ((object)(handler = PlotAreaColorGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.PlotAreaColor;
                 else
@@ -1000,11 +1000,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler;
                 // The holder's setter or a test delegate takes the colour ahead of CallBase.
-                if ((object)(original = PlotAreaColorSetColor) != null)
+                if ((object)(handler = PlotAreaColorSetColor) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.PlotAreaColor = value;
                 else
@@ -1031,10 +1031,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(global::NationalInstruments.Restricted.GraphManager), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> original;
-                if ((object)(original = PlotAreaManagerGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> handler;
+                if ((object)(handler = PlotAreaManagerGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.PlotAreaManager;
                 else
@@ -1063,11 +1063,11 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ScatterGraphManager), enter, xData, yData, orientation);
             }
             /* Access method wrapper */
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> original;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> handler;
             // The test delegate gets the same three arguments unchanged and wins over CallBase.
-            if ((object)(original = PlotXYAppendMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
+            if ((object)(handler = PlotXYAppendMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
                 /* Execute method wrapper */
-                original(xData, yData, orientation);
+                handler(xData, yData, orientation);
             else if (___callBase)
                 /* Call inherited method */
                 base.PlotXYAppendMultiple(xData, yData, orientation);
@@ -1094,12 +1094,12 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ScatterGraphManager), enter, xData, yData, orientation);
             }
             /* Access method wrapper */
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> original;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> handler;
             // PlotXYMultipleDoubleArrayDoubleMdArray2DataOrientation takes priority over
             // base.PlotXYMultiple.
-            if ((object)(original = PlotXYMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
+            if ((object)(handler = PlotXYMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
                 /* Execute method wrapper */
-                original(xData, yData, orientation);
+                handler(xData, yData, orientation);
             else if (___callBase)
                 /* Call inherited method */
                 base.PlotXYMultiple(xData, yData, orientation);
@@ -1128,12 +1128,12 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ScatterGraphManager), enter, yData, xData, orientation);
             }
             /* Access method wrapper */
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> original;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> handler;
             // The test delegate is called with yData first, matching the order in its field name
             // and summary.
-            if ((object)(original = PlotYXAppendMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
+            if ((object)(handler = PlotYXAppendMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
                 /* Execute method wrapper */
-                original(yData, xData, orientation);
+                handler(yData, xData, orientation);
             else if (___callBase)
                 /* Call inherited method */
                 base.PlotYXAppendMultiple(yData, xData, orientation);
@@ -1159,12 +1159,12 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ScatterGraphManager), enter, yData, xData, orientation);
             }
             /* Access method wrapper */
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> original;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double[,], global::NationalInstruments.UI.DataOrientation> handler;
             // Same order rule as PlotYXAppendMultiple: yData is always the first argument passed
             // to the delegate and to base.
-            if ((object)(original = PlotYXMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
+            if ((object)(handler = PlotYXMultipleDoubleArrayDoubleMdArray2DataOrientation) != null)
                 /* Execute method wrapper */
-                original(yData, xData, orientation);
+                handler(yData, xData, orientation);
             else if (___callBase)
                 /* Call inherited method */
                 base.PlotYXMultiple(yData, xData, orientation);
@@ -1192,10 +1192,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> original;
-                if ((object)(original = TagGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> handler;
+                if ((object)(handler = TagGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Tag;
                 else
@@ -1217,11 +1217,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> handler;
                 // While a delegate is present, the object goes to it and not to base.Tag.
-                if ((object)(original = TagSetObject) != null)
+                if ((object)(handler = TagSetObject) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.Tag = value;
                 else
@@ -1249,10 +1249,10 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter);
                 }
                 /* Access property getter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> original;
-                if ((object)(original = VisibleGet) != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Boolean> handler;
+                if ((object)(handler = VisibleGet) != null)
                     /* Execute property getter */
-                    return original();
+                    return handler();
                 else if (___callBase)
                     return base.Visible;
                 else
@@ -1274,11 +1274,11 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(ControlElement), enter, value);
                 }
                 /* Access property setter */
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Boolean> original;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Boolean> handler;
                 // The holder or test delegate takes the bool ahead of CallBase.
-                if ((object)(original = VisibleSetBoolean) != null)
+                if ((object)(handler = VisibleSetBoolean) != null)
                     /* Execute property setter */
-                    original(value);
+                    handler(value);
                 else if (___callBase)
                     base.Visible = value;
                 else

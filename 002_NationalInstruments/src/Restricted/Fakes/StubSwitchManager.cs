@@ -71,10 +71,10 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The bound delegate names ControlElement, the type that declares AlwaysDraw,
                     // and the true argument marks it as the getter. Observers see the access
                     // against that declaring type rather than StubSwitchManager.
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "AlwaysDraw", true, typeof(bool))));
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "AlwaysDraw", true, typeof(bool))));
                     // Enter is called before any delegate, base accessor or behavior runs, so the
                     // access is recorded even if one of those throws.
-                    observer.Enter(typeof(ControlElement), stub);
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 // The field is read into a local once, so the value tested for null is the same
                 // one that is invoked.
@@ -109,8 +109,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToBackColor();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Color> stub = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "BackColor", true, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(ControlManager), stub);
+                    FakesDelegates.Func<System.Drawing.Color> enterDelegate = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "BackColor", true, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Color> func = this.BackColorGet;
                 if ((func != null)) {
@@ -135,8 +135,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 if ((observer != null)) {
                     // False marks the bound delegate as the setter. Enter below also receives the
                     // assigned value, so observers can check what was written.
-                    FakesDelegates.Action<System.Drawing.Color> stub = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "BackColor", false, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(ControlManager), stub, value);
+                    FakesDelegates.Action<System.Drawing.Color> enterDelegate = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "BackColor", false, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Color> func = this.BackColorSetColor;
                 if ((func != null)) {
@@ -197,8 +197,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> stub = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), ((object)(this)), typeof(BooleanManager), "BooleanElementBase", true, typeof(object))));
-                    observer.Enter(typeof(BooleanManager), stub);
+                    FakesDelegates.Func<object> enterDelegate = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), ((object)(this)), typeof(BooleanManager), "BooleanElementBase", true, typeof(object))));
+                    observer.Enter(typeof(BooleanManager), enterDelegate);
                 }
                 FakesDelegates.Func<object> func = this.BooleanElementBaseGet;
                 if ((func != null)) {
@@ -226,8 +226,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToBorder();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<NationalInstruments.UI.Border> stub = ((FakesDelegates.Func<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Border>), ((object)(this)), typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<NationalInstruments.UI.Border> enterDelegate = ((FakesDelegates.Func<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Border>), ((object)(this)), typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<NationalInstruments.UI.Border> func = this.BorderGet;
                 if ((func != null)) {
@@ -247,8 +247,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToBorder();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<NationalInstruments.UI.Border> stub = ((FakesDelegates.Action<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Border>), ((object)(this)), typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border))));
-                    observer.Enter(typeof(ControlElement), stub, value);
+                    FakesDelegates.Action<NationalInstruments.UI.Border> enterDelegate = ((FakesDelegates.Action<NationalInstruments.UI.Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Border>), ((object)(this)), typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
                 FakesDelegates.Action<NationalInstruments.UI.Border> func = this.BorderSetBorder;
                 if ((func != null)) {
@@ -300,8 +300,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToBounds();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Rectangle> stub = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(ControlBaseManager), stub);
+                    FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Rectangle> func = this.BoundsGet;
                 if ((func != null)) {
@@ -319,8 +319,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToBounds();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Rectangle> stub = ((FakesDelegates.Action<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(ControlBaseManager), stub, value);
+                    FakesDelegates.Action<System.Drawing.Rectangle> enterDelegate = ((FakesDelegates.Action<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Rectangle> func = this.BoundsSetRectangle;
                 if ((func != null)) {
@@ -368,8 +368,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToCanShowFocus();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "CanShowFocus", true, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "CanShowFocus", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<bool> func = this.CanShowFocusGet;
                 if ((func != null)) {
@@ -387,8 +387,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToCanShowFocus();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> stub = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), ((object)(this)), typeof(ControlElement), "CanShowFocus", false, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub, value);
+                    FakesDelegates.Action<bool> enterDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), ((object)(this)), typeof(ControlElement), "CanShowFocus", false, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
                 FakesDelegates.Action<bool> func = this.CanShowFocusSetBoolean;
                 if ((func != null)) {
@@ -435,8 +435,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<ControlElementCollection> stub = ((FakesDelegates.Func<ControlElementCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), ((object)(this)), typeof(ControlElement), "Children", true, typeof(ControlElementCollection))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<ControlElementCollection> enterDelegate = ((FakesDelegates.Func<ControlElementCollection>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElementCollection>), ((object)(this)), typeof(ControlElement), "Children", true, typeof(ControlElementCollection))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<ControlElementCollection> func = this.ChildrenGet;
                 if ((func != null)) {
@@ -463,8 +463,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<bool> func = this.ClipDrawingBoundsGet;
                 if ((func != null)) {
@@ -490,8 +490,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlManager), "DesignMode", true, typeof(bool))));
-                    observer.Enter(typeof(ControlManager), stub);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlManager), "DesignMode", true, typeof(bool))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
                 FakesDelegates.Func<bool> func = this.DesignModeGet;
                 if ((func != null)) {
@@ -518,8 +518,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToFont();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Font> stub = ((FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), ((object)(this)), typeof(ControlManager), "Font", true, typeof(System.Drawing.Font))));
-                    observer.Enter(typeof(ControlManager), stub);
+                    FakesDelegates.Func<System.Drawing.Font> enterDelegate = ((FakesDelegates.Func<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), ((object)(this)), typeof(ControlManager), "Font", true, typeof(System.Drawing.Font))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Font> func = this.FontGet;
                 if ((func != null)) {
@@ -537,8 +537,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToFont();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Font> stub = ((FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), ((object)(this)), typeof(ControlManager), "Font", false, typeof(System.Drawing.Font))));
-                    observer.Enter(typeof(ControlManager), stub, value);
+                    FakesDelegates.Action<System.Drawing.Font> enterDelegate = ((FakesDelegates.Action<System.Drawing.Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), ((object)(this)), typeof(ControlManager), "Font", false, typeof(System.Drawing.Font))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Font> func = this.FontSetFont;
                 if ((func != null)) {
@@ -586,8 +586,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToForeColor();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Color> stub = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "ForeColor", true, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(ControlManager), stub);
+                    FakesDelegates.Func<System.Drawing.Color> enterDelegate = ((FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "ForeColor", true, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Color> func = this.ForeColorGet;
                 if ((func != null)) {
@@ -605,8 +605,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToForeColor();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Color> stub = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "ForeColor", false, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(ControlManager), stub, value);
+                    FakesDelegates.Action<System.Drawing.Color> enterDelegate = ((FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), ((object)(this)), typeof(ControlManager), "ForeColor", false, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(ControlManager), enterDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Color> func = this.ForeColorSetColor;
                 if ((func != null)) {
@@ -653,8 +653,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Rectangle> stub = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Rectangle> func = this.InnerBoundsGet;
                 if ((func != null)) {
@@ -682,8 +682,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToInnerBoundsExternal();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Rectangle> stub = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(ControlBaseManager), stub);
+                    FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = ((FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Rectangle> func = this.InnerBoundsExternalGet;
                 if ((func != null)) {
@@ -701,8 +701,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToInnerBoundsExternal();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Rectangle> stub = ((FakesDelegates.Action<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(ControlBaseManager), stub, value);
+                    FakesDelegates.Action<System.Drawing.Rectangle> enterDelegate = ((FakesDelegates.Action<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Rectangle>), ((object)(this)), typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(ControlBaseManager), enterDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Rectangle> func = this.InnerBoundsExternalSetRectangle;
                 if ((func != null)) {
@@ -750,8 +750,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "IsDirty", true, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "IsDirty", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<bool> func = this.IsDirtyGet;
                 if ((func != null)) {
@@ -776,8 +776,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<ControlBroker> stub = ((FakesDelegates.Func<ControlBroker>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), ((object)(this)), typeof(ControlElement), "Owner", true, typeof(ControlBroker))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<ControlBroker> enterDelegate = ((FakesDelegates.Func<ControlBroker>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlBroker>), ((object)(this)), typeof(ControlElement), "Owner", true, typeof(ControlBroker))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<ControlBroker> func = this.OwnerGet;
                 if ((func != null)) {
@@ -804,8 +804,8 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<ControlElement> stub = ((FakesDelegates.Func<ControlElement>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), ((object)(this)), typeof(ControlElement), "Parent", true, typeof(ControlElement))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<ControlElement> enterDelegate = ((FakesDelegates.Func<ControlElement>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ControlElement>), ((object)(this)), typeof(ControlElement), "Parent", true, typeof(ControlElement))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<ControlElement> func = this.ParentGet;
                 if ((func != null)) {
@@ -832,8 +832,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToTag();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> stub = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), ((object)(this)), typeof(ControlElement), "Tag", true, typeof(object))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<object> enterDelegate = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), ((object)(this)), typeof(ControlElement), "Tag", true, typeof(object))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<object> func = this.TagGet;
                 if ((func != null)) {
@@ -851,8 +851,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToTag();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<object> stub = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), ((object)(this)), typeof(ControlElement), "Tag", false, typeof(object))));
-                    observer.Enter(typeof(ControlElement), stub, value);
+                    FakesDelegates.Action<object> enterDelegate = ((FakesDelegates.Action<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), ((object)(this)), typeof(ControlElement), "Tag", false, typeof(object))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
                 FakesDelegates.Action<object> func = this.TagSetObject;
                 if ((func != null)) {
@@ -900,8 +900,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToVisible();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> stub = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "Visible", true, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(ControlElement), "Visible", true, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate);
                 }
                 FakesDelegates.Func<bool> func = this.VisibleGet;
                 if ((func != null)) {
@@ -919,8 +919,8 @@ namespace NationalInstruments.Restricted.Fakes {
                 this.AttachBackingFieldToVisible();
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> stub = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), ((object)(this)), typeof(ControlElement), "Visible", false, typeof(bool))));
-                    observer.Enter(typeof(ControlElement), stub, value);
+                    FakesDelegates.Action<bool> enterDelegate = ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), ((object)(this)), typeof(ControlElement), "Visible", false, typeof(bool))));
+                    observer.Enter(typeof(ControlElement), enterDelegate, value);
                 }
                 FakesDelegates.Action<bool> func = this.VisibleSetBoolean;
                 if ((func != null)) {

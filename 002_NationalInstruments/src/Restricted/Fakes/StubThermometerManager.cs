@@ -218,14 +218,14 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             // from one StubValueHolder seeded with that value, so a later set is seen by a later
             // get without asking the behavior again. Once both delegates are non-null the
             // condition fails on every later call, so the attach happens at most once per stub.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color backingField;
             // Setting just one of the two delegates blocks the attach. A test that stubs only the
             // getter keeps its setter going to CallBase or the behavior.
             if ((BackColorGet == null)
                         && (BackColorSetColor == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::System.Drawing.Color>(this, out backingField)))
+                        && (behavior.TryGetValue<global::System.Drawing.Color>(this, out backingField)))
             {
                  // Getter and setter must share this one holder. If they came from separate
                  // holders, a value written through the setter would not show up on the next read.
@@ -245,12 +245,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         public void AttachBackingFieldToBorder() {
             // Same rule as the BackColor attach, applied to Border. The holder starts from the
             // Border the behavior stores for this stub.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::NationalInstruments.UI.Border backingField;
             if ((BorderGet == null)
                         && (BorderSetBorder == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::NationalInstruments.UI.Border>(this, out backingField)))
+                        && (behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<global::NationalInstruments.UI.Border>(backingField);
                  BorderGet = valueHolder.GetGetter();
@@ -260,12 +260,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that Bounds is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToBounds() {
             // Same rule as the BackColor attach, applied to Bounds.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Rectangle backingField;
             if ((BoundsGet == null)
                         && (BoundsSetRectangle == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::System.Drawing.Rectangle>(this, out backingField)))
+                        && (behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<global::System.Drawing.Rectangle>(backingField);
                  BoundsGet = valueHolder.GetGetter();
@@ -275,12 +275,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that CanShowFocus is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToCanShowFocus() {
             // Same rule as the BackColor attach, applied to CanShowFocus.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool backingField;
             if ((CanShowFocusGet == null)
                         && (CanShowFocusSetBoolean == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<bool>(this, out backingField)))
+                        && (behavior.TryGetValue<bool>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<bool>(backingField);
                  CanShowFocusGet = valueHolder.GetGetter();
@@ -290,12 +290,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that Font is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToFont() {
             // Same rule as the BackColor attach, applied to Font.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Font backingField;
             if ((FontGet == null)
                         && (FontSetFont == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::System.Drawing.Font>(this, out backingField)))
+                        && (behavior.TryGetValue<global::System.Drawing.Font>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<global::System.Drawing.Font>(backingField);
                  FontGet = valueHolder.GetGetter();
@@ -305,12 +305,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that ForeColor is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToForeColor() {
             // Same rule as the BackColor attach, applied to ForeColor.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color backingField;
             if ((ForeColorGet == null)
                         && (ForeColorSetColor == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::System.Drawing.Color>(this, out backingField)))
+                        && (behavior.TryGetValue<global::System.Drawing.Color>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<global::System.Drawing.Color>(backingField);
                  ForeColorGet = valueHolder.GetGetter();
@@ -320,12 +320,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that InnerBoundsExternal is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToInnerBoundsExternal() {
             // Same rule as the BackColor attach, applied to InnerBoundsExternal.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Rectangle backingField;
             if ((InnerBoundsExternalGet == null)
                         && (InnerBoundsExternalSetRectangle == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<global::System.Drawing.Rectangle>(this, out backingField)))
+                        && (behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<global::System.Drawing.Rectangle>(backingField);
                  InnerBoundsExternalGet = valueHolder.GetGetter();
@@ -336,12 +336,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         public void AttachBackingFieldToTag() {
             // Same rule as the BackColor attach, applied to Tag. The stored object itself is held,
             // and null is a valid stored value.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             object backingField;
             if ((TagGet == null)
                         && (TagSetObject == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<object>(this, out backingField)))
+                        && (behavior.TryGetValue<object>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<object>(backingField);
                  TagGet = valueHolder.GetGetter();
@@ -351,12 +351,12 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
         /// <summary>Method that attaches the instance backing field so that Visible is not stubbed anymore. Property will behave as if no stub was inserted</summary>
         public void AttachBackingFieldToVisible() {
             // Same rule as the BackColor attach, applied to Visible.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool backingField;
             if ((VisibleGet == null)
                         && (VisibleSetBoolean == null)
                         && (CallBase == false)
-                        && (stub.TryGetValue<bool>(this, out backingField)))
+                        && (behavior.TryGetValue<bool>(this, out backingField)))
             {
                  var valueHolder = new StubValueHolder<bool>(backingField);
                  VisibleGet = valueHolder.GetGetter();

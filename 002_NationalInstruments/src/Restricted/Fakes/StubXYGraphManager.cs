@@ -233,8 +233,8 @@ namespace NationalInstruments.Restricted.Fakes
       {
         // With no delegate and CallBase off, the instance behavior decides the outcome. It
         // receives only this stub and the method name, never sender or e.
-        var result = ((IStub)this).InstanceBehavior;
-        result.VoidResult<StubXYGraphManager>(this, "OnPlotPropertyChanged");
+        var behavior = ((IStub)this).InstanceBehavior;
+        behavior.VoidResult<StubXYGraphManager>(this, "OnPlotPropertyChanged");
       }
     }
 
@@ -252,8 +252,8 @@ namespace NationalInstruments.Restricted.Fakes
         base.OnPlotsChanged(sender, e);
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
-        result.VoidResult<StubXYGraphManager>(this, "OnPlotsChanged");
+        var behavior = ((IStub)this).InstanceBehavior;
+        behavior.VoidResult<StubXYGraphManager>(this, "OnPlotsChanged");
       }
     }
 
@@ -270,8 +270,8 @@ namespace NationalInstruments.Restricted.Fakes
         base.UpdateEditRangeData();
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
-        result.VoidResult<StubXYGraphManager>(this, "UpdateEditRangeData");
+        var behavior = ((IStub)this).InstanceBehavior;
+        behavior.VoidResult<StubXYGraphManager>(this, "UpdateEditRangeData");
       }
     }
 
@@ -289,10 +289,10 @@ namespace NationalInstruments.Restricted.Fakes
         base.UpdateRange(newLabel, oldValue, editRangeValue, axisType, index);
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
+        var behavior = ((IStub)this).InstanceBehavior;
         // None of the five arguments reach the behavior, only the name. A test that must see
         // newLabel, oldValue or index has to use the delegate or an observer.
-        result.VoidResult<StubXYGraphManager>(this, "UpdateRange");
+        behavior.VoidResult<StubXYGraphManager>(this, "UpdateRange");
       }
     }
 
@@ -359,10 +359,10 @@ namespace NationalInstruments.Restricted.Fakes
           return base.AlwaysDraw;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
+          var behavior = ((IStub)this).InstanceBehavior;
           // The name follows the CLR accessor naming, so behaviors see property reads as get_
           // names and writes as set_ names, not as the bare property name.
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_AlwaysDraw");
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_AlwaysDraw");
         }
       }
     }
@@ -412,8 +412,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.BackColor;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_BackColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_BackColor");
         }
       }
       set
@@ -430,8 +430,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.BackColor = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_BackColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_BackColor");
         }
       }
     }
@@ -452,8 +452,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Border;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::NationalInstruments.UI.Border>(this, "get_Border");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::NationalInstruments.UI.Border>(this, "get_Border");
         }
       }
       set
@@ -468,8 +468,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.Border = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_Border");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_Border");
         }
       }
     }
@@ -488,8 +488,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Bounds;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
         }
       }
       set
@@ -504,8 +504,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.Bounds = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_Bounds");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_Bounds");
         }
       }
     }
@@ -526,8 +526,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.CanShowFocus;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_CanShowFocus");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_CanShowFocus");
         }
       }
       set
@@ -542,8 +542,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.CanShowFocus = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_CanShowFocus");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_CanShowFocus");
         }
       }
     }
@@ -563,10 +563,10 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Children;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
+          var behavior = ((IStub)this).InstanceBehavior;
           // The behavior is asked for a ControlElementCollection under the name get_Children. Code
           // that adds to the result relies on whatever the behavior hands back.
-          return result.Result<StubXYGraphManager, ControlElementCollection>(this, "get_Children");
+          return behavior.Result<StubXYGraphManager, ControlElementCollection>(this, "get_Children");
         }
       }
     }
@@ -586,8 +586,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.ClipDrawingBounds;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_ClipDrawingBounds");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_ClipDrawingBounds");
         }
       }
     }
@@ -607,8 +607,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.DesignMode;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_DesignMode");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_DesignMode");
         }
       }
     }
@@ -653,8 +653,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Font;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Font>(this, "get_Font");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Font>(this, "get_Font");
         }
       }
       set
@@ -669,8 +669,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.Font = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_Font");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_Font");
         }
       }
     }
@@ -689,8 +689,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.ForeColor;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_ForeColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_ForeColor");
         }
       }
       set
@@ -705,8 +705,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.ForeColor = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_ForeColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_ForeColor");
         }
       }
     }
@@ -722,11 +722,11 @@ namespace NationalInstruments.Restricted.Fakes
         return base.GetErrorBandAt(x, y);
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
+        var behavior = ((IStub)this).InstanceBehavior;
         // Only the method name reaches the behavior, not x or y. The fallback result therefore
         // cannot depend on the coordinates; for example, GetErrorBandAt(10, 20) and
         // GetErrorBandAt(0, 0) get the same answer from one behavior.
-        return result.Result<StubXYGraphManager, ControlElement>(this, "GetErrorBandAt");
+        return behavior.Result<StubXYGraphManager, ControlElement>(this, "GetErrorBandAt");
       }
     }
     /// <summary>Sets the stub of XYGraphManager.GetPlotAt(Int32 x, Int32 y)</summary>
@@ -741,10 +741,10 @@ namespace NationalInstruments.Restricted.Fakes
         return base.GetPlotAt(x, y);
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
+        var behavior = ((IStub)this).InstanceBehavior;
         // As with GetErrorBandAt, the coordinates are not passed to the behavior, so a
         // coordinate-dependent plot lookup needs the delegate or CallBase.
-        return result.Result<StubXYGraphManager, ControlElement>(this, "GetPlotAt");
+        return behavior.Result<StubXYGraphManager, ControlElement>(this, "GetPlotAt");
       }
     }
     /// <summary>Sets the stub of ControlElement.InnerBounds</summary>
@@ -763,8 +763,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.InnerBounds;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
         }
       }
     }
@@ -798,8 +798,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.InnerBoundsExternal;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
         }
       }
       set
@@ -814,8 +814,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.InnerBoundsExternal = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_InnerBoundsExternal");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_InnerBoundsExternal");
         }
       }
     }
@@ -851,8 +851,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.IsDirty;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_IsDirty");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_IsDirty");
         }
       }
     }
@@ -872,8 +872,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Owner;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, ControlBroker>(this, "get_Owner");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, ControlBroker>(this, "get_Owner");
         }
       }
     }
@@ -893,8 +893,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Parent;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, ControlElement>(this, "get_Parent");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, ControlElement>(this, "get_Parent");
         }
       }
     }
@@ -927,8 +927,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.PlotAreaColor;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_PlotAreaColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Drawing.Color>(this, "get_PlotAreaColor");
         }
       }
       set
@@ -943,8 +943,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.PlotAreaColor = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_PlotAreaColor");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_PlotAreaColor");
         }
       }
     }
@@ -964,8 +964,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.PlotAreaManager;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Object>(this, "get_PlotAreaManager");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Object>(this, "get_PlotAreaManager");
         }
       }
     }
@@ -998,8 +998,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Tag;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Object>(this, "get_Tag");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Object>(this, "get_Tag");
         }
       }
       set
@@ -1014,8 +1014,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.Tag = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_Tag");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_Tag");
         }
       }
     }
@@ -1048,8 +1048,8 @@ namespace NationalInstruments.Restricted.Fakes
           return base.Visible;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          return result.Result<StubXYGraphManager, global::System.Boolean>(this, "get_Visible");
+          var behavior = ((IStub)this).InstanceBehavior;
+          return behavior.Result<StubXYGraphManager, global::System.Boolean>(this, "get_Visible");
         }
       }
       set
@@ -1064,8 +1064,8 @@ namespace NationalInstruments.Restricted.Fakes
           base.Visible = value;
         else
         {
-          var result = ((IStub)this).InstanceBehavior;
-          result.VoidResult<StubXYGraphManager>(this, "set_Visible");
+          var behavior = ((IStub)this).InstanceBehavior;
+          behavior.VoidResult<StubXYGraphManager>(this, "set_Visible");
         }
       }
     }
@@ -1103,10 +1103,10 @@ namespace NationalInstruments.Restricted.Fakes
         return base.CreateInteractionStackEntryForAllAxes();
       else
       {
-        var result = ((IStub)this).InstanceBehavior;
+        var behavior = ((IStub)this).InstanceBehavior;
         // Without a delegate or CallBase, the list comes from the behavior, and the per-axis
         // entries of the base method are not built.
-        return result.Result<StubXYGraphManager, global::System.Collections.ArrayList>(this, "CreateInteractionStackEntryForAllAxes");
+        return behavior.Result<StubXYGraphManager, global::System.Collections.ArrayList>(this, "CreateInteractionStackEntryForAllAxes");
       }
     }
   }
