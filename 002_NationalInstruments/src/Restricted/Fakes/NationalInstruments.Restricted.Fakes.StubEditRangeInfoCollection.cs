@@ -100,14 +100,14 @@ namespace NationalInstruments.Restricted.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed;
             // The method-group delegate is created only when there is an observer to receive it.
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.Restricted.EditRangeInfoCollection), observed);
             }
             // The field is copied to a local, so if another thread sets it to null between the
             // check and the call, the call cannot fail with a NullReferenceException.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = ToString01;
-            if ((object)func != null)
+            if (func != null)
             {
                 // A set delegate takes precedence over both CallBase and the instance behavior.
                 return func();

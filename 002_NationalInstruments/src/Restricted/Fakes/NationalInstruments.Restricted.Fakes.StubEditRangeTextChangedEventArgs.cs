@@ -84,7 +84,7 @@ namespace NationalInstruments.Restricted.Fakes
             // has still been recorded.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 // The method-group delegate is created only when an observer exists.
                 observed = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.Restricted.EditRangeTextChangedEventArgs), observed);
@@ -92,7 +92,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The field is read once into a local, so it cannot become null between the check and
             // the invocation.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = ToString01;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func();
             }

@@ -52,7 +52,7 @@ namespace NationalInstruments.Restricted.Fakes
             // even if either of them throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ErrorDataModeType, global::NationalInstruments.Restricted.ErrorDataModeDescriptor> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.CreateDescriptor;
                 // The argument goes to the observer along with the delegate, so it sees which
                 // modeType was asked for.
@@ -61,7 +61,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The field is copied to a local, so another thread setting it to null after the check
             // cannot cause a NullReferenceException.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ErrorDataModeType, global::NationalInstruments.Restricted.ErrorDataModeDescriptor> func = CreateDescriptorErrorDataModeType;
-            if ((object)func != null)
+            if (func != null)
             {
                 // The delegate receives the same modeType the caller passed, and its result is
                 // returned as is.
@@ -81,14 +81,14 @@ namespace NationalInstruments.Restricted.Fakes
             // it.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IServiceProvider> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.CreateMode;
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ErrorDataModeDescriptor), observed);
             }
             // The delegate is read once into a local, so it cannot be nulled between the check and
             // the call.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IServiceProvider> func = CreateMode01;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func();
             }

@@ -58,7 +58,7 @@ namespace NationalInstruments.Restricted.Fakes
             // true, then behavior. Only the first path that applies runs after notification.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, global::System.IServiceProvider, object, object> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.EditValue;
                 // All three arguments are forwarded to the observer in the order of the signature.
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ExpandableObjectEditor), observed, context, provider, value);
@@ -66,7 +66,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The delegate is copied to a local, so a concurrent reset to null after the check
             // cannot break the call.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, global::System.IServiceProvider, object, object> func = EditValueITypeDescriptorContextIServiceProviderObject;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func(context, provider, value);
             }
@@ -86,14 +86,14 @@ namespace NationalInstruments.Restricted.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Drawing.Design.UITypeEditorEditStyle> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.GetEditStyle;
                 // The observer is told this member belongs to ExpandableObjectEditor, as EditValue
                 // is.
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ExpandableObjectEditor), observed, context);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Drawing.Design.UITypeEditorEditStyle> func = GetEditStyleITypeDescriptorContext;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func(context);
             }
@@ -110,7 +110,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.GetPaintValueSupported;
                 // The observer is given UITypeEditor here, not ExpandableObjectEditor. Observers
                 // that group calls by type will file this member apart from EditValue and
@@ -118,7 +118,7 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::System.Drawing.Design.UITypeEditor), observed, context);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> func = GetPaintValueSupportedITypeDescriptorContext;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func(context);
             }
@@ -169,7 +169,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed;
-                if ((object)observer != null) {
+                if (observer != null) {
                     // A property getter has no method group to convert, so a Func<bool> for it is
                     // bound by name through StubRuntime.BindProperty. The name string must match
                     // the property, and the binding happens only when an observer exists.
@@ -179,7 +179,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The getter delegate is copied to a local, so it cannot turn null between the
                 // check and the call.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = IsDropDownResizableGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -200,7 +200,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Design.PaintValueEventArgs> observed;
-            if ((object)observer != null) {
+            if (observer != null) {
                 observed = this.PaintValue;
                 // The observer sees the event args before any painting path runs, and is told the
                 // member belongs to UITypeEditor.
@@ -209,7 +209,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The action is read once into a local, so a concurrent reset to null after the check
             // cannot cause a NullReferenceException.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Design.PaintValueEventArgs> action = PaintValuePaintValueEventArgs;
-            if ((object)action != null)
+            if (action != null)
             {
                 action(e);
                 // Without this return, a set action would also fall through to the base or the

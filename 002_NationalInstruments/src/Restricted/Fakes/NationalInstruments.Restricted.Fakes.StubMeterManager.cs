@@ -184,10 +184,10 @@ namespace NationalInstruments.Restricted.Fakes
                 // The observer hears of every read before any outcome is chosen, so it sees the
                 // call even when a delegate or the base class answers it.
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool)));
                 var func = AlwaysDrawGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 // CallBase is consulted only after the test's delegate. An assigned AlwaysDrawGet
                 // wins even when CallBase is true.
@@ -208,7 +208,7 @@ namespace NationalInstruments.Restricted.Fakes
             // off, and the behavior yields a starting value. Assigning just one delegate of the
             // pair is enough to keep the pair from being replaced. When TryGetValue fails, both
             // stay null and the next access tries again.
-            if ((object)BackColorGet == null && (object)BackColorSetColor == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (BackColorGet == null && BackColorSetColor == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter share one holder, so what the setter writes is what the getter
                 // returns next. For example, after the first read installs the holder, setting
@@ -223,7 +223,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             NationalInstruments.UI.Border value;
-            if ((object)BorderGet == null && (object)BorderSetBorder == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (BorderGet == null && BorderSetBorder == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<NationalInstruments.UI.Border>(value);
                 BorderGet = holder.GetGetter();
@@ -235,7 +235,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Rectangle value;
-            if ((object)BoundsGet == null && (object)BoundsSetRectangle == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (BoundsGet == null && BoundsSetRectangle == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // Rectangle is a value type, so changing a Rectangle obtained from the getter does
                 // not alter what the holder stores.
@@ -249,7 +249,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Boolean value;
-            if ((object)CanShowFocusGet == null && (object)CanShowFocusSetBoolean == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (CanShowFocusGet == null && CanShowFocusSetBoolean == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.Boolean>(value);
                 CanShowFocusGet = holder.GetGetter();
@@ -261,7 +261,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Font value;
-            if ((object)FontGet == null && (object)FontSetFont == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (FontGet == null && FontSetFont == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.Drawing.Font>(value);
                 FontGet = holder.GetGetter();
@@ -273,7 +273,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Color value;
-            if ((object)ForeColorGet == null && (object)ForeColorSetColor == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (ForeColorGet == null && ForeColorSetColor == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.Drawing.Color>(value);
                 ForeColorGet = holder.GetGetter();
@@ -285,7 +285,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Drawing.Rectangle value;
-            if ((object)InnerBoundsExternalGet == null && (object)InnerBoundsExternalSetRectangle == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (InnerBoundsExternalGet == null && InnerBoundsExternalSetRectangle == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.Drawing.Rectangle>(value);
                 InnerBoundsExternalGet = holder.GetGetter();
@@ -297,7 +297,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Object value;
-            if ((object)TagGet == null && (object)TagSetObject == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (TagGet == null && TagSetObject == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // The holder starts from whatever TryGetValue produced; later writes through
                 // TagSetObject replace it.
@@ -311,7 +311,7 @@ namespace NationalInstruments.Restricted.Fakes
         {
             var behavior = ((IStub)this).InstanceBehavior;
             System.Boolean value;
-            if ((object)VisibleGet == null && (object)VisibleSetBoolean == null && !___callBase && behavior.TryGetValue(this, out value))
+            if (VisibleGet == null && VisibleSetBoolean == null && !___callBase && behavior.TryGetValue(this, out value))
             {
                 // One holder serves both accessors of Visible, so a write of false is what the
                 // next read returns.
@@ -333,14 +333,14 @@ namespace NationalInstruments.Restricted.Fakes
                 // are non-null, so turning CallBase on later no longer reaches base.BackColor.
                 this.AttachBackingFieldToBackColor();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Color>)), this, typeof(ControlManager), "BackColor", true, typeof(System.Drawing.Color)));
                 // The field is read once into a local, so a delegate cleared by another thread
                 // between the null test and the call cannot be invoked as null.
                 var func = BackColorGet;
                 // The cast to object makes this a plain reference null test rather than a call to
                 // the delegate equality operator.
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.BackColor;
@@ -355,10 +355,10 @@ namespace NationalInstruments.Restricted.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 // The setter passes the incoming value to the observer as well. The false flag in
                 // the binding marks the setter side of the property.
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Drawing.Color>)), this, typeof(ControlManager), "BackColor", false, typeof(System.Drawing.Color)), value);
                 var func = BackColorSetColor;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.BackColor = value;
@@ -381,10 +381,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToBorder();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<NationalInstruments.UI.Border>)), this, typeof(ControlElement), "Border", true, typeof(NationalInstruments.UI.Border)));
                 var func = BorderGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Border;
@@ -397,10 +397,10 @@ namespace NationalInstruments.Restricted.Fakes
                 // setter then stores the written value.
                 this.AttachBackingFieldToBorder();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<NationalInstruments.UI.Border>)), this, typeof(ControlElement), "Border", false, typeof(NationalInstruments.UI.Border)), value);
                 var func = BorderSetBorder;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.Border = value;
@@ -421,10 +421,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToBounds();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlBaseManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Rectangle>)), this, typeof(ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle)));
                 var func = BoundsGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Bounds;
@@ -437,10 +437,10 @@ namespace NationalInstruments.Restricted.Fakes
                 // rectangle is what the next read returns.
                 this.AttachBackingFieldToBounds();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlBaseManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Drawing.Rectangle>)), this, typeof(ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle)), value);
                 var func = BoundsSetRectangle;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.Bounds = value;
@@ -477,10 +477,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToCanShowFocus();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool)));
                 var func = CanShowFocusGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.CanShowFocus;
@@ -491,10 +491,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToCanShowFocus();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Boolean>)), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool)), value);
                 var func = CanShowFocusSetBoolean;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.CanShowFocus = value;
@@ -514,10 +514,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<ControlElementCollection>)), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection)));
                 var func = ChildrenGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Children;
@@ -534,10 +534,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool)));
                 var func = ClipDrawingBoundsGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.ClipDrawingBounds;
@@ -554,10 +554,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlManager), "DesignMode", true, typeof(bool)));
                 var func = DesignModeGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.DesignMode;
@@ -575,10 +575,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToFont();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Font>)), this, typeof(ControlManager), "Font", true, typeof(System.Drawing.Font)));
                 var func = FontGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Font;
@@ -589,10 +589,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToFont();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Drawing.Font>)), this, typeof(ControlManager), "Font", false, typeof(System.Drawing.Font)), value);
                 var func = FontSetFont;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.Font = value;
@@ -613,10 +613,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToForeColor();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Color>)), this, typeof(ControlManager), "ForeColor", true, typeof(System.Drawing.Color)));
                 var func = ForeColorGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.ForeColor;
@@ -627,10 +627,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToForeColor();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Drawing.Color>)), this, typeof(ControlManager), "ForeColor", false, typeof(System.Drawing.Color)), value);
                 var func = ForeColorSetColor;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.ForeColor = value;
@@ -653,10 +653,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Rectangle>)), this, typeof(ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle)));
                 var func = InnerBoundsGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.InnerBounds;
@@ -673,10 +673,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToInnerBoundsExternal();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlBaseManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Drawing.Rectangle>)), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle)));
                 var func = InnerBoundsExternalGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.InnerBoundsExternal;
@@ -689,10 +689,10 @@ namespace NationalInstruments.Restricted.Fakes
                 // starts from the written rectangle, not from the behavior's.
                 this.AttachBackingFieldToInnerBoundsExternal();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlBaseManager), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Drawing.Rectangle>)), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle)), value);
                 var func = InnerBoundsExternalSetRectangle;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.InnerBoundsExternal = value;
@@ -740,10 +740,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlElement), "IsDirty", true, typeof(bool)));
                 var func = IsDirtyGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.IsDirty;
@@ -760,10 +760,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<ControlBroker>)), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker)));
                 var func = OwnerGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Owner;
@@ -780,10 +780,10 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<ControlElement>)), this, typeof(ControlElement), "Parent", true, typeof(ControlElement)));
                 var func = ParentGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Parent;
@@ -801,10 +801,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToTag();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Object>)), this, typeof(ControlElement), "Tag", true, typeof(object)));
                 var func = TagGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Tag;
@@ -815,10 +815,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToTag();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Object>)), this, typeof(ControlElement), "Tag", false, typeof(object)), value);
                 var func = TagSetObject;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.Tag = value;
@@ -839,10 +839,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToVisible();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Func<System.Boolean>)), this, typeof(ControlElement), "Visible", true, typeof(bool)));
                 var func = VisibleGet;
-                if ((object)func != null)
+                if (func != null)
                     return func();
                 if (___callBase)
                     return base.Visible;
@@ -853,10 +853,10 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToVisible();
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(ControlElement), (Delegate)(object)StubRuntime.BindProperty((typeof(FakesDelegates.Action<System.Boolean>)), this, typeof(ControlElement), "Visible", false, typeof(bool)), value);
                 var func = VisibleSetBoolean;
-                if ((object)func != null)
+                if (func != null)
                     func(value);
                 else if (___callBase)
                     base.Visible = value;

@@ -40,7 +40,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Fetched through the property on every call, so an observer assigned mid-test
                 // takes effect at the next call.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     // BindProperty yields a delegate for this getter as declared on
                     // ControlElement; true marks a getter, and the setters pass false.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "AlwaysDraw", true, typeof(bool));
@@ -49,7 +49,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Copied to a local so that a delegate cleared between the null check and the call
                 // cannot cause a null invocation.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> alwaysDrawGet = this.AlwaysDrawGet;
-                if ((object)alwaysDrawGet != null)
+                if (alwaysDrawGet != null)
                     return alwaysDrawGet();
                 if (this.___callBase)
                     return base.AlwaysDraw;
@@ -176,12 +176,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer hears of the call before any delegate, base member or behavior
                 // runs, so the call is recorded even if what follows throws.
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ControlManager), "BackColor", true, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> backColorGet = this.BackColorGet;
-                if ((object)backColorGet != null)
+                if (backColorGet != null)
                     return backColorGet();
                 // CallBase is only consulted when no delegate is set; a test delegate always takes
                 // precedence over the base property.
@@ -199,7 +199,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // the property becomes a stored value.
                 AttachBackingFieldToBackColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ControlManager), "BackColor", false, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
                 }
@@ -228,14 +228,14 @@ namespace NationalInstruments.Restricted.Fakes {
             // the base property or the behavior.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.BooleanManager), "BooleanElementBase", true, typeof(object));
                     instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.BooleanManager), observed);
                 }
                 // No holder can be attached here, so a test that wants a fixed value must set
                 // BooleanElementBaseGet.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> booleanElementBaseGet = this.BooleanElementBaseGet;
-                if ((object)booleanElementBaseGet != null)
+                if (booleanElementBaseGet != null)
                     return booleanElementBaseGet();
                 if (this.___callBase)
                     return base.BooleanElementBase;
@@ -253,12 +253,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Border becomes a stored value under the same conditions as BackColor.
                 AttachBackingFieldToBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> borderGet = this.BorderGet;
-                if ((object)borderGet != null)
+                if (borderGet != null)
                     return borderGet();
                 if (this.___callBase)
                     return base.Border;
@@ -269,7 +269,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToBorder();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
                 }
@@ -297,12 +297,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Rectangle written here is the one read back.
                 AttachBackingFieldToBounds();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> boundsGet = this.BoundsGet;
-                if ((object)boundsGet != null)
+                if (boundsGet != null)
                     return boundsGet();
                 if (this.___callBase)
                     return base.Bounds;
@@ -313,7 +313,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToBounds();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed, value);
                 }
@@ -342,12 +342,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // CanShowFocus can become a stored value the same way; the first access decides.
                 AttachBackingFieldToCanShowFocus();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> canShowFocusGet = this.CanShowFocusGet;
-                if ((object)canShowFocusGet != null)
+                if (canShowFocusGet != null)
                     return canShowFocusGet();
                 if (this.___callBase)
                     return base.CanShowFocus;
@@ -358,7 +358,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToCanShowFocus();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
                 }
@@ -434,7 +434,7 @@ namespace NationalInstruments.Restricted.Fakes {
         /// <summary>Sets the stub of BooleanManager.OnStateChanged(ActionEventArgs)</summary>
         protected override void OnStateChanged(global::NationalInstruments.UI.ActionEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null) {
+            if (instanceObserver != null) {
                 // The delegate handed to the observer is this override itself, not the base
                 // method, so invoking it re-enters the whole dispatch, including this observer
                 // step.
@@ -460,7 +460,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs> OnStateChangingActionCancelEventArgs;
         protected override void OnStateChanging(global::NationalInstruments.UI.ActionCancelEventArgs e) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null) {
+            if (instanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs>)this.OnStateChanging;
                 instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.BooleanManager), observed, e);
             }
@@ -489,12 +489,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // OwnerGet, the base property or the behavior supply it.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> ownerGet = this.OwnerGet;
-                if ((object)ownerGet != null)
+                if (ownerGet != null)
                     return ownerGet();
                 if (this.___callBase)
                     return base.Owner;
@@ -509,12 +509,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // Like Owner, Parent has no setter and no holder.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> parentGet = this.ParentGet;
-                if ((object)parentGet != null)
+                if (parentGet != null)
                     return parentGet();
                 if (this.___callBase)
                     return base.Parent;
@@ -544,12 +544,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // must supply it through ChildrenGet or CallBase.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> childrenGet = this.ChildrenGet;
-                if ((object)childrenGet != null)
+                if (childrenGet != null)
                     return childrenGet();
                 if (this.___callBase)
                     return base.Children;
@@ -563,12 +563,12 @@ namespace NationalInstruments.Restricted.Fakes {
         protected override bool ClipDrawingBounds {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> clipDrawingBoundsGet = this.ClipDrawingBoundsGet;
-                if ((object)clipDrawingBoundsGet != null)
+                if (clipDrawingBoundsGet != null)
                     return clipDrawingBoundsGet();
                 if (this.___callBase)
                     return base.ClipDrawingBounds;
@@ -587,7 +587,7 @@ namespace NationalInstruments.Restricted.Fakes {
         /// <summary>Sets the stub of BooleanManager.CreateElement()</summary>
         protected override object CreateElement() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null) {
+            if (instanceObserver != null) {
                 // As with OnStateChanged, the observer receives a delegate pointing back at this
                 // override rather than at the base factory.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)this.CreateElement;
@@ -596,7 +596,7 @@ namespace NationalInstruments.Restricted.Fakes {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.CreateElement01;
             // A set CreateElement01 fully replaces the base factory, and its result is returned as
             // is with no type check here.
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             if (this.___callBase)
                 return base.CreateElement();
@@ -610,12 +610,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // DesignMode is read-only and never stored; set DesignModeGet to control it in a test.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> designModeGet = this.DesignModeGet;
-                if ((object)designModeGet != null)
+                if (designModeGet != null)
                     return designModeGet();
                 if (this.___callBase)
                     return base.DesignMode;
@@ -634,12 +634,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // beforehand prevents that.
                 AttachBackingFieldToFont();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(ControlManager), "Font", true, typeof(System.Drawing.Font));
                     instanceObserver.Enter(typeof(ControlManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> fontGet = this.FontGet;
-                if ((object)fontGet != null)
+                if (fontGet != null)
                     return fontGet();
                 if (this.___callBase)
                     return base.Font;
@@ -650,7 +650,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToFont();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(ControlManager), "Font", false, typeof(System.Drawing.Font));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
                 }
@@ -677,12 +677,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // ForeColor follows the same attach rule as BackColor.
                 AttachBackingFieldToForeColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", true, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> foreColorGet = this.ForeColorGet;
-                if ((object)foreColorGet != null)
+                if (foreColorGet != null)
                     return foreColorGet();
                 if (this.___callBase)
                     return base.ForeColor;
@@ -693,7 +693,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToForeColor();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", false, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
                 }
@@ -716,12 +716,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // InnerBoundsGet is its only delegate.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> innerBoundsGet = this.InnerBoundsGet;
-                if ((object)innerBoundsGet != null)
+                if (innerBoundsGet != null)
                     return innerBoundsGet();
                 if (this.___callBase)
                     return base.InnerBounds;
@@ -736,12 +736,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // BackColor does.
                 AttachBackingFieldToInnerBoundsExternal();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> innerBoundsExternalGet = this.InnerBoundsExternalGet;
-                if ((object)innerBoundsExternalGet != null)
+                if (innerBoundsExternalGet != null)
                     return innerBoundsExternalGet();
                 if (this.___callBase)
                     return base.InnerBoundsExternal;
@@ -752,7 +752,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToInnerBoundsExternal();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed, value);
                 }
@@ -775,12 +775,12 @@ namespace NationalInstruments.Restricted.Fakes {
             // behavior decide it.
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isDirtyGet = this.IsDirtyGet;
-                if ((object)isDirtyGet != null)
+                if (isDirtyGet != null)
                     return isDirtyGet();
                 if (this.___callBase)
                     return base.IsDirty;
@@ -798,12 +798,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Tag follows the same attach rule; the starting value comes from the behavior.
                 AttachBackingFieldToTag();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> tagGet = this.TagGet;
-                if ((object)tagGet != null)
+                if (tagGet != null)
                     return tagGet();
                 if (this.___callBase)
                     return base.Tag;
@@ -814,7 +814,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToTag();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
                 }
@@ -842,12 +842,12 @@ namespace NationalInstruments.Restricted.Fakes {
                 // false without the base control being involved.
                 AttachBackingFieldToVisible();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> visibleGet = this.VisibleGet;
-                if ((object)visibleGet != null)
+                if (visibleGet != null)
                     return visibleGet();
                 if (this.___callBase)
                     return base.Visible;
@@ -858,7 +858,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 AttachBackingFieldToVisible();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null) {
+                if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
                 }

@@ -30,7 +30,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // AlwaysDrawGet is the only way to fix this value without CallBase, since there is
                 // no holder to fall back on.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.AlwaysDrawGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     // A getter delegate answers before CallBase is checked, so it overrides the
                     // inherited AlwaysDraw even when CallBase is on.
@@ -95,7 +95,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> getter = this.BackColorGet;
                 // The object cast forces a reference comparison, so no delegate equality operator
                 // is involved in the check.
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     // A getter delegate wins over CallBase: when both are set, base.BackColor is
                     // not reached.
@@ -131,7 +131,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // sends writes to base or the behavior, while reads keep returning what
                 // BackColorGet gives.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> setter = this.BackColorSetColor;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     // Without this return the value would also reach base.BackColor or the
@@ -192,7 +192,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // A BorderGet assigned by the test bypasses the holder logic entirely, because
                 // attaching is skipped whenever either Border delegate is set.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> getter = this.BorderGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -219,7 +219,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Only BorderSetBorder is checked here, so a lone BorderGet leaves writes to base
                 // or the behavior.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> setter = this.BorderSetBorder;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -274,7 +274,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> getter = this.BoundsGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -301,7 +301,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // A BoundsSetRectangle delegate receives the new rectangle. This stub does not
                 // update InnerBounds or InnerBoundsExternal to match.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> setter = this.BoundsSetRectangle;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -372,7 +372,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Either CanShowFocus delegate being set suppresses attaching, so a lone getter
                 // leaves the setter path to base or the behavior.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.CanShowFocusGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -395,7 +395,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> setter = this.CanShowFocusSetBoolean;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -431,7 +431,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> getter = this.ChildrenGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -461,7 +461,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.ClipDrawingBoundsGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -490,7 +490,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.DesignModeGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -533,7 +533,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> getter = this.FontGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -558,7 +558,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Only FontSetFont is checked here, so FontGet alone leaves writes to base or the
                 // behavior.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> setter = this.FontSetFont;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -609,7 +609,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> getter = this.ForeColorGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -632,7 +632,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> setter = this.ForeColorSetColor;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -668,7 +668,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> getter = this.InnerBoundsGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -715,7 +715,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> getter = this.InnerBoundsExternalGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -740,7 +740,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> setter = this.InnerBoundsExternalSetRectangle;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -810,7 +810,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.IsDirtyGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -839,7 +839,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> getter = this.OwnerGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -870,7 +870,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> getter = this.ParentGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -915,7 +915,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> getter = this.PlotAreaColorGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -938,7 +938,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> setter = this.PlotAreaColorSetColor;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -973,7 +973,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> getter = this.PlotAreaManagerGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -1021,7 +1021,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> getter = this.TagGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -1044,7 +1044,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object> setter = this.TagSetObject;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;
@@ -1096,7 +1096,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.VisibleGet;
-                if ((object)getter != null)
+                if (getter != null)
                 {
                     return getter();
                 }
@@ -1119,7 +1119,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> setter = this.VisibleSetBoolean;
-                if ((object)setter != null)
+                if (setter != null)
                 {
                     setter(value);
                     return;

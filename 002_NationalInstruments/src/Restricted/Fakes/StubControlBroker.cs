@@ -84,7 +84,7 @@ namespace NationalInstruments.Restricted.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 // The cast to object makes this a plain reference test that no overloaded equality
                 // operator can affect.
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     // Properties cannot be wrapped with a method group, so the getter is bound by
                     // name through the runtime. The observer then receives a callable delegate for
@@ -97,7 +97,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The field is copied to a local first, so a test clearing it on another thread
                 // cannot turn the null check into a null call.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> backColorGetCallback = this.BackColorGet;
-                if ((object)(backColorGetCallback) != null)
+                if (backColorGetCallback != null)
                 {
                     return backColorGetCallback();
                 }
@@ -117,13 +117,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "Bounds", true, typeof(System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> boundsGetCallback = this.BoundsGet;
-                if ((object)(boundsGetCallback) != null)
+                if (boundsGetCallback != null)
                 {
                     return boundsGetCallback();
                 }
@@ -139,7 +139,7 @@ namespace NationalInstruments.Restricted.Fakes
         public override System.Drawing.Graphics CreateGraphics()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 // The delegate targets this object's CreateGraphics, which is this override.
                 // Invoking the recorded callback therefore runs the whole stub sequence again,
@@ -148,7 +148,7 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Graphics> createGraphics01Callback = this.CreateGraphics01;
-            if ((object)(createGraphics01Callback) != null)
+            if (createGraphics01Callback != null)
             {
                 // When CreateGraphics01 is set, the returned Graphics comes from the test. Any
                 // disposal of it is up to the caller, as with the real method.
@@ -167,13 +167,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "DesignMode", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> designModeGetCallback = this.DesignModeGet;
-                if ((object)(designModeGetCallback) != null)
+                if (designModeGetCallback != null)
                 {
                     return designModeGetCallback();
                 }
@@ -195,7 +195,7 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void Dispose(bool disposing)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 // The bound target is this override, so replaying the recorded call re-enters
                 // Dispose on the stub with the same disposing flag.
@@ -203,7 +203,7 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback, disposing);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> disposeBooleanCallback = this.DisposeBoolean;
-            if ((object)(disposeBooleanCallback) != null)
+            if (disposeBooleanCallback != null)
             {
                 // Returning right after the delegate means base.Dispose is never reached, even
                 // with CallBase true. The test delegate then owns all cleanup for this instance.
@@ -232,13 +232,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "DrawBackground", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> drawBackgroundGetCallback = this.DrawBackgroundGet;
-                if ((object)(drawBackgroundGetCallback) != null)
+                if (drawBackgroundGetCallback != null)
                 {
                     return drawBackgroundGetCallback();
                 }
@@ -256,13 +256,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "ForeColor", true, typeof(System.Drawing.Color));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> foreColorGetCallback = this.ForeColorGet;
-                if ((object)(foreColorGetCallback) != null)
+                if (foreColorGetCallback != null)
                 {
                     return foreColorGetCallback();
                 }
@@ -278,7 +278,7 @@ namespace NationalInstruments.Restricted.Fakes
         public override object GetService(System.Type serviceType)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
                 // The requested type is passed to the observer, so a recording shows which service
@@ -286,7 +286,7 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback, serviceType);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> getServiceTypeCallback = this.GetServiceType;
-            if ((object)(getServiceTypeCallback) != null)
+            if (getServiceTypeCallback != null)
             {
                 // The delegate result is returned unchanged. Returning null is how a test reports
                 // that no service of that type is available.
@@ -311,7 +311,7 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "Height", true, typeof(int));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
@@ -320,7 +320,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // should keep HeightGet and WidthGet consistent with it, for example Bounds of 10,
                 // 20, 300, 150 with Width 300 and Height 150.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> heightGetCallback = this.HeightGet;
-                if ((object)(heightGetCallback) != null)
+                if (heightGetCallback != null)
                 {
                     return heightGetCallback();
                 }
@@ -336,13 +336,13 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void OnDisposed(System.EventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnDisposed);
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onDisposedEventArgsCallback = this.OnDisposedEventArgs;
-            if ((object)(onDisposedEventArgsCallback) != null)
+            if (onDisposedEventArgsCallback != null)
             {
                 // A set OnDisposedEventArgs replaces the base handling entirely. With the delegate
                 // present, base.OnDisposed is not run even when CallBase is true.
@@ -366,13 +366,13 @@ namespace NationalInstruments.Restricted.Fakes
         protected override void OnLayout(System.EventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLayout);
                 observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback, e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onLayoutEventArgsCallback = this.OnLayoutEventArgs;
-            if ((object)(onLayoutEventArgsCallback) != null)
+            if (onLayoutEventArgsCallback != null)
             {
                 // As with OnDisposed, an assigned OnLayoutEventArgs keeps base.OnLayout from
                 // running. A test wanting both must call the base path some other way.
@@ -417,7 +417,7 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "Visible", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
@@ -425,7 +425,7 @@ namespace NationalInstruments.Restricted.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> visibleGetCallback = this.VisibleGet;
                 // Visible has no CallBase path. Without VisibleGet, the answer comes only from
                 // InstanceBehavior, even when CallBase is true.
-                if ((object)(visibleGetCallback) != null)
+                if (visibleGetCallback != null)
                 {
                     return visibleGetCallback();
                 }
@@ -443,13 +443,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)(observer) != null)
+                if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.Restricted.ControlBroker), "Width", true, typeof(int));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBroker), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> widthGetCallback = this.WidthGet;
-                if ((object)(widthGetCallback) != null)
+                if (widthGetCallback != null)
                 {
                     return widthGetCallback();
                 }

@@ -167,7 +167,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The && chain short-circuits, so TryGetValue is asked only after both delegates are
             // found null and CallBase is false. A test that sets only one of the two delegates
             // therefore never gets a holder for this property.
-            if((((object)this.BackColorGet == null) && ((object)this.BackColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue<Color>(this, out value)))
+            if(((this.BackColorGet == null) && (this.BackColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue<Color>(this, out value)))
             {
                 // The getter and setter come from one holder, so a value written through the
                 // setter is what the next get returns. The holder starts at the value the behavior
@@ -185,7 +185,7 @@ namespace NationalInstruments.Restricted.Fakes
             // both Border delegates are non-null, so later calls skip the attach.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Border value;
-            if((((object)this.BorderGet == null) && ((object)this.BorderSetBorder == null)) && (!this.___callBase && behavior.TryGetValue<Border>(this, out value)))
+            if(((this.BorderGet == null) && (this.BorderSetBorder == null)) && (!this.___callBase && behavior.TryGetValue<Border>(this, out value)))
             {
                 StubValueHolder<Border> holder = new StubValueHolder<Border>(value);
                 this.BorderGet = holder.GetGetter();
@@ -200,7 +200,7 @@ namespace NationalInstruments.Restricted.Fakes
             // its own copy of the rectangle it was given.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Rectangle value;
-            if((((object)this.BoundsGet == null) && ((object)this.BoundsSetRectangle == null)) && (!this.___callBase && behavior.TryGetValue<Rectangle>(this, out value)))
+            if(((this.BoundsGet == null) && (this.BoundsSetRectangle == null)) && (!this.___callBase && behavior.TryGetValue<Rectangle>(this, out value)))
             {
                 StubValueHolder<Rectangle> holder = new StubValueHolder<Rectangle>(value);
                 this.BoundsGet = holder.GetGetter();
@@ -214,7 +214,7 @@ namespace NationalInstruments.Restricted.Fakes
             // Same attach rule, applied to CanShowFocus.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if((((object)this.CanShowFocusGet == null) && ((object)this.CanShowFocusSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
+            if(((this.CanShowFocusGet == null) && (this.CanShowFocusSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
             {
                 StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
                 this.CanShowFocusGet = holder.GetGetter();
@@ -229,7 +229,7 @@ namespace NationalInstruments.Restricted.Fakes
             // so a get returns the same instance that was stored.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Font value;
-            if((((object)this.FontGet == null) && ((object)this.FontSetFont == null)) && (!this.___callBase && behavior.TryGetValue<Font>(this, out value)))
+            if(((this.FontGet == null) && (this.FontSetFont == null)) && (!this.___callBase && behavior.TryGetValue<Font>(this, out value)))
             {
                 StubValueHolder<Font> holder = new StubValueHolder<Font>(value);
                 this.FontGet = holder.GetGetter();
@@ -246,7 +246,7 @@ namespace NationalInstruments.Restricted.Fakes
             // The parentheses are grouped differently from the other attach methods, but && is
             // associative and short-circuits left to right. The tests and their order are the
             // same: delegates, then CallBase, then TryGetValue.
-            if(((((object)this.ForeColorGet == null) && ((object)this.ForeColorSetColor == null)) && (!this.___callBase)) && behavior.TryGetValue<Color>(this, out value))
+            if((((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (!this.___callBase)) && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> holder = new StubValueHolder<Color>(value);
                 this.ForeColorGet = holder.GetGetter();
@@ -261,7 +261,7 @@ namespace NationalInstruments.Restricted.Fakes
             // can produce any value qualifies, and a null from it is a valid starting value.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if((((object)this.TagGet == null) && ((object)this.TagSetObject == null)) && (!this.___callBase && behavior.TryGetValue<object>(this, out value)))
+            if(((this.TagGet == null) && (this.TagSetObject == null)) && (!this.___callBase && behavior.TryGetValue<object>(this, out value)))
             {
                 StubValueHolder<object> holder = new StubValueHolder<object>(value);
                 this.TagGet = holder.GetGetter();
@@ -275,7 +275,7 @@ namespace NationalInstruments.Restricted.Fakes
             // Same attach rule, applied to Visible.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if((((object)this.VisibleGet == null) && ((object)this.VisibleSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
+            if(((this.VisibleGet == null) && (this.VisibleSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue<bool>(this, out value)))
             {
                 StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
                 this.VisibleGet = holder.GetGetter();

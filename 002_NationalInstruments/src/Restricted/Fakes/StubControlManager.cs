@@ -37,7 +37,7 @@ namespace NationalInstruments.Restricted.Fakes
             // yields a value. If a test has set either delegate, or turned CallBase on, its own
             // handling is left untouched. The explicit object casts make both checks plain
             // reference comparisons.
-            if ((object)(BackColorGet) == null && (object)(BackColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
+            if (BackColorGet == null && BackColorSetColor == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
                 // The holder starts with the color the behavior supplied. The getter and setter
                 // below share this one holder.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
@@ -70,7 +70,7 @@ namespace NationalInstruments.Restricted.Fakes
             NationalInstruments.UI.Border value;
             // Assigning BorderGet alone blocks attachment. Sets then skip the holder and go to
             // CallBase or the behavior instead.
-            if ((object)(BorderGet) == null && (object)(BorderSetBorder) == null && !___callBase && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out value)) {
+            if (BorderGet == null && BorderSetBorder == null && !___callBase && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out value)) {
                 // Seeded with whatever Border value the behavior returned, including null, which
                 // the holder keeps as the stored value.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(value);
@@ -97,7 +97,7 @@ namespace NationalInstruments.Restricted.Fakes
             // Turning CallBase on after this has attached does not restore base behavior for
             // Bounds. The delegates are now non-null, and the accessors check them before
             // CallBase.
-            if ((object)(BoundsGet) == null && (object)(BoundsSetRectangle) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out value)) {
+            if (BoundsGet == null && BoundsSetRectangle == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Rectangle>(this, out value)) {
                 // Rectangle is a struct, so the holder keeps its own copy of the seeded value.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Rectangle>(value);
                 // Each get returns a copy. Changing Width on a value read from Bounds leaves the
@@ -138,7 +138,7 @@ namespace NationalInstruments.Restricted.Fakes
             bool value;
             // A bool value from the behavior is enough to attach. After that, both true and false
             // are stored and read back as set.
-            if ((object)(CanShowFocusGet) == null && (object)(CanShowFocusSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
+            if (CanShowFocusGet == null && CanShowFocusSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 // The getter and setter come from the same holder. Setting false and then reading
                 // CanShowFocus gives false, not the behavior's value.
@@ -196,7 +196,7 @@ namespace NationalInstruments.Restricted.Fakes
             global::System.Drawing.Font value;
             // Assigning only FontSetFont blocks attachment. Gets then fall back to CallBase or to
             // the behavior on every call.
-            if ((object)(FontGet) == null && (object)(FontSetFont) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Font>(this, out value)) {
+            if (FontGet == null && FontSetFont == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Font>(this, out value)) {
                 // Font is a reference type, so the holder keeps the reference returned by the
                 // behavior, and a get returns that same object.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(value);
@@ -224,7 +224,7 @@ namespace NationalInstruments.Restricted.Fakes
             global::System.Drawing.Color value;
             // The attach condition is checked on every ForeColor access. It returns early once
             // either delegate is present.
-            if ((object)(ForeColorGet) == null && (object)(ForeColorSetColor) == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
+            if (ForeColorGet == null && ForeColorSetColor == null && !___callBase && behavior.TryGetValue<global::System.Drawing.Color>(this, out value)) {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(value);
                 // The holder stores a Color copy. Setting ForeColor to Blue and then reading it
                 // returns Blue until the next set.
@@ -341,7 +341,7 @@ namespace NationalInstruments.Restricted.Fakes
             object value;
             // The behavior is asked for an object value. A true result seeds the holder even when
             // the value returned is null.
-            if ((object)(TagGet) == null && (object)(TagSetObject) == null && !___callBase && behavior.TryGetValue<object>(this, out value)) {
+            if (TagGet == null && TagSetObject == null && !___callBase && behavior.TryGetValue<object>(this, out value)) {
                 // Tag is typed as object, so the holder keeps the reference as given and returns
                 // that same reference.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<object>(value);
@@ -368,7 +368,7 @@ namespace NationalInstruments.Restricted.Fakes
             bool value;
             // The attach condition is checked on every get and set. With CallBase false and both
             // delegates null, the first access decides whether Visible acts as a stored field.
-            if ((object)(VisibleGet) == null && (object)(VisibleSetBoolean) == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
+            if (VisibleGet == null && VisibleSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out value)) {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(value);
                 // After this line, Visible keeps its own value. Setting true and then false leaves
                 // false as the value read back.

@@ -100,7 +100,7 @@ namespace NationalInstruments.Restricted.Fakes
             // Observers are told of every call first, even when ToString01 or CallBase then
             // decides the result.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The delegate points back at this same ToString so the observer can identify
                 // which member was entered.
@@ -110,7 +110,7 @@ namespace NationalInstruments.Restricted.Fakes
             }
             // A delegate set on ToString01 takes precedence over CallBase.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 return handler.Invoke();
             }

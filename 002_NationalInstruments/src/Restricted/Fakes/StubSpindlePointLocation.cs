@@ -81,7 +81,7 @@ namespace NationalInstruments.Restricted.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             // The cast to object makes this a reference null check rather than any overloaded
             // equality on the observer type.
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The delegate is bound to this override, so the observer reports the stub member
                 // that was called, keyed under the declaring type passed next.
@@ -95,7 +95,7 @@ namespace NationalInstruments.Restricted.Fakes
             var handler = this.AdjustShieldArcRectangleRectangleFRectangleFPointFPointFSingleRef;
             // The delegate receives shieldRadius by reference, so whatever it writes is what the
             // caller gets back. Its return value is passed through unchanged.
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(arc, bounds, baseScaleBounds, shieldScaleBounds, flushedSpindlePoint, spindlePoint, ref shieldRadius);
             var behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the behavior may supply the outgoing shieldRadius under the key
@@ -111,13 +111,13 @@ namespace NationalInstruments.Restricted.Fakes
         protected override PointF AdjustSpindlePoint(Rectangle bounds, PointF spindlePoint, float negativeSideAngle, float positiveSideAngle)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<Rectangle, PointF, float, float, PointF>(this.AdjustSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
             }
             var handler = this.AdjustSpindlePointRectanglePointFSingleSingle;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(bounds, spindlePoint, negativeSideAngle, positiveSideAngle);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePoint");
@@ -127,13 +127,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override PointF AdjustSpindlePointForClippedLabels(Rectangle bounds, PointF baseSpindle, PointF shieldSpindle)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<Rectangle, PointF, PointF, PointF>(this.AdjustSpindlePointForClippedLabels);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, bounds, baseSpindle, shieldSpindle);
             }
             var handler = this.AdjustSpindlePointForClippedLabelsRectanglePointFPointF;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(bounds, baseSpindle, shieldSpindle);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "AdjustSpindlePointForClippedLabels");
@@ -150,7 +150,7 @@ namespace NationalInstruments.Restricted.Fakes
         public override bool Equals(object obj)
         {
             var observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate =  new FakesDelegates.Func<object, bool>(this.Equals);
                 // The call is registered under EnumObject, the type that declares Equals, not
@@ -158,7 +158,7 @@ namespace NationalInstruments.Restricted.Fakes
                 observer.Enter(typeof(EnumObject), enterDelegate, obj);
             }
             var handler =        this.EqualsObject;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(obj);
             // CallBase is consulted only after the delegate, so a set EqualsObject wins even when
             // CallBase is true.
@@ -172,13 +172,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override PointF GetFlushedSpindlePoint(PointF spindlePoint, Rectangle bounds)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<PointF, Rectangle, PointF>(this.GetFlushedSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, spindlePoint, bounds);
             }
             var handler = this.GetFlushedSpindlePointPointFRectangle;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(spindlePoint, bounds);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetFlushedSpindlePoint");
@@ -188,13 +188,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override int GetHashCode()
         {
             var observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate =  new FakesDelegates.Func<int>(this.GetHashCode);
                 observer.Enter(typeof(EnumObject), enterDelegate);
             }
             var handler =        this.GetHashCode01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             // Precedence matches Equals: delegate, then base hash, then behavior. Keep the Equals
             // and GetHashCode delegates consistent, since hashed collections rely on equal objects
@@ -209,13 +209,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override PointF GetNonShieldedSpindlePoint(PointF spindlePoint, RectangleF spindleRect)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<PointF, RectangleF, PointF>(this.GetNonShieldedSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, spindlePoint, spindleRect);
             }
             var handler = this.GetNonShieldedSpindlePointPointFRectangleF;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(spindlePoint, spindleRect);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetNonShieldedSpindlePoint");
@@ -225,13 +225,13 @@ namespace NationalInstruments.Restricted.Fakes
         protected override float GetRadiusAtEdgeCenter(SpindleLayoutArgs args, PointF spindlePoint, float negativeSideAngle, float positiveSideAngle)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float, float, float>(this.GetRadiusAtEdgeCenter);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, args, spindlePoint, negativeSideAngle, positiveSideAngle);
             }
             var handler = this.GetRadiusAtEdgeCenterSpindleLayoutArgsPointFSingleSingle;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(args, spindlePoint, negativeSideAngle, positiveSideAngle);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusAtEdgeCenter");
@@ -241,13 +241,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override float GetRadiusFromSpindlePoint(SpindleLayoutArgs args, PointF spindlePoint)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF, float>(this.GetRadiusFromSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, args, spindlePoint);
             }
             var handler = this.GetRadiusFromSpindlePointSpindleLayoutArgsPointF;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(args, spindlePoint);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, float>(this, "GetRadiusFromSpindlePoint");
@@ -257,13 +257,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override PointF GetShieldedSpindlePoint(Arc arc, Rectangle bounds, PointF spindlePoint, float shieldRadius)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<Arc, Rectangle, PointF, float, PointF>(this.GetShieldedSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, arc, bounds, spindlePoint, shieldRadius);
             }
             var handler = this.GetShieldedSpindlePointArcRectanglePointFSingle;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(arc, bounds, spindlePoint, shieldRadius);
             var behavior = ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetShieldedSpindlePoint");
@@ -273,13 +273,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override PointF GetSpindlePoint(SpindleLayoutArgs args)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate = new FakesDelegates.Func<SpindleLayoutArgs, PointF>(this.GetSpindlePoint);
                 observer.Enter(typeof(SpindlePointLocation), enterDelegate, args);
             }
             var handler =    this.GetSpindlePointSpindleLayoutArgs;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(args);
             var behavior =  ((IStub)this).InstanceBehavior;
             return behavior.Result<StubSpindlePointLocation, PointF>(this, "GetSpindlePoint");
@@ -314,7 +314,7 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var observer =  ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // A property getter has no method group, so the observer's delegate is bound
                     // through StubRuntime by property name and declaring type.
@@ -322,7 +322,7 @@ namespace NationalInstruments.Restricted.Fakes
                     observer.Enter(typeof(EnumObject), enterDelegate);
                 }
                 var handler =        this.NameGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
                 // base.Name is reached only when no NameGet delegate is set and CallBase is true.
                 if (this.___callBase)
@@ -340,13 +340,13 @@ namespace NationalInstruments.Restricted.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     var enterDelegate = (FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(SpindlePointLocation), "ShieldRadiusFraction", true, typeof(float));
                     observer.Enter(typeof(SpindlePointLocation), enterDelegate);
                 }
                 var handler = this.ShieldRadiusFractionGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
                 // ShieldRadiusFraction ignores CallBase: without ShieldRadiusFractionGet the value
                 // always comes from the instance behavior, keyed "get_ShieldRadiusFraction".
@@ -359,13 +359,13 @@ namespace NationalInstruments.Restricted.Fakes
         public override string ToString()
         {
             var observer =      ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var enterDelegate =  new FakesDelegates.Func<string>(this.ToString);
                 observer.Enter(typeof(EnumObject), enterDelegate);
             }
             var handler =        this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             // base.ToString is used only when ToString01 is unset and CallBase is true. Otherwise
             // the behavior decides the text.

@@ -140,7 +140,7 @@ namespace NationalInstruments.Restricted.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // Casting to object makes this a plain reference comparison, so no == operator
                 // defined for the observer type can affect the null check.
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // The observer gets a delegate bound to the same property on the declaring
                     // type, with true selecting the getter. An observer can invoke it later to
@@ -299,7 +299,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // wants base behavior must set CallBase to true before that first access.
                 this.AttachBackingFieldToBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
@@ -333,7 +333,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // below.
                 this.AttachBackingFieldToBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "BackColor", false, typeof(global::System.Drawing.Color));
                     // A setter's observer entry carries the incoming value next to the bound
@@ -371,7 +371,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // behavior path.
                 this.AttachBackingFieldToBorder();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -399,7 +399,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToBorder();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
@@ -430,7 +430,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // Writing one never changes what the other returns in field mode.
                 this.AttachBackingFieldToBounds();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
@@ -457,7 +457,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // value from reaching the delegate, the base or the behavior.
                 this.AttachBackingFieldToBounds();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "Bounds", false, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
@@ -508,7 +508,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // supplied on that first access, not the base class value.
                 this.AttachBackingFieldToCanShowFocus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -533,7 +533,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToCanShowFocus();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "CanShowFocus", false, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
@@ -563,7 +563,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // Children has no setter and no attach step. A test must supply ChildrenGet or set
                 // CallBase to get a collection, and otherwise the behavior decides the result.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Children", true, typeof(global::NationalInstruments.Restricted.ControlElementCollection));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -592,7 +592,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // ClipDrawingBounds is protected and read-only, so only the base class or the
                 // test's delegate decides its value.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "ClipDrawingBounds", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -621,7 +621,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // DesignMode has no setter here. Returning true from DesignModeGet changes only
                 // what callers of this property see, not any value stored in the base class.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "DesignMode", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
@@ -652,7 +652,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // return.
                 this.AttachBackingFieldToFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
@@ -677,7 +677,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "Font", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
@@ -708,7 +708,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // so setting one never changes the other.
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate);
@@ -733,7 +733,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.Restricted.ControlManager), "ForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlManager), enterDelegate, value);
@@ -768,7 +768,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // InnerBoundsExternal does not change what this getter returns unless the base
                 // class links them when CallBase is true.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -798,7 +798,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // passed to the observer calls below.
                 this.AttachBackingFieldToInnerBoundsExternal();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate);
@@ -823,7 +823,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 this.AttachBackingFieldToInnerBoundsExternal();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.ControlBaseManager), "InnerBoundsExternal", false, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlBaseManager), enterDelegate, value);
@@ -885,7 +885,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // IsDirty has no delegate-backed store, so a test that needs it to change between
                 // reads must give IsDirtyGet logic that returns different values.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "IsDirty", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -915,7 +915,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // constructor is not returned by this stub's own code; the answer comes from the
                 // behavior.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlBroker>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Owner", true, typeof(global::NationalInstruments.Restricted.ControlBroker));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -944,7 +944,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // Parent follows the same order as the other read-only properties, with the
                 // delegate first, then the base class, then the behavior.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElement>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Parent", true, typeof(global::NationalInstruments.Restricted.ControlElement));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -974,7 +974,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // stored and read back unchanged by this stub.
                 this.AttachBackingFieldToTag();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", true, typeof(object));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -1001,7 +1001,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // test can seed Tag with a single assignment.
                 this.AttachBackingFieldToTag();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Tag", false, typeof(object));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);
@@ -1032,7 +1032,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // known starting state should set Visible once before relying on reads.
                 this.AttachBackingFieldToVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate);
@@ -1059,7 +1059,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // in the shared holder and never reach base.Visible.
                 this.AttachBackingFieldToVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.Restricted.ControlElement), "Visible", false, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.ControlElement), enterDelegate, value);

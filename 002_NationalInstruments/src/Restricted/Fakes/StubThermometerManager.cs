@@ -131,7 +131,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.AlwaysDrawGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -195,7 +195,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.DesignModeGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -384,7 +384,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate even if a test reassigns the field in between.
                 handler = this.BackColorGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -412,7 +412,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::System.Drawing.Color> handler;
                 handler = this.BackColorSetColor;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     // The early return keeps a delegate-handled write from also reaching the base
                     // property or the behavior.
@@ -443,7 +443,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::NationalInstruments.UI.Border> handler;
                 handler = this.BorderGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -466,7 +466,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::NationalInstruments.UI.Border> handler;
                 handler = this.BorderSetBorder;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -494,7 +494,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
                 handler = this.BoundsGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -517,7 +517,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
                 handler = this.BoundsSetRectangle;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -544,7 +544,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.CanShowFocusGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -567,7 +567,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<bool> handler;
                 handler = this.CanShowFocusSetBoolean;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -597,7 +597,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<ControlElementCollection> handler;
                 handler = this.ChildrenGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -627,7 +627,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.ClipDrawingBoundsGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -656,7 +656,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::System.Drawing.Font> handler;
                 handler = this.FontGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -679,7 +679,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::System.Drawing.Font> handler;
                 handler = this.FontSetFont;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -706,7 +706,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::System.Drawing.Color> handler;
                 handler = this.ForeColorGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -729,7 +729,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::System.Drawing.Color> handler;
                 handler = this.ForeColorSetColor;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -761,7 +761,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
                 handler = this.InnerBoundsGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -793,7 +793,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<global::System.Drawing.Rectangle> handler;
                 handler = this.InnerBoundsExternalGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -816,7 +816,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<global::System.Drawing.Rectangle> handler;
                 handler = this.InnerBoundsExternalSetRectangle;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -845,7 +845,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.IsDirtyGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -899,7 +899,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<ControlBroker> handler;
                 handler = this.OwnerGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -937,7 +937,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<ControlElement> handler;
                 handler = this.ParentGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -971,7 +971,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<object> handler;
                 handler = this.TagGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -994,7 +994,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<object> handler;
                 handler = this.TagSetObject;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     handler(value);
                     return ;
@@ -1024,7 +1024,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Func<bool> handler;
                 handler = this.VisibleGet;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     return handler();
                 }
@@ -1047,7 +1047,7 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 }
                 FakesDelegates.Action<bool> handler;
                 handler = this.VisibleSetBoolean;
-                if (((object)(handler) != null))
+                if ((handler != null))
                 {
                     // The early return keeps a delegate-handled write from also reaching
                     // base.Visible or the behavior.
