@@ -54,7 +54,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Sets the fallback for undetoured members of the whole type. It, like every
                 // detour here, takes effect only inside an active ShimsContext.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((Type)typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), value);
             }
         }
 
@@ -71,7 +71,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The Type array must list the constructor's parameters exactly: double, double,
                 // Action, bool. Any other order or type would name a different constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, (Type)typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), (object)null, ".ctor", (Type) typeof(void),new Type[]{typeof(double),typeof(double), typeof(global::NationalInstruments.UI.Action),typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), (object)null, ".ctor", typeof(void),new Type[]{typeof(double),typeof(double), typeof(global::NationalInstruments.UI.Action),typeof(bool)});
             }
         }
         #endregion
@@ -86,7 +86,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // Uncurrify turns the argument-free delegate into one taking the object first, the
                 // form the runtime calls. Passing base.Instance limits the detour to the bound
                 // object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs,bool>(), (Type)typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), (object)base.Instance, "get_ExternalSource", (Type) typeof(bool),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs,bool>(), typeof(global::NationalInstruments.Restricted.AfterChangeNumericControlValueEventArgs), (object)base.Instance, "get_ExternalSource", typeof(bool),new Type[]{});
             }
         }
         #endregion

@@ -38,7 +38,7 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_AmbientValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), (Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "get_AmbientValue", (Type) typeof(object),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "get_AmbientValue", typeof(object),new Type[]{});
             }
         }
         #endregion
@@ -55,7 +55,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The void return and the single object parameter must match set_AmbientValue's
                 // signature, or no method is found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), (Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "set_AmbientValue", (Type) typeof(void),new Type[]{typeof(object)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "set_AmbientValue", typeof(void),new Type[]{typeof(object)});
             }
         }
 
@@ -85,7 +85,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Sets the fallback for undetoured members of the whole type. It takes effect only
                 // inside an active ShimsContext.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), value);
             }
         }
 
@@ -101,7 +101,7 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, (Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)null, ".ctor", (Type) typeof(void),new Type[]{typeof(object)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)null, ".ctor", typeof(void),new Type[]{typeof(object)});
             }
         }
         #endregion
@@ -117,7 +117,7 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_PropertyKey", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), (Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "get_PropertyKey", (Type) typeof(object),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,object>(), typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "get_PropertyKey", typeof(object),new Type[]{});
             }
         }
         #endregion
@@ -133,7 +133,7 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,string>(), (Type)typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "ToString", (Type) typeof(string),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs,string>(), typeof(global::NationalInstruments.Restricted.AmbientValueRequestedEventArgs), (object)base.Instance, "ToString", typeof(string),new Type[]{});
             }
         }
         #endregion

@@ -55,7 +55,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Sets the fallback for undetoured members of the whole type. It takes effect only
                 // inside an active ShimsContext.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((Type)typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), value);
             }
         }
 
@@ -72,7 +72,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The return type passed must be System.Drawing.Rectangle to match
                 // get_ClipRectangle, or no method is found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AppearanceChangedEventArgs,global::System.Drawing.Rectangle>(), (Type)typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)base.Instance, "get_ClipRectangle", (Type) typeof(global::System.Drawing.Rectangle),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AppearanceChangedEventArgs,global::System.Drawing.Rectangle>(), typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)base.Instance, "get_ClipRectangle", typeof(global::System.Drawing.Rectangle),new Type[]{});
             }
         }
         #endregion
@@ -89,7 +89,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The Type array must hold exactly the one Rectangle parameter of the real
                 // constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, (Type)typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)null, ".ctor", (Type) typeof(void),new Type[]{typeof(global::System.Drawing.Rectangle)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)null, ".ctor", typeof(void),new Type[]{typeof(global::System.Drawing.Rectangle)});
             }
         }
         #endregion
@@ -105,7 +105,7 @@ namespace NationalInstruments.Restricted.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AppearanceChangedEventArgs,string>(), (Type)typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)base.Instance, "ToString", (Type) typeof(string),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.AppearanceChangedEventArgs,string>(), typeof(global::NationalInstruments.Restricted.AppearanceChangedEventArgs), (object)base.Instance, "ToString", typeof(string),new Type[]{});
             }
         }
         #endregion

@@ -54,7 +54,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Sets the fallback for undetoured members of the whole type. It takes effect only
                 // inside an active ShimsContext.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((Type)typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), value);
             }
         }
 
@@ -72,7 +72,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The Type array must match the five parameters exactly: double, double, Action,
                 // bool, bool. The after-change shim's four-parameter list would name another
                 // constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, (Type)typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), (object)null, ".ctor", (Type) typeof(void),new Type[]{typeof(double),typeof(double), typeof(global::NationalInstruments.UI.Action),typeof(bool),typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), (object)null, ".ctor", typeof(void),new Type[]{typeof(double),typeof(double), typeof(global::NationalInstruments.UI.Action),typeof(bool),typeof(bool)});
             }
         }
         #endregion
@@ -86,7 +86,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Uncurrify adapts the argument-free delegate to take the object first. Passing
                 // base.Instance limits the detour to the bound object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs,bool>(), (Type)typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), (object)base.Instance, "get_ExternalSource", (Type) typeof(bool),new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs,bool>(), typeof(global::NationalInstruments.Restricted.BeforeChangeNumericControlValueEventArgs), (object)base.Instance, "get_ExternalSource", typeof(bool),new Type[]{});
             }
         }
         #endregion

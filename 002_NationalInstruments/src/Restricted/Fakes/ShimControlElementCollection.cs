@@ -43,7 +43,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // replace. A delegate set here takes effect only inside an open ShimsContext and
                 // is undone when that context is disposed.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "Add",
@@ -63,7 +63,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // ControlElement[] selects the array overload, and the delegate receives that
                 // array as given.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[]>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[]>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[]>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "AddRange",
@@ -83,7 +83,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The source collection reaches the delegate as the second argument after
                 // Uncurrify.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElementCollection>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElementCollection>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElementCollection>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "AddRange",
@@ -189,7 +189,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // An empty type array selects the parameterless Clear. The delegate runs instead
                 // of Clear, so the collection's contents stay unless the delegate removes them.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "Clear",
@@ -206,7 +206,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // this delegate instead of being stored by the collection. Unless the delegate
                 // stores it, that handler never runs.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "add_CollectionChanged",
@@ -224,7 +224,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // the collection's own list. If add is real and remove is shimmed, handlers can
                 // stay attached after removal.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "remove_CollectionChanged",
@@ -247,7 +247,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // parameter. The delegate runs in place of the constructor body, so whatever that
                 // body would set stays at its default unless the delegate sets it.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection>)(value)),
+                    (global::System.Delegate)(value),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     null,
                     ".ctor",
@@ -264,7 +264,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[]>)(value)),
+                    (global::System.Delegate)(value),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     null,
                     ".ctor",
@@ -282,7 +282,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElementCollection>)(value)),
+                    (global::System.Delegate)(value),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     null,
                     ".ctor",
@@ -300,7 +300,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // delegate. It need not agree with IndexOf or the enumerator unless those are
                 // faked to match.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, bool>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, bool>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, bool>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "Contains",
@@ -318,7 +318,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // ControlElement[] and an int. The first entry of the type array selects which one
                 // is replaced.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "CopyObjectTo",
@@ -336,7 +336,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The type array {ControlElement[], int} selects the typed CopyTo. The start index
                 // is passed to the delegate unchanged, and the shim does no range check on it.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[], int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[], int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[], int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "CopyTo",
@@ -356,7 +356,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // are replaced only by their own setters, so a faked Count can differ from what
                 // they return.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_Count",
@@ -373,7 +373,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // arguments. Only the name string tells them apart, so setting one leaves the
                 // other in place.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "GetEnumerator",
@@ -389,7 +389,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // A foreach over the collection goes through GetEnumerator, not this member,
                 // unless the code being tested calls GetObjectEnumerator by name.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "GetObjectEnumerator",
@@ -405,7 +405,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // A delegate returning, say, -1 makes IndexOf report the element as absent on the
                 // bound object, whatever the collection holds.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "IndexOf",
@@ -423,7 +423,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // would select no method. The delegate receives the index first and the element
                 // second.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "Insert",
@@ -441,7 +441,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // IsFixedSize has no parameters, so an empty type array selects its getter. The
                 // bool the delegate returns is what the bound collection reports.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_IsFixedSize",
@@ -457,7 +457,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The delegate's result only changes what IsReadOnly reports. Whether Add or
                 // Remove still change the collection depends on their own members or delegates.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_IsReadOnly",
@@ -473,7 +473,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Only the reported flag changes; no locking is added or removed by setting this
                 // delegate.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, bool>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_IsSynchronized",
@@ -489,7 +489,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Replaces the public indexer getter only. The returned ControlElement is given to
                 // callers as is, including null, and the shim does no bounds check.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_Item",
@@ -506,7 +506,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The setter's type array {int, ControlElement} puts the index first and the value
                 // last, matching how the set_Item accessor takes its arguments.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "set_Item",
@@ -529,7 +529,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // reaches this member, while the public indexer is replaced by ItemGetInt32.
                 // Setting one of the two does not by itself replace the other.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.get_Item",
@@ -547,7 +547,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // written through an IList reference arrives here as object, and no conversion to
                 // ControlElement is done by the shim.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.set_Item",
@@ -566,7 +566,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The delegate receives the CollectionChangeEventArgs and runs instead of the
                 // collection's own method.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventArgs>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventArgs>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventArgs>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "OnCollectionChanged",
@@ -583,7 +583,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // RemoveAt and Remove are different methods told apart by name: this one takes the
                 // index as int.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "RemoveAt",
@@ -600,7 +600,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Remove takes the element itself. Removal through an IList reference goes to
                 // SystemCollectionsIListRemoveObject instead.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "Remove",
@@ -617,7 +617,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The object returned becomes the bound collection's SyncRoot. Code that locks on
                 // it uses whatever object the delegate returns.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "get_SyncRoot",
@@ -634,7 +634,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // member from the public CopyTo and CopyObjectTo. A caller holding an ICollection
                 // reaches only this one.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.ICollection.CopyTo",
@@ -653,7 +653,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // AddControlElement. The int the delegate returns is what the IList caller
                 // receives as the index.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.Add",
@@ -670,7 +670,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Contains through an IList reference receives object, and the delegate decides
                 // the result for any object, including ones that are not ControlElements.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, bool>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, bool>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, bool>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.Contains",
@@ -687,7 +687,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // IndexOf through an IList reference returns whatever int the delegate gives.
                 // Nothing here checks that it lies within 0 to Count - 1.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, int>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, int>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object, int>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.IndexOf",
@@ -704,7 +704,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The type array order {int, object} must follow the parameter order of
                 // IList.Insert; {object, int} would match no method.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, int, object>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.Insert",
@@ -722,7 +722,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Remove through an IList reference has no return value, so the delegate is an
                 // Action taking the object only.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, object>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, object>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "System.Collections.IList.Remove",
@@ -739,7 +739,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Only the bound object's ToString is replaced; a collection outside the binding
                 // keeps its own text.
                 ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, string>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, string>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, string>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "ToString",
@@ -756,7 +756,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // its place, and because it returns void, only an exception thrown by the delegate
                 // can reject the element.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>)(value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>()),
+                    (global::System.Delegate)((value).Uncurrify<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>()),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     Instance,
                     "ValidateArgs",
@@ -776,7 +776,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // is applied. The delegate must have the member's own signature: one object
                 // parameter and an Exception result.
                 ShimRuntime.SetShimNonPublicStatic(
-                    (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Exception>)(value)),
+                    (global::System.Delegate)(value),
                     typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                     "a",
                     typeof(global::System.Exception),
@@ -800,7 +800,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // already takes the collection as its first parameter, so it is passed on
                     // without Uncurrify.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "Add",
@@ -817,7 +817,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Every collection in the context sends AddRange(ControlElement[]) to this
                     // delegate. The type array keeps the collection overload unaffected.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[]>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "AddRange",
@@ -834,7 +834,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Covers the collection-argument AddRange on all instances; its first
                     // parameter is the collection being added to, its second the source.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElementCollection>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "AddRange",
@@ -851,7 +851,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Clear is replaced on every collection in the context, including collections
                     // the code being tested creates itself.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "Clear",
@@ -868,7 +868,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // collection in the context stores subscribed handlers unless the delegate
                     // does.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "add_CollectionChanged",
@@ -885,7 +885,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Unsubscribing on any collection goes to this delegate instead of the
                     // collection's own handler list.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventHandler>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "remove_CollectionChanged",
@@ -902,7 +902,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The first parameter is the collection queried, the second the element,
                     // matching the per-instance setter once it has been uncurried.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, bool>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "Contains",
@@ -919,7 +919,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The type array {Array, int} keeps this apart from CopyTo, which takes
                     // ControlElement[].
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "CopyObjectTo",
@@ -937,7 +937,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Typed CopyTo on all instances; the start index reaches the delegate
                     // unchanged.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement[], int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "CopyTo",
@@ -955,7 +955,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Every collection in the context reports the delegate's result as Count. The
                     // delegate receives the collection, so it can still answer per object.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_Count",
@@ -971,7 +971,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Enumeration of every collection in the context uses the IEnumerator this
                     // delegate returns.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "GetEnumerator",
@@ -986,7 +986,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Replaced by name only; GetEnumerator on the same objects is unaffected.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Collections.IEnumerator>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "GetObjectEnumerator",
@@ -1002,7 +1002,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // IndexOf for all instances; the delegate receives the collection and the
                     // element and returns the index they report.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "IndexOf",
@@ -1019,7 +1019,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The type array {int, ControlElement} follows Insert's parameter order; the
                     // collection comes first in the delegate, before both.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "Insert",
@@ -1036,7 +1036,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Every collection reports the delegate's IsFixedSize result.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_IsFixedSize",
@@ -1052,7 +1052,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Every collection reports the delegate's IsReadOnly result; Add and Remove
                     // still follow their own members or delegates.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_IsReadOnly",
@@ -1068,7 +1068,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Every collection reports the delegate's IsSynchronized result; no locking is
                     // added.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, bool>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_IsSynchronized",
@@ -1084,7 +1084,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The public indexer getter for all instances. The explicit IList indexer is
                     // replaced only by ItemSystemCollectionsIListgetInt32.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_Item",
@@ -1101,7 +1101,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The indexer setter for all instances, with {int, ControlElement} in
                     // parameter order.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, global::NationalInstruments.Restricted.ControlElement>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "set_Item",
@@ -1119,7 +1119,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Non-public setter and full interface name, because the IList indexer is
                     // explicitly implemented.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.get_Item",
@@ -1135,7 +1135,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // The IList indexer setter receives the value as object for all instances.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.set_Item",
@@ -1153,7 +1153,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Non-public OnCollectionChanged is replaced on every collection in the
                     // context.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.ComponentModel.CollectionChangeEventArgs>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "OnCollectionChanged",
@@ -1169,7 +1169,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // RemoveAt by index for all instances; Remove by element has its own setter.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "RemoveAt",
@@ -1186,7 +1186,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Remove by element for all instances; the IList Remove taking object is
                     // separate.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "Remove",
@@ -1202,7 +1202,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // Every collection's SyncRoot becomes the object the delegate returns for it.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "get_SyncRoot",
@@ -1218,7 +1218,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The explicit ICollection.CopyTo for all instances; reached only through an
                     // ICollection reference.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::System.Array, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.ICollection.CopyTo",
@@ -1236,7 +1236,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The explicit IList.Add for all instances; its int result is what IList
                     // callers receive as the index.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.Add",
@@ -1253,7 +1253,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The explicit IList.Contains for all instances; the argument arrives as
                     // object.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, bool>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.Contains",
@@ -1270,7 +1270,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The explicit IList.IndexOf for all instances; the delegate's int is returned
                     // unchecked.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, object, int>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.IndexOf",
@@ -1287,7 +1287,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The explicit IList.Insert for all instances; the type order is {int,
                     // object}.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, int, object>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.Insert",
@@ -1304,7 +1304,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 set {
                     // The explicit IList.Remove for all instances; the argument arrives as object.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, object>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "System.Collections.IList.Remove",
@@ -1321,7 +1321,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // The property is named ToString01, but the string "ToString" decides which
                     // member is replaced. The name of the property has no effect on the target.
                     ShimRuntime.SetShimPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.ControlElementCollection, string>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "ToString",
@@ -1337,7 +1337,7 @@ namespace NationalInstruments.Restricted.Fakes {
                     // Non-public ValidateArgs is replaced on every collection in the context; the
                     // delegate receives the collection and the element.
                     ShimRuntime.SetShimNonPublicInstance(
-                        (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.ControlElementCollection, global::NationalInstruments.Restricted.ControlElement>)(value)),
+                        (global::System.Delegate)(value),
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection),
                         null,
                         "ValidateArgs",

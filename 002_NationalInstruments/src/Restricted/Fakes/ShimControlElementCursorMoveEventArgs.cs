@@ -43,7 +43,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // base.Instance limits the detour to that one object, and other instances keep
                 // running the real getter. Registration takes effect only while a ShimsContext is
                 // open, and disposing it removes the detour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, NationalInstruments.UI.Action>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Action", (System.Type)typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, NationalInstruments.UI.Action>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Action", typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -57,7 +57,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The return type and the empty parameter array together pick the getter. Both
                 // must match the real signature or no method is found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, bool>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Cancel", (System.Type)typeof(bool), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, bool>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Cancel", typeof(bool), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -72,7 +72,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // A setter is matched as returning void and taking one bool. The shim runs instead
                 // of the real setter, so the value is not stored unless the delegate stores it
                 // itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, bool>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "set_Cancel", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, bool>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "set_Cancel", typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
             }
         }
 
@@ -89,7 +89,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // object under construction. The delegate runs in place of the real constructor
                 // body, so the object's own initialisation is skipped unless the delegate performs
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(NationalInstruments.UI.Action) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(NationalInstruments.UI.Action) });
             }
         }
 
@@ -104,7 +104,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The three constructors share the name ".ctor" and differ only in this type
                 // array. Its order and types must match the overload exactly: two ControlElement,
                 // two double, then Action.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(global::NationalInstruments.Restricted.ControlElement), typeof(double), typeof(double), typeof(NationalInstruments.UI.Action) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(global::NationalInstruments.Restricted.ControlElement), typeof(double), typeof(double), typeof(NationalInstruments.UI.Action) });
             }
         }
 
@@ -119,7 +119,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // This overload is the five-argument one with a trailing bool. Leaving the bool
                 // out of the array would register this seven-parameter delegate against the
                 // five-argument constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(global::NationalInstruments.Restricted.ControlElement), typeof(double), typeof(double), typeof(NationalInstruments.UI.Action), typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, ".ctor", typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(global::NationalInstruments.Restricted.ControlElement), typeof(double), typeof(double), typeof(NationalInstruments.UI.Action), typeof(bool) });
             }
         }
 
@@ -133,7 +133,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The getter is matched with ControlElement as its return type, so the array and
                 // return type here must stay in step with the property's declared type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, global::NationalInstruments.Restricted.ControlElement>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Plot", (System.Type)typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, global::NationalInstruments.Restricted.ControlElement>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_Plot", typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -147,7 +147,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The type must be double to match the property. For example, XPositionGet = () =>
                 // 2.5 makes XPosition return 2.5 on this instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, double>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_XPosition", (System.Type)typeof(double), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, double>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_XPosition", typeof(double), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -159,7 +159,7 @@ namespace NationalInstruments.Restricted.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YPosition", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, double>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_YPosition", (System.Type)typeof(double), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs, double>(value), typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)base.Instance, "get_YPosition", typeof(double), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -193,7 +193,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The behaviour attaches to the type as a whole rather than to one instance, so it
                 // covers every object of this type while the shims context is open.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // Here the delegate already takes the instance as its first argument, so no
                     // Uncurrify is needed. Null is passed as the target, so the detour applies to
                     // every instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Action", (System.Type)typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Action", typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -225,7 +225,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Cancel", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Cancel", (System.Type)typeof(bool), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Cancel", typeof(bool), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -239,7 +239,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // The setter is matched by name, a void return and one bool. As with the
                     // per-instance form, the real assignment no longer runs for any instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "set_Cancel", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "set_Cancel", typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
                 }
             }
 
@@ -251,7 +251,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Plot", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Plot", (System.Type)typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_Plot", typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -266,7 +266,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // This is a detour on the method itself. For example, XPositionGet = e => 1.0
                     // makes every instance report 1.0, including objects created before the
                     // assignment.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_XPosition", (System.Type)typeof(double), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_XPosition", typeof(double), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -278,7 +278,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YPosition", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_YPosition", (System.Type)typeof(double), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementCursorMoveEventArgs), (object)null, "get_YPosition", typeof(double), (System.Type[])new System.Type[] {  });
                 }
             }
         }

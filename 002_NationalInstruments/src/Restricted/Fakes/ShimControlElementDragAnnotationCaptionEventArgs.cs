@@ -42,7 +42,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // with the instance as the first argument. Passing base.Instance confines the
                 // detour to that single object, and it lasts only while the ShimsContext stays
                 // open.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, NationalInstruments.UI.Action>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Action", (System.Type)typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, NationalInstruments.UI.Action>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Action", typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -56,7 +56,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The return type passed here must be ControlElement, the declared type of
                 // Annotation. A different type matches no getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, global::NationalInstruments.Restricted.ControlElement>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Annotation", (System.Type)typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, global::NationalInstruments.Restricted.ControlElement>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Annotation", typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -70,7 +70,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // An empty parameter array together with a bool return identifies the Cancel
                 // getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, bool>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Cancel", (System.Type)typeof(bool), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, bool>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_Cancel", typeof(bool), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -85,7 +85,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The setter is identified as void with a single bool parameter. Because the shim
                 // replaces the setter, the assigned value is not stored unless the delegate keeps
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, bool>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "set_Cancel", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, bool>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "set_Cancel", typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
             }
         }
 
@@ -102,7 +102,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // instead of the real constructor body, so any initialisation the real constructor
                 // does is skipped. The offsets are float (Single), and typeof(double) here would
                 // match no constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, ".ctor", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(float), typeof(float), typeof(NationalInstruments.UI.Action) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, ".ctor", typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(float), typeof(float), typeof(NationalInstruments.UI.Action) });
             }
         }
 
@@ -116,7 +116,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // This overload differs from the previous one only by the trailing bool in the
                 // type array. That array is the only thing that separates the two registrations.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, ".ctor", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(float), typeof(float), typeof(NationalInstruments.UI.Action), typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, ".ctor", typeof(void), (System.Type[])new System.Type[] { typeof(global::NationalInstruments.Restricted.ControlElement), typeof(float), typeof(float), typeof(NationalInstruments.UI.Action), typeof(bool) });
             }
         }
 
@@ -131,7 +131,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The type must be float, not double, to match the XOffset property. For example,
                 // XOffsetGet = () => 4f makes XOffset return 4 on this instance while other
                 // instances stay real.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, float>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_XOffset", (System.Type)typeof(float), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, float>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_XOffset", typeof(float), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -145,7 +145,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // Same rule as XOffset: the return type is float and the getter takes no
                 // parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, float>(value), (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_YOffset", (System.Type)typeof(float), (System.Type[])new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs, float>(value), typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)base.Instance, "get_YOffset", typeof(float), (System.Type[])new System.Type[] {  });
             }
         }
 
@@ -178,7 +178,7 @@ namespace NationalInstruments.Restricted.Fakes
             {
                 // The behaviour is attached to the type, so it covers all instances and every
                 // member that lacks its own shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), value);
             }
         }
 
@@ -197,7 +197,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // The delegate takes the instance explicitly, so it is passed unchanged. A
                     // null target makes the detour apply to all instances.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Action", (System.Type)typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Action", typeof(NationalInstruments.UI.Action), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -209,7 +209,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Annotation", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Annotation", (System.Type)typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Annotation", typeof(global::NationalInstruments.Restricted.ControlElement), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -221,7 +221,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Cancel", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Cancel", (System.Type)typeof(bool), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_Cancel", typeof(bool), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -235,7 +235,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // The setter is matched by name, a void return and one bool. No instance's
                     // real setter runs while this shim is registered.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "set_Cancel", (System.Type)typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "set_Cancel", typeof(void), (System.Type[])new System.Type[] { typeof(bool) });
                 }
             }
 
@@ -249,7 +249,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // For example, XOffsetGet = e => 0f makes every instance report an offset of
                     // 0, whenever the instance was created.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_XOffset", (System.Type)typeof(float), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_XOffset", typeof(float), (System.Type[])new System.Type[] {  });
                 }
             }
 
@@ -261,7 +261,7 @@ namespace NationalInstruments.Restricted.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YOffset", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, (System.Type)typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_YOffset", (System.Type)typeof(float), (System.Type[])new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs), (object)null, "get_YOffset", typeof(float), (System.Type[])new System.Type[] {  });
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // The NonPublic variant must match the target's real accessibility, because the
                 // lookup does not fall back to the public variant.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -65,7 +65,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // type here would not match this overload.
                 parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -88,7 +88,7 @@ namespace NationalInstruments.Restricted.Fakes
                 parameterTypes[0] = typeof(object);
                 parameterTypes[1] = typeof(System.EventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -110,7 +110,7 @@ namespace NationalInstruments.Restricted.Fakes
                 parameterTypes[0] = typeof(object);
                 parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -132,7 +132,7 @@ namespace NationalInstruments.Restricted.Fakes
                 parameterTypes[0] = typeof(object);
                 parameterTypes[1] = typeof(System.EventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -155,7 +155,7 @@ namespace NationalInstruments.Restricted.Fakes
                 parameterTypes[0] = typeof(object);
                 parameterTypes[1] = typeof(System.Windows.Forms.MouseEventArgs);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    shim, ((System.Type)(declaringType)), ((object)(instance)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                    shim, declaringType, ((object)(instance)), methodName, returnType, parameterTypes);
             }
         }
         
@@ -182,7 +182,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // A null instance argument makes the shim apply to all objects of the type.
                     // The delegate's first parameter then tells which object was called.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -202,7 +202,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -222,7 +222,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -238,7 +238,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ControlElementDrawEventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -261,7 +261,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // All-instances shims of non-public members still pass null as the instance.
                     // Only the accessibility variant changes.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -275,7 +275,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "ClearData", ((System.Type)(typeof(void))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "ClearData", typeof(void), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // The inline form is equivalent to the local-variable form used elsewhere.
                     // Argument order is delegate, type, instance, name, return type, parameters.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "CreatePlotAreaManager", ((System.Type)(typeof(object))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "CreatePlotAreaManager", typeof(object), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -301,7 +301,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "DisableAnnotations", ((System.Type)(typeof(void))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "DisableAnnotations", typeof(void), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -311,7 +311,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "DisableCursors", ((System.Type)(typeof(void))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "DisableCursors", typeof(void), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "DisableSelector", ((System.Type)(typeof(void))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "DisableSelector", typeof(void), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -341,7 +341,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -364,7 +364,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[1] = typeof(float);
                     parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -380,7 +380,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -396,7 +396,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(global::NationalInstruments.UI.Action);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -419,7 +419,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
                     parameterTypes[3] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -442,7 +442,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[2] = typeof(global::NationalInstruments.UI.Action);
                     parameterTypes[3] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -458,7 +458,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -474,7 +474,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -490,7 +490,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(ComponentDrawArgsInternal);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -507,7 +507,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[0] = typeof(System.Drawing.Rectangle);
                     parameterTypes[1] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -525,7 +525,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[1] = typeof(System.Drawing.PointF);
                     parameterTypes[2] = typeof(bool);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -535,7 +535,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "EnableSelector", ((System.Type)(typeof(void))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "EnableSelector", typeof(void), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -559,7 +559,7 @@ namespace NationalInstruments.Restricted.Fakes
                     parameterTypes[1] = typeof(System.Drawing.PointF);
                     parameterTypes[2] = typeof(System.Drawing.Rectangle);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -579,7 +579,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(System.EventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -595,7 +595,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(System.EventHandler);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -609,7 +609,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "get_InteractionHistoryCount", ((System.Type)(typeof(int))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "get_InteractionHistoryCount", typeof(int), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -624,7 +624,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "get_InteractionModeDefault", ((System.Type)(typeof(global::NationalInstruments.UI.GraphDefaultInteractionMode))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "get_InteractionModeDefault", typeof(global::NationalInstruments.UI.GraphDefaultInteractionMode), ((System.Type[])(new System.Type[0])));
                 }
             }
             
@@ -644,7 +644,7 @@ namespace NationalInstruments.Restricted.Fakes
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(global::NationalInstruments.UI.GraphDefaultInteractionMode);
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        shim, ((System.Type)(declaringType)), ((object)(null)), methodName, ((System.Type)(returnType)), ((System.Type[])(parameterTypes)));
+                        shim, declaringType, ((object)(null)), methodName, returnType, parameterTypes);
                 }
             }
             
@@ -659,7 +659,7 @@ namespace NationalInstruments.Restricted.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                        value, ((System.Type)(typeof(global::NationalInstruments.Restricted.GraphManager))), ((object)(null)), "get_InteractionMode", ((System.Type)(typeof(global::NationalInstruments.UI.GraphInteractionModes))), ((System.Type[])(new System.Type[0])));
+                        value, typeof(global::NationalInstruments.Restricted.GraphManager), ((object)(null)), "get_InteractionMode", typeof(global::NationalInstruments.UI.GraphInteractionModes), ((System.Type[])(new System.Type[0])));
                 }
             }
         }

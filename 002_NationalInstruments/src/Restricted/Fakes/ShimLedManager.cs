@@ -65,7 +65,7 @@ namespace NationalInstruments.Restricted.Fakes
 		{
 			// Casting to the interface and comparing with (object)null makes this a plain
 			// reference check, so no user-defined equality operator takes part in it.
-			if ((global::System.IServiceProvider)target == (object)null)
+			if (target == (object)null)
 			{
 				// The name passed here matches the parameter name, so the exception points at the
 				// argument that was null.
@@ -87,7 +87,7 @@ namespace NationalInstruments.Restricted.Fakes
 		/// <param name="target">要绑定到的对象。</param>
 		public global::NationalInstruments.Restricted.Fakes.ShimLedManager Bind(global::System.ICloneable target)
 		{
-			if ((global::System.ICloneable)target == (object)null)
+			if (target == (object)null)
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
@@ -103,7 +103,7 @@ namespace NationalInstruments.Restricted.Fakes
 		/// <param name="target">要绑定到的对象。</param>
 		public global::NationalInstruments.Restricted.Fakes.ShimLedManager Bind(global::System.IDisposable target)
 		{
-			if ((global::System.IDisposable)target == (object)null)
+			if (target == (object)null)
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
@@ -119,7 +119,7 @@ namespace NationalInstruments.Restricted.Fakes
 		/// <param name="target">要绑定到的对象。</param>
 		public global::NationalInstruments.Restricted.Fakes.ShimLedManager Bind(global::System.ComponentModel.ISupportInitialize target)
 		{
-			if ((global::System.ComponentModel.ISupportInitialize)target == (object)null)
+			if (target == (object)null)
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
@@ -135,7 +135,7 @@ namespace NationalInstruments.Restricted.Fakes
 		/// <param name="target">要绑定到的对象。</param>
 		public global::NationalInstruments.Restricted.Fakes.ShimLedManager Bind(INotifyContextChanged target)
 		{
-			if ((INotifyContextChanged)target == (object)null)
+			if (target == (object)null)
 			{
 				throw new global::System.ArgumentNullException("target");
 			}
@@ -151,7 +151,7 @@ namespace NationalInstruments.Restricted.Fakes
 		/// <param name="target">要绑定到的对象。</param>
 		public global::NationalInstruments.Restricted.Fakes.ShimLedManager Bind(IGraphicsCreationService target)
 		{
-			if ((IGraphicsCreationService)target == (object)null)
+			if (target == (object)null)
 			{
 				throw new global::System.ArgumentNullException("target");
 			}

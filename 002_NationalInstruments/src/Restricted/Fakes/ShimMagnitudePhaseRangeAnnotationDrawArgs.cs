@@ -67,7 +67,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // receiver and ignores it. Passing base.Instance then limits the detour to the one
                 // wrapped object. Like every shim here, it has an effect only while a ShimsContext
                 // is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_Annotation", typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_Annotation", typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation));
             }
         }
         
@@ -80,7 +80,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Example: ArrowHeadPointGet = () => new PointF(3, 4) on one shim makes only that
                 // object's ArrowHeadPoint return (3, 4). Other instances keep the real getter
                 // unless AllInstances or a type behavior says otherwise.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_ArrowHeadPoint", typeof(global::System.Drawing.PointF));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_ArrowHeadPoint", typeof(global::System.Drawing.PointF));
             }
         }
         
@@ -93,7 +93,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // For a setter the return type is void and the Type array holds the single value
                 // parameter; both form the signature used to find set_ArrowHeadPoint. The delegate
                 // receives the value being assigned, and the real setter does not run.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_ArrowHeadPoint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_ArrowHeadPoint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.PointF)});
             }
         }
@@ -104,7 +104,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF> ArrowTailPointGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ArrowTailPoint", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_ArrowTailPoint", typeof(global::System.Drawing.PointF));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_ArrowTailPoint", typeof(global::System.Drawing.PointF));
             }
         }
         
@@ -116,7 +116,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // As with the head point, detouring this setter alone does not change what
                 // ArrowTailPointGet or the real getter returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_ArrowTailPoint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_ArrowTailPoint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.PointF)});
             }
         }
@@ -129,7 +129,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // Only the getter of CaptionAngle can be detoured from this class, so tests can
                 // change what is read but cannot intercept an assignment.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, float>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, float>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionAngle", typeof(float));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, float>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionAngle", typeof(float));
             }
         }
         
@@ -139,7 +139,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF> CaptionPointGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CaptionPoint", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionPoint", typeof(global::System.Drawing.PointF));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionPoint", typeof(global::System.Drawing.PointF));
             }
         }
         
@@ -152,7 +152,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Getter and setter are detoured separately. Detouring only this setter leaves the
                 // real getter in place, so a value passed here is not read back unless
                 // CaptionPointGet is also set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_CaptionPoint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.PointF>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_CaptionPoint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.PointF)});
             }
         }
@@ -165,7 +165,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // Only the getter of CaptionSize can be detoured from this class. The delegate
                 // must return a Size, matching the return type given in the call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.Size>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.Size>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionSize", typeof(global::System.Drawing.Size));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::System.Drawing.Size>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_CaptionSize", typeof(global::System.Drawing.Size));
             }
         }
         
@@ -178,7 +178,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // The Type array selects the overload that takes a ControlElementDrawEventArgs.
                 // The delegate receives that argument, and its return value is used in place of
                 // the event args the real method would create, for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.AfterDrawMagnitudePhaseRangeAnnotationEventArgs>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.AfterDrawMagnitudePhaseRangeAnnotationEventArgs>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "CreateAfterDrawMagnitudePhaseRangeAnnotationEventArgs", typeof(global::NationalInstruments.UI.AfterDrawMagnitudePhaseRangeAnnotationEventArgs), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.AfterDrawMagnitudePhaseRangeAnnotationEventArgs>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "CreateAfterDrawMagnitudePhaseRangeAnnotationEventArgs", typeof(global::NationalInstruments.UI.AfterDrawMagnitudePhaseRangeAnnotationEventArgs), new global::System.Type[] {
                             typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs)});
             }
         }
@@ -192,7 +192,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Same pattern as the after-draw factory: the overload is chosen by the single
                 // ControlElementDrawEventArgs parameter, and the detour applies only to
                 // base.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.BeforeDrawMagnitudePhaseRangeAnnotationEventArgs>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.BeforeDrawMagnitudePhaseRangeAnnotationEventArgs>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "CreateBeforeDrawMagnitudePhaseRangeAnnotationEventArgs", typeof(global::NationalInstruments.UI.BeforeDrawMagnitudePhaseRangeAnnotationEventArgs), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.Restricted.ControlElementDrawEventArgs, global::NationalInstruments.UI.BeforeDrawMagnitudePhaseRangeAnnotationEventArgs>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "CreateBeforeDrawMagnitudePhaseRangeAnnotationEventArgs", typeof(global::NationalInstruments.UI.BeforeDrawMagnitudePhaseRangeAnnotationEventArgs), new global::System.Type[] {
                             typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs)});
             }
         }
@@ -203,7 +203,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ComplexRangeAnnotationPart> PartGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Part", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_Part", typeof(global::NationalInstruments.UI.ComplexRangeAnnotationPart));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "get_Part", typeof(global::NationalInstruments.UI.ComplexRangeAnnotationPart));
             }
         }
         
@@ -215,7 +215,7 @@ namespace NationalInstruments.Restricted.Fakes {
             set {
                 // The real setter does not run, so a Part passed here is not visible through
                 // PartGet unless that getter is detoured too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>(value))))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_Part", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.ComplexRangeAnnotationPart>(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), base.Instance, "set_Part", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexRangeAnnotationPart)});
             }
         }
@@ -236,7 +236,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // by this exact list, so dropping or reordering an entry leaves the constructor
                 // unshimmed. The delegate is passed as is, without Uncurrify, because it already
                 // takes the new object as its first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs, global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation, global::NationalInstruments.UI.ComplexRangeAnnotationPart, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Size, float>)(value)))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)((value))), typeof(global::NationalInstruments.Restricted.MagnitudePhaseRangeAnnotationDrawArgs), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation),
                             typeof(global::NationalInstruments.UI.ComplexRangeAnnotationPart),
                             typeof(global::System.Drawing.PointF),

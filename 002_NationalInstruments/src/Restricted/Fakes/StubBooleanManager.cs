@@ -39,7 +39,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 // Fetched through the property on every call, so an observer assigned mid-test
                 // takes effect at the next call.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     // BindProperty yields a delegate for this getter as declared on
                     // ControlElement; true marks a getter, and the setters pass false.
@@ -173,7 +173,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // sees the holder if one can be attached. Set CallBase or the delegates before the
                 // first access, because once the holder is in place it wins.
                 AttachBackingFieldToBackColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer hears of the call before any delegate, base member or behavior
                 // runs, so the call is recorded even if what follows throws.
                 if (instanceObserver != null) {
@@ -198,7 +198,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Same attach step as in the getter; whichever accessor runs first decides whether
                 // the property becomes a stored value.
                 AttachBackingFieldToBackColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ControlManager), "BackColor", false, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
@@ -227,7 +227,7 @@ namespace NationalInstruments.Restricted.Fakes {
             // Read-only with no backing field, so the value comes only from BooleanElementBaseGet,
             // the base property or the behavior.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.BooleanManager), "BooleanElementBase", true, typeof(object));
                     instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.BooleanManager), observed);
@@ -252,7 +252,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 // Border becomes a stored value under the same conditions as BackColor.
                 AttachBackingFieldToBorder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", true, typeof(global::NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -268,7 +268,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToBorder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(ControlElement), "Border", false, typeof(global::NationalInstruments.UI.Border));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
@@ -296,7 +296,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Bounds becomes a stored value under the same conditions as BackColor, so a
                 // Rectangle written here is the one read back.
                 AttachBackingFieldToBounds();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed);
@@ -312,7 +312,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToBounds();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "Bounds", false, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed, value);
@@ -341,7 +341,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 // CanShowFocus can become a stored value the same way; the first access decides.
                 AttachBackingFieldToCanShowFocus();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "CanShowFocus", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -357,7 +357,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToCanShowFocus();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "CanShowFocus", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
@@ -433,7 +433,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionEventArgs> OnStateChangedActionEventArgs;
         /// <summary>Sets the stub of BooleanManager.OnStateChanged(ActionEventArgs)</summary>
         protected override void OnStateChanged(global::NationalInstruments.UI.ActionEventArgs e) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (instanceObserver != null) {
                 // The delegate handed to the observer is this override itself, not the base
                 // method, so invoking it re-enters the whole dispatch, including this observer
@@ -459,7 +459,7 @@ namespace NationalInstruments.Restricted.Fakes {
         /// <summary>Sets the stub of BooleanManager.OnStateChanging(ActionCancelEventArgs)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs> OnStateChangingActionCancelEventArgs;
         protected override void OnStateChanging(global::NationalInstruments.UI.ActionCancelEventArgs e) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (instanceObserver != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ActionCancelEventArgs>)this.OnStateChanging;
                 instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.BooleanManager), observed, e);
@@ -488,7 +488,7 @@ namespace NationalInstruments.Restricted.Fakes {
             // Owner is read-only and never gets a holder, so it cannot act as a stored value; only
             // OwnerGet, the base property or the behavior supply it.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker>), this, typeof(ControlElement), "Owner", true, typeof(ControlBroker));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -508,7 +508,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public override ControlElement Parent {
             // Like Owner, Parent has no setter and no holder.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement>), this, typeof(ControlElement), "Parent", true, typeof(ControlElement));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -543,7 +543,7 @@ namespace NationalInstruments.Restricted.Fakes {
             // Children has no setter and no holder, so a test that needs a particular collection
             // must supply it through ChildrenGet or CallBase.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection>), this, typeof(ControlElement), "Children", true, typeof(ControlElementCollection));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -562,7 +562,7 @@ namespace NationalInstruments.Restricted.Fakes {
         /// <summary>Sets the stub of ControlElement.ClipDrawingBounds()</summary>
         protected override bool ClipDrawingBounds {
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "ClipDrawingBounds", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -586,7 +586,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> CreateElement01;
         /// <summary>Sets the stub of BooleanManager.CreateElement()</summary>
         protected override object CreateElement() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (instanceObserver != null) {
                 // As with OnStateChanged, the observer receives a delegate pointing back at this
                 // override rather than at the base factory.
@@ -609,7 +609,7 @@ namespace NationalInstruments.Restricted.Fakes {
         public override bool DesignMode {
             // DesignMode is read-only and never stored; set DesignModeGet to control it in a test.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlManager), "DesignMode", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlManager), observed);
@@ -633,7 +633,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // Font can become a stored value the same way; setting FontGet or FontSetFont
                 // beforehand prevents that.
                 AttachBackingFieldToFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(ControlManager), "Font", true, typeof(System.Drawing.Font));
                     instanceObserver.Enter(typeof(ControlManager), observed);
@@ -649,7 +649,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(ControlManager), "Font", false, typeof(System.Drawing.Font));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
@@ -676,7 +676,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 // ForeColor follows the same attach rule as BackColor.
                 AttachBackingFieldToForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", true, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed);
@@ -692,7 +692,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(ControlManager), "ForeColor", false, typeof(System.Drawing.Color));
                     instanceObserver.Enter(typeof(ControlManager), observed, value);
@@ -715,7 +715,7 @@ namespace NationalInstruments.Restricted.Fakes {
             // Unlike InnerBoundsExternal, this property is read-only and never gets a holder;
             // InnerBoundsGet is its only delegate.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlElement), "InnerBounds", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -735,7 +735,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // InnerBoundsExternal is settable, so it can become a stored value the same way
                 // BackColor does.
                 AttachBackingFieldToInnerBoundsExternal();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", true, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed);
@@ -751,7 +751,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToInnerBoundsExternal();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Rectangle>), this, typeof(ControlBaseManager), "InnerBoundsExternal", false, typeof(System.Drawing.Rectangle));
                     instanceObserver.Enter(typeof(ControlBaseManager), observed, value);
@@ -774,7 +774,7 @@ namespace NationalInstruments.Restricted.Fakes {
             // IsDirty is read-only and never stored; only IsDirtyGet, the base property or the
             // behavior decide it.
             get {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "IsDirty", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -797,7 +797,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 // Tag follows the same attach rule; the starting value comes from the behavior.
                 AttachBackingFieldToTag();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(ControlElement), "Tag", true, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -813,7 +813,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToTag();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(ControlElement), "Tag", false, typeof(object));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);
@@ -841,7 +841,7 @@ namespace NationalInstruments.Restricted.Fakes {
                 // With a holder attached, setting Visible to false and then reading it returns
                 // false without the base control being involved.
                 AttachBackingFieldToVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(ControlElement), "Visible", true, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed);
@@ -857,7 +857,7 @@ namespace NationalInstruments.Restricted.Fakes {
             [global::System.Diagnostics.DebuggerHiddenAttribute]
             set {
                 AttachBackingFieldToVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(ControlElement), "Visible", false, typeof(bool));
                     instanceObserver.Enter(typeof(ControlElement), observed, value);

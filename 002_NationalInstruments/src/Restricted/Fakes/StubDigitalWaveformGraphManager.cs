@@ -203,7 +203,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // Getter and setter come from the same holder, so a later set is what the next
                     // get returns. Example: if the behavior offers Color.Red, a get returns Red;
                     // after BackColor = Color.Blue, the next get returns Blue.
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>((System.Drawing.Color)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
                     this.BackColorGet = holder.GetGetter();
                     this.BackColorSetColor = holder.GetSetter();
                 }
@@ -220,7 +220,7 @@ namespace NationalInstruments.Restricted.Fakes
                 NationalInstruments.UI.Border value;
                 if (behavior.TryGetValue<NationalInstruments.UI.Border>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>((NationalInstruments.UI.Border)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(value);
                     this.BorderGet = holder.GetGetter();
                     this.BorderSetBorder = holder.GetSetter();
                 }
@@ -239,7 +239,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Rectangle value;
                 if (behavior.TryGetValue<System.Drawing.Rectangle>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>((System.Drawing.Rectangle)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
                     this.BoundsGet = holder.GetGetter();
                     this.BoundsSetRectangle = holder.GetSetter();
                 }
@@ -257,7 +257,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Boolean value;
                 if (behavior.TryGetValue<System.Boolean>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>((System.Boolean)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(value);
                     this.CanShowFocusGet = holder.GetGetter();
                     this.CanShowFocusSetBoolean = holder.GetSetter();
                 }
@@ -275,7 +275,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Font value;
                 if (behavior.TryGetValue<System.Drawing.Font>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>((System.Drawing.Font)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(value);
                     this.FontGet = holder.GetGetter();
                     this.FontSetFont = holder.GetSetter();
                 }
@@ -293,7 +293,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Color value;
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>((System.Drawing.Color)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
                     this.ForeColorGet = holder.GetGetter();
                     this.ForeColorSetColor = holder.GetSetter();
                 }
@@ -311,7 +311,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Rectangle value;
                 if (behavior.TryGetValue<System.Drawing.Rectangle>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>((System.Drawing.Rectangle)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Rectangle>(value);
                     this.InnerBoundsExternalGet = holder.GetGetter();
                     this.InnerBoundsExternalSetRectangle = holder.GetSetter();
                 }
@@ -328,7 +328,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Drawing.Color value;
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>((System.Drawing.Color)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(value);
                     this.PlotAreaColorGet = holder.GetGetter();
                     this.PlotAreaColorSetColor = holder.GetSetter();
                 }
@@ -346,7 +346,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Object value;
                 if (behavior.TryGetValue<System.Object>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Object>((System.Object)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Object>(value);
                     this.TagGet = holder.GetGetter();
                     this.TagSetObject = holder.GetSetter();
                 }
@@ -363,7 +363,7 @@ namespace NationalInstruments.Restricted.Fakes
                 System.Boolean value;
                 if (behavior.TryGetValue<System.Boolean>(this, out value))
                 {
-                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>((System.Boolean)value);
+                    var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(value);
                     this.VisibleGet = holder.GetGetter();
                     this.VisibleSetBoolean = holder.GetSetter();
                 }

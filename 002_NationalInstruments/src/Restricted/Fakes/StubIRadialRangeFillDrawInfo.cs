@@ -110,7 +110,7 @@ namespace NationalInstruments.Restricted.Fakes
                     // A property getter cannot be named as a method group, so the observer
                     // delegate is built at run time from the property name "Arc"; renaming the
                     // property on the interface without changing this string breaks the binding.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Arc>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Arc>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Arc", true, typeof(global::NationalInstruments.UI.Arc));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Arc>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Arc>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Arc", true, typeof(global::NationalInstruments.UI.Arc));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -140,7 +140,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (observer != null)
                 {
                     // Bound by the string "Bounds"; it must track the interface property name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Bounds", true, typeof(global::System.Drawing.Rectangle));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Bounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -168,7 +168,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (observer != null)
                 {
                     // Bound by the string "Context"; it must track the interface property name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Context", true, typeof(object));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Context", true, typeof(object));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -196,7 +196,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (observer != null)
                 {
                     // Bound by the string "Graphics"; it must track the interface property name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Graphics", true, typeof(global::System.Drawing.Graphics));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Graphics>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Graphics", true, typeof(global::System.Drawing.Graphics));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -225,7 +225,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Bound by the string "IsScaleInside"; it must track the interface property
                     // name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "IsScaleInside", true, typeof(bool));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "IsScaleInside", true, typeof(bool));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -251,7 +251,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (observer != null)
                 {
                     // Bound by the string "Radius"; it must track the interface property name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Radius", true, typeof(float));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "Radius", true, typeof(float));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -277,7 +277,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (observer != null)
                 {
                     // Bound by the string "RangeFill"; it must track the interface property name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFill>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFill>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "RangeFill", true, typeof(global::NationalInstruments.UI.ScaleRangeFill));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFill>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFill>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "RangeFill", true, typeof(global::NationalInstruments.UI.ScaleRangeFill));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -304,7 +304,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Bound by the string "ScaleBounds"; it must track the interface property
                     // name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "ScaleBounds", true, typeof(global::System.Drawing.RectangleF));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "ScaleBounds", true, typeof(global::System.Drawing.RectangleF));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 
@@ -331,7 +331,7 @@ namespace NationalInstruments.Restricted.Fakes
                 {
                     // Bound by the string "SpindlePoint"; it must track the interface property
                     // name.
-                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF>)(global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "SpindlePoint", true, typeof(global::System.Drawing.PointF));
+                    var observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF>), this, typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), "SpindlePoint", true, typeof(global::System.Drawing.PointF));
                     observer.Enter(typeof(global::NationalInstruments.Restricted.IRadialRangeFillDrawInfo), (global::System.Delegate)observed);
                 }
 

@@ -62,7 +62,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // Reached only with no AlwaysDrawGet and CallBase off. The get_ name matches the
                 // accessor of AlwaysDraw, so the behavior can tell which member asked for a
                 // result.
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_AlwaysDraw");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_AlwaysDraw");
             }
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.BackColor;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Color)behavior.Result<StubLedManager, global::System.Drawing.Color>(this, "get_BackColor");
+                return behavior.Result<StubLedManager, global::System.Drawing.Color>(this, "get_BackColor");
             }
             set
             {
@@ -166,7 +166,7 @@ namespace NationalInstruments.Restricted.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The result comes back as object, so any value the behavior returns, including
                 // null, passes through unchanged.
-                return (global::System.Object)behavior.Result<StubLedManager, global::System.Object>(this, "get_BooleanElementBase");
+                return behavior.Result<StubLedManager, global::System.Object>(this, "get_BooleanElementBase");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> BooleanElementBaseGet;
@@ -202,7 +202,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Border;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::NationalInstruments.UI.Border)behavior.Result<StubLedManager, global::NationalInstruments.UI.Border>(this, "get_Border");
+                return behavior.Result<StubLedManager, global::NationalInstruments.UI.Border>(this, "get_Border");
             }
             set
             {
@@ -270,7 +270,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Bounds;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Rectangle)behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
+                return behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_Bounds");
             }
             set
             {
@@ -330,7 +330,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.CanShowFocus;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_CanShowFocus");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_CanShowFocus");
             }
             set
             {
@@ -377,7 +377,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Children;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (ControlElementCollection)behavior.Result<StubLedManager, ControlElementCollection>(this, "get_Children");
+                return behavior.Result<StubLedManager, ControlElementCollection>(this, "get_Children");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElementCollection> ChildrenGet;
@@ -399,7 +399,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.ClipDrawingBounds;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_ClipDrawingBounds");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_ClipDrawingBounds");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> ClipDrawingBoundsGet;
@@ -422,7 +422,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.DesignMode;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_DesignMode");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_DesignMode");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> DesignModeGet;
@@ -456,7 +456,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Font;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Font)behavior.Result<StubLedManager, global::System.Drawing.Font>(this, "get_Font");
+                return behavior.Result<StubLedManager, global::System.Drawing.Font>(this, "get_Font");
             }
             set
             {
@@ -517,7 +517,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.ForeColor;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Color)behavior.Result<StubLedManager, global::System.Drawing.Color>(this, "get_ForeColor");
+                return behavior.Result<StubLedManager, global::System.Drawing.Color>(this, "get_ForeColor");
             }
             set
             {
@@ -582,7 +582,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.InnerBoundsExternal;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Rectangle)behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
+                return behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_InnerBoundsExternal");
             }
             set
             {
@@ -629,7 +629,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.InnerBounds;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Drawing.Rectangle)behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
+                return behavior.Result<StubLedManager, global::System.Drawing.Rectangle>(this, "get_InnerBounds");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> InnerBoundsGet;
@@ -649,7 +649,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.IsDirty;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_IsDirty");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_IsDirty");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> IsDirtyGet;
@@ -689,7 +689,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Owner;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (ControlBroker)behavior.Result<StubLedManager, ControlBroker>(this, "get_Owner");
+                return behavior.Result<StubLedManager, ControlBroker>(this, "get_Owner");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlBroker> OwnerGet;
@@ -712,7 +712,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Parent;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (ControlElement)behavior.Result<StubLedManager, ControlElement>(this, "get_Parent");
+                return behavior.Result<StubLedManager, ControlElement>(this, "get_Parent");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlElement> ParentGet;
@@ -753,7 +753,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Tag;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Object)behavior.Result<StubLedManager, global::System.Object>(this, "get_Tag");
+                return behavior.Result<StubLedManager, global::System.Object>(this, "get_Tag");
             }
             set
             {
@@ -812,7 +812,7 @@ namespace NationalInstruments.Restricted.Fakes
                 if (this.___callBase)
                     return base.Visible;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.Boolean)behavior.Result<StubLedManager, global::System.Boolean>(this, "get_Visible");
+                return behavior.Result<StubLedManager, global::System.Boolean>(this, "get_Visible");
             }
             set
             {

@@ -78,7 +78,7 @@ namespace NationalInstruments.Restricted.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
-                    instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.StateManagementBroker), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty((global::System.Type)typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.Restricted.StateManagementBroker), "Name", true, typeof(string)));
+                    instanceObserver.Enter(typeof(global::NationalInstruments.Restricted.StateManagementBroker), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.Restricted.StateManagementBroker), "Name", true, typeof(string)));
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.NameGet;
                 if (func != null)
