@@ -155,8 +155,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // asks.
                 if (this.AlwaysDrawGet != null)
                 {
-                    bool result = this.AlwaysDrawGet.Invoke();
-                    return result;
+                    return this.AlwaysDrawGet.Invoke();
                 }
 
                 // AlwaysDraw has no setter and no backing-field support, so the only sources are
@@ -310,8 +309,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // the base BackColor.
                 if (this.BackColorGet != null)
                 {
-                    global::System.Drawing.Color result = this.BackColorGet.Invoke();
-                    return result;
+                    return this.BackColorGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -382,8 +380,7 @@ namespace NationalInstruments.Restricted.Fakes
                 // and are not seen by reads.
                 if (this.BorderGet != null)
                 {
-                    global::NationalInstruments.UI.Border result = this.BorderGet.Invoke();
-                    return result;
+                    return this.BorderGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -438,8 +435,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.BoundsGet != null)
                 {
-                    global::System.Drawing.Rectangle result = this.BoundsGet.Invoke();
-                    return result;
+                    return this.BoundsGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -516,8 +512,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.CanShowFocusGet != null)
                 {
-                    bool result = this.CanShowFocusGet.Invoke();
-                    return result;
+                    return this.CanShowFocusGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -571,8 +566,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.ChildrenGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlElementCollection result = this.ChildrenGet.Invoke();
-                    return result;
+                    return this.ChildrenGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -600,8 +594,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.ClipDrawingBoundsGet != null)
                 {
-                    bool result = this.ClipDrawingBoundsGet.Invoke();
-                    return result;
+                    return this.ClipDrawingBoundsGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -629,8 +622,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.DesignModeGet != null)
                 {
-                    bool result = this.DesignModeGet.Invoke();
-                    return result;
+                    return this.DesignModeGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -660,8 +652,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.FontGet != null)
                 {
-                    global::System.Drawing.Font result = this.FontGet.Invoke();
-                    return result;
+                    return this.FontGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -716,8 +707,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.ForeColorGet != null)
                 {
-                    global::System.Drawing.Color result = this.ForeColorGet.Invoke();
-                    return result;
+                    return this.ForeColorGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -776,8 +766,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.InnerBoundsGet != null)
                 {
-                    global::System.Drawing.Rectangle result = this.InnerBoundsGet.Invoke();
-                    return result;
+                    return this.InnerBoundsGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -806,8 +795,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.InnerBoundsExternalGet != null)
                 {
-                    global::System.Drawing.Rectangle result = this.InnerBoundsExternalGet.Invoke();
-                    return result;
+                    return this.InnerBoundsExternalGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -893,8 +881,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.IsDirtyGet != null)
                 {
-                    bool result = this.IsDirtyGet.Invoke();
-                    return result;
+                    return this.IsDirtyGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -923,8 +910,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.OwnerGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlBroker result = this.OwnerGet.Invoke();
-                    return result;
+                    return this.OwnerGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -952,8 +938,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.ParentGet != null)
                 {
-                    global::NationalInstruments.Restricted.ControlElement result = this.ParentGet.Invoke();
-                    return result;
+                    return this.ParentGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -982,8 +967,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.TagGet != null)
                 {
-                    object result = this.TagGet.Invoke();
-                    return result;
+                    return this.TagGet.Invoke();
                 }
 
                 if (this.___callBase)
@@ -1040,8 +1024,7 @@ namespace NationalInstruments.Restricted.Fakes
 
                 if (this.VisibleGet != null)
                 {
-                    bool result = this.VisibleGet.Invoke();
-                    return result;
+                    return this.VisibleGet.Invoke();
                 }
 
                 if (this.___callBase)
