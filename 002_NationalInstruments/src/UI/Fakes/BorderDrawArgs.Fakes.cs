@@ -104,18 +104,18 @@ namespace NationalInstruments.UI.Fakes
         {
             // The observer is told before dispatch, so the call is recorded even when the delegate
             // or behavior then throws.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                instanceObserver__.Enter(typeof(NationalInstruments.UI.BorderDrawArgs), @delegate__);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.UI.BorderDrawArgs), enterDelegate);
             }
             // Precedence runs from the ToString01 delegate, to the base implementation when
             // CallBase is set, to the behavior.
-            var func__ = this.ToString01;
-            if (func__ != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return func__();
+                return handler();
             }
             else if (this.___callBase)
             {
@@ -123,8 +123,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
-                return behavior__.Result<StubBorderDrawArgs, string>(this, "ToString");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubBorderDrawArgs, string>(this, "ToString");
             }
         }
 

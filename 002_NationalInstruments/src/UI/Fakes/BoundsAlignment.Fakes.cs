@@ -109,20 +109,20 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-                if (instanceObserver__ != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property cannot be turned into a delegate with new, so the getter is bound
                     // through StubRuntime.BindProperty. Passing true selects the get accessor.
-                    var @delegate__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    instanceObserver__.Enter(typeof(NationalInstruments.EnumObject), @delegate__);
+                    var enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
                 // NameGet wins over CallBase. When both are set, the delegate answers and
                 // base.Name is not called.
-                var func__ = this.NameGet;
-                if (func__ != null)
+                var handler = this.NameGet;
+                if (handler != null)
                 {
-                    return func__();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -130,9 +130,9 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var behavior__ = ((IStub)this).InstanceBehavior;
+                    var behavior = ((IStub)this).InstanceBehavior;
                     // The behavior is keyed by the accessor name "get_Name", not by "Name".
-                    return behavior__.Result<StubBoundsAlignment, string>(this, "get_Name");
+                    return behavior.Result<StubBoundsAlignment, string>(this, "get_Name");
                 }
             }
         }
@@ -147,18 +147,18 @@ namespace NationalInstruments.UI.Fakes
             object obj)
         {
             // The observer receives obj along with a delegate bound to this stub's Equals.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
-                instanceObserver__.Enter(typeof(NationalInstruments.EnumObject), @delegate__, obj);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
             // Without EqualsObject or CallBase, equality of this stub, including lookups in
             // collections, is decided by the behavior.
-            var func__ = this.EqualsObject;
-            if (func__ != null)
+            var handler = this.EqualsObject;
+            if (handler != null)
             {
-                return func__(obj);
+                return handler(obj);
             }
             else if (this.___callBase)
             {
@@ -166,10 +166,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The behavior is given only the method name and not obj, so its answer cannot
                 // depend on the argument.
-                return behavior__.Result<StubBoundsAlignment, bool>(this, "Equals");
+                return behavior.Result<StubBoundsAlignment, bool>(this, "Equals");
             }
         }
 
@@ -182,18 +182,18 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             // Notification happens before dispatch, as in Equals.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                instanceObserver__.Enter(typeof(NationalInstruments.EnumObject), @delegate__);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             // A GetHashCode01 delegate must agree with EqualsObject. Objects that compare equal
             // need equal hash codes, or dictionary and set lookups miss them.
-            var func__ = this.GetHashCode01;
-            if (func__ != null)
+            var handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return func__();
+                return handler();
             }
             else if (this.___callBase)
             {
@@ -201,10 +201,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // Without a delegate or CallBase, hashing is left to the behavior, which is keyed
                 // by "GetHashCode".
-                return behavior__.Result<StubBoundsAlignment, int>(this, "GetHashCode");
+                return behavior.Result<StubBoundsAlignment, int>(this, "GetHashCode");
             }
         }
 
@@ -216,18 +216,18 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of EnumObject.ToString()</summary>
         public override string ToString()
         {
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                instanceObserver__.Enter(typeof(NationalInstruments.EnumObject), @delegate__);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             // ToString01 takes precedence over CallBase, and the behavior is used only when both
             // are absent.
-            var func__ = this.ToString01;
-            if (func__ != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return func__();
+                return handler();
             }
             else if (this.___callBase)
             {
@@ -235,8 +235,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
-                return behavior__.Result<StubBoundsAlignment, string>(this, "ToString");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubBoundsAlignment, string>(this, "ToString");
             }
         }
 

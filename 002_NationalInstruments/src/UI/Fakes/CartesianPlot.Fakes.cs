@@ -99,20 +99,20 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-                if (instanceObserver__ != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // CanRaiseEvents is protected, so only this class or a subclass reads it.
                     // Passing true selects the get accessor.
-                    var @delegate__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    instanceObserver__.Enter(typeof(System.ComponentModel.Component), @delegate__);
+                    var enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
                 // CanRaiseEventsGet takes precedence, then base.CanRaiseEvents when CallBase is
                 // set, then the behavior.
-                var func__ = this.CanRaiseEventsGet;
-                if (func__ != null)
+                var handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
-                    return func__();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -120,8 +120,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var behavior__ = ((IStub)this).InstanceBehavior;
-                    return behavior__.Result<StubCartesianPlot, bool>(this, "get_CanRaiseEvents");
+                    var behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubCartesianPlot, bool>(this, "get_CanRaiseEvents");
                 }
             }
         }
@@ -137,18 +137,18 @@ namespace NationalInstruments.UI.Fakes
         {
             // Component.Dispose() calls Dispose(true), so a public Dispose call on the stub also
             // lands here.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
-                instanceObserver__.Enter(typeof(NationalInstruments.UI.Plot), @delegate__, disposing);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(NationalInstruments.UI.Plot), enterDelegate, disposing);
             }
             // Without DisposeBoolean or CallBase, the plot's own disposal never runs, and the
             // behavior alone decides what happens.
-            var action__ = this.DisposeBoolean;
-            if (action__ != null)
+            var handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                action__(disposing);
+                handler(disposing);
             }
             else if (this.___callBase)
             {
@@ -156,8 +156,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
-                behavior__.VoidResult<StubCartesianPlot>(this, "Dispose");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubCartesianPlot>(this, "Dispose");
             }
         }
 
@@ -171,17 +171,17 @@ namespace NationalInstruments.UI.Fakes
             System.Type service)
         {
             // The observer receives the requested service type.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
-                instanceObserver__.Enter(typeof(NationalInstruments.UI.ControlEntity), @delegate__, service);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(NationalInstruments.UI.ControlEntity), enterDelegate, service);
             }
             // GetServiceType receives the service type unchanged, including null.
-            var func__ = this.GetServiceType;
-            if (func__ != null)
+            var handler = this.GetServiceType;
+            if (handler != null)
             {
-                return func__(service);
+                return handler(service);
             }
             else if (this.___callBase)
             {
@@ -189,10 +189,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The behavior is given only "GetService", so it cannot answer differently per
                 // service type.
-                return behavior__.Result<StubCartesianPlot, object>(this, "GetService");
+                return behavior.Result<StubCartesianPlot, object>(this, "GetService");
             }
         }
 
@@ -237,17 +237,17 @@ namespace NationalInstruments.UI.Fakes
                 // The backing field is attached first, so a value the behavior supplies is
                 // installed as SiteGet and SiteSetISite before they are checked below.
                 this.AttachBackingFieldToSite();
-                var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-                if (instanceObserver__ != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Passing true selects the get accessor for the observer's delegate.
-                    var @delegate__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    instanceObserver__.Enter(typeof(System.ComponentModel.Component), @delegate__);
+                    var enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
-                var func__ = this.SiteGet;
-                if (func__ != null)
+                var handler = this.SiteGet;
+                if (handler != null)
                 {
-                    return func__();
+                    return handler();
                 }
                 else if (this.___callBase)
                 {
@@ -255,8 +255,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var behavior__ = ((IStub)this).InstanceBehavior;
-                    return behavior__.Result<StubCartesianPlot, System.ComponentModel.ISite>(this, "get_Site");
+                    var behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubCartesianPlot, System.ComponentModel.ISite>(this, "get_Site");
                 }
             }
 
@@ -265,17 +265,17 @@ namespace NationalInstruments.UI.Fakes
                 // A set also attaches the holder first and then writes through SiteSetISite, so a
                 // later get returns the value just set.
                 this.AttachBackingFieldToSite();
-                var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-                if (instanceObserver__ != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Passing false selects the set accessor for the observer's delegate.
-                    var @delegate__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    instanceObserver__.Enter(typeof(System.ComponentModel.Component), @delegate__, value);
+                    var enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate, value);
                 }
-                var func__ = this.SiteSetISite;
-                if (func__ != null)
+                var handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    func__(value);
+                    handler(value);
                 }
                 else if (this.___callBase)
                 {
@@ -283,8 +283,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var behavior__ = ((IStub)this).InstanceBehavior;
-                    behavior__.VoidResult<StubCartesianPlot>(this, "set_Site");
+                    var behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubCartesianPlot>(this, "set_Site");
                 }
             }
         }
@@ -295,20 +295,20 @@ namespace NationalInstruments.UI.Fakes
             // and the behavior supplies a value. Once installed, both delegates are non-null, so
             // later calls leave them alone. The method is public, so a test can attach it before
             // first use.
-            var behavior__ = ((IStub)this).InstanceBehavior;
-            System.ComponentModel.ISite result__ = default(System.ComponentModel.ISite);
+            var behavior = ((IStub)this).InstanceBehavior;
+            System.ComponentModel.ISite initialValue = default(System.ComponentModel.ISite);
             // TryGetValue is evaluated last, so the behavior is not asked when a delegate or
             // CallBase already rules the holder out. If TryGetValue fails, every Site access
             // repeats the attempt and falls through to the behavior.
-            var haveStab__ = this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior__.TryGetValue<System.ComponentModel.ISite>(this, out result__);
+            var haveStab__ = this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out initialValue);
             if (haveStab__)
             {
                 // The getter and setter share one stored value. For example, if the behavior
                 // yields site S, the first get returns S. After Site is set to T, the next get
                 // returns T.
-                var backingField__ = new StubValueHolder<System.ComponentModel.ISite>(result__);
-                this.SiteGet = backingField__.GetGetter();
-                this.SiteSetISite = backingField__.GetSetter();
+                var holder = new StubValueHolder<System.ComponentModel.ISite>(initialValue);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
 
@@ -321,18 +321,18 @@ namespace NationalInstruments.UI.Fakes
         public override  string ToString()
         {
             // The observer is notified with Plot as the declaring type.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                instanceObserver__.Enter(typeof(NationalInstruments.UI.Plot), @delegate__);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.UI.Plot), enterDelegate);
             }
             // ToString01 takes precedence over CallBase, and the behavior is used only when both
             // are absent.
-            var func__ = this.ToString01;
-            if (func__ != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return func__();
+                return handler();
             }
             else if (this.___callBase)
             {
@@ -340,8 +340,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
-                return behavior__.Result<StubCartesianPlot, string>(this, "ToString");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCartesianPlot, string>(this, "ToString");
             }
         }
 

@@ -96,26 +96,26 @@ namespace NationalInstruments.UI.Fakes
             int index)
         {
             // The observer receives the index before any delegate or behavior runs.
-            var instanceObserver__ = ((IStubObservable)this).InstanceObserver;
-            if (instanceObserver__ != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var @delegate__ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Drawing.Color>(this.GetColor);
-                instanceObserver__.Enter(typeof(NationalInstruments.UI.ColorGenerator), @delegate__, index);
+                var enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Drawing.Color>(this.GetColor);
+                observer.Enter(typeof(NationalInstruments.UI.ColorGenerator), enterDelegate, index);
             }
             // GetColor is answered only by GetColorInt32 or by the behavior.
-            var func__ = this.GetColorInt32;
-            if (func__ != null)
+            var handler = this.GetColorInt32;
+            if (handler != null)
             {
                 // The index is passed as given. Negative or out-of-range values reach the delegate
                 // unchecked.
-                return func__(index);
+                return handler(index);
             }
             else
             {
-                var behavior__ = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The behavior is given only "GetColor" and not the index, so it cannot vary the
                 // color per index.
-                return behavior__.Result<StubColorGenerator, System.Drawing.Color>(this, "GetColor");
+                return behavior.Result<StubColorGenerator, System.Drawing.Color>(this, "GetColor");
             }
         }
 

@@ -50,12 +50,12 @@ namespace NationalInstruments.UI.Fakes {
                 // that takes the ComplexPointAnnotation first, which is the shape the runtime
                 // calls. The test's own delegate never sees the object it runs for, so it must
                 // capture that object itself if it needs it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
                 // Passing this.Instance limits the detour to this one object, and every other
                 // annotation keeps the real add accessor. The member is found by name plus exact
                 // parameter types, so the array must list the handler type itself, not a base
                 // delegate type.
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "add_AfterDraw", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "add_AfterDraw", typeof(void), new System.Type[] {
                             typeof(AfterDrawComplexPointAnnotationEventHandler)});
             }
         }
@@ -67,8 +67,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawComplexPointAnnotationEventHandler> AfterDrawRemoveAfterDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("remove_AfterDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "remove_AfterDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "remove_AfterDraw", typeof(void), new System.Type[] {
                             typeof(AfterDrawComplexPointAnnotationEventHandler)});
             }
         }
@@ -92,8 +92,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexArrowHeadPosition> ArrowHeadPositionSetComplexArrowHeadPosition {
             [ShimMethodAttribute("set_ArrowHeadPosition", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ShimField = value.Uncurrify<ComplexPointAnnotation, ComplexArrowHeadPosition>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> shim = value.Uncurrify<ComplexPointAnnotation, ComplexArrowHeadPosition>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
                             typeof(ComplexArrowHeadPosition)});
             }
         }
@@ -116,8 +116,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AutoHideSetBoolean {
             [ShimMethodAttribute("set_AutoHide", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_AutoHide", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value.Uncurrify<ComplexPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_AutoHide", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -129,8 +129,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawAddBeforeDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("add_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "add_BeforeDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "add_BeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventHandler)});
             }
         }
@@ -142,8 +142,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawComplexPointAnnotationEventHandler {
             [ShimMethodAttribute("remove_BeforeDraw", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventHandler)});
             }
         }
@@ -286,11 +286,11 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // No Uncurrify here, because a constructor detour already takes the new object as
                 // its first argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis> ShimField = value;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis> shim = value;
                 // All three constructor detours register under ".ctor". Only this array,
                 // ComplexXAxis then ComplexYAxis, tells this overload apart, and the order must
                 // match the real signature.
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(ComplexXAxis),
                             typeof(ComplexYAxis)});
             }
@@ -301,8 +301,8 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // This one also lists a ComplexDouble, so a detour set on the two-axis overload
                 // does not cover calls to this one, and the reverse holds too.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis, NationalInstruments.ComplexDouble> ShimField = value;
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis, NationalInstruments.ComplexDouble> shim = value;
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(ComplexXAxis),
                             typeof(ComplexYAxis),
                             typeof(NationalInstruments.ComplexDouble)});
@@ -330,10 +330,10 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean {
             [ShimMethodAttribute("Dispose", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value.Uncurrify<ComplexPointAnnotation, bool>();
                 // Non-public registration with a one-bool type array. This matches only the
                 // protected overload, not a public parameterless Dispose.
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "Dispose", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -345,8 +345,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.ComplexDouble, string> FormatDataToolTipComplexDouble {
             [ShimMethodAttribute("FormatDataToolTip", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> shim = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
         }
@@ -358,8 +358,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> GetServiceType {
             [ShimMethodAttribute("GetService", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Type, object>();
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "GetService", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> shim = value.Uncurrify<ComplexPointAnnotation, System.Type, object>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "GetService", typeof(object), new System.Type[] {
                             typeof(System.Type)});
             }
         }
@@ -371,8 +371,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawComplexPointAnnotationEventArgs> OnAfterDrawAfterDrawComplexPointAnnotationEventArgs {
             [ShimMethodAttribute("OnAfterDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "OnAfterDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> shim = value.Uncurrify<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "OnAfterDraw", typeof(void), new System.Type[] {
                             typeof(AfterDrawComplexPointAnnotationEventArgs)});
             }
         }
@@ -384,8 +384,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawComplexPointAnnotationEventArgs> OnBeforeDrawBeforeDrawComplexPointAnnotationEventArgs {
             [ShimMethodAttribute("OnBeforeDraw", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "OnBeforeDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> shim = value.Uncurrify<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "OnBeforeDraw", typeof(void), new System.Type[] {
                             typeof(BeforeDrawComplexPointAnnotationEventArgs)});
             }
         }
@@ -408,8 +408,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> PositionSetComplexDouble {
             [ShimMethodAttribute("set_Position", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_Position", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_Position", typeof(void), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
         }
@@ -586,8 +586,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> SetPositionComplexDouble {
             [ShimMethodAttribute("SetPosition", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "SetPosition", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value.Uncurrify<ComplexPointAnnotation, NationalInstruments.ComplexDouble>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "SetPosition", typeof(void), new System.Type[] {
                             typeof(NationalInstruments.ComplexDouble)});
             }
         }
@@ -610,8 +610,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ShapeFillColorSetColor {
             [ShimMethodAttribute("set_ShapeFillColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillColor", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -632,8 +632,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<FillStyle> ShapeFillStyleSetFillStyle {
             [ShimMethodAttribute("set_ShapeFillStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, FillStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillStyle", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> shim = value.Uncurrify<ComplexPointAnnotation, FillStyle>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeFillStyle", typeof(void), new System.Type[] {
                             typeof(FillStyle)});
             }
         }
@@ -654,8 +654,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> ShapeLineColorSetColor {
             [ShimMethodAttribute("set_ShapeLineColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineColor", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -676,8 +676,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LineStyle> ShapeLineStyleSetLineStyle {
             [ShimMethodAttribute("set_ShapeLineStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, LineStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineStyle", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> shim = value.Uncurrify<ComplexPointAnnotation, LineStyle>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineStyle", typeof(void), new System.Type[] {
                             typeof(LineStyle)});
             }
         }
@@ -700,8 +700,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeLineWidthSetSingle {
             [ShimMethodAttribute("set_ShapeLineWidth", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineWidth", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value.Uncurrify<ComplexPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeLineWidth", typeof(void), new System.Type[] {
                             typeof(float)});
             }
         }
@@ -723,8 +723,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeRotationSetSingle {
             [ShimMethodAttribute("set_ShapeRotation", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeRotation", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value.Uncurrify<ComplexPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeRotation", typeof(void), new System.Type[] {
                             typeof(float)});
             }
         }
@@ -745,8 +745,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Size> ShapeSizeSetSize {
             [ShimMethodAttribute("set_ShapeSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShimField = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Size>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeSize", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> shim = value.Uncurrify<ComplexPointAnnotation, System.Drawing.Size>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeSize", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Size)});
             }
         }
@@ -767,8 +767,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeStyle> ShapeStyleSetShapeStyle {
             [ShimMethodAttribute("set_ShapeStyle", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShimField = value.Uncurrify<ComplexPointAnnotation, ShapeStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeStyle", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> shim = value.Uncurrify<ComplexPointAnnotation, ShapeStyle>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeStyle", typeof(void), new System.Type[] {
                             typeof(ShapeStyle)});
             }
         }
@@ -789,8 +789,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ShapeVisibleSetBoolean {
             [ShimMethodAttribute("set_ShapeVisible", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value.Uncurrify<ComplexPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeVisible", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value.Uncurrify<ComplexPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeVisible", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -811,8 +811,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeXOffsetSetSingle {
             [ShimMethodAttribute("set_ShapeXOffset", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeXOffset", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value.Uncurrify<ComplexPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeXOffset", typeof(void), new System.Type[] {
                             typeof(float)});
             }
         }
@@ -833,8 +833,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ShapeYOffsetSetSingle {
             [ShimMethodAttribute("set_ShapeYOffset", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value.Uncurrify<ComplexPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeYOffset", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value.Uncurrify<ComplexPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeYOffset", typeof(void), new System.Type[] {
                             typeof(float)});
             }
         }
@@ -855,8 +855,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
             [ShimMethodAttribute("set_ShapeZOrder", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShimField = value.Uncurrify<ComplexPointAnnotation, AnnotationZOrder>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeZOrder", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> shim = value.Uncurrify<ComplexPointAnnotation, AnnotationZOrder>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ShapeZOrder", typeof(void), new System.Type[] {
                             typeof(AnnotationZOrder)});
             }
         }
@@ -1043,8 +1043,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ToolTipFormatStringSetString {
             [ShimMethodAttribute("set_ToolTipFormatString", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ShimField = value.Uncurrify<ComplexPointAnnotation, string>();
-                ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "set_ToolTipFormatString", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> shim = value.Uncurrify<ComplexPointAnnotation, string>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "set_ToolTipFormatString", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -1057,10 +1057,10 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, NationalInstruments.Restricted.ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
             [ShimMethodAttribute("a", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
                 // The two-entry type array must keep object first and ControlElementDrawEventArgs
                 // second to match the registered signature.
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "a", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "a", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
             }
@@ -1072,8 +1072,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, NationalInstruments.Restricted.ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
             [ShimMethodAttribute("b", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), this.Instance, "b", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value.Uncurrify<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), this.Instance, "b", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
             }
@@ -1094,10 +1094,10 @@ namespace NationalInstruments.UI.Fakes {
                 [ShimMethodAttribute("add_AfterDraw", 20)]
                 set {
                     // No Uncurrify, because the delegate already takes the instance first.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value;
                     // Passing null instead of an instance is what makes the detour type-wide
                     // rather than bound to one object.
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "add_AfterDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "add_AfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1109,8 +1109,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> AfterDrawRemoveAfterDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("remove_AfterDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "remove_AfterDraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "remove_AfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1133,8 +1133,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ArrowHeadPositionSetComplexArrowHeadPosition {
                 [ShimMethodAttribute("set_ArrowHeadPosition", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
                                 typeof(ComplexArrowHeadPosition)});
                 }
             }
@@ -1153,8 +1153,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> AutoHideSetBoolean {
                 [ShimMethodAttribute("set_AutoHide", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_AutoHide", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_AutoHide", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1165,8 +1165,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawAddBeforeDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("add_BeforeDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "add_BeforeDraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "add_BeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1177,8 +1177,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("remove_BeforeDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "remove_BeforeDraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "remove_BeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1212,8 +1212,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> DisposeBoolean {
                 [ShimMethodAttribute("Dispose", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "Dispose", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1225,8 +1225,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> FormatDataToolTipComplexDouble {
                 [ShimMethodAttribute("FormatDataToolTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "FormatDataToolTip", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "FormatDataToolTip", typeof(string), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1237,8 +1237,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> GetServiceType {
                 [ShimMethodAttribute("GetService", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "GetService", typeof(object), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "GetService", typeof(object), new System.Type[] {
                                 typeof(System.Type)});
                 }
             }
@@ -1249,8 +1249,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> OnAfterDrawAfterDrawComplexPointAnnotationEventArgs {
                 [ShimMethodAttribute("OnAfterDraw", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "OnAfterDraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "OnAfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventArgs)});
                 }
             }
@@ -1261,8 +1261,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> OnBeforeDrawBeforeDrawComplexPointAnnotationEventArgs {
                 [ShimMethodAttribute("OnBeforeDraw", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "OnBeforeDraw", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "OnBeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventArgs)});
                 }
             }
@@ -1284,8 +1284,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> PositionSetComplexDouble {
                 [ShimMethodAttribute("set_Position", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_Position", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_Position", typeof(void), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1412,8 +1412,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> SetPositionComplexDouble {
                 [ShimMethodAttribute("SetPosition", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "SetPosition", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "SetPosition", typeof(void), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1434,8 +1434,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShapeFillColorSetColor {
                 [ShimMethodAttribute("set_ShapeFillColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeFillColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeFillColor", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -1450,8 +1450,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShapeFillStyleSetFillStyle {
                 [ShimMethodAttribute("set_ShapeFillStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeFillStyle", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeFillStyle", typeof(void), new System.Type[] {
                                 typeof(FillStyle)});
                 }
             }
@@ -1466,8 +1466,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShapeLineColorSetColor {
                 [ShimMethodAttribute("set_ShapeLineColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeLineColor", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineColor", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -1482,8 +1482,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShapeLineStyleSetLineStyle {
                 [ShimMethodAttribute("set_ShapeLineStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeLineStyle", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineStyle", typeof(void), new System.Type[] {
                                 typeof(LineStyle)});
                 }
             }
@@ -1501,8 +1501,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeLineWidthSetSingle {
                 [ShimMethodAttribute("set_ShapeLineWidth", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeLineWidth", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineWidth", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1517,8 +1517,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeRotationSetSingle {
                 [ShimMethodAttribute("set_ShapeRotation", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeRotation", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeRotation", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1536,8 +1536,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShapeSizeSetSize {
                 [ShimMethodAttribute("set_ShapeSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeSize", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeSize", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Size)});
                 }
             }
@@ -1552,8 +1552,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShapeStyleSetShapeStyle {
                 [ShimMethodAttribute("set_ShapeStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeStyle", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeStyle", typeof(void), new System.Type[] {
                                 typeof(ShapeStyle)});
                 }
             }
@@ -1568,8 +1568,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShapeVisibleSetBoolean {
                 [ShimMethodAttribute("set_ShapeVisible", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeVisible", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeVisible", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1584,8 +1584,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeXOffsetSetSingle {
                 [ShimMethodAttribute("set_ShapeXOffset", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeXOffset", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeXOffset", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1600,8 +1600,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeYOffsetSetSingle {
                 [ShimMethodAttribute("set_ShapeYOffset", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeYOffset", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeYOffset", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1616,8 +1616,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
                 [ShimMethodAttribute("set_ShapeZOrder", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ShapeZOrder", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeZOrder", typeof(void), new System.Type[] {
                                 typeof(AnnotationZOrder)});
                 }
             }
@@ -1754,8 +1754,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ToolTipFormatStringSetString {
                 [ShimMethodAttribute("set_ToolTipFormatString", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ShimField = value;
-                    ShimRuntime.SetShimPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "set_ToolTipFormatString", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ToolTipFormatString", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1767,8 +1767,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
                 [ShimMethodAttribute("a", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "a", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "a", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
                 }
@@ -1781,8 +1781,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
                 [ShimMethodAttribute("b", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> ShimField = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimField, typeof(ComplexPointAnnotation), null, "b", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "b", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
                 }

@@ -97,13 +97,13 @@ namespace NationalInstruments.UI.Fakes
                 // forwards to the base, otherwise the instance behaviour decides. The field is
                 // read once into a local, so the null check and the call use the same delegate
                 // even if the field is reassigned meanwhile.
-                FakesDelegates.Func<bool> expr_34 = this.CanRaiseEventsGet;
-                if (expr_34 != null)
-                    return expr_34();
+                FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.CanRaiseEvents;
-                IStubBehavior expr_62 = ((IStub)this).InstanceBehavior;
-                return expr_62.Result<StubDigitalPlot, bool>(this, "get_CanRaiseEvents");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubDigitalPlot, bool>(this, "get_CanRaiseEvents");
             }
         }
         #endregion
@@ -116,10 +116,10 @@ namespace NationalInstruments.UI.Fakes
             // base then handles the call. Observers therefore also see calls whose handler throws.
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlot), (FakesDelegates.Action<bool>)this.Dispose, disposing);
-            FakesDelegates.Action<bool> expr_3D = this.DisposeBoolean;
-            if (expr_3D != null)
+            FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                expr_3D(disposing);
+                handler(disposing);
                 return;
             }
             // Without a delegate or CallBase, base.Dispose is never reached. The base class's own
@@ -129,8 +129,8 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            IStubBehavior expr_65 = ((IStub)this).InstanceBehavior;
-            expr_65.VoidResult<StubDigitalPlot>(this, "Dispose");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalPlot>(this, "Dispose");
         }
         #endregion
         #region DrawLegendItem(NationalInstruments.UI.ComponentDrawArgs)
@@ -139,10 +139,10 @@ namespace NationalInstruments.UI.Fakes
         {
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlot), (FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>)this.DrawLegendItem, args);
-            FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> expr_3D = this.DrawLegendItemComponentDrawArgs;
-            if (expr_3D != null)
+            FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawLegendItemComponentDrawArgs;
+            if (handler != null)
             {
-                expr_3D(args);
+                handler(args);
                 return;
             }
             if (this.___callBase)
@@ -150,8 +150,8 @@ namespace NationalInstruments.UI.Fakes
                 base.DrawLegendItem(args);
                 return;
             }
-            IStubBehavior expr_65 = ((IStub)this).InstanceBehavior;
-            expr_65.VoidResult<StubDigitalPlot>(this, "DrawLegendItem");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalPlot>(this, "DrawLegendItem");
         }
         #endregion
         #region GetService(System.Type)
@@ -160,13 +160,13 @@ namespace NationalInstruments.UI.Fakes
         {
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlot), (FakesDelegates.Func<Type, object>)this.GetService, service);
-            FakesDelegates.Func<Type, object> expr_3D = this.GetServiceType;
-            if (expr_3D != null)
-                return expr_3D(service);
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if (handler != null)
+                return handler(service);
             if (this.___callBase)
                 return base.GetService(service);
-            IStubBehavior expr_64 = ((IStub)this).InstanceBehavior;
-            return expr_64.Result<StubDigitalPlot, object>(this, "GetService");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalPlot, object>(this, "GetService");
         }
         #endregion
         #region InitializeStub()
@@ -213,10 +213,10 @@ namespace NationalInstruments.UI.Fakes
         {
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlot), (FakesDelegates.Action<EventArgs>)this.OnLegendItemChanged, e);
-            FakesDelegates.Action<EventArgs> expr_3D = this.OnLegendItemChangedEventArgs;
-            if (expr_3D != null)
+            FakesDelegates.Action<EventArgs> handler = this.OnLegendItemChangedEventArgs;
+            if (handler != null)
             {
-                expr_3D(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -224,8 +224,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnLegendItemChanged(e);
                 return;
             }
-            IStubBehavior expr_65 = ((IStub)this).InstanceBehavior;
-            expr_65.VoidResult<StubDigitalPlot>(this, "OnLegendItemChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalPlot>(this, "OnLegendItemChanged");
         }
         #endregion
 
@@ -261,13 +261,13 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToSite();
                 if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                     stubObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Func<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
-                FakesDelegates.Func<global::System.ComponentModel.ISite> expr_5C = this.SiteGet;
-                if (expr_5C != null)
-                    return expr_5C();
+                FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.Site;
-                IStubBehavior expr_8A = ((IStub)this).InstanceBehavior;
-                return expr_8A.Result<StubDigitalPlot, global::System.ComponentModel.ISite>(this, "get_Site");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubDigitalPlot, global::System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -276,10 +276,10 @@ namespace NationalInstruments.UI.Fakes
                 // argument.
                 if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                     stubObserver.Enter(typeof(global::System.ComponentModel.Component), (FakesDelegates.Action<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
-                FakesDelegates.Action<global::System.ComponentModel.ISite> expr_60 = this.SiteSetISite;
-                if (expr_60 != null)
+                FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    expr_60(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -287,8 +287,8 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                IStubBehavior expr_8D = ((IStub)this).InstanceBehavior;
-                expr_8D.VoidResult<StubDigitalPlot>(this, "set_Site");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubDigitalPlot>(this, "set_Site");
             }
         }
         #endregion
@@ -299,13 +299,13 @@ namespace NationalInstruments.UI.Fakes
             // ToString takes no arguments, so the observer receives an empty argument array.
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlot), (FakesDelegates.Func<string>)this.ToString, new object[0]);
-            FakesDelegates.Func<string> expr_3C = this.ToString01;
-            if (expr_3C != null)
-                return expr_3C();
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
-            IStubBehavior expr_62 = ((IStub)this).InstanceBehavior;
-            return expr_62.Result<StubDigitalPlot, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalPlot, string>(this, "ToString");
         }
         #endregion
     }

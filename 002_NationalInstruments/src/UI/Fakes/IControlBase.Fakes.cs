@@ -356,8 +356,8 @@ namespace NationalInstruments.UI.Fakes {
         public void AttachBackingFieldToBackColor() {
             // The behavior is read before the check, although it is used only when both delegates
             // are null.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Color __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Color initialValue;
             // A holder is attached only when neither accessor was set. Once this method attaches
             // one, both fields are non-null, so later calls skip the block. The result is that the
             // holder is attached at most once unless a test nulls both fields again.
@@ -368,14 +368,14 @@ namespace NationalInstruments.UI.Fakes {
                 // accessors keep using the behavior fallback. The request is keyed only by the
                 // Color type and this instance, so the call for BackColor is identical to the ones
                 // for CaptionBackColor, CaptionForeColor and ForeColor.
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Color>(this, out __value)) {
+                if (behavior.TryGetValue<global::System.Drawing.Color>(this, out initialValue)) {
                     // One holder is created per property. Its getter and setter share a single
                     // stored value, so a set followed by a get returns what was set.
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(__value);
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(initialValue);
                     // The getter is assigned before the setter. Between the two steps, only the
                     // getter is set.
-                    this.BackColorGet = __value_holder.GetGetter();
-                    this.BackColorSetColor = __value_holder.GetSetter();
+                    this.BackColorGet = holder.GetGetter();
+                    this.BackColorSetColor = holder.GetSetter();
                 }
             }
         }
@@ -383,16 +383,16 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.BackgroundImage"/></summary>
         public void AttachBackingFieldToBackgroundImage() {
             // The same pattern as the BackColor attach method, keyed on Image.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Image __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Image initialValue;
             if (((this.BackgroundImageSetImage == null) 
                         && (this.BackgroundImageGet == null))) {
                 // For a reference type such as Image, a successful lookup may still yield null,
                 // and that null becomes the stored value.
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Image>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Image> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Image>(__value);
-                    this.BackgroundImageGet = __value_holder.GetGetter();
-                    this.BackgroundImageSetImage = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Image>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Image> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Image>(initialValue);
+                    this.BackgroundImageGet = holder.GetGetter();
+                    this.BackgroundImageSetImage = holder.GetSetter();
                 }
             }
         }
@@ -400,14 +400,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.BackgroundImageAlignment"/></summary>
         public void AttachBackingFieldToBackgroundImageAlignment() {
             // The same pattern, keyed on ImageAlignment.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::NationalInstruments.UI.ImageAlignment __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::NationalInstruments.UI.ImageAlignment initialValue;
             if (((this.BackgroundImageAlignmentSetImageAlignment == null) 
                         && (this.BackgroundImageAlignmentGet == null))) {
-                if (__stub_behavior.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(__value);
-                    this.BackgroundImageAlignmentGet = __value_holder.GetGetter();
-                    this.BackgroundImageAlignmentSetImageAlignment = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(initialValue);
+                    this.BackgroundImageAlignmentGet = holder.GetGetter();
+                    this.BackgroundImageAlignmentSetImageAlignment = holder.GetSetter();
                 }
             }
         }
@@ -415,14 +415,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Border"/></summary>
         public void AttachBackingFieldToBorder() {
             // The same pattern, keyed on Border.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::NationalInstruments.UI.Border __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::NationalInstruments.UI.Border initialValue;
             if (((this.BorderSetBorder == null) 
                         && (this.BorderGet == null))) {
-                if (__stub_behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(__value);
-                    this.BorderGet = __value_holder.GetGetter();
-                    this.BorderSetBorder = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(initialValue);
+                    this.BorderGet = holder.GetGetter();
+                    this.BorderSetBorder = holder.GetSetter();
                 }
             }
         }
@@ -430,16 +430,16 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Caption"/></summary>
         public void AttachBackingFieldToCaption() {
             // The same pattern, keyed on string.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            string __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            string initialValue;
             if (((this.CaptionSetString == null) 
                         && (this.CaptionGet == null))) {
                 // If the behavior returns null or an empty string, that becomes the stored
                 // Caption, and later gets return it until something is set.
-                if (__stub_behavior.TryGetValue<string>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__value);
-                    this.CaptionGet = __value_holder.GetGetter();
-                    this.CaptionSetString = __value_holder.GetSetter();
+                if (behavior.TryGetValue<string>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(initialValue);
+                    this.CaptionGet = holder.GetGetter();
+                    this.CaptionSetString = holder.GetSetter();
                 }
             }
         }
@@ -448,14 +448,14 @@ namespace NationalInstruments.UI.Fakes {
         public void AttachBackingFieldToCaptionBackColor() {
             // CaptionBackColor asks for a Color exactly as BackColor does. It gets its own holder,
             // so the two properties can diverge after the first set.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Color __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Color initialValue;
             if (((this.CaptionBackColorSetColor == null) 
                         && (this.CaptionBackColorGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Color>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(__value);
-                    this.CaptionBackColorGet = __value_holder.GetGetter();
-                    this.CaptionBackColorSetColor = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Color>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(initialValue);
+                    this.CaptionBackColorGet = holder.GetGetter();
+                    this.CaptionBackColorSetColor = holder.GetSetter();
                 }
             }
         }
@@ -463,14 +463,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.CaptionFont"/></summary>
         public void AttachBackingFieldToCaptionFont() {
             // CaptionFont and Font make the same Font request but keep separate holders.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Font __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Font initialValue;
             if (((this.CaptionFontSetFont == null) 
                         && (this.CaptionFontGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Font>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(__value);
-                    this.CaptionFontGet = __value_holder.GetGetter();
-                    this.CaptionFontSetFont = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Font>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(initialValue);
+                    this.CaptionFontGet = holder.GetGetter();
+                    this.CaptionFontSetFont = holder.GetSetter();
                 }
             }
         }
@@ -478,14 +478,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.CaptionForeColor"/></summary>
         public void AttachBackingFieldToCaptionForeColor() {
             // The same Color request as BackColor, with a separate holder.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Color __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Color initialValue;
             if (((this.CaptionForeColorSetColor == null) 
                         && (this.CaptionForeColorGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Color>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(__value);
-                    this.CaptionForeColorGet = __value_holder.GetGetter();
-                    this.CaptionForeColorSetColor = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Color>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(initialValue);
+                    this.CaptionForeColorGet = holder.GetGetter();
+                    this.CaptionForeColorSetColor = holder.GetSetter();
                 }
             }
         }
@@ -493,14 +493,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.CaptionPosition"/></summary>
         public void AttachBackingFieldToCaptionPosition() {
             // The same pattern, keyed on CaptionPosition.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::NationalInstruments.UI.CaptionPosition __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::NationalInstruments.UI.CaptionPosition initialValue;
             if (((this.CaptionPositionSetCaptionPosition == null) 
                         && (this.CaptionPositionGet == null))) {
-                if (__stub_behavior.TryGetValue<global::NationalInstruments.UI.CaptionPosition>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition>(__value);
-                    this.CaptionPositionGet = __value_holder.GetGetter();
-                    this.CaptionPositionSetCaptionPosition = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::NationalInstruments.UI.CaptionPosition>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition>(initialValue);
+                    this.CaptionPositionGet = holder.GetGetter();
+                    this.CaptionPositionSetCaptionPosition = holder.GetSetter();
                 }
             }
         }
@@ -510,14 +510,14 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionVisible, Enabled and Visible each ask for a bool with identical arguments.
             // For example, a behavior answering true seeds all three with true. Setting Visible to
             // false afterwards leaves CaptionVisible and Enabled at true.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bool __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            bool initialValue;
             if (((this.CaptionVisibleSetBoolean == null) 
                         && (this.CaptionVisibleGet == null))) {
-                if (__stub_behavior.TryGetValue<bool>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__value);
-                    this.CaptionVisibleGet = __value_holder.GetGetter();
-                    this.CaptionVisibleSetBoolean = __value_holder.GetSetter();
+                if (behavior.TryGetValue<bool>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(initialValue);
+                    this.CaptionVisibleGet = holder.GetGetter();
+                    this.CaptionVisibleSetBoolean = holder.GetSetter();
                 }
             }
         }
@@ -525,14 +525,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Enabled"/></summary>
         public void AttachBackingFieldToEnabled() {
             // The same bool request as CaptionVisible, with a separate holder.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bool __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            bool initialValue;
             if (((this.EnabledSetBoolean == null) 
                         && (this.EnabledGet == null))) {
-                if (__stub_behavior.TryGetValue<bool>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__value);
-                    this.EnabledGet = __value_holder.GetGetter();
-                    this.EnabledSetBoolean = __value_holder.GetSetter();
+                if (behavior.TryGetValue<bool>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(initialValue);
+                    this.EnabledGet = holder.GetGetter();
+                    this.EnabledSetBoolean = holder.GetSetter();
                 }
             }
         }
@@ -540,14 +540,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Font"/></summary>
         public void AttachBackingFieldToFont() {
             // The same Font request as CaptionFont, with a separate holder.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Font __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Font initialValue;
             if (((this.FontSetFont == null) 
                         && (this.FontGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Font>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(__value);
-                    this.FontGet = __value_holder.GetGetter();
-                    this.FontSetFont = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Font>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Font>(initialValue);
+                    this.FontGet = holder.GetGetter();
+                    this.FontSetFont = holder.GetSetter();
                 }
             }
         }
@@ -555,14 +555,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.ForeColor"/></summary>
         public void AttachBackingFieldToForeColor() {
             // The same Color request as BackColor, with a separate holder.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.Drawing.Color __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.Drawing.Color initialValue;
             if (((this.ForeColorSetColor == null) 
                         && (this.ForeColorGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.Drawing.Color>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(__value);
-                    this.ForeColorGet = __value_holder.GetGetter();
-                    this.ForeColorSetColor = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.Drawing.Color>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Color>(initialValue);
+                    this.ForeColorGet = holder.GetGetter();
+                    this.ForeColorSetColor = holder.GetSetter();
                 }
             }
         }
@@ -571,14 +571,14 @@ namespace NationalInstruments.UI.Fakes {
         public void AttachBackingFieldToHeight() {
             // Height and Width make the same int request. For example, a seed of 0 gives both 0.
             // Setting Width to 120 then returns 120 for Width and still 0 for Height.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            int __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            int initialValue;
             if (((this.HeightSetInt32 == null) 
                         && (this.HeightGet == null))) {
-                if (__stub_behavior.TryGetValue<int>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__value);
-                    this.HeightGet = __value_holder.GetGetter();
-                    this.HeightSetInt32 = __value_holder.GetSetter();
+                if (behavior.TryGetValue<int>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(initialValue);
+                    this.HeightGet = holder.GetGetter();
+                    this.HeightSetInt32 = holder.GetSetter();
                 }
             }
         }
@@ -586,14 +586,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Site"/></summary>
         public void AttachBackingFieldToSite() {
             // The same pattern, keyed on ISite.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.ComponentModel.ISite __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.ComponentModel.ISite initialValue;
             if (((this.SiteSetISite == null) 
                         && (this.SiteGet == null))) {
-                if (__stub_behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(__value);
-                    this.SiteGet = __value_holder.GetGetter();
-                    this.SiteSetISite = __value_holder.GetSetter();
+                if (behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(initialValue);
+                    this.SiteGet = holder.GetGetter();
+                    this.SiteSetISite = holder.GetSetter();
                 }
             }
         }
@@ -601,14 +601,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Visible"/></summary>
         public void AttachBackingFieldToVisible() {
             // The same bool request as CaptionVisible and Enabled.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bool __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            bool initialValue;
             if (((this.VisibleSetBoolean == null) 
                         && (this.VisibleGet == null))) {
-                if (__stub_behavior.TryGetValue<bool>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__value);
-                    this.VisibleGet = __value_holder.GetGetter();
-                    this.VisibleSetBoolean = __value_holder.GetSetter();
+                if (behavior.TryGetValue<bool>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(initialValue);
+                    this.VisibleGet = holder.GetGetter();
+                    this.VisibleSetBoolean = holder.GetSetter();
                 }
             }
         }
@@ -616,14 +616,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the backing field with a stub <see cref="P:NationalInstruments.UI.IControlBase.Width"/></summary>
         public void AttachBackingFieldToWidth() {
             // The same int request as Height.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            int __value;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            int initialValue;
             if (((this.WidthSetInt32 == null) 
                         && (this.WidthGet == null))) {
-                if (__stub_behavior.TryGetValue<int>(this, out __value)) {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> __value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__value);
-                    this.WidthGet = __value_holder.GetGetter();
-                    this.WidthSetInt32 = __value_holder.GetSetter();
+                if (behavior.TryGetValue<int>(this, out initialValue)) {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(initialValue);
+                    this.WidthGet = holder.GetGetter();
+                    this.WidthSetInt32 = holder.GetSetter();
                 }
             }
         }
@@ -638,51 +638,51 @@ namespace NationalInstruments.UI.Fakes {
                 this.AttachBackingFieldToBackColor();
                 // The observer is optional. While it is null, no notification delegate is built
                 // and nothing is recorded.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
                     // The bool argument selects the accessor: true binds the getter, false binds
                     // the setter.
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackColor", true, typeof(global::System.Drawing.Color))));
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackColor", true, typeof(global::System.Drawing.Color))));
                     // The observer is entered before the test's delegate runs, so the call is
                     // recorded even if that delegate throws.
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 // The field is copied to a local so that the null check and the call use the same
                 // delegate, even if the field is reassigned in between.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __getter = this.BackColorGet;
-                if ((__getter != null)) {
-                    return __getter();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.BackColorGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // This is reached only when no delegate was set and no holder could be
                     // attached. The behavior receives the accessor's interface-qualified name, and
                     // its result is returned as the property value.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
                 }
             }
             set {
                 // The setter runs the same attach step first, so the first set can go into a
                 // freshly attached holder instead of the behavior.
                 this.AttachBackingFieldToBackColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackColor", false, typeof(global::System.Drawing.Color))));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackColor", false, typeof(global::System.Drawing.Color))));
                     // Unlike the getter, the setter passes the incoming value to the observer.
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __setter = this.BackColorSetColor;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.BackColorSetColor;
+                if ((handler != null)) {
                     // When a setter delegate exists, it fully replaces the fallback, and the
                     // behavior is not consulted.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior is told which setter ran but is not given the value.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
                 return;
             }
         }
@@ -692,43 +692,43 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // The attach step must come before BackgroundImageGet is read.
                 this.AttachBackingFieldToBackgroundImage();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> __notify_delegate;
-                if ((__stub_observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> enterDelegate;
+                if ((observer != null)) {
                     // This binds the BackgroundImage getter for the observer.
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(global::System.Drawing.Image))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(global::System.Drawing.Image))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> __getter = this.BackgroundImageGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.BackgroundImageGet;
+                if ((handler != null)) {
                     // Whatever the delegate returns is handed back, including null or an Image the
                     // test later disposes.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for BackgroundImage when no delegate or holder exists.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
                 }
             }
             set {
                 // Attaching happens before notification, in the same order as the getter.
                 this.AttachBackingFieldToBackgroundImage();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImage", false, typeof(global::System.Drawing.Image))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImage", false, typeof(global::System.Drawing.Image))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> __setter = this.BackgroundImageSetImage;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> handler = this.BackgroundImageSetImage;
+                if ((handler != null)) {
                     // A null value is passed to the setter delegate unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Only the setter's name reaches the behavior.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
                 return;
             }
         }
@@ -738,42 +738,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must precede the read of BackgroundImageAlignmentGet.
                 this.AttachBackingFieldToBackgroundImageAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(global::NationalInstruments.UI.ImageAlignment))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(global::NationalInstruments.UI.ImageAlignment))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> __getter = this.BackgroundImageAlignmentGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentGet;
+                if ((handler != null)) {
                     // A test's delegate may return any ImageAlignment value, including one outside
                     // the named members. Nothing checks it.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for BackgroundImageAlignment.
-                    return __stub_behavior.Result<StubIControlBase, global::NationalInstruments.UI.ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
+                    return behavior.Result<StubIControlBase, global::NationalInstruments.UI.ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
                 }
             }
             set {
                 // The attach step runs on set as well.
                 this.AttachBackingFieldToBackgroundImageAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(global::NationalInstruments.UI.ImageAlignment))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(global::NationalInstruments.UI.ImageAlignment))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> __setter = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if ((handler != null)) {
                     // The value is passed as given, without range checks.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior hears only the setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
                 return;
             }
         }
@@ -797,42 +797,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before BorderGet is read.
                 this.AttachBackingFieldToBorder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> __getter = this.BorderGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler = this.BorderGet;
+                if ((handler != null)) {
                     // The Border returned here is whatever the delegate or holder supplies, null
                     // included.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Border.
-                    return __stub_behavior.Result<StubIControlBase, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+                    return behavior.Result<StubIControlBase, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
                 }
             }
             set {
                 // The attach step comes first on set.
                 this.AttachBackingFieldToBorder();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", false, typeof(global::NationalInstruments.UI.Border))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", false, typeof(global::NationalInstruments.UI.Border))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> __setter = this.BorderSetBorder;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler = this.BorderSetBorder;
+                if ((handler != null)) {
                     // The assigned Border goes to the delegate without validation.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the name only.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Border");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Border");
                 return;
             }
         }
@@ -842,41 +842,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching before the read means a first get can already see a seeded Caption.
                 this.AttachBackingFieldToCaption();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", true, typeof(string))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", true, typeof(string))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __getter = this.CaptionGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.CaptionGet;
+                if ((handler != null)) {
                     // A null or empty Caption from the delegate reaches the caller as is.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Caption.
-                    return __stub_behavior.Result<StubIControlBase, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+                    return behavior.Result<StubIControlBase, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
                 }
             }
             set {
                 // The attach step runs on set too.
                 this.AttachBackingFieldToCaption();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", false, typeof(string))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", false, typeof(string))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __setter = this.CaptionSetString;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.CaptionSetString;
+                if ((handler != null)) {
                     // The string is forwarded unchanged, including null.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior is told the Caption setter ran.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Caption");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Caption");
                 return;
             }
         }
@@ -886,41 +886,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before CaptionBackColorGet is read.
                 this.AttachBackingFieldToCaptionBackColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __getter = this.CaptionBackColorGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionBackColorGet;
+                if ((handler != null)) {
                     // This returns the test's Color or the value from the holder.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for CaptionBackColor.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
                 }
             }
             set {
                 // The attach step runs before notification on set.
                 this.AttachBackingFieldToCaptionBackColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __setter = this.CaptionBackColorSetColor;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionBackColorSetColor;
+                if ((handler != null)) {
                     // The Color is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives only the setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
                 return;
             }
         }
@@ -930,42 +930,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before CaptionFontGet is read.
                 this.AttachBackingFieldToCaptionFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(global::System.Drawing.Font))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(global::System.Drawing.Font))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> __getter = this.CaptionFontGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.CaptionFontGet;
+                if ((handler != null)) {
                     // The returned Font is passed back as is, and the stub takes no ownership of
                     // it.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for CaptionFont.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
                 }
             }
             set {
                 // The attach step runs on set too.
                 this.AttachBackingFieldToCaptionFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(global::System.Drawing.Font))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(global::System.Drawing.Font))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> __setter = this.CaptionFontSetFont;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.CaptionFontSetFont;
+                if ((handler != null)) {
                     // The Font is forwarded unchanged, including null.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the CaptionFont setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
                 return;
             }
         }
@@ -975,41 +975,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before CaptionForeColorGet is read.
                 this.AttachBackingFieldToCaptionForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __getter = this.CaptionForeColorGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionForeColorGet;
+                if ((handler != null)) {
                     // This returns the test's Color or the stored one.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for CaptionForeColor.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToCaptionForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __setter = this.CaptionForeColorSetColor;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionForeColorSetColor;
+                if ((handler != null)) {
                     // The Color is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior is told the setter ran.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
                 return;
             }
         }
@@ -1019,41 +1019,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before CaptionPositionGet is read.
                 this.AttachBackingFieldToCaptionPosition();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> __getter = this.CaptionPositionGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionGet;
+                if ((handler != null)) {
                     // The enum value comes back without validation.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for CaptionPosition.
-                    return __stub_behavior.Result<StubIControlBase, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+                    return behavior.Result<StubIControlBase, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToCaptionPosition();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(global::NationalInstruments.UI.CaptionPosition))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(global::NationalInstruments.UI.CaptionPosition))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> __setter = this.CaptionPositionSetCaptionPosition;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
+                if ((handler != null)) {
                     // The CaptionPosition is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
                 return;
             }
         }
@@ -1063,42 +1063,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before CaptionVisibleGet is read.
                 this.AttachBackingFieldToCaptionVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __getter = this.CaptionVisibleGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
+                if ((handler != null)) {
                     // The bool comes from the delegate or from the holder seeded by the shared
                     // bool request.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for CaptionVisible.
-                    return __stub_behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
+                    return behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToCaptionVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __setter = this.CaptionVisibleSetBoolean;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
+                if ((handler != null)) {
                     // The bool is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
                 return;
             }
         }
@@ -1123,41 +1123,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before EnabledGet is read.
                 this.AttachBackingFieldToEnabled();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __getter = this.EnabledGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.EnabledGet;
+                if ((handler != null)) {
                     // The bool comes from the delegate or from the holder.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Enabled.
-                    return __stub_behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
+                    return behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToEnabled();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __setter = this.EnabledSetBoolean;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
+                if ((handler != null)) {
                     // The bool is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the Enabled setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
                 return;
             }
         }
@@ -1167,41 +1167,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before FontGet is read.
                 this.AttachBackingFieldToFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "Font", true, typeof(global::System.Drawing.Font))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "Font", true, typeof(global::System.Drawing.Font))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> __getter = this.FontGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.FontGet;
+                if ((handler != null)) {
                     // The Font is returned as supplied, with no ownership taken.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Font.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToFont();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "Font", false, typeof(global::System.Drawing.Font))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "Font", false, typeof(global::System.Drawing.Font))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> __setter = this.FontSetFont;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.FontSetFont;
+                if ((handler != null)) {
                     // The Font is forwarded unchanged, including null.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the Font setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Font");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Font");
                 return;
             }
         }
@@ -1211,41 +1211,41 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before ForeColorGet is read.
                 this.AttachBackingFieldToForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> __getter = this.ForeColorGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ForeColorGet;
+                if ((handler != null)) {
                     // This returns the test's Color or the stored one.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for ForeColor.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToForeColor();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(global::System.Drawing.Color))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(global::System.Drawing.Color))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> __setter = this.ForeColorSetColor;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ForeColorSetColor;
+                if ((handler != null)) {
                     // The Color is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
                 return;
             }
         }
@@ -1255,42 +1255,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before HeightGet is read.
                 this.AttachBackingFieldToHeight();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Height", true, typeof(int))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Height", true, typeof(int))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __getter = this.HeightGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.HeightGet;
+                if ((handler != null)) {
                     // Any int is returned, including zero or a negative value.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Height.
-                    return __stub_behavior.Result<StubIControlBase, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
+                    return behavior.Result<StubIControlBase, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToHeight();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Height", false, typeof(int))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Height", false, typeof(int))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __setter = this.HeightSetInt32;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.HeightSetInt32;
+                if ((handler != null)) {
                     // The int is forwarded without range checks. For example, setting -5 stores -5
                     // in an attached holder.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the Height setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Height");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Height");
                 return;
             }
         }
@@ -1300,21 +1300,21 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // There is no attach step here, because InnerBounds has no setter and so no
                 // backing holder.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(global::NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> __getter = this.InnerBoundsGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsGet;
+                if ((handler != null)) {
                     // The Rectangle comes only from the test's delegate.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // Without a delegate, the behavior alone decides the returned Rectangle.
-                    return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
+                    return behavior.Result<StubIControlBase, global::System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
                 }
             }
         }
@@ -1323,22 +1323,22 @@ namespace NationalInstruments.UI.Fakes {
         bool global::NationalInstruments.UI.IControlBase.IsDisposed {
             get {
                 // There is no attach step, so IsDisposed is never backed by a stored value.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __getter = this.IsDisposedGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDisposedGet;
+                if ((handler != null)) {
                     // The test's delegate decides whether the stub reports itself disposed.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // Without a delegate, the behavior decides. Calling Dispose does not change
                     // this result.
-                    return __stub_behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
+                    return behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
                 }
             }
         }
@@ -1346,145 +1346,145 @@ namespace NationalInstruments.UI.Fakes {
         void global::NationalInstruments.UI.IControlBase.Draw(global::NationalInstruments.UI.ComponentDrawArgs args) {
             // Methods follow the same order as properties: observer first, then the test's
             // delegate, then the behavior.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate;
+            if ((observer != null)) {
                 // For methods, the observer receives a delegate to the interface method itself,
                 // not one built through BindProperty.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>(((global::NationalInstruments.UI.IControlBase)(this)).Draw);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>(((global::NationalInstruments.UI.IControlBase)(this)).Draw);
                 // The argument is handed to the observer before the test's delegate runs.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, args);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> __callback = this.DrawComponentDrawArgs;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawComponentDrawArgs;
+            if ((handler != null)) {
                 // A Draw delegate fully replaces the fallback, and the behavior is skipped.
-                __callback(args);
+                handler(args);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behavior receives the method name without the argument.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.Draw");
+            behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.Draw");
         }
         
         void global::NationalInstruments.UI.IControlBase.ToFile(string filename, global::NationalInstruments.UI.ImageType type) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> enterDelegate;
+            if ((observer != null)) {
                 // The method group resolves to the two-argument ToFile through the delegate's
                 // parameter types.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType>(((global::NationalInstruments.UI.IControlBase)(this)).ToFile);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType>(((global::NationalInstruments.UI.IControlBase)(this)).ToFile);
                 // The file name and image type are recorded in call order.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, filename, type);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> __callback = this.ToFileStringImageType;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> handler = this.ToFileStringImageType;
+            if ((handler != null)) {
                 // The file name is forwarded as given. The stub itself neither checks the path nor
                 // touches the file system.
-                __callback(filename, type);
+                handler(filename, type);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Both ToFile overloads report the same name to the behavior, so the name alone does
             // not say which overload ran.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
         
         void global::NationalInstruments.UI.IControlBase.ToFile(string filename, global::NationalInstruments.UI.ImageType type, global::System.Drawing.Size size) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> enterDelegate;
+            if ((observer != null)) {
                 // The method group resolves to the three-argument ToFile because the delegate
                 // takes a Size.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>(((global::NationalInstruments.UI.IControlBase)(this)).ToFile);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>(((global::NationalInstruments.UI.IControlBase)(this)).ToFile);
                 // The file name, type and size are recorded in that order.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, filename, type, size);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> __callback = this.ToFileStringImageTypeSize;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToFileStringImageTypeSize;
+            if ((handler != null)) {
                 // The Size is forwarded as given, including zero or negative dimensions.
-                __callback(filename, type, size);
+                handler(filename, type, size);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // This is the same name as the two-argument overload.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
         
         global::System.Drawing.Image global::NationalInstruments.UI.IControlBase.ToImage() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> enterDelegate;
+            if ((observer != null)) {
                 // The delegate is bound to the parameterless ToImage overload.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>(((global::NationalInstruments.UI.IControlBase)(this)).ToImage);
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>(((global::NationalInstruments.UI.IControlBase)(this)).ToImage);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> __callback = this.ToImage;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.ToImage;
+            if ((handler != null)) {
                 // Any Image returned, null included, goes to the caller.
-                return __callback();
+                return handler();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Both ToImage overloads report this same name to the behavior.
-            return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         global::System.Drawing.Image global::NationalInstruments.UI.IControlBase.ToImage(global::System.Drawing.Size size) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> enterDelegate;
+            if ((observer != null)) {
                 // The delegate is bound to ToImage(Size) through its parameter types.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image>(((global::NationalInstruments.UI.IControlBase)(this)).ToImage);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image>(((global::NationalInstruments.UI.IControlBase)(this)).ToImage);
                 // The requested size is recorded before the test's delegate runs.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, size);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> __callback = this.ToImageSize;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> handler = this.ToImageSize;
+            if ((handler != null)) {
                 // The Size is passed through unchanged.
-                return __callback(size);
+                return handler(size);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behavior cannot tell this overload from the parameterless one by name.
-            return __stub_behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubIControlBase, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         void global::NationalInstruments.UI.IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.UI.ImageType type) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> enterDelegate;
+            if ((observer != null)) {
                 // The delegate is bound to the two-argument ToStream.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType>(((global::NationalInstruments.UI.IControlBase)(this)).ToStream);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType>(((global::NationalInstruments.UI.IControlBase)(this)).ToStream);
                 // The stream object itself is handed to the observer, not a copy of its contents.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, stream, type);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> __callback = this.ToStreamStreamImageType;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> handler = this.ToStreamStreamImageType;
+            if ((handler != null)) {
                 // The stream's position and open state are left to the test's delegate.
-                __callback(stream, type);
+                handler(stream, type);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Both ToStream overloads report this same name.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
         
         void global::NationalInstruments.UI.IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.UI.ImageType type, global::System.Drawing.Size size) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> enterDelegate;
+            if ((observer != null)) {
                 // The delegate is bound to the ToStream overload that takes a Size.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>(((global::NationalInstruments.UI.IControlBase)(this)).ToStream);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>(((global::NationalInstruments.UI.IControlBase)(this)).ToStream);
                 // The stream, type and size are recorded in order.
-                __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, stream, type, size);
+                observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, stream, type, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> __callback = this.ToStreamStreamImageTypeSize;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToStreamStreamImageTypeSize;
+            if ((handler != null)) {
                 // All three arguments are forwarded unchanged.
-                __callback(stream, type, size);
+                handler(stream, type, size);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // This is the same name as the two-argument ToStream.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
         
         /// <summary>
@@ -1495,43 +1495,43 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before SiteGet is read.
                 this.AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", true, typeof(global::System.ComponentModel.ISite))));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", true, typeof(global::System.ComponentModel.ISite))));
                     // Notifications for Site name IComponent as the declaring interface.
-                    __stub_observer.Enter(typeof(global::System.ComponentModel.IComponent), __notify_delegate);
+                    observer.Enter(typeof(global::System.ComponentModel.IComponent), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> __getter = this.SiteGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null)) {
                     // A null ISite from the delegate or holder is returned as is.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The behavior sees the IComponent-qualified accessor name.
-                    return __stub_behavior.Result<StubIControlBase, global::System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
+                    return behavior.Result<StubIControlBase, global::System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", false, typeof(global::System.ComponentModel.ISite))));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", false, typeof(global::System.ComponentModel.ISite))));
                     // The assigned ISite is recorded under IComponent.
-                    __stub_observer.Enter(typeof(global::System.ComponentModel.IComponent), __notify_delegate, value);
+                    observer.Enter(typeof(global::System.ComponentModel.IComponent), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> __setter = this.SiteSetISite;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null)) {
                     // The ISite is forwarded unchanged, including null.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the IComponent-qualified setter name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "System.ComponentModel.IComponent.set_Site");
+                behavior.VoidResult<StubIControlBase>(this, "System.ComponentModel.IComponent.set_Site");
                 return;
             }
         }
@@ -1542,43 +1542,43 @@ namespace NationalInstruments.UI.Fakes {
         /// kept.
         /// </summary>
         void global::System.IDisposable.Dispose() {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __notify_delegate;
-            if ((__stub_observer != null)) {
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)(this)).Dispose);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate;
+            if ((observer != null)) {
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)(this)).Dispose);
                 // The observer records the call under IDisposable.
-                __stub_observer.Enter(typeof(global::System.IDisposable), __notify_delegate);
+                observer.Enter(typeof(global::System.IDisposable), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __callback = this.Dispose;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Dispose;
+            if ((handler != null)) {
                 // A Dispose delegate replaces the fallback. Whatever it does, IsDisposed and
                 // Disposed are unaffected unless the delegate changes them.
-                __callback();
+                handler();
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behavior receives the IDisposable-qualified name.
-            __stub_behavior.VoidResult<StubIControlBase>(this, "System.IDisposable.Dispose");
+            behavior.VoidResult<StubIControlBase>(this, "System.IDisposable.Dispose");
         }
         
         object global::System.IServiceProvider.GetService(global::System.Type serviceType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __notify_delegate;
-            if ((__stub_observer != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> enterDelegate;
+            if ((observer != null)) {
                 // The delegate is bound to the IServiceProvider method, not to any IControlBase
                 // member.
-                __notify_delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(((global::System.IServiceProvider)(this)).GetService);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(((global::System.IServiceProvider)(this)).GetService);
                 // The requested service type is recorded, including null.
-                __stub_observer.Enter(typeof(global::System.IServiceProvider), __notify_delegate, serviceType);
+                observer.Enter(typeof(global::System.IServiceProvider), enterDelegate, serviceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __callback = this.GetServiceType;
-            if ((__callback != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if ((handler != null)) {
                 // The result is returned as is, so null means no such service.
-                return __callback(serviceType);
+                return handler(serviceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without a delegate, the behavior decides which object, if any, to return.
-            return __stub_behavior.Result<StubIControlBase, object>(this, "System.IServiceProvider.GetService");
+            return behavior.Result<StubIControlBase, object>(this, "System.IServiceProvider.GetService");
         }
         
         /// <summary>Gets or sets the value of the underlying <see cref="P:NationalInstruments.UI.IControlBase.Visible"/> if any is available, generates a fake, or fallback to the behavior defined by the test isolation framework specified and default calue is otherwise returned.</summary>
@@ -1586,42 +1586,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before VisibleGet is read.
                 this.AttachBackingFieldToVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __getter = this.VisibleGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((handler != null)) {
                     // The bool comes from the delegate or from the holder seeded by the shared
                     // bool request.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Visible.
-                    return __stub_behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
+                    return behavior.Result<StubIControlBase, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToVisible();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Visible", false, typeof(bool))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Visible", false, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __setter = this.VisibleSetBoolean;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((handler != null)) {
                     // The bool is forwarded unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the Visible setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Visible");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Visible");
                 return;
             }
         }
@@ -1631,42 +1631,42 @@ namespace NationalInstruments.UI.Fakes {
             get {
                 // Attaching must come before WidthGet is read.
                 this.AttachBackingFieldToWidth();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Width", true, typeof(int))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Width", true, typeof(int))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __getter = this.WidthGet;
-                if ((__getter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.WidthGet;
+                if ((handler != null)) {
                     // Any int is returned, including zero or a negative value.
-                    return __getter();
+                    return handler();
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The fallback for Width.
-                    return __stub_behavior.Result<StubIControlBase, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
+                    return behavior.Result<StubIControlBase, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
                 }
             }
             set {
                 // The attach step runs on set.
                 this.AttachBackingFieldToWidth();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stub_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __notify_delegate;
-                if ((__stub_observer != null)) {
-                    __notify_delegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Width", false, typeof(int))));
-                    __stub_observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), __notify_delegate, value);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> enterDelegate;
+                if ((observer != null)) {
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Width", false, typeof(int))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __setter = this.WidthSetInt32;
-                if ((__setter != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.WidthSetInt32;
+                if ((handler != null)) {
                     // The int is forwarded without checks. For example, setting Width to 120
                     // leaves an attached Height holder unchanged.
-                    __setter(value);
+                    handler(value);
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub_behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior receives the Width setter's name.
-                __stub_behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Width");
+                behavior.VoidResult<StubIControlBase>(this, "NationalInstruments.UI.IControlBase.set_Width");
                 return;
             }
         }

@@ -15,11 +15,11 @@ namespace NationalInstruments.UI.Fakes
                 // This delegate points at the interface method itself, not at the stub property.
                 // The observer therefore sees which interface member was called, including the
                 // overload, whether or not a test delegate is set.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>)((global::NationalInstruments.UI.IControlBase)this).ToStream;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size>)((global::NationalInstruments.UI.IControlBase)this).ToStream;
                 // Value-type arguments such as the ImageType and the Size are boxed here. The
                 // observer receives copies, so later changes to the caller's variables do not show
                 // up in what it recorded.
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)@__ctx2, (object)stream, (object)type, (object)size);
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)enterDelegate, (object)stream, (object)type, (object)size);
             }
             // The delegate field is read into a local once. The null check and the call then use
             // the same reference, even if a test replaces the stub property on another thread.
@@ -51,8 +51,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // For a method with no arguments, only the interface type and the method delegate
                 // are passed to the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__ctx1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).ClearData;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).ClearData;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action clearData = this.ClearData;
             if ((object)clearData != null)
@@ -71,8 +71,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawGridLines;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawGridLines;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawGridLinesComponentDrawArgs = this.DrawGridLinesComponentDrawArgs;
             if ((object)drawGridLinesComponentDrawArgs != null)
@@ -91,8 +91,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaComponents;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaComponents;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawPlotAreaComponentsComponentDrawArgs = this.DrawPlotAreaComponentsComponentDrawArgs;
             if ((object)drawPlotAreaComponentsComponentDrawArgs != null)
@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaImage;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)args);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaImage;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawPlotAreaImageComponentDrawArgs = this.DrawPlotAreaImageComponentDrawArgs;
             if ((object)drawPlotAreaImageComponentDrawArgs != null)
@@ -131,8 +131,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> @__ctx1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)((global::NationalInstruments.UI.IGraph)this).GetPlotCollection;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)((global::NationalInstruments.UI.IGraph)this).GetPlotCollection;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> getPlotCollection = this.GetPlotCollection;
             if ((object)getPlotCollection != null)
@@ -156,8 +156,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The two pan factors are boxed in the order given, x first and then y. An
                 // observer reading the argument array relies on that position.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>)((global::NationalInstruments.UI.IGraph)this).PanXY;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)xFactor, (object)yFactor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>)((global::NationalInstruments.UI.IGraph)this).PanXY;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)xFactor, (object)yFactor);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> panXYSingleSingle = this.PanXYSingleSingle;
             if ((object)panXYSingleSingle != null)
@@ -176,8 +176,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).PointToVirtual;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)point);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).PointToVirtual;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)point);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF> pointToVirtualPoint = this.PointToVirtualPoint;
             if ((object)pointToVirtualPoint != null)
@@ -199,8 +199,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).RectangleToVirtual;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)rectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).RectangleToVirtual;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)rectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF> rectangleToVirtualRectangle = this.RectangleToVirtualRectangle;
             if ((object)rectangleToVirtualRectangle != null)
@@ -220,8 +220,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__ctx1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).ResetZoomPan;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).ResetZoomPan;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetZoomPan = this.ResetZoomPan;
             if ((object)resetZoomPan != null)
@@ -240,8 +240,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__ctx1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).UndoZoomPan;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx1);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).UndoZoomPan;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action undoZoomPan = this.UndoZoomPan;
             if ((object)undoZoomPan != null)
@@ -260,8 +260,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point>)((global::NationalInstruments.UI.IGraph)this).VirtualToPoint;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)virtualPoint);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point>)((global::NationalInstruments.UI.IGraph)this).VirtualToPoint;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualPoint);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point> virtualToPointPointF = this.VirtualToPointPointF;
             if ((object)virtualToPointPointF != null)
@@ -279,8 +279,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle>)((global::NationalInstruments.UI.IGraph)this).VirtualToRectangle;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)virtualRectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle>)((global::NationalInstruments.UI.IGraph)this).VirtualToRectangle;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualRectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle> virtualToRectangleRectangleF = this.VirtualToRectangleRectangleF;
             if ((object)virtualToRectangleRectangleF != null)
@@ -301,8 +301,8 @@ namespace NationalInstruments.UI.Fakes
                 // ZoomAroundPoint has three overloads. Each one is matched to its own delegate
                 // property, named after its parameter types. Setting one of those properties does
                 // not affect the other two.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)zoomFactor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> zoomAroundPointSingle = this.ZoomAroundPointSingle;
             if ((object)zoomAroundPointSingle != null)
@@ -324,8 +324,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)zoomFactor, (object)virtualPoint);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor, (object)virtualPoint);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF> zoomAroundPointSinglePointF = this.ZoomAroundPointSinglePointF;
             if ((object)zoomAroundPointSinglePointF != null)
@@ -346,8 +346,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)zoomFactor, (object)virtualX, (object)virtualY);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor, (object)virtualX, (object)virtualY);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> zoomAroundPointSingleSingleSingle = this.ZoomAroundPointSingleSingleSingle;
             if ((object)zoomAroundPointSingleSingleSingle != null)
@@ -367,8 +367,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, (object)virtualRectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualRectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF> zoomXYRectangleF = this.ZoomXYRectangleF;
             if ((object)zoomXYRectangleF != null)
@@ -388,11 +388,11 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
                 // With four arguments, the values are gathered into an explicit object array
                 // instead of being passed one by one. The array keeps the order x, y, width,
                 // height.
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)@__ctx2, new object[] {
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, new object[] {
                         ((object)(virtualX)),
                         ((object)(virtualY)),
                         ((object)(virtualWidth)),
@@ -418,8 +418,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The method delegate is bound to the TData of this particular call, so the
                 // observer sees the closed generic method, for example the one for double.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveform<TData>;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)@__ctx2, (object)waveform);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveform<TData>;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveform);
             }
             // Generic methods cannot keep a single delegate property. Delegates are stored per
             // closed delegate type, so one can be looked up for each TData.
@@ -445,8 +445,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveform<TData>;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)@__ctx2, (object)waveform, (object)options);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveform<TData>;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveform, (object)options);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions> plotComplexWaveformOptions;
             // The overload that also takes options has its own lookup. A delegate registered for
@@ -471,8 +471,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveformAppend<TData>;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)@__ctx2, (object)waveform);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveformAppend<TData>;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveform);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> plotComplexWaveformAppend;
             // The append form is looked up separately from PlotComplexWaveform. A test that stubs
@@ -493,11 +493,11 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
                 // The whole array is handed to the observer as one argument, not spread into
                 // separate values. An observer sees the same array instance the caller passed, and
                 // that array may be null or empty.
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)@__ctx2, (object)waveforms);
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveforms);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> plotComplexWaveforms;
             // As with the single-waveform forms, only a delegate registered for this exact array
@@ -520,8 +520,8 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)instanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> @__ctx2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
-                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)@__ctx2, (object)waveforms, (object)options);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
+                instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveforms, (object)options);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> plotComplexWaveformsOptions;
             // The array-with-options overload has a fourth, separate lookup, keyed by both the

@@ -44,21 +44,21 @@ namespace NationalInstruments.UI.Fakes
                 // test's delegate has no parameter for the receiver, so it never sees it. Capture
                 // the object in a closure if the body needs it.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, int>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 // Passing this.Instance limits the detour to that one object. Every other
                 // ComplexYAxisCollection keeps its real Add unless AllInstances or Behavior says
                 // otherwise.
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "Add";
-                global::System.Type returnTypeFakes = typeof(global::System.Int32);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "Add";
+                global::System.Type returnType = typeof(global::System.Int32);
                 // The argument list leaves out the receiver. Together with the name and return
                 // type, it picks exactly one method. Add(ComplexYAxis) is matched here;
                 // IList.Add(object) is a different method and is shimmed separately below.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
                 // Registrations made through ShimRuntime take effect only while a ShimsContext is
                 // open, and they end when that context is disposed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -69,17 +69,17 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[]>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 // AddRange has two overloads with the same name. Only the argument types below
                 // tell the runtime which one to detour.
-                global::System.String nameFakes = "AddRange";
-                global::System.Type returnTypeFakes = typeof(void);
+                global::System.String methodName = "AddRange";
+                global::System.Type returnType = typeof(void);
                 // Changing this element to ComplexYAxisCollection would quietly retarget the shim
                 // to the other AddRange overload and leave the array one real.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -90,15 +90,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxisCollection>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 // Same name as the array overload above. The collection-typed argument list is
                 // what keeps the two registrations apart.
-                global::System.String nameFakes = "AddRange";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.String methodName = "AddRange";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -192,13 +192,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "Clear";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "Clear";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -215,15 +215,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value;
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                global::System.String nameFakes = ".ctor";
-                global::System.Type returnTypeFakes = typeof(void);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                global::System.String methodName = ".ctor";
+                global::System.Type returnType = typeof(void);
                 // An empty argument list selects the parameterless constructor. The four
                 // constructor shims share the name ".ctor" and differ only in this array.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -234,15 +234,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value;
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                global::System.String nameFakes = ".ctor";
-                global::System.Type returnTypeFakes = typeof(void);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                global::System.String methodName = ".ctor";
+                global::System.Type returnType = typeof(void);
                 // A single ComplexYAxis[] argument selects the array constructor rather than the
                 // one that takes a collection.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -253,15 +253,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value;
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                global::System.String nameFakes = ".ctor";
-                global::System.Type returnTypeFakes = typeof(void);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                global::System.String methodName = ".ctor";
+                global::System.Type returnType = typeof(void);
                 // A single ComplexYAxisCollection argument selects the copy-style constructor; the
                 // delegate gets the new object first and the source collection second.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -272,16 +272,16 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value;
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                global::System.String nameFakes = ".ctor";
-                global::System.Type returnTypeFakes = typeof(void);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                global::System.String methodName = ".ctor";
+                global::System.Type returnType = typeof(void);
                 // A ControlElementCollection argument selects the fourth constructor overload.
                 // Keep this type exact, or the registration will target no constructor or the
                 // wrong one.
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -292,13 +292,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Boolean>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "Contains";
-                global::System.Type returnTypeFakes = typeof(global::System.Boolean);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "Contains";
+                global::System.Type returnType = typeof(global::System.Boolean);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -311,14 +311,14 @@ namespace NationalInstruments.UI.Fakes
                 // This is the typed CopyTo(ComplexYAxis[], int). Callers holding an ICollection
                 // reach the explicit CopyTo(Array, int) shimmed further down instead.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[], System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "CopyTo";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "CopyTo";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[]),
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -354,13 +354,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "IndexOf";
-                global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "IndexOf";
+                global::System.Type returnType = typeof(global::System.Int32);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -373,14 +373,14 @@ namespace NationalInstruments.UI.Fakes
                 // The delegate's parameter order, index and then axis, must match the order of the
                 // argument types below.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "Insert";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "Insert";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -466,13 +466,13 @@ namespace NationalInstruments.UI.Fakes
                 // This is the public indexer getter; the Int32 argument is the index and the
                 // result is typed ComplexYAxis.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "get_Item";
-                global::System.Type returnTypeFakes = typeof(global::NationalInstruments.UI.ComplexYAxis);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "get_Item";
+                global::System.Type returnType = typeof(global::NationalInstruments.UI.ComplexYAxis);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -485,14 +485,14 @@ namespace NationalInstruments.UI.Fakes
                 // set_Item takes the index first and the value second; the Action's parameters
                 // follow the same order.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "set_Item";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "set_Item";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -508,16 +508,16 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.get_Item";
-                global::System.Type returnTypeFakes = typeof(global::System.Object);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.get_Item";
+                global::System.Type returnType = typeof(global::System.Object);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32)};
                 // Explicit interface implementations are not public, so registration must go
                 // through the non-public entry point. The public one looks only among public
                 // methods and would not match this name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -530,14 +530,14 @@ namespace NationalInstruments.UI.Fakes
                 // The explicit IList setter takes the value as object. The delegate receives it
                 // without any cast, whatever the caller passed.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.set_Item";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.set_Item";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -549,13 +549,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 // RemoveAt works by position; Remove, registered next, works by item.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "RemoveAt";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "RemoveAt";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -568,13 +568,13 @@ namespace NationalInstruments.UI.Fakes
                 // This is the typed Remove(ComplexYAxis). IList callers reach the explicit
                 // Remove(object) registered below instead.
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "Remove";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "Remove";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -611,14 +611,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Array, System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.ICollection.CopyTo";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.ICollection.CopyTo";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Array),
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -631,13 +631,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.Add";
-                global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.Add";
+                global::System.Type returnType = typeof(global::System.Int32);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -650,13 +650,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Boolean>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.Contains";
-                global::System.Type returnTypeFakes = typeof(global::System.Boolean);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.Contains";
+                global::System.Type returnType = typeof(global::System.Boolean);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -669,13 +669,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.IndexOf";
-                global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.IndexOf";
+                global::System.Type returnType = typeof(global::System.Int32);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -687,14 +687,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.Insert";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.Insert";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -707,13 +707,13 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object>();
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = this.Instance;
-                global::System.String nameFakes = "System.Collections.IList.Remove";
-                global::System.Type returnTypeFakes = typeof(void);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
+                global::System.String methodName = "System.Collections.IList.Remove";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -739,14 +739,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var d = value;
-                global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                global::System.String nameFakes = "a";
-                global::System.Type returnTypeFakes = typeof(global::System.Exception);
-                global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                global::System.String methodName = "a";
+                global::System.Type returnType = typeof(global::System.Exception);
+                global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
                 // The runtime finds the target by name, the Object argument and the Exception
                 // return type, all of which must stay exactly as listed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, declaringType, methodName, returnType, parameterTypes);
             }
         }
 
@@ -763,15 +763,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     // A null instance is what turns this into a type-wide shim; setting a real
                     // object here would narrow it to that object.
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "Add";
-                    global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "Add";
+                    global::System.Type returnType = typeof(global::System.Int32);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -784,13 +784,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "AddRange";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "AddRange";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -803,13 +803,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "AddRange";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "AddRange";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -822,13 +822,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "Clear";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "Clear";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -841,13 +841,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "Contains";
-                    global::System.Type returnTypeFakes = typeof(global::System.Boolean);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "Contains";
+                    global::System.Type returnType = typeof(global::System.Boolean);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -860,14 +860,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "CopyTo";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "CopyTo";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis[]),
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -902,13 +902,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "IndexOf";
-                    global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "IndexOf";
+                    global::System.Type returnType = typeof(global::System.Int32);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -921,14 +921,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "Insert";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "Insert";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1003,13 +1003,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "get_Item";
-                    global::System.Type returnTypeFakes = typeof(global::NationalInstruments.UI.ComplexYAxis);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "get_Item";
+                    global::System.Type returnType = typeof(global::NationalInstruments.UI.ComplexYAxis);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1020,14 +1020,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "set_Item";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "set_Item";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1040,13 +1040,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.get_Item";
-                    global::System.Type returnTypeFakes = typeof(global::System.Object);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.get_Item";
+                    global::System.Type returnType = typeof(global::System.Object);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1059,14 +1059,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.set_Item";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.set_Item";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1079,13 +1079,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "RemoveAt";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "RemoveAt";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1096,13 +1096,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "Remove";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "Remove";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1135,14 +1135,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.ICollection.CopyTo";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.ICollection.CopyTo";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Array),
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1155,13 +1155,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.Add";
-                    global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.Add";
+                    global::System.Type returnType = typeof(global::System.Int32);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1172,13 +1172,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.Contains";
-                    global::System.Type returnTypeFakes = typeof(global::System.Boolean);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.Contains";
+                    global::System.Type returnType = typeof(global::System.Boolean);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1189,13 +1189,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.IndexOf";
-                    global::System.Type returnTypeFakes = typeof(global::System.Int32);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.IndexOf";
+                    global::System.Type returnType = typeof(global::System.Int32);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1206,14 +1206,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.Insert";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.Insert";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1224,13 +1224,13 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var d = value;
-                    global::System.Type typeFakes = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
-                    global::NationalInstruments.UI.ComplexYAxisCollection instanceFakes = null;
-                    global::System.String nameFakes = "System.Collections.IList.Remove";
-                    global::System.Type returnTypeFakes = typeof(void);
-                    global::System.Type[] argumentTypesFakes = new global::System.Type[] {
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
+                    global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
+                    global::System.String methodName = "System.Collections.IList.Remove";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeFakes, instanceFakes, nameFakes, returnTypeFakes, argumentTypesFakes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 

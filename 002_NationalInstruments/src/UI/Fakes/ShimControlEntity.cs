@@ -152,11 +152,11 @@ namespace NationalInstruments.UI.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> Constructor {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
                 // Only the void return type is given, with no parameter types, so this matches the
                 // public parameterless constructor alone. The delegate receives the object under
                 // construction.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, ".ctor", typeof(void));
             }
         }
         
@@ -170,11 +170,11 @@ namespace NationalInstruments.UI.Fakes {
                 // Uncurrify turns the instance-less delegate into one that takes the ControlEntity
                 // first, which is the form the runtime stores, and then ignores that argument.
                 // Every per-instance property below follows this step.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ShimField0 = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.ControlElement>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.ControlElement>();
                 // The name, return type and parameter types together pick the target member, so
                 // editing any of them retargets the shim to a different overload or to none.
                 // base.Instance limits the redirect to the wrapped object only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
             }
         }
         
@@ -185,10 +185,10 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean {
             [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
                 // NonPublic is required here. With a public lookup, the protected or private
                 // Dispose(bool) would not be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "Dispose", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -199,8 +199,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> DrawComponentDrawArgs {
             [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> ShimField0 = value.Uncurrify<ControlEntity, ComponentDrawArgs>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "Draw", typeof(void), typeof(ComponentDrawArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value.Uncurrify<ControlEntity, ComponentDrawArgs>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "Draw", typeof(void), typeof(ComponentDrawArgs));
             }
         }
         
@@ -211,8 +211,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> DrawInternalComponentDrawArgs {
             [ShimMethod("DrawInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> ShimField0 = value.Uncurrify<ControlEntity, ComponentDrawArgs>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value.Uncurrify<ControlEntity, ComponentDrawArgs>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
             }
         }
         
@@ -223,8 +223,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.ControlElement> ElementGet {
             [ShimMethod("get_Element", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ShimField0 = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.ControlElement>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.ControlElement>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
             }
         }
         
@@ -236,8 +236,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> FilterPropertiesPropertyDescriptorCollection {
             [ShimMethod("FilterProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
             }
         }
         
@@ -248,8 +248,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> GetBounds {
             [ShimMethod("GetBounds", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> ShimField0 = value.Uncurrify<ControlEntity, System.Drawing.Rectangle>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetBounds", typeof(System.Drawing.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value.Uncurrify<ControlEntity, System.Drawing.Rectangle>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetBounds", typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -260,8 +260,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> GetBoundsInternal {
             [ShimMethod("GetBoundsInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> ShimField0 = value.Uncurrify<ControlEntity, System.Drawing.Rectangle>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value.Uncurrify<ControlEntity, System.Drawing.Rectangle>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -272,8 +272,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.Restricted.PropertyKey, string> GetPropertyNamePropertyKey {
             [ShimMethod("GetPropertyName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> ShimField0 = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.PropertyKey, string>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> shim = value.Uncurrify<ControlEntity, NationalInstruments.Restricted.PropertyKey, string>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
             }
         }
         
@@ -284,8 +284,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> GetServiceType {
             [ShimMethod("GetService", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> ShimField0 = value.Uncurrify<ControlEntity, System.Type, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetService", typeof(object), typeof(System.Type));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value.Uncurrify<ControlEntity, System.Type, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetService", typeof(object), typeof(System.Type));
             }
         }
         
@@ -295,8 +295,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> GetSize {
             [ShimMethod("GetSize", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> ShimField0 = value.Uncurrify<ControlEntity, System.Drawing.Size>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetSize", typeof(System.Drawing.Size));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value.Uncurrify<ControlEntity, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetSize", typeof(System.Drawing.Size));
             }
         }
         
@@ -307,8 +307,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size> GetSizeInternal {
             [ShimMethod("GetSizeInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> ShimField0 = value.Uncurrify<ControlEntity, System.Drawing.Size>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "GetSizeInternal", typeof(System.Drawing.Size));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value.Uncurrify<ControlEntity, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "GetSizeInternal", typeof(System.Drawing.Size));
             }
         }
         
@@ -319,8 +319,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate {
             [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value.Uncurrify<ControlEntity>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "Invalidate", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value.Uncurrify<ControlEntity>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "Invalidate", typeof(void));
             }
         }
         
@@ -331,8 +331,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> InvalidateBoolean {
             [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "Invalidate", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "Invalidate", typeof(void), typeof(bool));
             }
         }
         
@@ -343,8 +343,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnOwnerChangedEventArgs {
             [ShimMethod("OnOwnerChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> ShimField0 = value.Uncurrify<ControlEntity, System.EventArgs>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> shim = value.Uncurrify<ControlEntity, System.EventArgs>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
             }
         }
         
@@ -356,8 +356,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs {
             [ShimMethod("OnPropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventArgs>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventArgs>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
             }
         }
         
@@ -369,8 +369,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventHandler> OwnerChangedAddEventHandler {
             [ShimMethod("add_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> ShimField0 = value.Uncurrify<ControlEntity, System.EventHandler>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value.Uncurrify<ControlEntity, System.EventHandler>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -381,8 +381,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventHandler> OwnerChangedRemoveEventHandler {
             [ShimMethod("remove_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> ShimField0 = value.Uncurrify<ControlEntity, System.EventHandler>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value.Uncurrify<ControlEntity, System.EventHandler>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
             }
         }
         
@@ -393,8 +393,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IControlBase> OwnerGet {
             [ShimMethod("get_Owner", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> ShimField0 = value.Uncurrify<ControlEntity, IControlBase>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_Owner", typeof(IControlBase));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> shim = value.Uncurrify<ControlEntity, IControlBase>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_Owner", typeof(IControlBase));
             }
         }
         
@@ -405,8 +405,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventHandler> PropertyChangedAddPropertyChangedEventHandler {
             [ShimMethod("add_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventHandler>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventHandler>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
             }
         }
         
@@ -417,8 +417,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.EventHandlerList> PropertyChangedEventsGet {
             [ShimMethod("get_PropertyChangedEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.EventHandlerList>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> shim = value.Uncurrify<ControlEntity, System.ComponentModel.EventHandlerList>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
             }
         }
         
@@ -429,8 +429,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventHandler> PropertyChangedRemovePropertyChangedEventHandler {
             [ShimMethod("remove_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventHandler>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyChangedEventHandler>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
             }
         }
         
@@ -441,8 +441,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs, object> RaisePropertyChangedEventArgsObject {
             [ShimMethod("RaisePropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> ShimField0 = value.Uncurrify<ControlEntity, System.EventArgs, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> shim = value.Uncurrify<ControlEntity, System.EventArgs, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
             }
         }
         
@@ -453,8 +453,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetTag {
             [ShimMethod("ResetTag", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value.Uncurrify<ControlEntity>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "ResetTag", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value.Uncurrify<ControlEntity>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "ResetTag", typeof(void));
             }
         }
         
@@ -465,8 +465,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetVisible {
             [ShimMethod("ResetVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value.Uncurrify<ControlEntity>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "ResetVisible", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value.Uncurrify<ControlEntity>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "ResetVisible", typeof(void));
             }
         }
         
@@ -477,8 +477,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeTag {
             [ShimMethod("ShouldSerializeTag", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "ShouldSerializeTag", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "ShouldSerializeTag", typeof(bool));
             }
         }
         
@@ -489,8 +489,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeVisible {
             [ShimMethod("ShouldSerializeVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "ShouldSerializeVisible", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "ShouldSerializeVisible", typeof(bool));
             }
         }
         
@@ -501,8 +501,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectGet {
             [ShimMethod("get_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.ISynchronizeInvoke>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value.Uncurrify<ControlEntity, System.ComponentModel.ISynchronizeInvoke>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
             }
         }
         
@@ -513,8 +513,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectSetISynchronizeInvoke {
             [ShimMethod("set_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.ISynchronizeInvoke>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value.Uncurrify<ControlEntity, System.ComponentModel.ISynchronizeInvoke>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
             }
         }
         
@@ -526,8 +526,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.AttributeCollection> SystemComponentModelICustomTypeDescriptorGetAttributes {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetAttributes", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.AttributeCollection>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> shim = value.Uncurrify<ControlEntity, System.ComponentModel.AttributeCollection>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
             }
         }
         
@@ -538,8 +538,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SystemComponentModelICustomTypeDescriptorGetClassName {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetClassName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> ShimField0 = value.Uncurrify<ControlEntity, string>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value.Uncurrify<ControlEntity, string>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
             }
         }
         
@@ -550,8 +550,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> SystemComponentModelICustomTypeDescriptorGetComponentName {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetComponentName", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> ShimField0 = value.Uncurrify<ControlEntity, string>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value.Uncurrify<ControlEntity, string>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
             }
         }
         
@@ -562,8 +562,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.TypeConverter> SystemComponentModelICustomTypeDescriptorGetConverter {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetConverter", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.TypeConverter>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> shim = value.Uncurrify<ControlEntity, System.ComponentModel.TypeConverter>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
             }
         }
         
@@ -574,8 +574,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.EventDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultEvent {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.EventDescriptor>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> shim = value.Uncurrify<ControlEntity, System.ComponentModel.EventDescriptor>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
             }
         }
         
@@ -586,8 +586,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.PropertyDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultProperty {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptor>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptor>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
             }
         }
         
@@ -598,8 +598,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> SystemComponentModelICustomTypeDescriptorGetEditorType {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEditor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> ShimField0 = value.Uncurrify<ControlEntity, System.Type, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value.Uncurrify<ControlEntity, System.Type, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
             }
         }
         
@@ -610,19 +610,19 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEvents {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.EventDescriptorCollection>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> shim = value.Uncurrify<ControlEntity, System.ComponentModel.EventDescriptorCollection>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Attribute[], System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEventsAttributeArray {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> ShimField0 = value.Uncurrify<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> shim = value.Uncurrify<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection>();
                 // typeof(System.Attribute).MakeArrayType() builds the Attribute[] parameter type,
                 // so this shims only the filtered GetEvents overload. Without it the entry would
                 // describe the parameterless overload, which the property at 410 already covers.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
             }
         }
         
@@ -633,18 +633,18 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetProperties {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptorCollection>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptorCollection>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetPropertiesAttributeArray {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value.Uncurrify<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> shim = value.Uncurrify<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection>();
                 // As at 422, the Attribute[] parameter type is what separates this filtered
                 // GetProperties overload from the parameterless one shimmed at 430.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
             }
         }
         
@@ -654,8 +654,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.PropertyDescriptor, object> SystemComponentModelICustomTypeDescriptorGetPropertyOwnerPropertyDescriptor {
             [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> ShimField0 = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptor, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> shim = value.Uncurrify<ControlEntity, System.ComponentModel.PropertyDescriptor, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
             }
         }
         
@@ -666,8 +666,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> TagGet {
             [ShimMethod("get_Tag", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> ShimField0 = value.Uncurrify<ControlEntity, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_Tag", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> shim = value.Uncurrify<ControlEntity, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_Tag", typeof(object));
             }
         }
         
@@ -678,8 +678,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> TagSetObject {
             [ShimMethod("set_Tag", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> ShimField0 = value.Uncurrify<ControlEntity, object>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "set_Tag", typeof(void), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> shim = value.Uncurrify<ControlEntity, object>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "set_Tag", typeof(void), typeof(object));
             }
         }
         
@@ -690,8 +690,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> VisibleGet {
             [ShimMethod("get_Visible", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "get_Visible", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "get_Visible", typeof(bool));
             }
         }
         
@@ -701,8 +701,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> VisibleSetBoolean {
             [ShimMethod("set_Visible", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value.Uncurrify<ControlEntity, bool>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "set_Visible", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value.Uncurrify<ControlEntity, bool>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), base.Instance, "set_Visible", typeof(void), typeof(bool));
             }
         }
         
@@ -713,8 +713,8 @@ namespace NationalInstruments.UI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, NationalInstruments.Restricted.PropertyChangedEventArgs> aObjectPropertyChangedEventArgs {
             [ShimMethod("a", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> ShimField0 = value.Uncurrify<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs>();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), base.Instance, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> shim = value.Uncurrify<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs>();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), base.Instance, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
             }
         }
         
@@ -731,8 +731,8 @@ namespace NationalInstruments.UI.Fakes {
                 set {
                     // No Uncurrify is needed here because the delegate already has the
                     // instance-first form the runtime stores.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
                 }
             }
             
@@ -743,8 +743,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> DisposeBoolean {
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "Dispose", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -755,24 +755,24 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> DrawComponentDrawArgs {
                 [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "Draw", typeof(void), typeof(ComponentDrawArgs));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Draw", typeof(void), typeof(ComponentDrawArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> DrawInternalComponentDrawArgs {
                 [ShimMethod("DrawInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ElementGet {
                 [ShimMethod("get_Element", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
                 }
             }
             
@@ -783,8 +783,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> FilterPropertiesPropertyDescriptorCollection {
                 [ShimMethod("FilterProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
                 }
             }
             
@@ -795,48 +795,48 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> GetBounds {
                 [ShimMethod("GetBounds", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "GetBounds", typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "GetBounds", typeof(System.Drawing.Rectangle));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> GetBoundsInternal {
                 [ShimMethod("GetBoundsInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> GetPropertyNamePropertyKey {
                 [ShimMethod("GetPropertyName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> GetServiceType {
                 [ShimMethod("GetService", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "GetService", typeof(object), typeof(System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetService", typeof(object), typeof(System.Type));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> GetSize {
                 [ShimMethod("GetSize", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "GetSize", typeof(System.Drawing.Size));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "GetSize", typeof(System.Drawing.Size));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> GetSizeInternal {
                 [ShimMethod("GetSizeInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "GetSizeInternal", typeof(System.Drawing.Size));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetSizeInternal", typeof(System.Drawing.Size));
                 }
             }
             
@@ -847,32 +847,32 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> Invalidate {
                 [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "Invalidate", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Invalidate", typeof(void));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> InvalidateBoolean {
                 [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "Invalidate", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Invalidate", typeof(void), typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> OnOwnerChangedEventArgs {
                 [ShimMethod("OnOwnerChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs {
                 [ShimMethod("OnPropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
                 }
             }
             
@@ -883,16 +883,16 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> OwnerChangedAddEventHandler {
                 [ShimMethod("add_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> OwnerChangedRemoveEventHandler {
                 [ShimMethod("remove_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
                 }
             }
             
@@ -903,8 +903,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> OwnerGet {
                 [ShimMethod("get_Owner", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "get_Owner", typeof(IControlBase));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Owner", typeof(IControlBase));
                 }
             }
             
@@ -915,48 +915,48 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> PropertyChangedAddPropertyChangedEventHandler {
                 [ShimMethod("add_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> PropertyChangedEventsGet {
                 [ShimMethod("get_PropertyChangedEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> PropertyChangedRemovePropertyChangedEventHandler {
                 [ShimMethod("remove_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> RaisePropertyChangedEventArgsObject {
                 [ShimMethod("RaisePropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ResetTag {
                 [ShimMethod("ResetTag", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "ResetTag", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ResetTag", typeof(void));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ResetVisible {
                 [ShimMethod("ResetVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "ResetVisible", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ResetVisible", typeof(void));
                 }
             }
             
@@ -966,32 +966,32 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShouldSerializeTag {
                 [ShimMethod("ShouldSerializeTag", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "ShouldSerializeTag", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ShouldSerializeTag", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShouldSerializeVisible {
                 [ShimMethod("ShouldSerializeVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "ShouldSerializeVisible", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ShouldSerializeVisible", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectGet {
                 [ShimMethod("get_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectSetISynchronizeInvoke {
                 [ShimMethod("set_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
                 }
             }
             
@@ -1001,64 +1001,64 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> SystemComponentModelICustomTypeDescriptorGetAttributes {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetAttributes", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> SystemComponentModelICustomTypeDescriptorGetClassName {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetClassName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> SystemComponentModelICustomTypeDescriptorGetComponentName {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetComponentName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> SystemComponentModelICustomTypeDescriptorGetConverter {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetConverter", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultEvent {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultProperty {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> SystemComponentModelICustomTypeDescriptorGetEditorType {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEditor", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEvents {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
                 }
             }
             
@@ -1069,16 +1069,16 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEventsAttributeArray {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetProperties {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
                 }
             }
             
@@ -1089,16 +1089,16 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetPropertiesAttributeArray {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> SystemComponentModelICustomTypeDescriptorGetPropertyOwnerPropertyDescriptor {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
                 }
             }
             
@@ -1108,32 +1108,32 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> TagGet {
                 [ShimMethod("get_Tag", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "get_Tag", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Tag", typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> TagSetObject {
                 [ShimMethod("set_Tag", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "set_Tag", typeof(void), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_Tag", typeof(void), typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> VisibleGet {
                 [ShimMethod("get_Visible", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "get_Visible", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Visible", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> VisibleSetBoolean {
                 [ShimMethod("set_Visible", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimField0, typeof(ControlEntity), null, "set_Visible", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_Visible", typeof(void), typeof(bool));
                 }
             }
             
@@ -1144,8 +1144,8 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> aObjectPropertyChangedEventArgs {
                 [ShimMethod("a", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> ShimField0 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimField0, typeof(ControlEntity), null, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
                 }
             }
         }

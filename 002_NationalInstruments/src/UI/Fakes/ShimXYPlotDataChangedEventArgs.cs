@@ -64,15 +64,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 FakesDelegates.Action<global::NationalInstruments.UI.XYPlotDataChangedEventArgs, global::NationalInstruments.UI.XYPlot> action = value;
-                var ___that = typeof(global::NationalInstruments.UI.XYPlotDataChangedEventArgs);
-                var ___name = ".ctor";
-                var ___result = typeof(void);
+                var declaringType = typeof(global::NationalInstruments.UI.XYPlotDataChangedEventArgs);
+                var methodName = ".ctor";
+                var returnType = typeof(void);
                 // The parameter types must match the constructor signature exactly, so only the
                 // single-XYPlot constructor is detoured.
-                var ___paramTypes = new Type[] { typeof(global::NationalInstruments.UI.XYPlot) };
+                var parameterTypes = new Type[] { typeof(global::NationalInstruments.UI.XYPlot) };
                 // The null instance makes this constructor detour apply to every construction of
                 // the type; the action receives the new object and the XYPlot argument.
-                ShimRuntime.SetShimPublicInstance(action, ___that, null, ___name, ___result, ___paramTypes);
+                ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, parameterTypes);
             }
         }
         #endregion

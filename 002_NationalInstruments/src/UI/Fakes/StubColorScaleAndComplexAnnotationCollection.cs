@@ -65,16 +65,16 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToSite()
         {
             IStubBehavior stubBehavior = this.InstanceBehavior;
-            ISite _backingField;
+            ISite initialValue;
             // A stored Site is wired in only when no Site delegate is set, CallBase is off and the
             // instance behaviour yields an initial value. Once the delegates are assigned this
             // test fails, so later calls leave them alone.
-            if (this.SiteGet == null && this.SiteSetISite == null && !this.___callBase && stubBehavior.TryGetValue(this, out _backingField))
+            if (this.SiteGet == null && this.SiteSetISite == null && !this.___callBase && stubBehavior.TryGetValue(this, out initialValue))
             {
                 // Getter and setter share one holder, so a site written through Site is the one
                 // read back. Without it, each accessor would fall through to the behaviour on its
                 // own.
-                StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(_backingField);
+                StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(initialValue);
                 this.SiteGet = stubValue.GetGetter();
                 this.SiteSetISite = stubValue.GetSetter();
             }

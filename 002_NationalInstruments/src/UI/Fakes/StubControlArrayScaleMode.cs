@@ -34,21 +34,21 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.Equals(Object)</summary>
         public override bool Equals(object obj)
         {
-            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
                 // The observer is told before any dispatch, so the call is recorded even when the
                 // delegate or base then throws.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> d__ = this.Equals;
-                observer__.Enter(type__, d__, obj);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
+                observer.Enter(declaringType, enterDelegate, obj);
             }
             // The delegate is copied to a local before the null test, so clearing EqualsObject
             // from another thread between test and call cannot invoke null.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> a__0 = this.EqualsObject;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
             {
-                return a__0(obj);
+                return handler(obj);
             }
             // A set EqualsObject takes priority over CallBase. Base runs only when no delegate is
             // assigned.
@@ -58,8 +58,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // With neither a delegate nor CallBase, the behavior decides the result for the member
             // named here.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            return behavior__.Result<StubControlArrayScaleMode, bool>(this, "Equals");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubControlArrayScaleMode, bool>(this, "Equals");
         }
         
         /// <summary>Sets the stub of ControlArrayScaleMode.Equals(Object obj)</summary>
@@ -71,27 +71,27 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-                if (observer__ != null)
+                System.Type declaringType = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // A property getter has no method group to convert, so the runtime binds a
                     // delegate to FixedCount by name. True selects the getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.ControlArrayScaleMode), "FixedCount", true, typeof(int));
-                    observer__.Enter(type__, d__);
+                    observer.Enter(declaringType, enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> a__0 = this.FixedCountGet;
-                if (a__0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.FixedCountGet;
+                if (handler != null)
                 {
-                    return a__0();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.FixedCount;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-                return behavior__.Result<StubControlArrayScaleMode, int>(this, "get_FixedCount");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubControlArrayScaleMode, int>(this, "get_FixedCount");
             }
         }
 
@@ -103,26 +103,26 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d__ = this.GetHashCode;
-                observer__.Enter(type__, d__);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
+                observer.Enter(declaringType, enterDelegate);
             }
             // Stubbing only one of EqualsObject and GetHashCode01 can give two equal stubs
             // different hash codes, which confuses dictionaries and hash sets that hold them.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> a__0 = this.GetHashCode01;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return a__0();
+                return handler();
             }
             if (___callBase)
             {
                 return base.GetHashCode();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            return behavior__.Result<StubControlArrayScaleMode, int>(this, "GetHashCode");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubControlArrayScaleMode, int>(this, "GetHashCode");
         }
         
         /// <summary>Sets the stub of ControlArrayScaleMode.GetHashCode()</summary>
@@ -165,24 +165,24 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlArrayScaleMode.ToString()</summary>
         public override string ToString()
         {
-            System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d__ = this.ToString;
-                observer__.Enter(type__, d__);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(declaringType, enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> a__0 = this.ToString01;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return a__0();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            return behavior__.Result<StubControlArrayScaleMode, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubControlArrayScaleMode, string>(this, "ToString");
         }
         
         /// <summary>Sets the stub of ControlArrayScaleMode.ToString()</summary>
@@ -194,23 +194,23 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                System.Type type__ = typeof(NationalInstruments.UI.ControlArrayScaleMode);
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-                if (observer__ != null)
+                System.Type declaringType = typeof(NationalInstruments.UI.ControlArrayScaleMode);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType>), this, typeof(NationalInstruments.UI.ControlArrayScaleMode), "Type", true, typeof(NationalInstruments.UI.ControlArrayScaleModeType));
-                    observer__.Enter(type__, d__);
+                    observer.Enter(declaringType, enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> a__0 = this.TypeGet;
-                if (a__0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ControlArrayScaleModeType> handler = this.TypeGet;
+                if (handler != null)
                 {
-                    return a__0();
+                    return handler();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // This member has no CallBase branch. With TypeGet null, the value always comes
                 // from the behavior, whatever CallBase holds.
-                return behavior__.Result<StubControlArrayScaleMode, NationalInstruments.UI.ControlArrayScaleModeType>(this, "get_Type");
+                return behavior.Result<StubControlArrayScaleMode, NationalInstruments.UI.ControlArrayScaleModeType>(this, "get_Type");
             }
         }
         

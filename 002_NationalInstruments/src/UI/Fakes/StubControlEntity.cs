@@ -20,17 +20,17 @@ namespace NationalInstruments.UI.Fakes
             // If the behavior supplies no value, nothing is installed, and every Site access keeps
             // falling through to the behavior.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
-            System.ComponentModel.ISite __result;
+            System.ComponentModel.ISite initialValue;
             // All four conditions must hold. If either Site delegate is already set, or CallBase
             // is on, Site is left alone, so a test's own setup is never overwritten.
-            if (this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out __result))
+            if (this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out initialValue))
             {
                 // One holder backs both delegates, so a value set through Site is returned by the
                 // next get. After this both delegates are non-null, so later calls skip the whole
                 // block.
-                var __holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(__result);
-                this.SiteGet = __holder.GetGetter();
-                this.SiteSetISite = __holder.GetSetter();
+                var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(initialValue);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
 
@@ -52,30 +52,30 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                System.Type type__ = typeof(System.ComponentModel.Component);
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-                if (observer__ != null)
+                System.Type declaringType = typeof(System.ComponentModel.Component);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // The getter is bound by name through the runtime because a property accessor
                     // has no method group. True selects get; the Site setter passes false to
                     // select set.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer__.Enter(type__, d__);
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 // Copying the field to a local keeps a concurrent reset between the null test and
                 // the call from invoking null.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> a__0 = this.CanRaiseEventsGet;
-                if (a__0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
-                    return a__0();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.CanRaiseEvents;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-                return behavior__.Result<StubControlEntity, bool>(this, "get_CanRaiseEvents");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubControlEntity, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -87,17 +87,17 @@ namespace NationalInstruments.UI.Fakes
         {
             // The observer is given ControlEntity as the type here and in the other methods below,
             // while CanRaiseEvents, Site and ToString report Component.
-            System.Type type__ = typeof(ControlEntity);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(ControlEntity);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d__ = this.Dispose;
-                observer__.Enter(type__, d__, disposing);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = this.Dispose;
+                observer.Enter(declaringType, enterDelegate, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> a__0 = this.DisposeBoolean;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                a__0(disposing);
+                handler(disposing);
                 // Returning right after the delegate keeps base.Dispose and the behavior from also
                 // running.
                 return;
@@ -107,10 +107,10 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // With neither a delegate nor CallBase, the behavior decides what this void call does.
             // Nothing is returned either way.
-            behavior__.VoidResult<StubControlEntity>(this, "Dispose");
+            behavior.VoidResult<StubControlEntity>(this, "Dispose");
         }
         
         /// <summary>Sets the stub of Component.Dispose(Boolean disposing)</summary>
@@ -119,26 +119,26 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of System.ComponentModel.Component.GetService(Type service)</summary>
         protected override object GetService(System.Type service)
         {
-            System.Type type__ = typeof(ControlEntity);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(ControlEntity);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> d__ = this.GetService;
-                observer__.Enter(type__, d__, service);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> enterDelegate = this.GetService;
+                observer.Enter(declaringType, enterDelegate, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> a__0 = this.GetServiceType;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if (handler != null)
             {
                 // The requested service type is passed on unchanged, including null, to the
                 // delegate or to base.
-                return a__0(service);
+                return handler(service);
             }
             if (___callBase)
             {
                 return base.GetService(service);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            return behavior__.Result<StubControlEntity, object>(this, "GetService");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubControlEntity, object>(this, "GetService");
         }
         
         /// <summary>Sets the stub of Component.GetService(Type service)</summary>
@@ -183,17 +183,17 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlEntity.OnOwnerChanged(EventArgs e)</summary>
         protected override void OnOwnerChanged(System.EventArgs e)
         {
-            System.Type type__ = typeof(ControlEntity);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(ControlEntity);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> d__ = this.OnOwnerChanged;
-                observer__.Enter(type__, d__, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = this.OnOwnerChanged;
+                observer.Enter(declaringType, enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> a__0 = this.OnOwnerChangedEventArgs;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnOwnerChangedEventArgs;
+            if (handler != null)
             {
-                a__0(e);
+                handler(e);
                 // Returning here keeps the base handler from also running when a test has stubbed
                 // it.
                 return;
@@ -203,8 +203,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnOwnerChanged(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            behavior__.VoidResult<StubControlEntity>(this, "OnOwnerChanged");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubControlEntity>(this, "OnOwnerChanged");
         }
         
         /// <summary>Sets the stub of ControlEntity.OnOwnerChanged(EventArgs e)</summary>
@@ -213,17 +213,17 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlEntity.OnPropertyChanged(PropertyChangedEventArgs e)</summary>
         protected override void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs e)
         {
-            System.Type type__ = typeof(ControlEntity);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(ControlEntity);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> d__ = this.OnPropertyChanged;
-                observer__.Enter(type__, d__, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> enterDelegate = this.OnPropertyChanged;
+                observer.Enter(declaringType, enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyChangedEventArgs> a__0 = this.OnPropertyChangedPropertyChangedEventArgs;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<PropertyChangedEventArgs> handler = this.OnPropertyChangedPropertyChangedEventArgs;
+            if (handler != null)
             {
-                a__0(e);
+                handler(e);
                 // Returning here keeps the base handler from also running when a test has stubbed
                 // it.
                 return;
@@ -233,8 +233,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnPropertyChanged(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            behavior__.VoidResult<StubControlEntity>(this, "OnPropertyChanged");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubControlEntity>(this, "OnPropertyChanged");
         }
         
         /// <summary>Sets the stub of ControlEntity.OnPropertyChanged(PropertyChangedEventArgs e)</summary>
@@ -243,17 +243,17 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of NationalInstruments.UI.ControlEntity.OnSynchronizingObjectChanged(EventArgs e)</summary>
         protected override void OnSynchronizingObjectChanged(System.EventArgs e)
         {
-            System.Type type__ = typeof(ControlEntity);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(ControlEntity);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> d__ = this.OnSynchronizingObjectChanged;
-                observer__.Enter(type__, d__, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = this.OnSynchronizingObjectChanged;
+                observer.Enter(declaringType, enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> a__0 = this.OnSynchronizingObjectChangedEventArgs;
-            if (a__0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<EventArgs> handler = this.OnSynchronizingObjectChangedEventArgs;
+            if (handler != null)
             {
-                a__0(e);
+                handler(e);
                 // Returning here keeps the base handler from also running when a test has stubbed
                 // it.
                 return;
@@ -263,8 +263,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnSynchronizingObjectChanged(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            behavior__.VoidResult<StubControlEntity>(this, "OnSynchronizingObjectChanged");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubControlEntity>(this, "OnSynchronizingObjectChanged");
         }
         
         /// <summary>Sets the stub of ControlEntity.OnSynchronizingObjectChanged(EventArgs e)</summary>
@@ -275,46 +275,46 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                System.Type type__ = typeof(System.ComponentModel.Component);
+                System.Type declaringType = typeof(System.ComponentModel.Component);
                 // This runs before the observer and the delegate check. On first access, the newly
                 // installed SiteGet therefore already serves this same call.
                 this.AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-                if (observer__ != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    observer__.Enter(type__, d__);
+                    observer.Enter(declaringType, enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> a__0 = this.SiteGet;
-                if (a__0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
                 {
-                    return a__0();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.Site;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-                return behavior__.Result<StubControlEntity, System.ComponentModel.ISite>(this, "get_Site");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubControlEntity, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
-                System.Type type__ = typeof(System.ComponentModel.Component);
+                System.Type declaringType = typeof(System.ComponentModel.Component);
                 // The first set can likewise go straight into the backing holder instead of
                 // reaching base or the behavior.
                 this.AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-                if (observer__ != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> d__ = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    observer__.Enter(type__, d__, value);
+                    observer.Enter(declaringType, enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> a__0 = this.SiteSetISite;
-                if (a__0 != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    a__0(value);
+                    handler(value);
                     return;
                 }
                 // Once the holder is installed, turning CallBase on has no effect on Site, because
@@ -324,8 +324,8 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-                behavior__.VoidResult<StubControlEntity>(this, "set_Site");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                behavior.VoidResult<StubControlEntity>(this, "set_Site");
             }
         }
         
@@ -338,26 +338,26 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Overrides the behavior of System.ComponentModel.Component.ToString()</summary>
         public override string ToString()
         {
-            System.Type type__ = typeof(System.ComponentModel.Component);
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__ = this.InstanceObserver;
-            if (observer__ != null)
+            System.Type declaringType = typeof(System.ComponentModel.Component);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d__ = this.ToString;
-                observer__.Enter(type__, d__);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(declaringType, enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> a__0 = this.ToString01;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // A set ToString01 takes priority over CallBase, so base text appears only when no
             // delegate is assigned.
-            if (a__0 != null)
+            if (handler != null)
             {
-                return a__0();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__ = this.InstanceBehavior;
-            return behavior__.Result<StubControlEntity, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubControlEntity, string>(this, "ToString");
         }
         
         /// <summary>Sets the stub of Component.ToString()</summary>

@@ -75,13 +75,13 @@ namespace NationalInstruments.UI.Fakes
             // Equals and GetHashCode are stubbed separately. A test that replaces one should
             // replace the other to match, or hash-based collections holding this object can miss
             // equal entries.
-            FakesDelegates.Func<object, bool> expr_3D = this.EqualsObject;
-            if (expr_3D != null)
-                return expr_3D(obj);
+            FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
+                return handler(obj);
             if (this.___callBase)
                 return base.Equals(obj);
-            IStubBehavior expr_65 = ((IStub)this).InstanceBehavior;
-            return expr_65.Result<StubDigitalPlotLabelMode, bool>(this, "Equals");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalPlotLabelMode, bool>(this, "Equals");
         }
         #endregion
         #region InitializeStub()
@@ -95,13 +95,13 @@ namespace NationalInstruments.UI.Fakes
         {
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.EnumObject), (FakesDelegates.Func<int>)this.GetHashCode, new object[0]);
-            FakesDelegates.Func<int> expr_3B = this.GetHashCode01;
-            if (expr_3B != null)
-                return expr_3B();
+            FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.GetHashCode();
-            IStubBehavior expr_61 = ((IStub)this).InstanceBehavior;
-            return expr_61.Result<StubDigitalPlotLabelMode, int>(this, "GetHashCode");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalPlotLabelMode, int>(this, "GetHashCode");
         }
         #endregion
         #region GetSignalPlotLabel(object, NationalInstruments.UI.DigitalPlotLabelModeArgs)
@@ -112,9 +112,9 @@ namespace NationalInstruments.UI.Fakes
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlotLabelMode), (FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string>)this.GetSignalPlotLabel, context, args);
             // The field is read once, so the check and the call use the same delegate. Context and
             // args are passed to it unchanged.
-            FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string> expr_47 = this.GetSignalPlotLabelObjectDigitalPlotLabelModeArgs;
-            if (expr_47 != null)
-                return expr_47(context, args);
+            FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string> handler = this.GetSignalPlotLabelObjectDigitalPlotLabelModeArgs;
+            if (handler != null)
+                return handler(context, args);
             // CallBase is not consulted here. With no delegate set, the label always comes from
             // the instance behaviour, whatever CallBase holds.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -127,9 +127,9 @@ namespace NationalInstruments.UI.Fakes
         {
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.UI.DigitalPlotLabelMode), (FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string>)this.GetWaveformPlotLabel, context, args);
-            FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string> expr_47 = this.GetWaveformPlotLabelObjectDigitalPlotLabelModeArgs;
-            if (expr_47 != null)
-                return expr_47(context, args);
+            FakesDelegates.Func<object, NationalInstruments.UI.DigitalPlotLabelModeArgs, string> handler = this.GetWaveformPlotLabelObjectDigitalPlotLabelModeArgs;
+            if (handler != null)
+                return handler(context, args);
             // As with GetSignalPlotLabel, setting CallBase never reaches the base
             // GetWaveformPlotLabel. Only the delegate or the behaviour answers.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -180,13 +180,13 @@ namespace NationalInstruments.UI.Fakes
             // ToString takes no arguments, so the observer receives an empty argument array.
             if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                 stubObserver.Enter(typeof(NationalInstruments.EnumObject), (FakesDelegates.Func<string>)this.ToString, new object[0]);
-            FakesDelegates.Func<string> expr_4B = this.ToString01;
-            if (expr_4B != null)
-                return expr_4B();
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
-            IStubBehavior expr_71 = ((IStub)this).InstanceBehavior;
-            return expr_71.Result<StubDigitalPlotLabelMode, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalPlotLabelMode, string>(this, "ToString");
         }
         #endregion
 
@@ -199,15 +199,15 @@ namespace NationalInstruments.UI.Fakes
                 // EnumObject is reported as the declaring type.
                 if (((IStubObservable)this).InstanceObserver is IStubObserver stubObserver)
                     stubObserver.Enter(typeof(NationalInstruments.EnumObject), (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string)));
-                FakesDelegates.Func<string> expr_5E = this.NameGet;
-                if (expr_5E != null)
-                    return expr_5E();
+                FakesDelegates.Func<string> handler = this.NameGet;
+                if (handler != null)
+                    return handler();
                 // The order is NameGet first, then base.Name when CallBase is set, otherwise the
                 // behaviour's get_Name result.
                 if (this.___callBase)
                     return base.Name;
-                IStubBehavior expr_8C = ((IStub)this).InstanceBehavior;
-                return expr_8C.Result<StubDigitalPlotLabelMode, string>(this, "get_Name");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubDigitalPlotLabelMode, string>(this, "get_Name");
             }
         }
     }

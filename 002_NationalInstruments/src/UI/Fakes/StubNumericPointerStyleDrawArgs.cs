@@ -70,22 +70,22 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString() {
             // Same order as the other stubs: the observer, then ToString01, then the base ToString
             // when CallBase is set, and last InstanceBehavior under the name "ToString".
-            IStubObserver __stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            if ((__stubObserver != null)) {
-                FakesDelegates.Func<string> __callDelegate = this.ToString;
-                __stubObserver.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyleDrawArgs), __callDelegate);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyleDrawArgs), enterDelegate);
             }
             // Read into a local so that a concurrent reset to null between the check and the call
             // cannot throw.
-            FakesDelegates.Func<string> _toString01Delegate = ToString01;
-            if ((_toString01Delegate != null)) {
-                return _toString01Delegate();
+            FakesDelegates.Func<string> handler = ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if ((this.CallBase == true)) {
                 return base.ToString();
             }
-            IStubBehavior __stubBehavior = ((IStub)(this)).InstanceBehavior;
-            return __stubBehavior.Result<StubNumericPointerStyleDrawArgs, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubNumericPointerStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

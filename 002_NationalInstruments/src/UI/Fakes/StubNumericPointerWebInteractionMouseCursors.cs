@@ -70,24 +70,24 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString() {
             // The observer is notified before ToString01 runs, so the call is recorded even if the
             // delegate throws.
-            IStubObserver __stubObserver = ((IStubObservable)(this)).InstanceObserver;
-            if ((__stubObserver != null)) {
-                FakesDelegates.Func<string> __callDelegate = this.ToString;
-                __stubObserver.Enter(typeof(global::NationalInstruments.UI.NumericPointerWebInteractionMouseCursors), __callDelegate);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerWebInteractionMouseCursors), enterDelegate);
             }
             // Read into a local so that clearing ToString01 on another thread cannot cause a
             // NullReferenceException between the check and the call.
-            FakesDelegates.Func<string> _toString01Delegate = ToString01;
-            if ((_toString01Delegate != null)) {
-                return _toString01Delegate();
+            FakesDelegates.Func<string> handler = ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if ((this.CallBase == true)) {
                 return base.ToString();
             }
-            IStubBehavior __stubBehavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // Reached only with no delegate and CallBase false; the behavior alone supplies the
             // string.
-            return __stubBehavior.Result<StubNumericPointerWebInteractionMouseCursors, string>(this, "ToString");
+            return behavior.Result<StubNumericPointerWebInteractionMouseCursors, string>(this, "ToString");
         }
     }
 }
