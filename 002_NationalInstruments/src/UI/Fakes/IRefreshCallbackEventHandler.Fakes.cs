@@ -33,10 +33,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // The delegate is read into a local once, so a test that clears IDGet on another
                 // thread between the null check and the call cannot cause a null invocation.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback0 = this.IDGet;
-                if ((callback0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.IDGet;
+                if ((handler != null))
                 {
-                    return callback0();
+                    return handler();
                 }
                 // With no IDGet set, the instance behaviour decides the result, and it may return
                 // a default or throw depending on how the test configured it.
@@ -59,10 +59,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.IRefreshCallbackEventHandler), callback);
             }
             // A delegate set on this field always takes precedence over the instance behaviour.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.RefreshCallbackResult> callback0 = this.RaiseRefreshCallbackEvent;
-            if ((callback0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.RefreshCallbackResult> handler = this.RaiseRefreshCallbackEvent;
+            if ((handler != null))
             {
-                return callback0();
+                return handler();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The name string here must match the interface method exactly, because the behaviour

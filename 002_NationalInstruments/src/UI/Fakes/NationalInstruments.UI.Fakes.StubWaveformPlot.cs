@@ -80,7 +80,7 @@ namespace NationalInstruments.UI.Fakes {
         
     /// <summary>Attaches delegates to emulate StubWaveformPlot.Site as a property with a backing field.</summary>
     public void AttachBackingFieldToSite() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bodyValueBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.ComponentModel.ISite value;
             // A backing field is installed only when nothing else already answers for Site: no
             // getter hook, no setter hook, CallBase off, and a behavior that can supply a starting
@@ -89,7 +89,7 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.SiteGet == null) 
                         && ((this.SiteSetISite == null) 
                         && (this.___callBase == false)))
-                        && bodyValueBehavior.TryGetValue(this, out value)) {
+                        && behavior.TryGetValue(this, out value)) {
                 // Getter and setter share one holder, so a value written through Site is what the
                 // next read returns. The holder starts with the value the behavior supplied.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);

@@ -28,9 +28,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The field is copied into a local before the null test so that the delegate tested is
             // the one invoked, even if another thread clears the field between the two steps.
-            FakesDelegates.Action<System.IO.Stream, ImageType, Size> toStreamStreamImageTypeSize0 = ToStreamStreamImageTypeSize;
-            if (toStreamStreamImageTypeSize0 != null) {
-                toStreamStreamImageTypeSize0(stream, type, size);
+            FakesDelegates.Action<System.IO.Stream, ImageType, Size> handler = ToStreamStreamImageTypeSize;
+            if (handler != null) {
+                handler(stream, type, size);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -53,9 +53,9 @@ namespace NationalInstruments.UI.Fakes
             // The public member named CollapseSignals is the delegate field a test assigns. It is
             // a different member from the interface method this body implements, which is why the
             // body can read it without calling itself.
-            FakesDelegates.Action collapseSignals0 = CollapseSignals;
-            if (collapseSignals0 != null) {
-                collapseSignals0();
+            FakesDelegates.Action handler = CollapseSignals;
+            if (handler != null) {
+                handler();
             }
             else {
                 // When no delegate is set, the behaviour decides what a void call does, for
@@ -72,9 +72,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action enterDelegate = ((IDigitalWaveformGraph)this).ExpandSignals;
                 observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
             }
-            FakesDelegates.Action expandSignals0 = ExpandSignals;
-            if (expandSignals0 != null) {
-                expandSignals0();
+            FakesDelegates.Action handler = ExpandSignals;
+            if (handler != null) {
+                handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -91,9 +91,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // A delegate set by the test wins outright: its return value, including null or an
             // empty array, is passed back unchanged, and the behaviour is not consulted.
-            FakesDelegates.Func<NationalInstruments.DigitalWaveform[]> getWaveforms0 = GetWaveforms;
-            if (getWaveforms0 != null) {
-                return getWaveforms0();
+            FakesDelegates.Func<NationalInstruments.DigitalWaveform[]> handler = GetWaveforms;
+            if (handler != null) {
+                return handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -113,9 +113,9 @@ namespace NationalInstruments.UI.Fakes
             // Each overload has its own delegate field, named after the method plus its parameter
             // types. Setting the one-argument field does not cover the two-argument overload, and
             // the reverse also holds.
-            FakesDelegates.Action<NationalInstruments.DigitalWaveform> plotWaveformDigitalWaveform0 = PlotWaveformDigitalWaveform;
-            if (plotWaveformDigitalWaveform0 != null) {
-                plotWaveformDigitalWaveform0(waveform);
+            FakesDelegates.Action<NationalInstruments.DigitalWaveform> handler = PlotWaveformDigitalWaveform;
+            if (handler != null) {
+                handler(waveform);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -137,9 +137,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // A test that plots with copying must set this field, not PlotWaveformDigitalWaveform,
             // to take control of the call.
-            FakesDelegates.Action<NationalInstruments.DigitalWaveform, bool> plotWaveformDigitalWaveformBoolean0 = PlotWaveformDigitalWaveformBoolean;
-            if (plotWaveformDigitalWaveformBoolean0 != null) {
-                plotWaveformDigitalWaveformBoolean0(waveform, copyWaveform);
+            FakesDelegates.Action<NationalInstruments.DigitalWaveform, bool> handler = PlotWaveformDigitalWaveformBoolean;
+            if (handler != null) {
+                handler(waveform, copyWaveform);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -156,9 +156,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The array reference is passed through as received; a null or empty array reaches the
             // delegate untouched.
-            FakesDelegates.Action<NationalInstruments.DigitalWaveform[]> plotWaveformsDigitalWaveformArray0 = PlotWaveformsDigitalWaveformArray;
-            if (plotWaveformsDigitalWaveformArray0 != null) {
-                plotWaveformsDigitalWaveformArray0(waveforms);
+            FakesDelegates.Action<NationalInstruments.DigitalWaveform[]> handler = PlotWaveformsDigitalWaveformArray;
+            if (handler != null) {
+                handler(waveforms);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -175,9 +175,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<NationalInstruments.DigitalWaveform[], bool> enterDelegate = ((IDigitalWaveformGraph)this).PlotWaveforms;
                 observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, waveforms, copyWaveforms);
             }
-            FakesDelegates.Action<NationalInstruments.DigitalWaveform[], bool> plotWaveformsDigitalWaveformArrayBoolean0 = PlotWaveformsDigitalWaveformArrayBoolean;
-            if (plotWaveformsDigitalWaveformArrayBoolean0 != null) {
-                plotWaveformsDigitalWaveformArrayBoolean0(waveforms, copyWaveforms);
+            FakesDelegates.Action<NationalInstruments.DigitalWaveform[], bool> handler = PlotWaveformsDigitalWaveformArrayBoolean;
+            if (handler != null) {
+                handler(waveforms, copyWaveforms);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -194,9 +194,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // ClearData is declared on IGraph, so the observer records it under typeof(IGraph)
             // rather than the digital waveform graph interface.
-            FakesDelegates.Action clearData0 = ClearData;
-            if (clearData0 != null) {
-                clearData0();
+            FakesDelegates.Action handler = ClearData;
+            if (handler != null) {
+                handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -211,9 +211,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<ComponentDrawArgs> enterDelegate = ((IGraph)this).DrawGridLines;
                 observer.Enter(typeof(IGraph), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgs> drawGridLinesComponentDrawArgs0 = DrawGridLinesComponentDrawArgs;
-            if (drawGridLinesComponentDrawArgs0 != null) {
-                drawGridLinesComponentDrawArgs0(args);
+            FakesDelegates.Action<ComponentDrawArgs> handler = DrawGridLinesComponentDrawArgs;
+            if (handler != null) {
+                handler(args);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -228,9 +228,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<ComponentDrawArgs> enterDelegate = ((IGraph)this).DrawPlotAreaComponents;
                 observer.Enter(typeof(IGraph), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgs> drawPlotAreaComponentsComponentDrawArgs0 = DrawPlotAreaComponentsComponentDrawArgs;
-            if (drawPlotAreaComponentsComponentDrawArgs0 != null) {
-                drawPlotAreaComponentsComponentDrawArgs0(args);
+            FakesDelegates.Action<ComponentDrawArgs> handler = DrawPlotAreaComponentsComponentDrawArgs;
+            if (handler != null) {
+                handler(args);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -245,9 +245,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<ComponentDrawArgs> enterDelegate = ((IGraph)this).DrawPlotAreaImage;
                 observer.Enter(typeof(IGraph), enterDelegate, args);
             }
-            FakesDelegates.Action<ComponentDrawArgs> drawPlotAreaImageComponentDrawArgs0 = DrawPlotAreaImageComponentDrawArgs;
-            if (drawPlotAreaImageComponentDrawArgs0 != null) {
-                drawPlotAreaImageComponentDrawArgs0(args);
+            FakesDelegates.Action<ComponentDrawArgs> handler = DrawPlotAreaImageComponentDrawArgs;
+            if (handler != null) {
+                handler(args);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -262,11 +262,11 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<IList> enterDelegate = ((IGraph)this).GetPlotCollection;
                 observer.Enter(typeof(IGraph), enterDelegate);
             }
-            FakesDelegates.Func<IList> getPlotCollection0 = GetPlotCollection;
-            if (getPlotCollection0 != null) {
+            FakesDelegates.Func<IList> handler = GetPlotCollection;
+            if (handler != null) {
                 // The list the delegate returns is handed back as is, so changes a caller makes to
                 // it land in the test's own list.
-                return getPlotCollection0();
+                return handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -284,9 +284,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The two pan factors are forwarded in their original order, x then y. A delegate that
             // swaps its parameters will not be caught by the compiler, since both are float.
-            FakesDelegates.Action<float, float> panXYSingleSingle0 = PanXYSingleSingle;
-            if (panXYSingleSingle0 != null) {
-                panXYSingleSingle0(xFactor, yFactor);
+            FakesDelegates.Action<float, float> handler = PanXYSingleSingle;
+            if (handler != null) {
+                handler(xFactor, yFactor);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -301,9 +301,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<Point, PointF> enterDelegate = ((IGraph)this).PointToVirtual;
                 observer.Enter(typeof(IGraph), enterDelegate, point);
             }
-            FakesDelegates.Func<Point, PointF> pointToVirtualPoint0 = PointToVirtualPoint;
-            if (pointToVirtualPoint0 != null) {
-                return pointToVirtualPoint0(point);
+            FakesDelegates.Func<Point, PointF> handler = PointToVirtualPoint;
+            if (handler != null) {
+                return handler(point);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -322,9 +322,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // Rectangle is a struct, so the delegate receives its own copy of the argument, and
             // changes made inside the delegate do not reach the caller.
-            FakesDelegates.Func<Rectangle, RectangleF> rectangleToVirtualRectangle0 = RectangleToVirtualRectangle;
-            if (rectangleToVirtualRectangle0 != null) {
-                return rectangleToVirtualRectangle0(rectangle);
+            FakesDelegates.Func<Rectangle, RectangleF> handler = RectangleToVirtualRectangle;
+            if (handler != null) {
+                return handler(rectangle);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -341,9 +341,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The reset and undo calls are separate members with separate delegates, so a test
             // that sets only one of them leaves the other to the behaviour.
-            FakesDelegates.Action resetZoomPan0 = ResetZoomPan;
-            if (resetZoomPan0 != null) {
-                resetZoomPan0();
+            FakesDelegates.Action handler = ResetZoomPan;
+            if (handler != null) {
+                handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -358,9 +358,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action enterDelegate = ((IGraph)this).UndoZoomPan;
                 observer.Enter(typeof(IGraph), enterDelegate);
             }
-            FakesDelegates.Action undoZoomPan0 = UndoZoomPan;
-            if (undoZoomPan0 != null) {
-                undoZoomPan0();
+            FakesDelegates.Action handler = UndoZoomPan;
+            if (handler != null) {
+                handler();
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -375,9 +375,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<PointF, Point> enterDelegate = ((IGraph)this).VirtualToPoint;
                 observer.Enter(typeof(IGraph), enterDelegate, virtualPoint);
             }
-            FakesDelegates.Func<PointF, Point> virtualToPointPointF0 = VirtualToPointPointF;
-            if (virtualToPointPointF0 != null) {
-                return virtualToPointPointF0(virtualPoint);
+            FakesDelegates.Func<PointF, Point> handler = VirtualToPointPointF;
+            if (handler != null) {
+                return handler(virtualPoint);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -394,9 +394,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<RectangleF, Rectangle> enterDelegate = ((IGraph)this).VirtualToRectangle;
                 observer.Enter(typeof(IGraph), enterDelegate, virtualRectangle);
             }
-            FakesDelegates.Func<RectangleF, Rectangle> virtualToRectangleRectangleF0 = VirtualToRectangleRectangleF;
-            if (virtualToRectangleRectangleF0 != null) {
-                return virtualToRectangleRectangleF0(virtualRectangle);
+            FakesDelegates.Func<RectangleF, Rectangle> handler = VirtualToRectangleRectangleF;
+            if (handler != null) {
+                return handler(virtualRectangle);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -413,9 +413,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // There are three ZoomAroundPoint overloads, each with its own delegate field. A test
             // that replaces one does not catch calls made through the other two.
-            FakesDelegates.Action<float> zoomAroundPointSingle0 = ZoomAroundPointSingle;
-            if (zoomAroundPointSingle0 != null) {
-                zoomAroundPointSingle0(zoomFactor);
+            FakesDelegates.Action<float> handler = ZoomAroundPointSingle;
+            if (handler != null) {
+                handler(zoomFactor);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -433,9 +433,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The point is forwarded as one PointF value. The three-float overload below carries
             // the same data as separate x and y values, and goes to a different delegate.
-            FakesDelegates.Action<float, PointF> zoomAroundPointSinglePointF0 = ZoomAroundPointSinglePointF;
-            if (zoomAroundPointSinglePointF0 != null) {
-                zoomAroundPointSinglePointF0(zoomFactor, virtualPoint);
+            FakesDelegates.Action<float, PointF> handler = ZoomAroundPointSinglePointF;
+            if (handler != null) {
+                handler(zoomFactor, virtualPoint);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -452,9 +452,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The order of the arguments follows the parameters: zoom factor first, then virtual
             // x, then virtual y.
-            FakesDelegates.Action<float, float, float> zoomAroundPointSingleSingleSingle0 = ZoomAroundPointSingleSingleSingle;
-            if (zoomAroundPointSingleSingleSingle0 != null) {
-                zoomAroundPointSingleSingleSingle0(zoomFactor, virtualX, virtualY);
+            FakesDelegates.Action<float, float, float> handler = ZoomAroundPointSingleSingleSingle;
+            if (handler != null) {
+                handler(zoomFactor, virtualX, virtualY);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -471,9 +471,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // The rectangle is given in virtual coordinates and is forwarded unchanged. The stub
             // never converts it through VirtualToRectangle or RectangleToVirtual.
-            FakesDelegates.Action<RectangleF> zoomXYRectangleF0 = ZoomXYRectangleF;
-            if (zoomXYRectangleF0 != null) {
-                zoomXYRectangleF0(virtualRectangle);
+            FakesDelegates.Action<RectangleF> handler = ZoomXYRectangleF;
+            if (handler != null) {
+                handler(virtualRectangle);
             }
             else {
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;

@@ -21,11 +21,11 @@ namespace NationalInstruments.UI.Fakes {
                 // Uncurrify turns the test's delegate, which has no plot argument, into one that
                 // takes the ComplexPlot as its first argument, which is the shape the shim runtime
                 // calls with; the value passed in is ignored by the wrapped delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, int, NationalInstruments.ComplexDouble> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, int, NationalInstruments.ComplexDouble>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, int, NationalInstruments.ComplexDouble> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, int, NationalInstruments.ComplexDouble>();
                 // The shim is registered for this.Instance only, so other ComplexPlot objects keep
                 // calling the real GetDataPoint; the return type and the single int parameter type
                 // must match the real signature exactly or the method will not be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetDataPoint", typeof(NationalInstruments.ComplexDouble), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetDataPoint", typeof(NationalInstruments.ComplexDouble), new Type[] {
                             typeof(int)});
             }
         }
@@ -37,10 +37,10 @@ namespace NationalInstruments.UI.Fakes {
                 // The wrapped delegate returns whatever array the test supplies, including null or
                 // an empty array, so any code under test that reads the error data sees exactly
                 // that value.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
                 // The empty Type array states that the real method takes no parameters; an added
                 // entry would make the lookup look for an overload with that signature instead.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetImaginaryErrorHighData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetImaginaryErrorHighData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
                             });
             }
         }
@@ -51,11 +51,11 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Same adaptation as the high-data member: the instance argument is added for the
                 // runtime and never forwarded to the test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
                 // Registered per instance under the name GetImaginaryErrorLowData with no
                 // parameters; the name string must match the real method, since it is not checked
                 // by the compiler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetImaginaryErrorLowData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetImaginaryErrorLowData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
                             });
             }
         }
@@ -66,10 +66,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The real-axis error arrays are shimmed in the same way as the imaginary ones, so
                 // a test can supply any combination of the four arrays.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
                 // The method name is passed as a plain string, so renaming it in ComplexPlot would
                 // break this lookup only at run time.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetRealErrorHighData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetRealErrorHighData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
                             });
             }
         }
@@ -80,10 +80,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The test's Func takes no arguments; the plot instance added here is only there
                 // to satisfy the runtime's calling shape.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>();
                 // Return type ComplexDouble[] and an empty parameter list must both match the real
                 // GetRealErrorLowData for the shim to attach.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetRealErrorLowData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetRealErrorLowData", typeof(NationalInstruments.ComplexDouble[]), new Type[] {
                             });
             }
         }
@@ -96,11 +96,11 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // As with the public members, the plot argument added by Uncurrify is dropped, and
                 // the test's delegate receives only the requested Type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Type, object> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Type, object>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Type, object> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Type, object>();
                 // SetShimNonPublicInstance is used here instead of SetShimPublicInstance because
                 // the target is not public; using the public variant would fail to match the
                 // method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetService", typeof(object), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "GetService", typeof(object), new Type[] {
                             typeof(System.Type)});
             }
         }
@@ -114,10 +114,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The getter's delegate takes no arguments, so a test cannot tell which plot it
                 // was called for; that is harmless because the shim is bound to a single instance.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>();
                 // Registered with no parameters and a ComplexErrorDataMode return type, matching
                 // the getter's accessor signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorDataMode", typeof(NationalInstruments.UI.ComplexErrorDataMode), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorDataMode", typeof(NationalInstruments.UI.ComplexErrorDataMode), new Type[] {
                             });
             }
         }
@@ -130,10 +130,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // An Action is used because the setter returns nothing; the value the caller
                 // assigns is passed on to the test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>();
                 // typeof(void) is given as the return type because a property setter accessor has
                 // no return value; giving the property type here would not match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorDataMode", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorDataMode", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.ComplexErrorDataMode)});
             }
         }
@@ -145,9 +145,9 @@ namespace NationalInstruments.UI.Fakes {
             // getter.
             [ShimMethod("get_ImaginaryErrorDisplayMode", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>();
                 // The return type is ErrorBandDisplayModes to match the real accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorDisplayMode", typeof(NationalInstruments.UI.ErrorBandDisplayModes), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorDisplayMode", typeof(NationalInstruments.UI.ErrorBandDisplayModes), new Type[] {
                             });
             }
         }
@@ -158,10 +158,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The assigned display mode reaches the test's delegate unchanged; nothing is
                 // stored on the plot unless that delegate does it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>();
                 // One ErrorBandDisplayModes parameter and a void return match the set accessor's
                 // signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorDisplayMode", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorDisplayMode", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.ErrorBandDisplayModes)});
             }
         }
@@ -172,10 +172,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Color is a value type, so the delegate returns a copy and changes to it do not
                 // feed back into the plot.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // This shim attaches only to the high-band line colour getter; the low-band member
                 // further down is registered separately.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineColor", typeof(System.Drawing.Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineColor", typeof(System.Drawing.Color), new Type[] {
                             });
             }
         }
@@ -185,10 +185,10 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorHighLineColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The colour passed by the caller goes straight to the test's Action.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // The parameter type must be System.Drawing.Color for the set accessor to be
                 // found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -199,9 +199,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // LineStyle here is the one in NationalInstruments.UI, not a System.Drawing type,
                 // and it must match the accessor's declared return type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
                 // Registered for this instance only, with no parameters and a LineStyle return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineStyle", typeof(NationalInstruments.UI.LineStyle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineStyle", typeof(NationalInstruments.UI.LineStyle), new Type[] {
                             });
             }
         }
@@ -211,9 +211,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorHighLineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The assigned line style is handed to the test's Action without any check.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
                 // One LineStyle parameter and a void return describe the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineStyle", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineStyle", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.LineStyle)});
             }
         }
@@ -224,10 +224,10 @@ namespace NationalInstruments.UI.Fakes {
             // a double or int variant.
             [ShimMethod("get_ImaginaryErrorHighLineWidth", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, float> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, float> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
                 // typeof(float) is the System.Single return type of the getter; a different
                 // numeric type would not match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineWidth", typeof(float), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighLineWidth", typeof(float), new Type[] {
                             });
             }
         }
@@ -238,9 +238,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Any float the caller assigns, including zero or negative values, is passed to
                 // the test's delegate as is.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, float> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, float> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
                 // The Single parameter type must match the real setter for the shim to attach.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineWidth", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighLineWidth", typeof(void), new Type[] {
                             typeof(float)});
             }
         }
@@ -250,9 +250,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("get_ImaginaryErrorHighPointColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Point colour and line colour are separate accessors and need separate shims.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // Registered under get_ImaginaryErrorHighPointColor with a Color return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointColor", typeof(System.Drawing.Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointColor", typeof(System.Drawing.Color), new Type[] {
                             });
             }
         }
@@ -262,9 +262,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorHighPointColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The caller's colour is forwarded to the test's Action unchanged.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // One Color parameter and a void return match this set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -275,9 +275,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Size is a value type, so the getter returns a copy that the caller cannot use to
                 // change the plot.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
                 // The return type must be System.Drawing.Size to match the real point-size getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointSize", typeof(System.Drawing.Size), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointSize", typeof(System.Drawing.Size), new Type[] {
                             });
             }
         }
@@ -288,9 +288,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Whatever Size is assigned, including zero width or height, reaches the test's
                 // delegate without checks.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
                 // One Size parameter and a void return match the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointSize", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointSize", typeof(void), new Type[] {
                             typeof(System.Drawing.Size)});
             }
         }
@@ -301,9 +301,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // PointStyle here comes from NationalInstruments.UI and must match the getter's
                 // declared return type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
                 // Registered for the high-band point style getter on this instance alone.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointStyle", typeof(NationalInstruments.UI.PointStyle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorHighPointStyle", typeof(NationalInstruments.UI.PointStyle), new Type[] {
                             });
             }
         }
@@ -313,9 +313,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorHighPointStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The assigned point style goes to the test's Action as given.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
                 // One PointStyle parameter and a void return match the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointStyle", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorHighPointStyle", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.PointStyle)});
             }
         }
@@ -326,10 +326,10 @@ namespace NationalInstruments.UI.Fakes {
             // its own.
             [ShimMethod("get_ImaginaryErrorLowLineColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // Only the name string separates this from the high-band colour shim, so a typo
                 // here would bind to a different accessor or to none.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineColor", typeof(System.Drawing.Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineColor", typeof(System.Drawing.Color), new Type[] {
                             });
             }
         }
@@ -339,9 +339,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowLineColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The caller's colour goes to the test's Action.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // The parameter and return types match the low-band colour setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -351,9 +351,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("get_ImaginaryErrorLowLineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The return type is NationalInstruments.UI.LineStyle, as for the high band.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
                 // Registered for get_ImaginaryErrorLowLineStyle with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineStyle", typeof(NationalInstruments.UI.LineStyle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineStyle", typeof(NationalInstruments.UI.LineStyle), new Type[] {
                             });
             }
         }
@@ -363,9 +363,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowLineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The assigned line style goes to the test's Action as given.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>();
                 // One LineStyle parameter and a void return match the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineStyle", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineStyle", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.LineStyle)});
             }
         }
@@ -375,9 +375,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("get_ImaginaryErrorLowLineWidth", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The line width is a float, as for the high band.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, float> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, float> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
                 // typeof(float) must match the getter's System.Single return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineWidth", typeof(float), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowLineWidth", typeof(float), new Type[] {
                             });
             }
         }
@@ -387,9 +387,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowLineWidth", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Any float value, including zero or negative values, is forwarded unchanged.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, float> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, float> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, float>();
                 // The Single parameter type must match the real setter for the shim to attach.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineWidth", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowLineWidth", typeof(void), new Type[] {
                             typeof(float)});
             }
         }
@@ -399,9 +399,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("get_ImaginaryErrorLowPointColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The colour is returned by value from the test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // Registered under get_ImaginaryErrorLowPointColor for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointColor", typeof(System.Drawing.Color), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointColor", typeof(System.Drawing.Color), new Type[] {
                             });
             }
         }
@@ -411,9 +411,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowPointColor", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The assigned colour goes to the test's Action.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>();
                 // One Color parameter and a void return match the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointColor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -424,9 +424,9 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The size is returned by value, so changing the returned copy does nothing to the
                 // plot.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
                 // The return type must be System.Drawing.Size.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointSize", typeof(System.Drawing.Size), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointSize", typeof(System.Drawing.Size), new Type[] {
                             });
             }
         }
@@ -436,9 +436,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowPointSize", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // Any Size, including an empty one, goes to the test's delegate without checks.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Size> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Size>();
                 // One Size parameter and a void return match the set accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointSize", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointSize", typeof(void), new Type[] {
                             typeof(System.Drawing.Size)});
             }
         }
@@ -448,9 +448,9 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("get_ImaginaryErrorLowPointStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The return type is NationalInstruments.UI.PointStyle.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
                 // Registered for the low-band point style getter on this instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointStyle", typeof(NationalInstruments.UI.PointStyle), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_ImaginaryErrorLowPointStyle", typeof(NationalInstruments.UI.PointStyle), new Type[] {
                             });
             }
         }
@@ -460,10 +460,10 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("set_ImaginaryErrorLowPointStyle", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The assigned point style goes to the test's Action as given.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> d = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle> shim = value.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.PointStyle>();
                 // One PointStyle parameter and a void return match the last set accessor shimmed
                 // in this class.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointStyle", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_ImaginaryErrorLowPointStyle", typeof(void), new Type[] {
                             typeof(NationalInstruments.UI.PointStyle)});
             }
         }

@@ -43,7 +43,7 @@ namespace NationalInstruments.UI.Fakes
                 // receiver as its first argument, which is the shape the runtime invokes. The
                 // test's delegate has no parameter for the receiver, so it never sees it. Capture
                 // the object in a closure if the body needs it.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, int>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, int>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 // Passing this.Instance limits the detour to that one object. Every other
                 // ComplexYAxisCollection keeps its real Add unless AllInstances or Behavior says
@@ -58,7 +58,7 @@ namespace NationalInstruments.UI.Fakes
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
                 // Registrations made through ShimRuntime take effect only while a ShimsContext is
                 // open, and they end when that context is disposed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -68,7 +68,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[]>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[]>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 // AddRange has two overloads with the same name. Only the argument types below
@@ -79,7 +79,7 @@ namespace NationalInstruments.UI.Fakes
                 // to the other AddRange overload and leave the array one real.
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -89,7 +89,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxisCollection>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxisCollection>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 // Same name as the array overload above. The collection-typed argument list is
@@ -98,7 +98,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -191,14 +191,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "Clear";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -214,7 +214,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var d = value;
+                var shim = value;
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                 global::System.String methodName = ".ctor";
@@ -223,7 +223,7 @@ namespace NationalInstruments.UI.Fakes
                 // constructor shims share the name ".ctor" and differ only in this array.
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -233,7 +233,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var d = value;
+                var shim = value;
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                 global::System.String methodName = ".ctor";
@@ -242,7 +242,7 @@ namespace NationalInstruments.UI.Fakes
                 // one that takes a collection.
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -252,7 +252,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var d = value;
+                var shim = value;
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                 global::System.String methodName = ".ctor";
@@ -261,7 +261,7 @@ namespace NationalInstruments.UI.Fakes
                 // delegate gets the new object first and the source collection second.
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -271,7 +271,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var d = value;
+                var shim = value;
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                 global::System.String methodName = ".ctor";
@@ -281,7 +281,7 @@ namespace NationalInstruments.UI.Fakes
                 // wrong one.
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.Restricted.ControlElementCollection)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -291,14 +291,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Boolean>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Boolean>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "Contains";
                 global::System.Type returnType = typeof(global::System.Boolean);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -310,7 +310,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // This is the typed CopyTo(ComplexYAxis[], int). Callers holding an ICollection
                 // reach the explicit CopyTo(Array, int) shimmed further down instead.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[], System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis[], System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "CopyTo";
@@ -318,7 +318,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis[]),
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -353,14 +353,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis, System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "IndexOf";
                 global::System.Type returnType = typeof(global::System.Int32);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -372,7 +372,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The delegate's parameter order, index and then axis, must match the order of the
                 // argument types below.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "Insert";
@@ -380,7 +380,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -465,14 +465,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // This is the public indexer getter; the Int32 argument is the index and the
                 // result is typed ComplexYAxis.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "get_Item";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.ComplexYAxis);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -484,7 +484,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_Item takes the index first and the value second; the Action's parameters
                 // follow the same order.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, global::NationalInstruments.UI.ComplexYAxis>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "set_Item";
@@ -492,7 +492,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -507,7 +507,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.get_Item";
@@ -517,7 +517,7 @@ namespace NationalInstruments.UI.Fakes
                 // Explicit interface implementations are not public, so registration must go
                 // through the non-public entry point. The public one looks only among public
                 // methods and would not match this name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -529,7 +529,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The explicit IList setter takes the value as object. The delegate receives it
                 // without any cast, whatever the caller passed.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.set_Item";
@@ -537,7 +537,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -548,14 +548,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // RemoveAt works by position; Remove, registered next, works by item.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "RemoveAt";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -567,14 +567,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // This is the typed Remove(ComplexYAxis). IList callers reach the explicit
                 // Remove(object) registered below instead.
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, global::NationalInstruments.UI.ComplexYAxis>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "Remove";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -610,7 +610,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Array, System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Array, System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.ICollection.CopyTo";
@@ -618,7 +618,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Array),
                         typeof(global::System.Int32)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -630,14 +630,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.Add";
                 global::System.Type returnType = typeof(global::System.Int32);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -649,14 +649,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Boolean>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Boolean>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.Contains";
                 global::System.Type returnType = typeof(global::System.Boolean);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -668,14 +668,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object, System.Int32>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.IndexOf";
                 global::System.Type returnType = typeof(global::System.Int32);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -686,7 +686,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Int32, System.Object>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.Insert";
@@ -694,7 +694,7 @@ namespace NationalInstruments.UI.Fakes
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Int32),
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -706,14 +706,14 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
             set
             {
-                var d = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object>();
+                var shim = value.Uncurrify<global::NationalInstruments.UI.ComplexYAxisCollection, System.Object>();
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::NationalInstruments.UI.ComplexYAxisCollection instance = this.Instance;
                 global::System.String methodName = "System.Collections.IList.Remove";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[] {
                         typeof(global::System.Object)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -738,7 +738,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 40)]
             set
             {
-                var d = value;
+                var shim = value;
                 global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                 global::System.String methodName = "a";
                 global::System.Type returnType = typeof(global::System.Exception);
@@ -746,7 +746,7 @@ namespace NationalInstruments.UI.Fakes
                         typeof(global::System.Object)};
                 // The runtime finds the target by name, the Object argument and the Exception
                 // return type, all of which must stay exactly as listed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, declaringType, methodName, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, methodName, returnType, parameterTypes);
             }
         }
 
@@ -762,7 +762,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     // A null instance is what turns this into a type-wide shim; setting a real
                     // object here would narrow it to that object.
@@ -771,7 +771,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type returnType = typeof(global::System.Int32);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -783,14 +783,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "AddRange";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis[])};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -802,14 +802,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "AddRange";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxisCollection)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -821,14 +821,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "Clear";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -840,14 +840,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Contains", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "Contains";
                     global::System.Type returnType = typeof(global::System.Boolean);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -859,7 +859,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CopyTo", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "CopyTo";
@@ -867,7 +867,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis[]),
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -901,14 +901,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "IndexOf";
                     global::System.Type returnType = typeof(global::System.Int32);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -920,7 +920,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "Insert";
@@ -928,7 +928,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1002,14 +1002,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "get_Item";
                     global::System.Type returnType = typeof(global::NationalInstruments.UI.ComplexYAxis);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1019,7 +1019,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "set_Item";
@@ -1027,7 +1027,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1039,14 +1039,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.get_Item", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.get_Item";
                     global::System.Type returnType = typeof(global::System.Object);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1058,7 +1058,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.set_Item", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.set_Item";
@@ -1066,7 +1066,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1078,14 +1078,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "RemoveAt";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1095,14 +1095,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "Remove";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.ComplexYAxis)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1134,7 +1134,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.ICollection.CopyTo", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.ICollection.CopyTo";
@@ -1142,7 +1142,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Array),
                             typeof(global::System.Int32)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1154,14 +1154,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Add", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.Add";
                     global::System.Type returnType = typeof(global::System.Int32);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1171,14 +1171,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Contains", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.Contains";
                     global::System.Type returnType = typeof(global::System.Boolean);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1188,14 +1188,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.IndexOf", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.IndexOf";
                     global::System.Type returnType = typeof(global::System.Int32);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1205,7 +1205,7 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Insert", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.Insert";
@@ -1213,7 +1213,7 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1223,14 +1223,14 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.Collections.IList.Remove", 36)]
                 set
                 {
-                    var d = value;
+                    var shim = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.ComplexYAxisCollection);
                     global::NationalInstruments.UI.ComplexYAxisCollection instance = null;
                     global::System.String methodName = "System.Collections.IList.Remove";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[] {
                             typeof(global::System.Object)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, instance, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 

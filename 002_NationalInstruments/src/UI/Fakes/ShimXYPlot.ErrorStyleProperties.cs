@@ -32,13 +32,13 @@ namespace NationalInstruments.UI.Fakes
                 // The test supplies a delegate that takes only the new LineStyle. Uncurrify turns
                 // it into a delegate whose first parameter is the XYPlot receiving the call, which
                 // is the shape the shim runtime uses for instance methods.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
                 // The detour is bound to this.Instance, so only that one XYPlot is redirected.
                 // Other plots keep their real behaviour. The name, the void return type and the
                 // one-element parameter array must together match the real setter signature
                 // exactly, or the member lookup fails.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorHighLineStyle",
@@ -79,11 +79,11 @@ namespace NationalInstruments.UI.Fakes
                 // The uncurried delegate receives the plot first and the Single width second. This
                 // order is what SetShimPublicInstance expects for an instance method with one
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
                 // Assigning a second delegate to this property registers again for the same
                 // instance and accessor. The most recent registration is the one that is called.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorHighLineWidth",
@@ -121,11 +121,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The first parameter of the uncurried delegate is the plot being written to. The
                 // second is the Color the caller passed.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
                 // The parameter array holds exactly one entry, Color, matching the single value
                 // argument of a property setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorHighPointColor",
@@ -161,11 +161,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried form takes the plot, then the Size argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Size> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Size> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Size>();
                 // The void return type plus a Size parameter selects set_XErrorHighPointSize among
                 // the plot's accessors.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorHighPointSize",
@@ -201,10 +201,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, followed by the PointStyle argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle>();
                 // Only this.Instance is affected. Any other XYPlot still runs its real setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorHighPointStyle",
@@ -241,10 +241,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot is prepended as the first argument, ahead of the Color.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
                 // One Color parameter and a void return describe the property setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowLineColor",
@@ -280,11 +280,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the LineStyle.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
                 // Registration is scoped to this.Instance. The name and signature must match
                 // set_XErrorLowLineStyle exactly.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowLineStyle",
@@ -319,10 +319,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, then the Single width.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
                 // The void return with one Single parameter identifies the setter accessor.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowLineWidth",
@@ -357,10 +357,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the Color.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
                 // The name, the void return and the Color parameter must match the real setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowPointColor",
@@ -395,10 +395,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, then the Size argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Size> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Size>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Size> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Size>();
                 // Registration affects only this.Instance.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowPointSize",
@@ -433,10 +433,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the PointStyle.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle>();
                 // The void return with one PointStyle parameter selects the setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_XErrorLowPointStyle",
@@ -474,11 +474,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate receives the plot, then the YAxis being assigned.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.YAxis> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.YAxis>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.YAxis> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.YAxis>();
                 // The YAxis parameter type must match the setter exactly for the accessor lookup
                 // to succeed.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YAxis",
@@ -514,11 +514,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, then the XYErrorDataMode value.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.XYErrorDataMode> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.XYErrorDataMode>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.XYErrorDataMode> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.XYErrorDataMode>();
                 // The void return with one XYErrorDataMode parameter identifies
                 // set_YErrorDataMode.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorDataMode",
@@ -554,11 +554,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the ErrorBandDisplayModes value.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.ErrorBandDisplayModes> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.ErrorBandDisplayModes>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.ErrorBandDisplayModes> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.ErrorBandDisplayModes>();
                 // Registration is limited to this.Instance. The signature must match the real
                 // setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorDisplayMode",
@@ -593,10 +593,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, then the Color.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
                 // The void return with one Color parameter selects the setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorHighLineColor",
@@ -631,10 +631,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the LineStyle.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.LineStyle>();
                 // Only this.Instance is redirected.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorHighLineStyle",
@@ -669,10 +669,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The plot comes first, then the Single width.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Single> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Single>();
                 // The void return with one Single parameter identifies the setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorHighLineWidth",
@@ -707,10 +707,10 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The uncurried delegate takes the plot, then the Color.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> d = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, System.Drawing.Color> shim = value.Uncurrify<global::NationalInstruments.UI.XYPlot, System.Drawing.Color>();
                 // The name and signature must match set_YErrorHighPointColor exactly.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    d,
+                    shim,
                     typeof(global::NationalInstruments.UI.XYPlot),
                     this.Instance,
                     "set_YErrorHighPointColor",

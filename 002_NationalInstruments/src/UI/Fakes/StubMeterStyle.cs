@@ -36,14 +36,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Recorded under MeterStyle with both context and args, so an observer can check
                 // which meter and draw arguments were used.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs>(this.DrawSpindle);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs>(this.DrawSpindle);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs> g = this.DrawSpindleIMeterRadialNumericPointerStyleDrawArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IMeter, RadialNumericPointerStyleDrawArgs> handler = this.DrawSpindleIMeterRadialNumericPointerStyleDrawArgs;
+            if ((handler != null))
             {
-                g.Invoke(context, args);
+                handler.Invoke(context, args);
                 return;
             }
             // There is no CallBase branch in this method. Without the delegate, the behavior is
@@ -57,19 +57,19 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
                 // Equals, GetHashCode, ToString, Name and CompareParameters are recorded under
                 // EnumObject, not MeterStyle.
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), f, obj);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> g = this.EqualsObject;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if ((handler != null))
             {
                 // If a test replaces Equals, it should replace GetHashCode01 to match. Otherwise
                 // hash-based collections can treat instances the test calls equal as different
                 // keys.
-                return g.Invoke(obj);
+                return handler.Invoke(obj);
             }
             if (this.___callBase)
             {
@@ -84,16 +84,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
                 // A hash from the behavior does not have to agree with Equals. Tests that place
                 // stubs in dictionaries or sets need a consistent pair.
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), f);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> g = this.GetHashCode01;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if ((handler != null))
             {
-                return g.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
@@ -110,16 +110,16 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                     // The Is3D getter is bound and recorded against NumericPointerStyle, although
                     // the property summary names MeterStyle.
-                    f = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool))));
-                    observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), f);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> g = this.Is3DGet;
-                if ((g != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.Is3DGet;
+                if ((handler != null))
                 {
-                    return g.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
@@ -137,15 +137,15 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> f;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
                     // True selects the getter of EnumObject.Name.
-                    f = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                    observer.Enter(typeof(global::NationalInstruments.EnumObject), f);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string))));
+                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> g = this.NameGet;
-                if ((g != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.NameGet;
+                if ((handler != null))
                 {
-                    return g.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
@@ -163,18 +163,18 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double>(this.DrawPointer);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double>(this.DrawPointer);
                 // The angle is recorded with the other arguments, so an observer can assert the
                 // exact angle a pointer was drawn at.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, args, angle);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, args, angle);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double> g = this.DrawPointerINumericPointerNumericPointerStyleDrawArgsDouble;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, double> handler = this.DrawPointerINumericPointerNumericPointerStyleDrawArgsDouble;
+            if ((handler != null))
             {
                 // The angle reaches the delegate unchanged. No range or unit check is applied
                 // here.
-                g.Invoke(context, args, angle);
+                handler.Invoke(context, args, angle);
                 return;
             }
             // Like the other draw members, DrawPointer has no CallBase branch, so CallBase never
@@ -188,16 +188,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs>(this.DrawDial);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs>(this.DrawDial);
                 // DrawDial, DrawScale and DrawScaleRangeFill also have no base branch. Only their
                 // delegate or the behavior can handle the call.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, args);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs> g = this.DrawDialIRadialNumericPointerRadialNumericPointerStyleDrawArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<IRadialNumericPointer, RadialNumericPointerStyleDrawArgs> handler = this.DrawDialIRadialNumericPointerRadialNumericPointerStyleDrawArgs;
+            if ((handler != null))
             {
-                g.Invoke(context, args);
+                handler.Invoke(context, args);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -209,14 +209,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs>(this.DrawScale);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs>(this.DrawScale);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs> g = this.DrawScaleINumericPointerNumericPointerStyleDrawArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs> handler = this.DrawScaleINumericPointerNumericPointerStyleDrawArgs;
+            if ((handler != null))
             {
-                g.Invoke(context, args);
+                handler.Invoke(context, args);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -228,15 +228,15 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill>(this.DrawScaleRangeFill);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill>(this.DrawScaleRangeFill);
                 // The fill object is recorded and forwarded as is, null included.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, args, fill);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, args, fill);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill> g = this.DrawScaleRangeFillINumericPointerNumericPointerStyleDrawArgsScaleRangeFill;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INumericPointer, NumericPointerStyleDrawArgs, ScaleRangeFill> handler = this.DrawScaleRangeFillINumericPointerNumericPointerStyleDrawArgsScaleRangeFill;
+            if ((handler != null))
             {
-                g.Invoke(context, args, fill);
+                handler.Invoke(context, args, fill);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -248,16 +248,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetDialBorderRadius);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetDialBorderRadius);
                 // The Graphics and bounds are recorded by reference and by value respectively. An
                 // observer that keeps the Graphics may see it after the caller disposes it.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, graphics, imageBounds);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, graphics, imageBounds);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> g = this.GetDialBorderRadiusIRadialNumericPointerGraphicsRectangle;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> handler = this.GetDialBorderRadiusIRadialNumericPointerGraphicsRectangle;
+            if ((handler != null))
             {
-                return g.Invoke(context, graphics, imageBounds);
+                return handler.Invoke(context, graphics, imageBounds);
             }
             if (this.___callBase)
             {
@@ -276,14 +276,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetDialRadius);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, graphics, imageBounds);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetDialRadius);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, graphics, imageBounds);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> g = this.GetDialRadiusIRadialNumericPointerGraphicsRectangle;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> handler = this.GetDialRadiusIRadialNumericPointerGraphicsRectangle;
+            if ((handler != null))
             {
-                return g.Invoke(context, graphics, imageBounds);
+                return handler.Invoke(context, graphics, imageBounds);
             }
             if (this.___callBase)
             {
@@ -298,14 +298,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetScaleRadius);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, graphics, imageBounds);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, float>(this.GetScaleRadius);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, graphics, imageBounds);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> g = this.GetScaleRadiusIRadialNumericPointerGraphicsRectangle;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, float> handler = this.GetScaleRadiusIRadialNumericPointerGraphicsRectangle;
+            if ((handler != null))
             {
-                return g.Invoke(context, graphics, imageBounds);
+                return handler.Invoke(context, graphics, imageBounds);
             }
             if (this.___callBase)
             {
@@ -322,14 +322,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.PointF> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, global::System.Drawing.PointF>(this.GetSpindlePoint);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, graphics, imageBounds);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, System.Drawing.PointF> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Graphics, System.Drawing.Rectangle, global::System.Drawing.PointF>(this.GetSpindlePoint);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, graphics, imageBounds);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.PointF> g = this.GetSpindlePointIRadialNumericPointerGraphicsRectangle;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.PointF> handler = this.GetSpindlePointIRadialNumericPointerGraphicsRectangle;
+            if ((handler != null))
             {
-                return g.Invoke(context, graphics, imageBounds);
+                return handler.Invoke(context, graphics, imageBounds);
             }
             if (this.___callBase)
             {
@@ -346,16 +346,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, RadialNumericPointerHitTestInfo> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, RadialNumericPointerHitTestInfo>(this.HitTest);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, RadialNumericPointerHitTestInfo> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, RadialNumericPointerHitTestInfo>(this.HitTest);
                 // The mouse coordinates are recorded and forwarded unchanged. Any translation into
                 // imageBounds is up to the delegate or base method.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, imageBounds, mouseX, mouseY);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, imageBounds, mouseX, mouseY);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, NationalInstruments.UI.RadialNumericPointerHitTestInfo> g = this.HitTestIRadialNumericPointerRectangleInt32Int32;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IRadialNumericPointer, System.Drawing.Rectangle, int, int, NationalInstruments.UI.RadialNumericPointerHitTestInfo> handler = this.HitTestIRadialNumericPointerRectangleInt32Int32;
+            if ((handler != null))
             {
-                return g.Invoke(context, imageBounds, mouseX, mouseY);
+                return handler.Invoke(context, imageBounds, mouseX, mouseY);
             }
             if (this.___callBase)
             {
@@ -372,16 +372,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, System.Drawing.Rectangle, float, float, double> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, System.Drawing.Rectangle, float, float, double>(this.InverseMapValue);
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, valuesBounds, x, y);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, System.Drawing.Rectangle, float, float, double> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, System.Drawing.Rectangle, float, float, double>(this.InverseMapValue);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, valuesBounds, x, y);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, global::System.Drawing.Rectangle, float, float, double> g = this.InverseMapValueINumericPointerRectangleSingleSingle;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INumericPointer, global::System.Drawing.Rectangle, float, float, double> handler = this.InverseMapValueINumericPointerRectangleSingleSingle;
+            if ((handler != null))
             {
                 // A delegate here acts as the inverse of MapValue. Tests that stub both should
                 // keep them consistent, or round-trips between value and point will disagree.
-                return g.Invoke(context, valuesBounds, x, y);
+                return handler.Invoke(context, valuesBounds, x, y);
             }
             if (this.___callBase)
             {
@@ -398,18 +398,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The OutOutAction delegate carries the two out points. Enter receives only the
                 // three inputs, because the outputs do not exist yet.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, System.Drawing.Rectangle, double, System.Drawing.PointF, System.Drawing.PointF> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, System.Drawing.Rectangle, double, global::System.Drawing.PointF, global::System.Drawing.PointF>(this.MapValue);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, System.Drawing.Rectangle, double, System.Drawing.PointF, System.Drawing.PointF> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, System.Drawing.Rectangle, double, global::System.Drawing.PointF, global::System.Drawing.PointF>(this.MapValue);
                 // The observer is notified before valuePoint and thresholdPoint are assigned, so
                 // it cannot record the output points.
-                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), f, context, valuesBounds, value);
+                observer.Enter(typeof(global::NationalInstruments.UI.MeterStyle), enterDelegate, context, valuesBounds, value);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, global::System.Drawing.Rectangle, double, global::System.Drawing.PointF, global::System.Drawing.PointF> g = this.MapValueINumericPointerRectangleDoublePointFOutPointFOut;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<INumericPointer, global::System.Drawing.Rectangle, double, global::System.Drawing.PointF, global::System.Drawing.PointF> handler = this.MapValueINumericPointerRectangleDoublePointFOutPointFOut;
+            if ((handler != null))
             {
                 // C# requires the delegate to assign both out points, so the caller always gets
                 // the delegate's values on this path.
-                g.Invoke(context, valuesBounds, value, out valuePoint, out thresholdPoint);
+                handler.Invoke(context, valuesBounds, value, out valuePoint, out thresholdPoint);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -456,16 +456,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), f);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             // ToString01 here replaces EnumObject.ToString for this stub only. The DebuggerDisplay
             // text is fixed and does not use it.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> g = this.ToString01;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return g.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
@@ -480,16 +480,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int>(this.CompareParameters);
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), f, other);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int>(this.CompareParameters);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, other);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int> g = this.CompareParametersEnumObject;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<EnumObject, int> handler = this.CompareParametersEnumObject;
             // The comparison result from the delegate is returned as given. Nothing normalises it
             // to -1, 0 or 1.
-            if ((g != null))
+            if ((handler != null))
             {
-                return g.Invoke(other);
+                return handler.Invoke(other);
             }
             if (this.___callBase)
             {
