@@ -477,12 +477,12 @@ namespace NationalInstruments.UI.Fakes {
             // Annotations has no setter and no backing-field hook. Without AnnotationsGet, every
             // read goes to the behaviour and nothing is remembered between reads.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // The true argument asks for the getter of Annotations. The resulting delegate
                     // is what the observer receives as the identity of this read.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotationCollection> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotationCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotationCollection>), this, typeof(NationalInstruments.UI.IComplexGraph), "Annotations", true, typeof(ComplexAnnotationCollection));
-                    instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
                 }
                 if ((this.AnnotationsGet != null)) {
                     return this.AnnotationsGet();
@@ -911,12 +911,12 @@ namespace NationalInstruments.UI.Fakes {
                 this.AttachBackingFieldToBackColor();
                 // Observing is optional. When no observer is attached, this is null and the
                 // property goes straight to the delegate check.
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // The true argument selects the getter. The setter below passes false, and
                     // that is how the observer tells a read of BackColor from a write.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 // Once the backing field is attached, BackColorGet is set, so a read normally ends
                 // here and never reaches the behaviour.
@@ -933,12 +933,12 @@ namespace NationalInstruments.UI.Fakes {
             // behaviour.
             set {
                 this.AttachBackingFieldToBackColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", false, typeof(System.Drawing.Color));
                     // The assigned value is passed along, so the observer records what was written
                     // and not just that a write happened.
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 // The early return keeps the behaviour from also being consulted when the test has
                 // supplied a setter.
@@ -961,10 +961,10 @@ namespace NationalInstruments.UI.Fakes {
                 // Attaching first lets the first read return the stored image instead of asking
                 // the behaviour.
                 this.AttachBackingFieldToBackgroundImage();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(System.Drawing.Image));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.BackgroundImageGet != null)) {
                     return this.BackgroundImageGet();
@@ -977,10 +977,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // A first write also attaches, so the assigned image is kept for later reads.
                 this.AttachBackingFieldToBackgroundImage();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", false, typeof(System.Drawing.Image));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 // With a setter present, the behaviour is skipped and the image goes only to that
                 // delegate.
@@ -999,10 +999,10 @@ namespace NationalInstruments.UI.Fakes {
             // value type.
             get {
                 this.AttachBackingFieldToBackgroundImageAlignment();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(NationalInstruments.UI.ImageAlignment));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.BackgroundImageAlignmentGet != null)) {
                     return this.BackgroundImageAlignmentGet();
@@ -1016,10 +1016,10 @@ namespace NationalInstruments.UI.Fakes {
                 // The write attaches before the observer runs, so the observer's record and the
                 // stored value both exist after one call.
                 this.AttachBackingFieldToBackgroundImageAlignment();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(NationalInstruments.UI.ImageAlignment));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.BackgroundImageAlignmentSetImageAlignment != null)) {
                     this.BackgroundImageAlignmentSetImageAlignment(value);
@@ -1129,10 +1129,10 @@ namespace NationalInstruments.UI.Fakes {
             // Border reads attach first, then notify the observer, then prefer BorderGet.
             get {
                 this.AttachBackingFieldToBorder();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", true, typeof(NationalInstruments.UI.Border));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.BorderGet != null)) {
                     return this.BorderGet();
@@ -1145,10 +1145,10 @@ namespace NationalInstruments.UI.Fakes {
                 // A first write to Border creates the holder, and the value then goes into it
                 // through BorderSetBorder.
                 this.AttachBackingFieldToBorder();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", false, typeof(NationalInstruments.UI.Border));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.BorderSetBorder != null)) {
                     this.BorderSetBorder(value);
@@ -1165,10 +1165,10 @@ namespace NationalInstruments.UI.Fakes {
             // through every step unchanged.
             get {
                 this.AttachBackingFieldToCaption();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", true, typeof(string));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 // With the holder attached, this returns the stored string, which may be null or
                 // empty.
@@ -1182,10 +1182,10 @@ namespace NationalInstruments.UI.Fakes {
                 // Writing Caption also attaches, so a null assigned first is stored rather than
                 // lost.
                 this.AttachBackingFieldToCaption();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", false, typeof(string));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.CaptionSetString != null)) {
                     this.CaptionSetString(value);
@@ -1203,10 +1203,10 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionBackColor reads go through the same steps as BackColor.
             get {
                 this.AttachBackingFieldToCaptionBackColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.CaptionBackColorGet != null)) {
                     return this.CaptionBackColorGet();
@@ -1217,10 +1217,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToCaptionBackColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 // A test-supplied setter receives the colour, and the behaviour is not called.
                 if ((this.CaptionBackColorSetColor != null)) {
@@ -1237,10 +1237,10 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionFont reads attach, observe, then prefer CaptionFontGet.
             get {
                 this.AttachBackingFieldToCaptionFont();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(System.Drawing.Font));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.CaptionFontGet != null)) {
                     return this.CaptionFontGet();
@@ -1251,10 +1251,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToCaptionFont();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(System.Drawing.Font));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.CaptionFontSetFont != null)) {
                     // The font passed in goes to the test's setter or the holder. The stub does
@@ -1272,10 +1272,10 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionForeColor uses the same order as the other Color properties.
             get {
                 this.AttachBackingFieldToCaptionForeColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.CaptionForeColorGet != null)) {
                     return this.CaptionForeColorGet();
@@ -1286,10 +1286,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToCaptionForeColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.CaptionForeColorSetColor != null)) {
                     // The setter call is final: the early return below skips the behaviour.
@@ -1306,10 +1306,10 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionPosition reads attach first, then observe, then use the getter if present.
             get {
                 this.AttachBackingFieldToCaptionPosition();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(NationalInstruments.UI.CaptionPosition));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.CaptionPositionGet != null)) {
                     return this.CaptionPositionGet();
@@ -1321,10 +1321,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToCaptionPosition();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(NationalInstruments.UI.CaptionPosition));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.CaptionPositionSetCaptionPosition != null)) {
                     // Any CaptionPosition value, including one outside the named values, reaches
@@ -1342,10 +1342,10 @@ namespace NationalInstruments.UI.Fakes {
             // CaptionVisible reads go through attach, observe, delegate, then behaviour.
             get {
                 this.AttachBackingFieldToCaptionVisible();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.CaptionVisibleGet != null)) {
                     return this.CaptionVisibleGet();
@@ -1356,10 +1356,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToCaptionVisible();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.CaptionVisibleSetBoolean != null)) {
                     // A write goes only to CaptionVisibleSetBoolean; Visible is not touched.
@@ -1376,10 +1376,10 @@ namespace NationalInstruments.UI.Fakes {
             // Cursors is read-only and has no backing-field hook, so without CursorsGet each read
             // goes to the behaviour.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection>), this, typeof(NationalInstruments.UI.IComplexGraph), "Cursors", true, typeof(ComplexCursorCollection));
-                    instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
                 }
                 if ((this.CursorsGet != null)) {
                     return this.CursorsGet();
@@ -1419,10 +1419,10 @@ namespace NationalInstruments.UI.Fakes {
             // Enabled follows the common order for settable properties.
             get {
                 this.AttachBackingFieldToEnabled();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.EnabledGet != null)) {
                     return this.EnabledGet();
@@ -1433,10 +1433,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToEnabled();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.EnabledSetBoolean != null)) {
                     // Disabling through this setter blocks no other member of the stub; every call
@@ -1454,10 +1454,10 @@ namespace NationalInstruments.UI.Fakes {
             // Font reads attach, observe, then prefer FontGet.
             get {
                 this.AttachBackingFieldToFont();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.FontGet != null)) {
                     return this.FontGet();
@@ -1468,10 +1468,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToFont();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.FontSetFont != null)) {
                     // The assigned font goes to the setter alone. CaptionFont keeps its own value.
@@ -1488,10 +1488,10 @@ namespace NationalInstruments.UI.Fakes {
             // ForeColor follows the same steps as the other colour properties.
             get {
                 this.AttachBackingFieldToForeColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.ForeColorGet != null)) {
                     return this.ForeColorGet();
@@ -1502,10 +1502,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToForeColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.ForeColorSetColor != null)) {
                     // The colour reaches the setter. The behaviour is skipped by the return that
@@ -1523,10 +1523,10 @@ namespace NationalInstruments.UI.Fakes {
             // Height reads attach, observe, then prefer HeightGet.
             get {
                 this.AttachBackingFieldToHeight();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.HeightGet != null)) {
                     return this.HeightGet();
@@ -1537,10 +1537,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToHeight();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.HeightSetInt32 != null)) {
                     // The new height is stored or handed to the test's setter. No bounds are
@@ -1558,10 +1558,10 @@ namespace NationalInstruments.UI.Fakes {
             // InnerBounds is read-only with no hook, so it changes only through InnerBoundsGet or
             // the behaviour, never through Width or Height.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(System.Drawing.Rectangle));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.InnerBoundsGet != null)) {
                     return this.InnerBoundsGet();
@@ -1577,10 +1577,10 @@ namespace NationalInstruments.UI.Fakes {
             // InteractionHistoryCount is read-only. UndoZoomPan and ResetZoomPan do not change it,
             // so a test that needs them to agree must wire both.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IGraph), "InteractionHistoryCount", true, typeof(int));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.InteractionHistoryCountGet != null)) {
                     return this.InteractionHistoryCountGet();
@@ -1596,10 +1596,10 @@ namespace NationalInstruments.UI.Fakes {
             // IsDisposed is read-only and separate from Dispose. Calling Dispose does not make
             // this return true.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.IsDisposedGet != null)) {
                     return this.IsDisposedGet();
@@ -1614,13 +1614,13 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.DrawOriginLines(NationalInstruments.UI.ComponentDrawArgs args) {
             // Methods follow the same order as properties: observer first, then the test's
             // delegate, then the behaviour.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast is needed because this is an explicit interface implementation. The
                 // delegate points back at this very method, so the observer knows which member was
                 // called.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action = ((NationalInstruments.UI.IComplexGraph)(this)).DrawOriginLines;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, args);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, args);
             }
             // The args object is passed on as received, null included. The stub draws nothing
             // itself.
@@ -1637,12 +1637,12 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.PlotComplex(NationalInstruments.ComplexDouble[] complexData) {
             // PlotComplex with an array: the same array reference goes to the observer and to the
             // delegate, so later changes to its elements show up in both.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // Assigning the method group to a delegate typed for one array argument selects
                 // this overload among the three.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble[]> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplex;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
             }
             if ((this.PlotComplexComplexDoubleArray != null)) {
                 this.PlotComplexComplexDoubleArray(complexData);
@@ -1658,10 +1658,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.PlotComplex(NationalInstruments.ComplexDouble complexData) {
             // The single-point overload has its own field, PlotComplexComplexDouble. Setting the
             // array overload's field does not cover this one.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplex;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
             }
             if ((this.PlotComplexComplexDouble != null)) {
                 this.PlotComplexComplexDouble(complexData);
@@ -1676,11 +1676,11 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.PlotComplex(NationalInstruments.ComplexDouble[] complexData, int startIndex, int length) {
             // No check on startIndex or length happens here. Values out of range for complexData
             // reach the observer and the delegate unchanged.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble[], int, int> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplex;
                 // Passed in declared order: the array, then the start index, then the length.
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData, startIndex, length);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData, startIndex, length);
             }
             if ((this.PlotComplexComplexDoubleArrayInt32Int32 != null)) {
                 this.PlotComplexComplexDoubleArrayInt32Int32(complexData, startIndex, length);
@@ -1694,10 +1694,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.PlotComplexAppend(NationalInstruments.ComplexDouble complexData) {
             // PlotComplexAppend does not change what Plots returns and does not raise
             // PlotDataChanged. Only the delegate or the behaviour reacts.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplexAppend;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
             }
             if ((this.PlotComplexAppendComplexDouble != null)) {
                 this.PlotComplexAppendComplexDouble(complexData);
@@ -1712,10 +1712,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.PlotComplexAppend(NationalInstruments.ComplexDouble[] complexData) {
             // The array overload of PlotComplexAppend has a field distinct from the PlotComplex
             // array overload, though both take the same argument type.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble[]> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplexAppend;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData);
             }
             if ((this.PlotComplexAppendComplexDoubleArray != null)) {
                 this.PlotComplexAppendComplexDoubleArray(complexData);
@@ -1728,10 +1728,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IComplexGraph.PlotComplexAppend(ComplexDouble[] complexData, Int32 startIndex, Int32 length)</summary>
         void NationalInstruments.UI.IComplexGraph.PlotComplexAppend(NationalInstruments.ComplexDouble[] complexData, int startIndex, int length) {
             // As with PlotComplex, startIndex and length are forwarded without any range check.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.ComplexDouble[], int, int> action = ((NationalInstruments.UI.IComplexGraph)(this)).PlotComplexAppend;
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData, startIndex, length);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, complexData, startIndex, length);
             }
             if ((this.PlotComplexAppendComplexDoubleArrayInt32Int32 != null)) {
                 this.PlotComplexAppendComplexDoubleArrayInt32Int32(complexData, startIndex, length);
@@ -1746,12 +1746,12 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.ZoomAroundPoint(float zoomFactor, NationalInstruments.UI.ComplexPlot referencePlot, NationalInstruments.ComplexDouble complexData) {
             // This IComplexGraph overload reports under IComplexGraph, while the three IGraph
             // ZoomAroundPoint overloads report under IGraph.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble> action = ((NationalInstruments.UI.IComplexGraph)(this)).ZoomAroundPoint;
                 // The factor, plot and point are passed in declared order. referencePlot may be
                 // null and is forwarded as is.
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, zoomFactor, referencePlot, complexData);
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, zoomFactor, referencePlot, complexData);
             }
             if ((this.ZoomAroundPointSingleComplexPlotComplexDouble != null)) {
                 this.ZoomAroundPointSingleComplexPlotComplexDouble(zoomFactor, referencePlot, complexData);
@@ -1765,13 +1765,13 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IComplexGraph.ZoomXY(NationalInstruments.UI.ComplexPlot referencePlot, NationalInstruments.ComplexDouble complexData, double width, double height) {
             // The complex ZoomXY reports under IComplexGraph. The two IGraph overloads below use
             // the IGraph name, so the observer sees them as different members.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble, double, double> action = ((NationalInstruments.UI.IComplexGraph)(this)).ZoomXY;
                 // With four arguments, the values go into an explicit array in parameter order;
                 // the shorter calls pass theirs one by one. Any change to that order would
                 // misreport which value the observer sees as width and which as height.
-                instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, new object[] { referencePlot, complexData, width, height });
+                observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), action, new object[] { referencePlot, complexData, width, height });
             }
             if ((this.ZoomXYComplexPlotComplexDoubleDoubleDouble != null)) {
                 // width and height are doubles here, while the IGraph overloads use floats. Each
@@ -1787,10 +1787,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IControlBase.Draw(NationalInstruments.UI.ComponentDrawArgs args) {
             // Draw is an IControlBase member; the observer is told that interface, not
             // IComplexGraph.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action = ((NationalInstruments.UI.IControlBase)(this)).Draw;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, args);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, args);
             }
             if ((this.DrawComponentDrawArgs != null)) {
                 // With DrawComponentDrawArgs set, nothing else runs: no draw events are raised and
@@ -1806,10 +1806,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type) {
             // ToFile writes no file here. Only the test's delegate, if one is set, sees the
             // filename and image type.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType> action = ((NationalInstruments.UI.IControlBase)(this)).ToFile;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, filename, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, filename, type);
             }
             if ((this.ToFileStringImageType != null)) {
                 this.ToFileStringImageType(filename, type);
@@ -1824,10 +1824,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type, System.Drawing.Size size) {
             // The sized overload has its own field, ToFileStringImageTypeSize, separate from the
             // two-argument one.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size> action = ((NationalInstruments.UI.IControlBase)(this)).ToFile;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, filename, type, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, filename, type, size);
             }
             if ((this.ToFileStringImageTypeSize != null)) {
                 this.ToFileStringImageTypeSize(filename, type, size);
@@ -1841,13 +1841,13 @@ namespace NationalInstruments.UI.Fakes {
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage() {
             // ToImage with no size. A test that set only ToImageSize still falls to the behaviour
             // here.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast to the interface picks the ToImage method and not the public field of
                 // the same name. Without it, this line would name the delegate field, which may be
                 // null, and the observer would be handed the wrong delegate.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> func = ((NationalInstruments.UI.IControlBase)(this)).ToImage;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
             }
             // Here this.ToImage is the field. An explicit interface method can only be reached
             // through a cast, so the field and the method never clash. ClearData, Dispose,
@@ -1864,10 +1864,10 @@ namespace NationalInstruments.UI.Fakes {
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage(System.Drawing.Size size) {
             // The sized overload uses its own field. The observer gets a delegate to this
             // overload, chosen by the Size parameter.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> func = ((NationalInstruments.UI.IControlBase)(this)).ToImage;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), func, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), func, size);
             }
             if ((this.ToImageSize != null)) {
                 return this.ToImageSize(size);
@@ -1881,10 +1881,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IControlBase.ToStream(System.IO.Stream stream, NationalInstruments.UI.ImageType type) {
             // The stream is neither written to nor closed here; it goes to the observer and the
             // delegate as given.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> action = ((NationalInstruments.UI.IControlBase)(this)).ToStream;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, stream, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, stream, type);
             }
             if ((this.ToStreamStreamImageType != null)) {
                 this.ToStreamStreamImageType(stream, type);
@@ -1898,10 +1898,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IControlBase.ToStream(Stream stream, ImageType type, Size size)</summary>
         void NationalInstruments.UI.IControlBase.ToStream(System.IO.Stream stream, NationalInstruments.UI.ImageType type, System.Drawing.Size size) {
             // Passes stream, type and size in declared order. The size is not checked.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size> action = ((NationalInstruments.UI.IControlBase)(this)).ToStream;
-                instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, stream, type, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, stream, type, size);
             }
             if ((this.ToStreamStreamImageTypeSize != null)) {
                 this.ToStreamStreamImageTypeSize(stream, type, size);
@@ -1915,12 +1915,12 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IGraph.ClearData() {
             // ClearData clears nothing in the stub and raises no event. The test's delegate is the
             // only effect.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast picks the ClearData method; plain this.ClearData would be the delegate
                 // field.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = ((NationalInstruments.UI.IGraph)(this)).ClearData;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action);
             }
             if ((this.ClearData != null)) {
                 this.ClearData();
@@ -1933,10 +1933,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.DrawGridLines(ComponentDrawArgs args)</summary>
         void NationalInstruments.UI.IGraph.DrawGridLines(NationalInstruments.UI.ComponentDrawArgs args) {
             // DrawGridLines draws nothing here. The args object is only forwarded.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action = ((NationalInstruments.UI.IGraph)(this)).DrawGridLines;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
             }
             if ((this.DrawGridLinesComponentDrawArgs != null)) {
                 this.DrawGridLinesComponentDrawArgs(args);
@@ -1949,10 +1949,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.DrawPlotAreaComponents(ComponentDrawArgs args)</summary>
         void NationalInstruments.UI.IGraph.DrawPlotAreaComponents(NationalInstruments.UI.ComponentDrawArgs args) {
             // DrawPlotAreaComponents does not raise the before or after plot-area events.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action = ((NationalInstruments.UI.IGraph)(this)).DrawPlotAreaComponents;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
             }
             if ((this.DrawPlotAreaComponentsComponentDrawArgs != null)) {
                 this.DrawPlotAreaComponentsComponentDrawArgs(args);
@@ -1966,10 +1966,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IGraph.DrawPlotAreaImage(NationalInstruments.UI.ComponentDrawArgs args) {
             // DrawPlotAreaImage does not read PlotAreaImage or PlotAreaImageAlignment; the two are
             // unconnected here.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action = ((NationalInstruments.UI.IGraph)(this)).DrawPlotAreaImage;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, args);
             }
             if ((this.DrawPlotAreaImageComponentDrawArgs != null)) {
                 this.DrawPlotAreaImageComponentDrawArgs(args);
@@ -1983,12 +1983,12 @@ namespace NationalInstruments.UI.Fakes {
         System.Collections.IList NationalInstruments.UI.IGraph.GetPlotCollection() {
             // GetPlotCollection does not read Plots. The two can return different collections
             // unless the test wires them to the same one.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast is needed because the field GetPlotCollection has the same name as this
                 // method.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IList> func = ((NationalInstruments.UI.IGraph)(this)).GetPlotCollection;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
             }
             if ((this.GetPlotCollection != null)) {
                 return this.GetPlotCollection();
@@ -2001,10 +2001,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IGraph.PanXY(float xFactor, float yFactor) {
             // PanXY does not change ZoomFactor or InteractionHistoryCount, and raises no
             // range-changed event.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> action = ((NationalInstruments.UI.IGraph)(this)).PanXY;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, xFactor, yFactor);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, xFactor, yFactor);
             }
             if ((this.PanXYSingleSingle != null)) {
                 this.PanXYSingleSingle(xFactor, yFactor);
@@ -2018,10 +2018,10 @@ namespace NationalInstruments.UI.Fakes {
         System.Drawing.PointF NationalInstruments.UI.IGraph.PointToVirtual(System.Drawing.Point point) {
             // PointToVirtual and VirtualToPoint are independent. Converting a point and back
             // returns the start only if the test's two delegates are inverses.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.PointF> func = ((NationalInstruments.UI.IGraph)(this)).PointToVirtual;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), func, point);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), func, point);
             }
             if ((this.PointToVirtualPoint != null)) {
                 return this.PointToVirtualPoint(point);
@@ -2035,10 +2035,10 @@ namespace NationalInstruments.UI.Fakes {
         System.Drawing.RectangleF NationalInstruments.UI.IGraph.RectangleToVirtual(System.Drawing.Rectangle rectangle) {
             // RectangleToVirtual does not use PointToVirtual; each conversion needs its own
             // delegate.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.RectangleF> func = ((NationalInstruments.UI.IGraph)(this)).RectangleToVirtual;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), func, rectangle);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), func, rectangle);
             }
             if ((this.RectangleToVirtualRectangle != null)) {
                 return this.RectangleToVirtualRectangle(rectangle);
@@ -2050,11 +2050,11 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.ResetZoomPan()</summary>
         void NationalInstruments.UI.IGraph.ResetZoomPan() {
             // ResetZoomPan changes no ZoomFactor and raises no ZoomPanReset event.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast picks the method, since a public field is also called ResetZoomPan.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = ((NationalInstruments.UI.IGraph)(this)).ResetZoomPan;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action);
             }
             if ((this.ResetZoomPan != null)) {
                 this.ResetZoomPan();
@@ -2067,12 +2067,12 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.UndoZoomPan()</summary>
         void NationalInstruments.UI.IGraph.UndoZoomPan() {
             // UndoZoomPan leaves InteractionHistoryCount as it was and raises nothing.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // As with ResetZoomPan, the cast separates the method from the field of the same
                 // name.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = ((NationalInstruments.UI.IGraph)(this)).UndoZoomPan;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action);
             }
             if ((this.UndoZoomPan != null)) {
                 this.UndoZoomPan();
@@ -2086,10 +2086,10 @@ namespace NationalInstruments.UI.Fakes {
         System.Drawing.Point NationalInstruments.UI.IGraph.VirtualToPoint(System.Drawing.PointF virtualPoint) {
             // The Point returned comes only from the delegate or the behaviour. Nothing relates it
             // to PlotAreaBounds.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.PointF, System.Drawing.Point> func = ((NationalInstruments.UI.IGraph)(this)).VirtualToPoint;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), func, virtualPoint);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), func, virtualPoint);
             }
             if ((this.VirtualToPointPointF != null)) {
                 return this.VirtualToPointPointF(virtualPoint);
@@ -2101,10 +2101,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.VirtualToRectangle(RectangleF virtualRectangle)</summary>
         System.Drawing.Rectangle NationalInstruments.UI.IGraph.VirtualToRectangle(System.Drawing.RectangleF virtualRectangle) {
             // VirtualToRectangle is wired apart from VirtualToPoint, so the two may disagree.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.RectangleF, System.Drawing.Rectangle> func = ((NationalInstruments.UI.IGraph)(this)).VirtualToRectangle;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), func, virtualRectangle);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), func, virtualRectangle);
             }
             if ((this.VirtualToRectangleRectangleF != null)) {
                 return this.VirtualToRectangleRectangleF(virtualRectangle);
@@ -2117,10 +2117,10 @@ namespace NationalInstruments.UI.Fakes {
         void NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor) {
             // The single-factor ZoomAroundPoint does not write ZoomFactor; the factor goes only to
             // the observer and the delegate.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> action = ((NationalInstruments.UI.IGraph)(this)).ZoomAroundPoint;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor);
             }
             if ((this.ZoomAroundPointSingle != null)) {
                 this.ZoomAroundPointSingle(zoomFactor);
@@ -2134,10 +2134,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.ZoomAroundPoint(Single zoomFactor, PointF virtualPoint)</summary>
         void NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor, System.Drawing.PointF virtualPoint) {
             // Has its own field, ZoomAroundPointSinglePointF, separate from the x and y overload.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, System.Drawing.PointF> action = ((NationalInstruments.UI.IGraph)(this)).ZoomAroundPoint;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor, virtualPoint);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor, virtualPoint);
             }
             if ((this.ZoomAroundPointSinglePointF != null)) {
                 this.ZoomAroundPointSinglePointF(zoomFactor, virtualPoint);
@@ -2150,10 +2150,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.ZoomAroundPoint(Single zoomFactor, Single virtualX, Single virtualY)</summary>
         void NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor, float virtualX, float virtualY) {
             // The three floats pass in declared order: factor, then x, then y.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> action = ((NationalInstruments.UI.IGraph)(this)).ZoomAroundPoint;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor, virtualX, virtualY);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, zoomFactor, virtualX, virtualY);
             }
             if ((this.ZoomAroundPointSingleSingleSingle != null)) {
                 this.ZoomAroundPointSingleSingleSingle(zoomFactor, virtualX, virtualY);
@@ -2166,10 +2166,10 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.ZoomXY(RectangleF virtualRectangle)</summary>
         void NationalInstruments.UI.IGraph.ZoomXY(System.Drawing.RectangleF virtualRectangle) {
             // Takes a RectangleF and has a field separate from the four-float overload below.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.RectangleF> action = ((NationalInstruments.UI.IGraph)(this)).ZoomXY;
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, virtualRectangle);
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, virtualRectangle);
             }
             if ((this.ZoomXYRectangleF != null)) {
                 this.ZoomXYRectangleF(virtualRectangle);
@@ -2183,13 +2183,13 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IGraph.ZoomXY(Single virtualX, Single virtualY, Single virtualWidth, Single virtualHeight)</summary>
         void NationalInstruments.UI.IGraph.ZoomXY(float virtualX, float virtualY, float virtualWidth, float virtualHeight) {
             // Four floats, which the observer receives as one array.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> action = ((NationalInstruments.UI.IGraph)(this)).ZoomXY;
                 // As in the other four-argument call, the values are packed into an array in
                 // parameter order: virtualX, virtualY, virtualWidth, virtualHeight. Swapping two
                 // entries would mislabel what the observer records.
-                instance.Enter(typeof(NationalInstruments.UI.IGraph), action, new object[] { virtualX, virtualY, virtualWidth, virtualHeight });
+                observer.Enter(typeof(NationalInstruments.UI.IGraph), action, new object[] { virtualX, virtualY, virtualWidth, virtualHeight });
             }
             if ((this.ZoomXYSingleSingleSingleSingle != null)) {
                 this.ZoomXYSingleSingleSingleSingle(virtualX, virtualY, virtualWidth, virtualHeight);
@@ -2204,10 +2204,10 @@ namespace NationalInstruments.UI.Fakes {
             // PlotAreaBorder reads go through attach, observe, delegate, then behaviour.
             get {
                 this.AttachBackingFieldToPlotAreaBorder();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaBorder", true, typeof(NationalInstruments.UI.Border));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.PlotAreaBorderGet != null)) {
                     return this.PlotAreaBorderGet();
@@ -2218,10 +2218,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToPlotAreaBorder();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaBorder", false, typeof(NationalInstruments.UI.Border));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.PlotAreaBorderSetBorder != null)) {
                     // A write goes to the setter only. Border is not changed.
@@ -2238,10 +2238,10 @@ namespace NationalInstruments.UI.Fakes {
             // PlotAreaBounds is read-only and unhooked. It changes only through PlotAreaBoundsGet
             // or the behaviour.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaBounds", true, typeof(System.Drawing.Rectangle));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.PlotAreaBoundsGet != null)) {
                     return this.PlotAreaBoundsGet();
@@ -2257,10 +2257,10 @@ namespace NationalInstruments.UI.Fakes {
             // PlotAreaColor follows the same order as the other Color properties.
             get {
                 this.AttachBackingFieldToPlotAreaColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.PlotAreaColorGet != null)) {
                     return this.PlotAreaColorGet();
@@ -2271,10 +2271,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToPlotAreaColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaColor", false, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.PlotAreaColorSetColor != null)) {
                     // The colour goes to the setter, and the behaviour is skipped.
@@ -2291,10 +2291,10 @@ namespace NationalInstruments.UI.Fakes {
             // PlotAreaImage reads attach, observe, then prefer PlotAreaImageGet.
             get {
                 this.AttachBackingFieldToPlotAreaImage();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaImage", true, typeof(System.Drawing.Image));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.PlotAreaImageGet != null)) {
                     return this.PlotAreaImageGet();
@@ -2305,10 +2305,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToPlotAreaImage();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaImage", false, typeof(System.Drawing.Image));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.PlotAreaImageSetImage != null)) {
                     // The image is stored or passed to the test's setter; DrawPlotAreaImage never
@@ -2326,10 +2326,10 @@ namespace NationalInstruments.UI.Fakes {
             // PlotAreaImageAlignment follows the same steps as BackgroundImageAlignment.
             get {
                 this.AttachBackingFieldToPlotAreaImageAlignment();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaImageAlignment", true, typeof(NationalInstruments.UI.ImageAlignment));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.PlotAreaImageAlignmentGet != null)) {
                     return this.PlotAreaImageAlignmentGet();
@@ -2340,10 +2340,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToPlotAreaImageAlignment();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IGraph), "PlotAreaImageAlignment", false, typeof(NationalInstruments.UI.ImageAlignment));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.PlotAreaImageAlignmentSetImageAlignment != null)) {
                     // Any alignment value, named or not, is forwarded unchanged.
@@ -2371,10 +2371,10 @@ namespace NationalInstruments.UI.Fakes {
         NationalInstruments.UI.ComplexPlotCollection NationalInstruments.UI.IComplexGraph.Plots {
             // Plots is read-only with no hook; without PlotsGet every read goes to the behaviour.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPlotCollection> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPlotCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPlotCollection>), this, typeof(NationalInstruments.UI.IComplexGraph), "Plots", true, typeof(ComplexPlotCollection));
-                    instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
                 }
                 if ((this.PlotsGet != null)) {
                     return this.PlotsGet();
@@ -2403,10 +2403,10 @@ namespace NationalInstruments.UI.Fakes {
             // SelectionColor reads attach, observe, then prefer SelectionColorGet.
             get {
                 this.AttachBackingFieldToSelectionColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IGraph), "SelectionColor", true, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.SelectionColorGet != null)) {
                     return this.SelectionColorGet();
@@ -2417,10 +2417,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToSelectionColor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IGraph), "SelectionColor", false, typeof(System.Drawing.Color));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.SelectionColorSetColor != null)) {
                     // The colour goes to the setter; PlotAreaColor is unaffected.
@@ -2438,10 +2438,10 @@ namespace NationalInstruments.UI.Fakes {
             // interface.
             get {
                 this.AttachBackingFieldToSite();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", true, typeof(System.ComponentModel.ISite));
-                    instance.Enter(typeof(System.ComponentModel.IComponent), func);
+                    observer.Enter(typeof(System.ComponentModel.IComponent), func);
                 }
                 if ((this.SiteGet != null)) {
                     return this.SiteGet();
@@ -2453,10 +2453,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToSite();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", false, typeof(System.ComponentModel.ISite));
-                    instance.Enter(typeof(System.ComponentModel.IComponent), action, value);
+                    observer.Enter(typeof(System.ComponentModel.IComponent), action, value);
                 }
                 if ((this.SiteSetISite != null)) {
                     // A site assigned here is stored or passed on; GetService never consults it.
@@ -2471,11 +2471,11 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of IDisposable.Dispose()</summary>
         void System.IDisposable.Dispose() {
             // Dispose releases nothing. It neither raises Disposed nor changes IsDisposed.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The cast separates the Dispose method from the public Dispose field.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = ((System.IDisposable)(this)).Dispose;
-                instance.Enter(typeof(System.IDisposable), action);
+                observer.Enter(typeof(System.IDisposable), action);
             }
             if ((this.Dispose != null)) {
                 // Repeated calls each run the delegate again. Nothing here records that disposal
@@ -2491,10 +2491,10 @@ namespace NationalInstruments.UI.Fakes {
         object System.IServiceProvider.GetService(System.Type serviceType) {
             // serviceType is forwarded as given, null included. No lookup happens in the stub
             // itself.
-            var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((instance != null)) {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> func = ((System.IServiceProvider)(this)).GetService;
-                instance.Enter(typeof(System.IServiceProvider), func, serviceType);
+                observer.Enter(typeof(System.IServiceProvider), func, serviceType);
             }
             if ((this.GetServiceType != null)) {
                 // Without GetServiceType, the object comes from the behaviour, which may return
@@ -2510,10 +2510,10 @@ namespace NationalInstruments.UI.Fakes {
             // Visible reads go through attach, observe, delegate, then behaviour.
             get {
                 this.AttachBackingFieldToVisible();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.VisibleGet != null)) {
                     return this.VisibleGet();
@@ -2524,10 +2524,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToVisible();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", false, typeof(bool));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.VisibleSetBoolean != null)) {
                     // Hiding the control through this setter does not change Enabled or
@@ -2545,10 +2545,10 @@ namespace NationalInstruments.UI.Fakes {
             // Width reads attach first, then notify the observer, then prefer WidthGet.
             get {
                 this.AttachBackingFieldToWidth();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", true, typeof(int));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), func);
                 }
                 if ((this.WidthGet != null)) {
                     return this.WidthGet();
@@ -2559,10 +2559,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToWidth();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", false, typeof(int));
-                    instance.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), action, value);
                 }
                 if ((this.WidthSetInt32 != null)) {
                     // The width is stored or forwarded; InnerBounds and PlotAreaBounds stay as
@@ -2579,10 +2579,10 @@ namespace NationalInstruments.UI.Fakes {
         NationalInstruments.UI.ComplexXAxisCollection NationalInstruments.UI.IComplexGraph.XAxes {
             // XAxes is read-only with no hook. Each read without XAxesGet goes to the behaviour.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexXAxisCollection> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexXAxisCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexXAxisCollection>), this, typeof(NationalInstruments.UI.IComplexGraph), "XAxes", true, typeof(ComplexXAxisCollection));
-                    instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
                 }
                 if ((this.XAxesGet != null)) {
                     return this.XAxesGet();
@@ -2620,10 +2620,10 @@ namespace NationalInstruments.UI.Fakes {
         NationalInstruments.UI.ComplexYAxisCollection NationalInstruments.UI.IComplexGraph.YAxes {
             // YAxes, like XAxes, has no stored fallback. Unwired reads always reach the behaviour.
             get {
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexYAxisCollection> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexYAxisCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexYAxisCollection>), this, typeof(NationalInstruments.UI.IComplexGraph), "YAxes", true, typeof(ComplexYAxisCollection));
-                    instance.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IComplexGraph), func);
                 }
                 if ((this.YAxesGet != null)) {
                     return this.YAxesGet();
@@ -2673,10 +2673,10 @@ namespace NationalInstruments.UI.Fakes {
             // ZoomFactor reads attach, observe, then prefer ZoomFactorGet.
             get {
                 this.AttachBackingFieldToZoomFactor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(NationalInstruments.UI.IGraph), "ZoomFactor", true, typeof(float));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), func);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), func);
                 }
                 if ((this.ZoomFactorGet != null)) {
                     return this.ZoomFactorGet();
@@ -2687,10 +2687,10 @@ namespace NationalInstruments.UI.Fakes {
             }
             set {
                 this.AttachBackingFieldToZoomFactor();
-                var instance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null)) {
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(NationalInstruments.UI.IGraph), "ZoomFactor", false, typeof(float));
-                    instance.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), action, value);
                 }
                 if ((this.ZoomFactorSetSingle != null)) {
                     // The factor written here is stored or forwarded. No zoom method is called and

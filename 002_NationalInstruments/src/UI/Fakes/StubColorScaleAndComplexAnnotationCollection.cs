@@ -98,8 +98,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // A property getter cannot be taken as a method group, so the runtime binds a
                     // delegate to the Component getter for the observer.
-                    FakesDelegates.Func<System.Boolean> get = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)get);
+                    FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)enterDelegate);
                 }
                 // Precedence on every member: an assigned delegate wins, then the base member if
                 // CallBase is true, then the instance behaviour. Setting both a delegate and
@@ -239,8 +239,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The getter is bound through the runtime because a property cannot be passed
                     // as a method group.
-                    FakesDelegates.Func<ISite> get = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)get);
+                    FakesDelegates.Func<ISite> enterDelegate = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)enterDelegate);
                 }
                 if (this.SiteGet != null)
                     return this.SiteGet();
@@ -260,8 +260,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The setter is bound with false for the getter flag, and the new site goes to
                     // the observer as the argument.
-                    FakesDelegates.Action<ISite> set = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)set, value);
+                    FakesDelegates.Action<ISite> enterDelegate = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), (Delegate)enterDelegate, value);
                 }
                 if (this.SiteSetISite != null)
                 {

@@ -229,9 +229,9 @@ namespace NationalInstruments.UI.Fakes {
                     // Getter and setter share one holder, so a value written through Site is the
                     // value read back later. For example, setting a site and then getting it
                     // returns that same site.
-                    var value = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(result);
-                    this.SiteGet = value.GetGetter();
-                    this.SiteSetISite = value.GetSetter();
+                    var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(result);
+                    this.SiteGet = holder.GetGetter();
+                    this.SiteSetISite = holder.GetSetter();
                 }
             }
         }

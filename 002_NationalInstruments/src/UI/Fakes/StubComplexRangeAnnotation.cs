@@ -48,21 +48,21 @@ namespace NationalInstruments.UI.Fakes
                 // to the behavior and would never see a value written through the setter.
                 this.AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> enterDelegate = null;
                 if (observer != null)
                 {
                     // BindProperty hands the observer a delegate bound to Component.Site. The true
                     // argument selects the getter, and the setter below passes false.
-                    handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), handler);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 
                 // Dispatch order is fixed: observer, then the per-member delegate, then CallBase,
                 // then the instance behavior. A delegate wins even when CallBase is true.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> stub = this.SiteGet;
-                if ((stub != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return stub();
+                    return handler();
                 }
                 
                 if (___callBase)
@@ -79,17 +79,17 @@ namespace NationalInstruments.UI.Fakes
                 // read still lands in the holder and a later read returns it.
                 this.AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> enterDelegate = null;
                 if (observer != null)
                 {
-                    handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), handler, value);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate, value);
                 }
                 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> stub = this.SiteSetISite;
-                if ((stub != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    stub(value);
+                    handler(value);
                     return;
                 }
                 
@@ -110,20 +110,20 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(global::System.Type service)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> enterDelegate = null;
             if (observer != null)
             {
                 // The delegate targets the virtual method on this instance, so an observer that
                 // invokes it re-enters this override instead of calling Annotation.GetService
                 // directly.
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), handler, service);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, service);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> stub = this.GetServiceType;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if ((handler != null))
             {
-                return stub(service);
+                return handler(service);
             }
             
             if (___callBase)
@@ -141,17 +141,17 @@ namespace NationalInstruments.UI.Fakes
         public override object Clone()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), handler);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), enterDelegate);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.Clone01;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
             {
-                return stub();
+                return handler();
             }
             
             if (___callBase)
@@ -167,19 +167,19 @@ namespace NationalInstruments.UI.Fakes
         protected override void Dispose(bool disposing)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), handler, disposing);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), enterDelegate, disposing);
             }
             
             // A delegate or the behavior path replaces base.Dispose entirely. The component's own
             // disposal runs only when CallBase is on and DisposeBoolean is null.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stub = this.DisposeBoolean;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
-                stub(disposing);
+                handler(disposing);
                 return;
             }
             
@@ -214,17 +214,17 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = null;
                 if (observer != null)
                 {
-                    handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), handler);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.CanRaiseEventsGet;
-                if ((stub != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return stub();
+                    return handler();
                 }
                 
                 if (___callBase)
@@ -243,19 +243,19 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // The call is recorded under Annotation, the type this override comes from, while
                 // Clone and the draw hooks are recorded under ComplexRangeAnnotation.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), handler);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.ToString01;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return stub();
+                return handler();
             }
             
             if (___callBase)
@@ -271,19 +271,19 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnAfterDraw(global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs>(this.OnAfterDraw);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs>(this.OnAfterDraw);
                 // The observer receives the same event-args instance that the delegate or
                 // base.OnAfterDraw gets next.
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), handler, e);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), enterDelegate, e);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs> stub = this.OnAfterDrawAfterDrawComplexRangeAnnotationEventArgs;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDrawComplexRangeAnnotationEventArgs> handler = this.OnAfterDrawAfterDrawComplexRangeAnnotationEventArgs;
+            if ((handler != null))
             {
-                stub(e);
+                handler(e);
                 return;
             }
             
@@ -303,17 +303,17 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnBeforeDraw(global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs>(this.OnBeforeDraw);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), handler, e);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs>(this.OnBeforeDraw);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexRangeAnnotation), enterDelegate, e);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs> stub = this.OnBeforeDrawBeforeDrawComplexRangeAnnotationEventArgs;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawComplexRangeAnnotationEventArgs> handler = this.OnBeforeDrawBeforeDrawComplexRangeAnnotationEventArgs;
+            if ((handler != null))
             {
-                stub(e);
+                handler(e);
                 return;
             }
             

@@ -38,22 +38,22 @@ namespace NationalInstruments.UI.Fakes
         public override bool Equals(object obj)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = null;
             if (observer != null)
             {
                 // The delegate binds Equals(object) virtually on this instance, so an observer
                 // invoking it comes back through this override.
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), handler, obj);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), enterDelegate, obj);
             }
             
             // Equals and GetHashCode dispatch separately. Stubbing only EqualsObject leaves
             // GetHashCode on CallBase or the behavior, so objects reported equal may still hash
             // differently in a dictionary or set.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stub = this.EqualsObject;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if ((handler != null))
             {
-                return stub(obj);
+                return handler(obj);
             }
             
             // CallBase covers all three overrides at once. It routes Equals, GetHashCode and
@@ -73,17 +73,17 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), handler);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), enterDelegate);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.GetHashCode01;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if ((handler != null))
             {
-                return stub();
+                return handler();
             }
             
             if (___callBase)
@@ -101,17 +101,17 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if (observer != null)
             {
-                handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), handler);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.UI.ComplexWaveformPlotOptions), enterDelegate);
             }
             
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.ToString01;
-            if ((stub != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return stub();
+                return handler();
             }
             
             if (___callBase)

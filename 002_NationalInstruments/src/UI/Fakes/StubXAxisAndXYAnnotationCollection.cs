@@ -104,9 +104,9 @@ namespace NationalInstruments.UI.Fakes
                 // by the next get. Once this runs, SiteGet is non-null and later calls skip this
                 // block. Setting CallBase after that no longer reaches base.Site, because a
                 // delegate always wins.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> stub = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(backingFieldValue);
-                this.SiteGet = stub.GetGetter();
-                this.SiteSetISite = stub.GetSetter();
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(backingFieldValue);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
         
@@ -119,12 +119,12 @@ namespace NationalInstruments.UI.Fakes
             // base when CallBase is set, and last the behavior. The observer sees every call,
             // including calls a delegate or base answers.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
             if ((observer != null)) {
                 // A delegate over this virtual method runs this override again, not
                 // Component.Dispose, when the observer invokes it.
-                callBase = this.Dispose;
-                observer.Enter(typeof(global::NationalInstruments.UI.Scale), callBase, disposing);
+                enterDelegate = this.Dispose;
+                observer.Enter(typeof(global::NationalInstruments.UI.Scale), enterDelegate, disposing);
             }
             // A set delegate replaces the base call entirely, so base.Dispose does not run.
             if ((this.DisposeBoolean != null)) {
@@ -149,13 +149,13 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                 if ((observer != null)) {
                     // A property accessor cannot be taken as a method group, so the delegate is
                     // bound by name through StubRuntime. True selects the getter, in contrast to
                     // the false used by the Site setter.
-                    callBase = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), callBase);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 if ((this.CanRaiseEventsGet != null)) {
                     return this.CanRaiseEventsGet();
@@ -180,10 +180,10 @@ namespace NationalInstruments.UI.Fakes
                 // behavior can supply is already in place for this access.
                 this.AttachBackingFieldToSite();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> enterDelegate;
                 if ((observer != null)) {
-                    callBase = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), callBase);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 if ((this.SiteGet != null)) {
                     return this.SiteGet();
@@ -200,12 +200,12 @@ namespace NationalInstruments.UI.Fakes
                 // before any get is then stored and read back later.
                 this.AttachBackingFieldToSite();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> callBase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> enterDelegate;
                 if ((observer != null)) {
                     // False binds the setter. The assigned value goes to the observer together
                     // with the call.
-                    callBase = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), callBase, value);
+                    enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate, value);
                 }
                 if ((this.SiteSetISite != null)) {
                     this.SiteSetISite(value);
@@ -228,10 +228,10 @@ namespace NationalInstruments.UI.Fakes
         public override object Clone()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
             if ((observer != null)) {
-                callBase = this.Clone;
-                observer.Enter(typeof(global::NationalInstruments.UI.XAxis), callBase);
+                enterDelegate = this.Clone;
+                observer.Enter(typeof(global::NationalInstruments.UI.XAxis), enterDelegate);
             }
             if ((this.Clone01 != null)) {
                 return this.Clone01();
@@ -251,10 +251,10 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(global::System.Type service)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> enterDelegate;
             if ((observer != null)) {
-                callBase = this.GetService;
-                observer.Enter(typeof(global::NationalInstruments.UI.XAxis), callBase, service);
+                enterDelegate = this.GetService;
+                observer.Enter(typeof(global::NationalInstruments.UI.XAxis), enterDelegate, service);
             }
             if ((this.GetServiceType != null)) {
                 // The requested service type reaches GetServiceType unchanged, and whatever that
@@ -288,12 +288,12 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if ((observer != null)) {
-                callBase = this.ToString;
+                enterDelegate = this.ToString;
                 // Same dispatch as Clone: observer, then ToString01, then base.ToString when
                 // CallBase is set, then the behavior.
-                observer.Enter(typeof(global::NationalInstruments.UI.Axis), callBase);
+                observer.Enter(typeof(global::NationalInstruments.UI.Axis), enterDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();
@@ -387,10 +387,10 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if ((observer != null)) {
-                callBase = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.UI.XAxisCollection), callBase);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.XAxisCollection), enterDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();
@@ -469,10 +469,10 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if ((observer != null)) {
-                callBase = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.UI.XAxisEventArgs), callBase);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.XAxisEventArgs), enterDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();
@@ -564,10 +564,10 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callBase;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if ((observer != null)) {
-                callBase = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.UI.XYAnnotationCollection), callBase);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.XYAnnotationCollection), enterDelegate);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();

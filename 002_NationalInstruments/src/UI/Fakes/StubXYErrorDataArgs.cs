@@ -91,10 +91,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // Read into a local once, so clearing the field between the null check and the call
             // cannot cause an invocation of null.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             // A ToString01 delegate always wins over CallBase. CallBase matters only when no
             // delegate is set.
@@ -104,8 +104,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // With neither a delegate nor CallBase, the result is whatever the behaviour yields
             // for the key "ToString", including a throw.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return stub.Result<StubXYErrorDataArgs, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubXYErrorDataArgs, string>(this, "ToString");
         }
     }
 }

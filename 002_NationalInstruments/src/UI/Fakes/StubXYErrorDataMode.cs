@@ -92,12 +92,12 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.XYErrorDataMode), callback, ((object)(args)), null, null);
             }
             // A local copy keeps the null check and the call on the same delegate instance.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<XYErrorDataArgs, double[], double[]> GetErrorDataXYErrorDataArgsDoubleArrayOutDoubleArrayOut = this.GetErrorDataXYErrorDataArgsDoubleArrayOutDoubleArrayOut;
-            if ((GetErrorDataXYErrorDataArgsDoubleArrayOutDoubleArrayOut != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<XYErrorDataArgs, double[], double[]> handler = this.GetErrorDataXYErrorDataArgsDoubleArrayOutDoubleArrayOut;
+            if ((handler != null))
             {
                 // The delegate owns both outputs. Whatever arrays it assigns, including null,
                 // reach the caller unchanged.
-                GetErrorDataXYErrorDataArgsDoubleArrayOutDoubleArrayOut(args, out highErrorData, out lowErrorData);
+                handler(args, out highErrorData, out lowErrorData);
             }
             else
             {

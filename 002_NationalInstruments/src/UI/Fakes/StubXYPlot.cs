@@ -144,11 +144,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // One holder backs both delegates, so a value set through Site is the value later
                 // read. Setting s and then reading gives s.
-                var stub = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ISite>(value);
+                var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ISite>(value);
                 // Once set, SiteGet makes the condition above false. The holder is therefore
                 // created at most once, unless a test clears both Site delegates again.
-                this.SiteGet = stub.GetGetter();
-                this.SiteSetISite = stub.GetSetter();
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
         
@@ -168,11 +168,11 @@ namespace NationalInstruments.UI.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite))));
                     observer.Enter(typeof(Component), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite> SiteGet = this.SiteGet;
-                if ((SiteGet != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
                     // A getter delegate wins over both CallBase and the behaviour.
-                    return SiteGet();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -180,9 +180,9 @@ namespace NationalInstruments.UI.Fakes
                     // the backing field was not attached because CallBase is true.
                     return base.Site;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Behaviour lookups use the accessor name get_Site, not the property name.
-                return stub.Result<StubXYPlot, ISite>(this, "get_Site");
+                return behavior.Result<StubXYPlot, ISite>(this, "get_Site");
             }
             set
             {
@@ -196,10 +196,10 @@ namespace NationalInstruments.UI.Fakes
                     // The incoming site is reported before it is stored or passed on.
                     observer.Enter(typeof(Component), callback, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ISite> SiteSetISite = this.SiteSetISite;
-                if ((SiteSetISite != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ISite> handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    SiteSetISite(value);
+                    handler(value);
                 }
                 else
                 {
@@ -209,10 +209,10 @@ namespace NationalInstruments.UI.Fakes
                     }
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                         // Without a setter delegate and with CallBase false, the value is only
                         // reported to the behaviour and is not stored anywhere.
-                        stub.VoidResult<StubXYPlot>(this, "set_Site");
+                        behavior.VoidResult<StubXYPlot>(this, "set_Site");
                     }
                 }
             }
@@ -231,19 +231,19 @@ namespace NationalInstruments.UI.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool))));
                     observer.Enter(typeof(Component), callback);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanRaiseEventsGet = this.CanRaiseEventsGet;
-                if ((CanRaiseEventsGet != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return CanRaiseEventsGet();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.CanRaiseEvents;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Keyed as get_CanRaiseEvents. Whatever the behaviour returns decides whether the
                 // component may raise events.
-                return stub.Result<StubXYPlot, bool>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubXYPlot, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -258,12 +258,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYPlotEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYPlotEventArgs>(this.OnAfterDraw);
                 observer.Enter(typeof(global::NationalInstruments.UI.XYPlot), callback, ((object)(e)));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYPlotEventArgs> OnAfterDrawAfterDrawXYPlotEventArgs = this.OnAfterDrawAfterDrawXYPlotEventArgs;
-            if ((OnAfterDrawAfterDrawXYPlotEventArgs != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYPlotEventArgs> handler = this.OnAfterDrawAfterDrawXYPlotEventArgs;
+            if ((handler != null))
             {
                 // A set delegate replaces the base method entirely. base.OnAfterDraw is not
                 // called, so any base work is skipped unless the delegate repeats it.
-                OnAfterDrawAfterDrawXYPlotEventArgs(e);
+                handler(e);
             }
             else
             {
@@ -273,10 +273,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // With no delegate and CallBase false, draw completion does nothing but reach
                     // the behaviour.
-                    stub.VoidResult<StubXYPlot>(this, "OnAfterDraw");
+                    behavior.VoidResult<StubXYPlot>(this, "OnAfterDraw");
                 }
             }
         }
@@ -290,12 +290,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYPlotEventArgs> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYPlotEventArgs>(this.OnBeforeDraw);
                 observer.Enter(typeof(global::NationalInstruments.UI.XYPlot), callback, ((object)(e)));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYPlotEventArgs> OnBeforeDrawBeforeDrawXYPlotEventArgs = this.OnBeforeDrawBeforeDrawXYPlotEventArgs;
-            if ((OnBeforeDrawBeforeDrawXYPlotEventArgs != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYPlotEventArgs> handler = this.OnBeforeDrawBeforeDrawXYPlotEventArgs;
+            if ((handler != null))
             {
                 // The delegate fully replaces the base method. base.OnBeforeDraw does not run
                 // afterwards.
-                OnBeforeDrawBeforeDrawXYPlotEventArgs(e);
+                handler(e);
             }
             else
             {
@@ -305,9 +305,9 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // Only the behaviour sees this call, under the key OnBeforeDraw.
-                    stub.VoidResult<StubXYPlot>(this, "OnBeforeDraw");
+                    behavior.VoidResult<StubXYPlot>(this, "OnBeforeDraw");
                 }
             }
         }
@@ -325,12 +325,12 @@ namespace NationalInstruments.UI.Fakes
                 // finalization.
                 observer.Enter(typeof(global::NationalInstruments.UI.XYPlot), callback, ((object)(disposing)));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean = this.DisposeBoolean;
-            if ((DisposeBoolean != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
                 // A set delegate replaces base disposal completely. The base Dispose(bool) never
                 // runs, so the plot's own disposal work is skipped.
-                DisposeBoolean(disposing);
+                handler(disposing);
             }
             else
             {
@@ -340,10 +340,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // If the behaviour throws here, the exception surfaces from Dispose or from
                     // the finalizer.
-                    stub.VoidResult<StubXYPlot>(this, "Dispose");
+                    behavior.VoidResult<StubXYPlot>(this, "Dispose");
                 }
             }
         }
@@ -359,10 +359,10 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object>(this.GetService);
                 observer.Enter(typeof(global::NationalInstruments.UI.XYPlot), callback, ((object)(service)));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> GetServiceType = this.GetServiceType;
-            if ((GetServiceType != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if ((handler != null))
             {
-                return GetServiceType(service);
+                return handler(service);
             }
             if (this.___callBase)
             {
@@ -370,10 +370,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // With no delegate and no CallBase, the returned service object is whatever the
                 // behaviour supplies.
-                return stub.Result<StubXYPlot, object>(this, "GetService");
+                return behavior.Result<StubXYPlot, object>(this, "GetService");
             }
         }
         
@@ -389,18 +389,18 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.Plot), callback);
             }
             // ToString01 takes precedence over CallBase.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The default result comes from the behaviour under the key ToString.
-            return stub.Result<StubXYPlot, string>(this, "ToString");
+            return behavior.Result<StubXYPlot, string>(this, "ToString");
         }
     }
 }

@@ -92,10 +92,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.XYPlotDataChangedEventArgs), callback);
             }
             // The local copy guarantees that the delegate tested is the one invoked.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01 = this.ToString01;
-            if ((ToString01 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return ToString01();
+                return handler();
             }
             // Consulted only when ToString01 is null. A set delegate always takes precedence.
             if (this.___callBase)
@@ -104,8 +104,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // Without a delegate or CallBase, the behaviour decides whether to return a string or
             // throw.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return stub.Result<StubXYPlotDataChangedEventArgs, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubXYPlotDataChangedEventArgs, string>(this, "ToString");
         }
     }
 }
