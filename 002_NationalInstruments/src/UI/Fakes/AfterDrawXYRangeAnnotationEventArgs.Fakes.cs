@@ -140,10 +140,9 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.NonPublic)]
 			set
 			{
-				FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs, System.Drawing.Graphics, Rectangle, RangeAnnotationDrawArgs> action = value;
 				// The instance argument is null because no object exists yet, so the detour covers
 				// every construction through this overload.
-				ShimRuntime.SetShimNonPublicInstance(action, typeof(AfterDrawXYRangeAnnotationEventArgs), null, ".ctor", typeof(void), typeof(System.Drawing.Graphics), typeof(Rectangle), typeof(RangeAnnotationDrawArgs));
+				ShimRuntime.SetShimNonPublicInstance(value, typeof(AfterDrawXYRangeAnnotationEventArgs), null, ".ctor", typeof(void), typeof(System.Drawing.Graphics), typeof(Rectangle), typeof(RangeAnnotationDrawArgs));
 			}
 		}
 
@@ -157,8 +156,7 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
-				FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs, System.Drawing.Graphics, Rectangle, XYRangeAnnotation, XYRangeAnnotationPart, PointF, PointF, PointF, Size, float> action = value;
-				ShimRuntime.SetShimPublicInstance(action, typeof(AfterDrawXYRangeAnnotationEventArgs), null, ".ctor", typeof(void), typeof(System.Drawing.Graphics), typeof(Rectangle), typeof(XYRangeAnnotation), typeof(XYRangeAnnotationPart), typeof(PointF), typeof(PointF), typeof(PointF), typeof(Size), typeof(float));
+				ShimRuntime.SetShimPublicInstance(value, typeof(AfterDrawXYRangeAnnotationEventArgs), null, ".ctor", typeof(void), typeof(System.Drawing.Graphics), typeof(Rectangle), typeof(XYRangeAnnotation), typeof(XYRangeAnnotationPart), typeof(PointF), typeof(PointF), typeof(PointF), typeof(Size), typeof(float));
 			}
 		}
 

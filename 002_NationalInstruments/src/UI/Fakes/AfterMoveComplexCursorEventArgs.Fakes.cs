@@ -74,8 +74,7 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
-				FakesDelegates.Action<AfterMoveComplexCursorEventArgs, ComplexCursor, ComplexDouble, Action> action = value;
-				ShimRuntime.SetShimPublicInstance(action, typeof(AfterMoveComplexCursorEventArgs), null, ".ctor", typeof(void), typeof(ComplexCursor), typeof(ComplexDouble), typeof(Action));
+				ShimRuntime.SetShimPublicInstance(value, typeof(AfterMoveComplexCursorEventArgs), null, ".ctor", typeof(void), typeof(ComplexCursor), typeof(ComplexDouble), typeof(Action));
 			}
 		}
 

@@ -74,8 +74,7 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
-				FakesDelegates.Action<AfterMoveIntensityCursorEventArgs, IntensityCursor, double, double, Action> action = value;
-				ShimRuntime.SetShimPublicInstance(action, typeof(AfterMoveIntensityCursorEventArgs), null, ".ctor", typeof(void), typeof(IntensityCursor), typeof(double), typeof(double), typeof(Action));
+				ShimRuntime.SetShimPublicInstance(value, typeof(AfterMoveIntensityCursorEventArgs), null, ".ctor", typeof(void), typeof(IntensityCursor), typeof(double), typeof(double), typeof(Action));
 			}
 		}
 

@@ -300,8 +300,7 @@ namespace NationalInstruments.UI.Fakes
             // TryGetValue is evaluated last, so the behavior is not asked when a delegate or
             // CallBase already rules the holder out. If TryGetValue fails, every Site access
             // repeats the attempt and falls through to the behavior.
-            var haveStab__ = this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out initialValue);
-            if (haveStab__)
+            if (this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out initialValue))
             {
                 // The getter and setter share one stored value. For example, if the behavior
                 // yields site S, the first get returns S. After Site is set to T, the next get

@@ -286,11 +286,10 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // No Uncurrify here, because a constructor detour already takes the new object as
                 // its first argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis> shim = value;
                 // All three constructor detours register under ".ctor". Only this array,
                 // ComplexXAxis then ComplexYAxis, tells this overload apart, and the order must
                 // match the real signature.
-                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(ComplexXAxis),
                             typeof(ComplexYAxis)});
             }
@@ -301,8 +300,7 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // This one also lists a ComplexDouble, so a detour set on the two-axis overload
                 // does not cover calls to this one, and the reverse holds too.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexXAxis, ComplexYAxis, NationalInstruments.ComplexDouble> shim = value;
-                ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(ComplexXAxis),
                             typeof(ComplexYAxis),
                             typeof(NationalInstruments.ComplexDouble)});
@@ -1094,10 +1092,9 @@ namespace NationalInstruments.UI.Fakes {
                 [ShimMethodAttribute("add_AfterDraw", 20)]
                 set {
                     // No Uncurrify, because the delegate already takes the instance first.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value;
                     // Passing null instead of an instance is what makes the detour type-wide
                     // rather than bound to one object.
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "add_AfterDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "add_AfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1109,8 +1106,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> AfterDrawRemoveAfterDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("remove_AfterDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "remove_AfterDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "remove_AfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1133,8 +1129,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> ArrowHeadPositionSetComplexArrowHeadPosition {
                 [ShimMethodAttribute("set_ArrowHeadPosition", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ComplexArrowHeadPosition> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), new System.Type[] {
                                 typeof(ComplexArrowHeadPosition)});
                 }
             }
@@ -1153,8 +1148,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> AutoHideSetBoolean {
                 [ShimMethodAttribute("set_AutoHide", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_AutoHide", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_AutoHide", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1165,8 +1159,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawAddBeforeDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("add_BeforeDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "add_BeforeDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "add_BeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1177,8 +1170,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawComplexPointAnnotationEventHandler {
                 [ShimMethodAttribute("remove_BeforeDraw", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "remove_BeforeDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "remove_BeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventHandler)});
                 }
             }
@@ -1212,8 +1204,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> DisposeBoolean {
                 [ShimMethodAttribute("Dispose", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "Dispose", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1225,8 +1216,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> FormatDataToolTipComplexDouble {
                 [ShimMethodAttribute("FormatDataToolTip", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, NationalInstruments.ComplexDouble, string> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "FormatDataToolTip", typeof(string), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "FormatDataToolTip", typeof(string), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1237,8 +1227,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> GetServiceType {
                 [ShimMethodAttribute("GetService", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexPointAnnotation, System.Type, object> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "GetService", typeof(object), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "GetService", typeof(object), new System.Type[] {
                                 typeof(System.Type)});
                 }
             }
@@ -1249,8 +1238,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> OnAfterDrawAfterDrawComplexPointAnnotationEventArgs {
                 [ShimMethodAttribute("OnAfterDraw", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AfterDrawComplexPointAnnotationEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "OnAfterDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "OnAfterDraw", typeof(void), new System.Type[] {
                                 typeof(AfterDrawComplexPointAnnotationEventArgs)});
                 }
             }
@@ -1261,8 +1249,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> OnBeforeDrawBeforeDrawComplexPointAnnotationEventArgs {
                 [ShimMethodAttribute("OnBeforeDraw", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, BeforeDrawComplexPointAnnotationEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "OnBeforeDraw", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "OnBeforeDraw", typeof(void), new System.Type[] {
                                 typeof(BeforeDrawComplexPointAnnotationEventArgs)});
                 }
             }
@@ -1284,8 +1271,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> PositionSetComplexDouble {
                 [ShimMethodAttribute("set_Position", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_Position", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_Position", typeof(void), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1412,8 +1398,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> SetPositionComplexDouble {
                 [ShimMethodAttribute("SetPosition", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, NationalInstruments.ComplexDouble> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "SetPosition", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "SetPosition", typeof(void), new System.Type[] {
                                 typeof(NationalInstruments.ComplexDouble)});
                 }
             }
@@ -1434,8 +1419,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShapeFillColorSetColor {
                 [ShimMethodAttribute("set_ShapeFillColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeFillColor", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeFillColor", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -1450,8 +1434,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> ShapeFillStyleSetFillStyle {
                 [ShimMethodAttribute("set_ShapeFillStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, FillStyle> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeFillStyle", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeFillStyle", typeof(void), new System.Type[] {
                                 typeof(FillStyle)});
                 }
             }
@@ -1466,8 +1449,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> ShapeLineColorSetColor {
                 [ShimMethodAttribute("set_ShapeLineColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Color> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineColor", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeLineColor", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -1482,8 +1464,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> ShapeLineStyleSetLineStyle {
                 [ShimMethodAttribute("set_ShapeLineStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, LineStyle> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineStyle", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeLineStyle", typeof(void), new System.Type[] {
                                 typeof(LineStyle)});
                 }
             }
@@ -1501,8 +1482,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeLineWidthSetSingle {
                 [ShimMethodAttribute("set_ShapeLineWidth", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeLineWidth", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeLineWidth", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1517,8 +1497,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeRotationSetSingle {
                 [ShimMethodAttribute("set_ShapeRotation", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeRotation", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeRotation", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1536,8 +1515,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> ShapeSizeSetSize {
                 [ShimMethodAttribute("set_ShapeSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, System.Drawing.Size> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeSize", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeSize", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Size)});
                 }
             }
@@ -1552,8 +1530,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> ShapeStyleSetShapeStyle {
                 [ShimMethodAttribute("set_ShapeStyle", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, ShapeStyle> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeStyle", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeStyle", typeof(void), new System.Type[] {
                                 typeof(ShapeStyle)});
                 }
             }
@@ -1568,8 +1545,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> ShapeVisibleSetBoolean {
                 [ShimMethodAttribute("set_ShapeVisible", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, bool> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeVisible", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeVisible", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1584,8 +1560,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeXOffsetSetSingle {
                 [ShimMethodAttribute("set_ShapeXOffset", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeXOffset", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeXOffset", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1600,8 +1575,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> ShapeYOffsetSetSingle {
                 [ShimMethodAttribute("set_ShapeYOffset", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, float> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeYOffset", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeYOffset", typeof(void), new System.Type[] {
                                 typeof(float)});
                 }
             }
@@ -1616,8 +1590,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
                 [ShimMethodAttribute("set_ShapeZOrder", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, AnnotationZOrder> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ShapeZOrder", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ShapeZOrder", typeof(void), new System.Type[] {
                                 typeof(AnnotationZOrder)});
                 }
             }
@@ -1754,8 +1727,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> ToolTipFormatStringSetString {
                 [ShimMethodAttribute("set_ToolTipFormatString", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, string> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexPointAnnotation), null, "set_ToolTipFormatString", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPointAnnotation), null, "set_ToolTipFormatString", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1767,8 +1739,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
                 [ShimMethodAttribute("a", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "a", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "a", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
                 }
@@ -1781,8 +1752,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
                 [ShimMethodAttribute("b", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexPointAnnotation, object, NationalInstruments.Restricted.ControlElementDrawEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexPointAnnotation), null, "b", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPointAnnotation), null, "b", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs)});
                 }

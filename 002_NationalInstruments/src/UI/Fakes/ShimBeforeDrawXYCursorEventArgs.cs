@@ -60,13 +60,12 @@ namespace NationalInstruments.UI.Fakes {
             // call below, or the delegate is tied to the wrong member or to none.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawXYCursorEventArgs, global::NationalInstruments.UI.XYCursor, global::System.Drawing.Rectangle, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool> del = value;
                 // The null instance makes this apply to every construction of the type. The type
                 // array picks the overload by exact parameter order. The constructor has five
                 // parameters, while the delegate has six type arguments because its first argument
                 // is the object being built. The real constructor body does not run, so the new
                 // object holds only what the delegate sets.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.UI.BeforeDrawXYCursorEventArgs), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeDrawXYCursorEventArgs), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::NationalInstruments.UI.XYCursor), 
                             typeof(global::System.Drawing.Rectangle), 
                             typeof(global::System.Drawing.Graphics), 

@@ -59,12 +59,11 @@ namespace NationalInstruments.UI.Fakes {
             // The name and value here must match the public registration call below.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawXYPlotEventArgs, global::NationalInstruments.UI.XYPlot, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool> del = value;
                 // The null instance applies this to every construction. There are four parameters
                 // in this order: XYPlot, Graphics, Rectangle, bool. The delegate has five type
                 // arguments because the object under construction comes first. The real body is
                 // skipped, so the getters of the new object see only what the delegate leaves.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.UI.BeforeDrawXYPlotEventArgs), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeDrawXYPlotEventArgs), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::NationalInstruments.UI.XYPlot), 
                             typeof(global::System.Drawing.Graphics), 
                             typeof(global::System.Drawing.Rectangle), 

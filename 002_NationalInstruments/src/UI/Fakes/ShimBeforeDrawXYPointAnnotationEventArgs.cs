@@ -134,13 +134,12 @@ namespace NationalInstruments.UI.Fakes {
             // registration call below, and the two must change together.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool, global::NationalInstruments.Restricted.PointAnnotationDrawArgs> del = value;
                 // The constructor taking PointAnnotationDrawArgs is not public, so it registers
                 // through SetShimNonPublicInstance. A null instance makes it apply to every
                 // construction. There are four parameters in this order: Graphics, Rectangle,
                 // bool, PointAnnotationDrawArgs. The delegate has five type arguments because the
                 // object being built comes first.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Graphics), 
                             typeof(global::System.Drawing.Rectangle), 
                             typeof(bool), 
@@ -154,7 +153,6 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool, global::NationalInstruments.UI.XYPointAnnotation, global::NationalInstruments.UI.XYPointAnnotationPart, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Size, float, global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF[]> ConstructorGraphicsRectangleBooleanXYPointAnnotationXYPointAnnotationPartPointFPointFPointFSizeSinglePointFSizePointFArray {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool, global::NationalInstruments.UI.XYPointAnnotation, global::NationalInstruments.UI.XYPointAnnotationPart, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.PointF, global::System.Drawing.Size, float, global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF[]> del = value;
                 // There are thirteen parameters, so the delegate has fourteen type arguments
                 // because the object being built comes first. The order is Graphics, Rectangle,
                 // bool, XYPointAnnotation, XYPointAnnotationPart, three PointF, Size, float,
@@ -162,7 +160,7 @@ namespace NationalInstruments.UI.Fakes {
                 // catch a delegate that reads them in the wrong positions; map them strictly by
                 // position. Shimming this constructor leaves the non-public one real, and the
                 // reverse is also true.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.BeforeDrawXYPointAnnotationEventArgs), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Graphics), 
                             typeof(global::System.Drawing.Rectangle), 
                             typeof(bool), 

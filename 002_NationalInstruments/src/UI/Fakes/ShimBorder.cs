@@ -189,8 +189,7 @@ namespace NationalInstruments.UI.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BorderDrawArgs> ValidateArgsBorderDrawArgs {
             [ShimMethod("ValidateArgs", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BorderDrawArgs> m = value;
-                ShimRuntime.SetShimNonPublicStatic(m, typeof(Border), "ValidateArgs", typeof(void), typeof(BorderDrawArgs));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(Border), "ValidateArgs", typeof(void), typeof(BorderDrawArgs));
             }
         }
         

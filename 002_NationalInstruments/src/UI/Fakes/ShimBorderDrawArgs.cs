@@ -47,8 +47,7 @@ namespace NationalInstruments.UI.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BorderDrawArgs, Graphics, Rectangle> ConstructorGraphicsRectangle {
             [ShimMethod(".ctor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BorderDrawArgs, Graphics, Rectangle> m = value;
-                ShimRuntime.SetShimPublicInstance(m, typeof(BorderDrawArgs), null, ".ctor", typeof(void), typeof(Graphics), typeof(Rectangle));
+                ShimRuntime.SetShimPublicInstance(value, typeof(BorderDrawArgs), null, ".ctor", typeof(void), typeof(Graphics), typeof(Rectangle));
             }
         }
         

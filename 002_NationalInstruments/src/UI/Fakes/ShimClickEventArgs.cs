@@ -58,13 +58,12 @@ namespace NationalInstruments.UI.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ClickEventArgs, int, int> fakesDelegate = value;
 				// Passing null as the instance makes this detour apply to every ClickEventArgs
 				// built with the (int, int) overload. The type array selects that overload, and
 				// typeof(void) with ".ctor" marks it as a constructor. The delegate receives the
 				// new object first and then both ints. Shims only take effect while a ShimsContext
 				// is open.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(global::NationalInstruments.UI.ClickEventArgs), null, ".ctor", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ClickEventArgs), null, ".ctor", typeof(void), new global::System.Type[]
 					{
 						typeof(int),
 						typeof(int)

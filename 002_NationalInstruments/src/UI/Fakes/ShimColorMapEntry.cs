@@ -72,11 +72,10 @@ namespace NationalInstruments.UI.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ColorMapEntry, double, global::System.Drawing.Color> fakesDelegate = value;
 				// The type array must list double before Color to match the constructor's
 				// signature. The delegate receives the new entry, then the value, then the colour.
 				// A null instance applies it to every entry constructed this way.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(global::NationalInstruments.UI.ColorMapEntry), null, ".ctor", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ColorMapEntry), null, ".ctor", typeof(void), new global::System.Type[]
 					{
 						typeof(double),
 						typeof(global::System.Drawing.Color)

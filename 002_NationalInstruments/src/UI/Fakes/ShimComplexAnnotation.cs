@@ -165,11 +165,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, ComplexXAxis, ComplexYAxis> shim = value;
                 // The two-element type array is the only thing that tells this overload apart from
                 // the parameterless one above. Its order must match the constructor's parameters:
                 // X axis first, then Y axis.
-                ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, ".ctor", typeof(void), new Type[2]
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, ".ctor", typeof(void), new Type[2]
                     {
                         typeof(ComplexXAxis),
                         typeof(ComplexYAxis)
@@ -510,12 +509,11 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("add_AfterDragCaption", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, AfterDragComplexAnnotationCaptionEventHandler> shim = value;
                     // Unlike the per-instance setters, this delegate already takes the
                     // ComplexAnnotation as its first argument, so it is registered without
                     // Uncurrify. Passing null as the instance applies it to every
                     // ComplexAnnotation, including ones created after the shim is set.
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "add_AfterDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "add_AfterDragCaption", typeof(void), new Type[1]
                         {
                             typeof(AfterDragComplexAnnotationCaptionEventHandler)
                         });
@@ -531,8 +529,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("remove_AfterDragCaption", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, AfterDragComplexAnnotationCaptionEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "remove_AfterDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "remove_AfterDragCaption", typeof(void), new Type[1]
                         {
                             typeof(AfterDragComplexAnnotationCaptionEventHandler)
                         });
@@ -548,8 +545,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("add_BeforeDragCaption", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, BeforeDragComplexAnnotationCaptionEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "add_BeforeDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "add_BeforeDragCaption", typeof(void), new Type[1]
                         {
                             typeof(BeforeDragComplexAnnotationCaptionEventHandler)
                         });
@@ -565,8 +561,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("remove_BeforeDragCaption", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, BeforeDragComplexAnnotationCaptionEventHandler> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "remove_BeforeDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "remove_BeforeDragCaption", typeof(void), new Type[1]
                         {
                             typeof(BeforeDragComplexAnnotationCaptionEventHandler)
                         });
@@ -581,10 +576,9 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, bool> shim = value;
                     // Passing null here shims the bool Dispose overload for every instance,
                     // including instances the test never wraps in a shim object.
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "Dispose", typeof(void), new Type[1]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "Dispose", typeof(void), new Type[1]
                         {
                             typeof(bool)
                         });
@@ -599,8 +593,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("OnAfterDragCaption", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, AfterDragComplexAnnotationCaptionEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "OnAfterDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "OnAfterDragCaption", typeof(void), new Type[1]
                         {
                             typeof(AfterDragComplexAnnotationCaptionEventArgs)
                         });
@@ -615,8 +608,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("OnBeforeDragCaption", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, BeforeDragComplexAnnotationCaptionEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "OnBeforeDragCaption", typeof(void), new Type[1]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "OnBeforeDragCaption", typeof(void), new Type[1]
                         {
                             typeof(BeforeDragComplexAnnotationCaptionEventArgs)
                         });
@@ -631,8 +623,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("ResetXAxis", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "ResetXAxis", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "ResetXAxis", typeof(void), new Type[0]);
                 }
             }
             
@@ -644,8 +635,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("ResetYAxis", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "ResetYAxis", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "ResetYAxis", typeof(void), new Type[0]);
                 }
             }
             
@@ -658,8 +648,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("SetCaptionPosition", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, ComplexDouble> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "SetCaptionPosition", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "SetCaptionPosition", typeof(void), new Type[1]
                         {
                             typeof(ComplexDouble)
                         });
@@ -674,8 +663,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("ShouldSerializeXAxis", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotation, bool> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "ShouldSerializeXAxis", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "ShouldSerializeXAxis", typeof(bool), new Type[0]);
                 }
             }
             
@@ -687,8 +675,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("ShouldSerializeYAxis", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotation, bool> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "ShouldSerializeYAxis", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "ShouldSerializeYAxis", typeof(bool), new Type[0]);
                 }
             }
             
@@ -701,10 +688,9 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("get_XAxis", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotation, ComplexXAxis> shim = value;
                     // This uses the same name and types as the per-instance XAxisGet. Only the
                     // null instance differs, which widens the shim to all objects.
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "get_XAxis", typeof(ComplexXAxis), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "get_XAxis", typeof(ComplexXAxis), new Type[0]);
                 }
             }
             
@@ -717,8 +703,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("set_XAxis", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, ComplexXAxis> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "set_XAxis", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "set_XAxis", typeof(void), new Type[1]
                         {
                             typeof(ComplexXAxis)
                         });
@@ -734,8 +719,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("get_YAxis", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexAnnotation, ComplexYAxis> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "get_YAxis", typeof(ComplexYAxis), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "get_YAxis", typeof(ComplexYAxis), new Type[0]);
                 }
             }
             
@@ -748,8 +732,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("set_YAxis", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, ComplexYAxis> shim = value;
-                    ShimRuntime.SetShimPublicInstance(shim, typeof(ComplexAnnotation), null, "set_YAxis", typeof(void), new Type[1]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotation), null, "set_YAxis", typeof(void), new Type[1]
                         {
                             typeof(ComplexYAxis)
                         });
@@ -764,10 +747,9 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("a", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, object, ControlElementDragAnnotationCaptionEventArgs> shim = value;
                     // This is the all-instances form of the per-instance "a" shim. The delegate's
                     // first parameter is the receiving object.
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "a", typeof(void), new Type[2]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "a", typeof(void), new Type[2]
                         {
                             typeof(object),
                             typeof(ControlElementDragAnnotationCaptionEventArgs)
@@ -783,8 +765,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("b", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexAnnotation, object, ControlElementDragAnnotationCaptionEventArgs> shim = value;
-                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(ComplexAnnotation), null, "b", typeof(void), new Type[2]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotation), null, "b", typeof(void), new Type[2]
                         {
                             typeof(object),
                             typeof(ControlElementDragAnnotationCaptionEventArgs)

@@ -684,10 +684,9 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("a", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Func<object, Exception> func = value;
 				// Static members are registered without an instance argument, with
 				// SetShimNonPublicStatic instead of the instance variants.
-				ShimRuntime.SetShimNonPublicStatic(func, typeof(ComplexAnnotationCollection), "a", typeof(Exception), new Type[]
+				ShimRuntime.SetShimNonPublicStatic(value, typeof(ComplexAnnotationCollection), "a", typeof(Exception), new Type[]
 				{
 					typeof(object)
 				});
@@ -712,8 +711,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Add", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, ComplexAnnotation, int> func = value;
-					ShimRuntime.SetShimPublicInstance(func, typeof(ComplexAnnotationCollection), null, "Add", typeof(int), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "Add", typeof(int), new Type[]
 					{
 						typeof(ComplexAnnotation)
 					});
@@ -730,8 +728,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("AddRange", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, ComplexAnnotation[]> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "AddRange", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "AddRange", typeof(void), new Type[]
 					{
 						typeof(ComplexAnnotation).MakeArrayType()
 					});
@@ -744,8 +741,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("AddRange", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, ComplexAnnotationCollection> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "AddRange", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "AddRange", typeof(void), new Type[]
 					{
 						typeof(ComplexAnnotationCollection)
 					});
@@ -772,8 +768,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Contains", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, ComplexAnnotation, bool> func = value;
-					ShimRuntime.SetShimPublicInstance(func, typeof(ComplexAnnotationCollection), null, "Contains", typeof(bool), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "Contains", typeof(bool), new Type[]
 					{
 						typeof(ComplexAnnotation)
 					});
@@ -786,8 +781,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("CopyTo", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, ComplexAnnotation[], int> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "CopyTo", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "CopyTo", typeof(void), new Type[]
 					{
 						typeof(ComplexAnnotation).MakeArrayType(),
 						typeof(int)
@@ -825,8 +819,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("IndexOf", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, ComplexAnnotation, int> func = value;
-					ShimRuntime.SetShimPublicInstance(func, typeof(ComplexAnnotationCollection), null, "IndexOf", typeof(int), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "IndexOf", typeof(int), new Type[]
 					{
 						typeof(ComplexAnnotation)
 					});
@@ -839,8 +832,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Insert", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, int, ComplexAnnotation> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "Insert", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "Insert", typeof(void), new Type[]
 					{
 						typeof(int),
 						typeof(ComplexAnnotation)
@@ -922,8 +914,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("get_Item", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, int, ComplexAnnotation> func = value;
-					ShimRuntime.SetShimPublicInstance(func, typeof(ComplexAnnotationCollection), null, "get_Item", typeof(ComplexAnnotation), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "get_Item", typeof(ComplexAnnotation), new Type[]
 					{
 						typeof(int)
 					});
@@ -936,8 +927,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("set_Item", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, int, ComplexAnnotation> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "set_Item", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "set_Item", typeof(void), new Type[]
 					{
 						typeof(int),
 						typeof(ComplexAnnotation)
@@ -951,8 +941,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.get_Item", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, int, object> func = value;
-					ShimRuntime.SetShimNonPublicInstance(func, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.get_Item", typeof(object), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.get_Item", typeof(object), new Type[]
 					{
 						typeof(int)
 					});
@@ -965,8 +954,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.set_Item", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, int, object> action = value;
-					ShimRuntime.SetShimNonPublicInstance(action, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[]
 					{
 						typeof(int),
 						typeof(object)
@@ -980,8 +968,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("RemoveAt", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, int> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "RemoveAt", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "RemoveAt", typeof(void), new Type[]
 					{
 						typeof(int)
 					});
@@ -994,8 +981,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Remove", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, ComplexAnnotation> action = value;
-					ShimRuntime.SetShimPublicInstance(action, typeof(ComplexAnnotationCollection), null, "Remove", typeof(void), new Type[]
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexAnnotationCollection), null, "Remove", typeof(void), new Type[]
 					{
 						typeof(ComplexAnnotation)
 					});
@@ -1032,8 +1018,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.ICollection.CopyTo", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, Array, int> action = value;
-					ShimRuntime.SetShimNonPublicInstance(action, typeof(ComplexAnnotationCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new Type[]
 					{
 						typeof(Array),
 						typeof(int)
@@ -1051,8 +1036,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.Add", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, object, int> func = value;
-					ShimRuntime.SetShimNonPublicInstance(func, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Add", typeof(int), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Add", typeof(int), new Type[]
 					{
 						typeof(object)
 					});
@@ -1065,8 +1049,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.Contains", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, object, bool> func = value;
-					ShimRuntime.SetShimNonPublicInstance(func, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Contains", typeof(bool), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Contains", typeof(bool), new Type[]
 					{
 						typeof(object)
 					});
@@ -1079,8 +1062,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.IndexOf", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Func<ComplexAnnotationCollection, object, int> func = value;
-					ShimRuntime.SetShimNonPublicInstance(func, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.IndexOf", typeof(int), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.IndexOf", typeof(int), new Type[]
 					{
 						typeof(object)
 					});
@@ -1093,8 +1075,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.Insert", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, int, object> action = value;
-					ShimRuntime.SetShimNonPublicInstance(action, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Insert", typeof(void), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Insert", typeof(void), new Type[]
 					{
 						typeof(int),
 						typeof(object)
@@ -1108,8 +1089,7 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("System.Collections.IList.Remove", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Action<ComplexAnnotationCollection, object> action = value;
-					ShimRuntime.SetShimNonPublicInstance(action, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Remove", typeof(void), new Type[]
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexAnnotationCollection), null, "System.Collections.IList.Remove", typeof(void), new Type[]
 					{
 						typeof(object)
 					});

@@ -442,11 +442,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                FakesDelegates.Action<ComplexPlot, ComplexXAxis, ComplexYAxis> shimRefValue_0 = value;
                 // All three constructor shims register under ".ctor". Only this Type array
                 // separates the (ComplexXAxis, ComplexYAxis) overload from the others, so a
                 // missing or reordered entry would point at a different constructor or at none.
-                ShimRuntime.SetShimPublicInstance(shimRefValue_0, typeof(ComplexPlot), null, ".ctor", typeof(void), new System.Type[] { typeof(ComplexXAxis), typeof(ComplexYAxis) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(ComplexPlot), null, ".ctor", typeof(void), new System.Type[] { typeof(ComplexXAxis), typeof(ComplexYAxis) });
             }
         }
 
@@ -461,11 +460,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethodAttribute(".ctor", 36)]
             set
             {
-                FakesDelegates.Action<ComplexPlot, string, int> shimRefValue_0 = value;
                 // This constructor is non-public but is still registered with a null instance, so,
                 // like the public constructors, it applies to the whole type. Its parameters map
                 // in order onto (string, int).
-                ShimRuntime.SetShimNonPublicInstance(shimRefValue_0, typeof(ComplexPlot), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexPlot), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(int) });
             }
         }
 
@@ -493,11 +491,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethodAttribute("CreateVirtualProxy", 24)]
             set
             {
-                FakesDelegates.Func<string, int, ComplexPlot> shimRefValue_0 = value;
                 // SetShimPublicStatic takes no instance and the delegate is not uncurried. Its two
                 // parameters map directly onto (string, int), and its result becomes the returned
                 // plot.
-                ShimRuntime.SetShimPublicStatic(shimRefValue_0, typeof(ComplexPlot), "CreateVirtualProxy", typeof(ComplexPlot), new System.Type[] { typeof(string), typeof(int) });
+                ShimRuntime.SetShimPublicStatic(value, typeof(ComplexPlot), "CreateVirtualProxy", typeof(ComplexPlot), new System.Type[] { typeof(string), typeof(int) });
             }
         }
 

@@ -152,11 +152,10 @@ namespace NationalInstruments.UI.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> Constructor {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
                 // Only the void return type is given, with no parameter types, so this matches the
                 // public parameterless constructor alone. The delegate receives the object under
                 // construction.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, ".ctor", typeof(void));
             }
         }
         
@@ -731,8 +730,7 @@ namespace NationalInstruments.UI.Fakes {
                 set {
                     // No Uncurrify is needed here because the delegate already has the
                     // instance-first form the runtime stores.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "CreateElement", typeof(NationalInstruments.Restricted.ControlElement));
                 }
             }
             
@@ -743,8 +741,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> DisposeBoolean {
                 [ShimMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "Dispose", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -755,24 +752,21 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> DrawComponentDrawArgs {
                 [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Draw", typeof(void), typeof(ComponentDrawArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "Draw", typeof(void), typeof(ComponentDrawArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> DrawInternalComponentDrawArgs {
                 [ShimMethod("DrawInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, ComponentDrawArgs> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "DrawInternal", typeof(void), typeof(ComponentDrawArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> ElementGet {
                 [ShimMethod("get_Element", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.ControlElement> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "get_Element", typeof(NationalInstruments.Restricted.ControlElement));
                 }
             }
             
@@ -783,8 +777,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> FilterPropertiesPropertyDescriptorCollection {
                 [ShimMethod("FilterProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection, System.ComponentModel.PropertyDescriptorCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "FilterProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.ComponentModel.PropertyDescriptorCollection));
                 }
             }
             
@@ -795,48 +788,42 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> GetBounds {
                 [ShimMethod("GetBounds", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "GetBounds", typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "GetBounds", typeof(System.Drawing.Rectangle));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> GetBoundsInternal {
                 [ShimMethod("GetBoundsInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Rectangle> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "GetBoundsInternal", typeof(System.Drawing.Rectangle));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> GetPropertyNamePropertyKey {
                 [ShimMethod("GetPropertyName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, NationalInstruments.Restricted.PropertyKey, string> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "GetPropertyName", typeof(string), typeof(NationalInstruments.Restricted.PropertyKey));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> GetServiceType {
                 [ShimMethod("GetService", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetService", typeof(object), typeof(System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "GetService", typeof(object), typeof(System.Type));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> GetSize {
                 [ShimMethod("GetSize", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "GetSize", typeof(System.Drawing.Size));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "GetSize", typeof(System.Drawing.Size));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> GetSizeInternal {
                 [ShimMethod("GetSizeInternal", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Drawing.Size> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "GetSizeInternal", typeof(System.Drawing.Size));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "GetSizeInternal", typeof(System.Drawing.Size));
                 }
             }
             
@@ -847,32 +834,28 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> Invalidate {
                 [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Invalidate", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "Invalidate", typeof(void));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> InvalidateBoolean {
                 [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "Invalidate", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "Invalidate", typeof(void), typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> OnOwnerChangedEventArgs {
                 [ShimMethod("OnOwnerChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "OnOwnerChanged", typeof(void), typeof(System.EventArgs));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs {
                 [ShimMethod("OnPropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventArgs> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "OnPropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventArgs));
                 }
             }
             
@@ -883,16 +866,14 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> OwnerChangedAddEventHandler {
                 [ShimMethod("add_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "add_OwnerChanged", typeof(void), typeof(System.EventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> OwnerChangedRemoveEventHandler {
                 [ShimMethod("remove_OwnerChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventHandler> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "remove_OwnerChanged", typeof(void), typeof(System.EventHandler));
                 }
             }
             
@@ -903,8 +884,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> OwnerGet {
                 [ShimMethod("get_Owner", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, IControlBase> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Owner", typeof(IControlBase));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "get_Owner", typeof(IControlBase));
                 }
             }
             
@@ -915,48 +895,42 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> PropertyChangedAddPropertyChangedEventHandler {
                 [ShimMethod("add_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "add_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> PropertyChangedEventsGet {
                 [ShimMethod("get_PropertyChangedEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventHandlerList> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "get_PropertyChangedEvents", typeof(System.ComponentModel.EventHandlerList));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> PropertyChangedRemovePropertyChangedEventHandler {
                 [ShimMethod("remove_PropertyChanged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.PropertyChangedEventHandler> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "remove_PropertyChanged", typeof(void), typeof(System.ComponentModel.PropertyChangedEventHandler));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> RaisePropertyChangedEventArgsObject {
                 [ShimMethod("RaisePropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.EventArgs, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "RaisePropertyChanged", typeof(void), typeof(System.EventArgs), typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ResetTag {
                 [ShimMethod("ResetTag", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ResetTag", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "ResetTag", typeof(void));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> ResetVisible {
                 [ShimMethod("ResetVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ResetVisible", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "ResetVisible", typeof(void));
                 }
             }
             
@@ -966,32 +940,28 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShouldSerializeTag {
                 [ShimMethod("ShouldSerializeTag", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ShouldSerializeTag", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "ShouldSerializeTag", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> ShouldSerializeVisible {
                 [ShimMethod("ShouldSerializeVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "ShouldSerializeVisible", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "ShouldSerializeVisible", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectGet {
                 [ShimMethod("get_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "get_SynchronizingObject", typeof(System.ComponentModel.ISynchronizeInvoke));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> SynchronizingObjectSetISynchronizeInvoke {
                 [ShimMethod("set_SynchronizingObject", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, System.ComponentModel.ISynchronizeInvoke> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "set_SynchronizingObject", typeof(void), typeof(System.ComponentModel.ISynchronizeInvoke));
                 }
             }
             
@@ -1001,64 +971,56 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> SystemComponentModelICustomTypeDescriptorGetAttributes {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetAttributes", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.AttributeCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetAttributes", typeof(System.ComponentModel.AttributeCollection));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> SystemComponentModelICustomTypeDescriptorGetClassName {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetClassName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetClassName", typeof(string));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> SystemComponentModelICustomTypeDescriptorGetComponentName {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetComponentName", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, string> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetComponentName", typeof(string));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> SystemComponentModelICustomTypeDescriptorGetConverter {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetConverter", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.TypeConverter> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetConverter", typeof(System.ComponentModel.TypeConverter));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultEvent {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptor> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent", typeof(System.ComponentModel.EventDescriptor));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> SystemComponentModelICustomTypeDescriptorGetDefaultProperty {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty", typeof(System.ComponentModel.PropertyDescriptor));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> SystemComponentModelICustomTypeDescriptorGetEditorType {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEditor", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Type, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEditor", typeof(object), typeof(System.Type));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEvents {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.EventDescriptorCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection));
                 }
             }
             
@@ -1069,16 +1031,14 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetEventsAttributeArray {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetEvents", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.EventDescriptorCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetEvents", typeof(System.ComponentModel.EventDescriptorCollection), typeof(System.Attribute).MakeArrayType());
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetProperties {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptorCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection));
                 }
             }
             
@@ -1089,16 +1049,14 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> SystemComponentModelICustomTypeDescriptorGetPropertiesAttributeArray {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetProperties", typeof(System.ComponentModel.PropertyDescriptorCollection), typeof(System.Attribute).MakeArrayType());
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> SystemComponentModelICustomTypeDescriptorGetPropertyOwnerPropertyDescriptor {
                 [ShimMethod("System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, System.ComponentModel.PropertyDescriptor, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner", typeof(object), typeof(System.ComponentModel.PropertyDescriptor));
                 }
             }
             
@@ -1108,32 +1066,28 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> TagGet {
                 [ShimMethod("get_Tag", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Tag", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "get_Tag", typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> TagSetObject {
                 [ShimMethod("set_Tag", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_Tag", typeof(void), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "set_Tag", typeof(void), typeof(object));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> VisibleGet {
                 [ShimMethod("get_Visible", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "get_Visible", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "get_Visible", typeof(bool));
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> VisibleSetBoolean {
                 [ShimMethod("set_Visible", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, bool> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(ControlEntity), null, "set_Visible", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(ControlEntity), null, "set_Visible", typeof(void), typeof(bool));
                 }
             }
             
@@ -1144,8 +1098,7 @@ namespace NationalInstruments.UI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> aObjectPropertyChangedEventArgs {
                 [ShimMethod("a", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlEntity, object, NationalInstruments.Restricted.PropertyChangedEventArgs> shim = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(ControlEntity), null, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(ControlEntity), null, "a", typeof(void), typeof(object), typeof(NationalInstruments.Restricted.PropertyChangedEventArgs));
                 }
             }
         }

@@ -1290,8 +1290,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The type list, void then Color, selects the Color setter for all Cursor
                     // objects. The delegate sees each target and the value.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.Drawing.Color> @__ref__1 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__1, typeof(global::NationalInstruments.UI.Cursor), null, "set_Color", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_Color", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             /// <summary>
@@ -1318,8 +1317,7 @@ namespace NationalInstruments.UI.Fakes
                     // As in the instance version, typeof(bool) selects the Dispose overload that
                     // takes a bool. This one applies to every Cursor disposed while the detour is
                     // set.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, bool> @__ref__2 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref__2, typeof(global::NationalInstruments.UI.Cursor), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             /// <summary>
@@ -1332,8 +1330,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The delegate receives both the Cursor and the ComponentDrawArgs, so a
                     // recorder can tell which object was drawn.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__3 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__3, typeof(global::NationalInstruments.UI.Cursor), null, "DrawHorizontalCrosshair", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawHorizontalCrosshair", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1346,8 +1343,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // DrawInternal is non-public, so this uses SetShimNonPublicInstance, the same
                     // as its instance counterpart.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__4 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref__4, typeof(global::NationalInstruments.UI.Cursor), null, "DrawInternal", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawInternal", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1360,8 +1356,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // While this detour is set, the original label drawing does not run on any
                     // Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__5 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__5, typeof(global::NationalInstruments.UI.Cursor), null, "DrawLabel", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawLabel", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1374,8 +1369,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // While this detour is set, the original legend-item drawing does not run on
                     // any Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__6 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__6, typeof(global::NationalInstruments.UI.Cursor), null, "DrawLegendItem", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawLegendItem", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1388,8 +1382,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // While this detour is set, the original point drawing does not run on any
                     // Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__7 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__7, typeof(global::NationalInstruments.UI.Cursor), null, "DrawPoint", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawPoint", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1400,10 +1393,9 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DrawVerticalCrosshair", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.ComponentDrawArgs> @__ref__8 = value;
                     // This is independent of DrawHorizontalCrosshairComponentDrawArgs. Shimming
                     // only this one leaves horizontal drawing as normal.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__8, typeof(global::NationalInstruments.UI.Cursor), null, "DrawVerticalCrosshair", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "DrawVerticalCrosshair", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
                 }
             }
             /// <summary>
@@ -1468,8 +1460,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The type list, void then float, selects set_HorizontalCrosshairLength for
                     // every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, float> @__ref__9 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__9, typeof(global::NationalInstruments.UI.Cursor), null, "set_HorizontalCrosshairLength", typeof(void), typeof(float));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_HorizontalCrosshairLength", typeof(void), typeof(float));
                 }
             }
             /// <summary>
@@ -1495,8 +1486,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The delegate receives the Cursor and the CursorCrosshairMode passed to the
                     // setter, for all objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.CursorCrosshairMode> @__ref__10 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__10, typeof(global::NationalInstruments.UI.Cursor), null, "set_HorizontalCrosshairMode", typeof(void), typeof(global::NationalInstruments.UI.CursorCrosshairMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_HorizontalCrosshairMode", typeof(void), typeof(global::NationalInstruments.UI.CursorCrosshairMode));
                 }
             }
             /// <summary>
@@ -1521,8 +1511,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The delegate receives the Cursor and the PointAlignment passed to the
                     // setter, for all objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.PointAlignment> @__ref__11 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__11, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelAlignment", typeof(void), typeof(global::NationalInstruments.UI.PointAlignment));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelAlignment", typeof(void), typeof(global::NationalInstruments.UI.PointAlignment));
                 }
             }
             /// <summary>
@@ -1547,8 +1536,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // The original label background setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.Drawing.Color> @__ref__12 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__12, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelBackColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelBackColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             /// <summary>
@@ -1574,8 +1562,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The delegate receives each Cursor and the Font passed to set_LabelFont. The
                     // original setter does not run.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.Drawing.Font> @__ref__13 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__13, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelFont", typeof(void), typeof(global::System.Drawing.Font));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelFont", typeof(void), typeof(global::System.Drawing.Font));
                 }
             }
             /// <summary>
@@ -1599,8 +1586,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // The original label text colour setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.Drawing.Color> @__ref__14 = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__14, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelForeColor", typeof(void), typeof(global::System.Drawing.Color));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelForeColor", typeof(void), typeof(global::System.Drawing.Color));
                 }
             }
             /// <summary>
@@ -1623,9 +1609,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LabelVisible", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, bool> @__ref__15 = value;
                     // The delegate receives each Cursor and the bool passed to set_LabelVisible.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__15, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelVisible", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LabelVisible", typeof(void), typeof(bool));
                 }
             }
             /// <summary>
@@ -1636,10 +1621,9 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_LegendItemChanged", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.EventHandler> @__ref__16 = value;
                     // Handlers added to LegendItemChanged on any Cursor go to the delegate, and
                     // the original add accessor does not run.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__16, typeof(global::NationalInstruments.UI.Cursor), null, "add_LegendItemChanged", typeof(void), typeof(global::System.EventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "add_LegendItemChanged", typeof(void), typeof(global::System.EventHandler));
                 }
             }
             /// <summary>
@@ -1650,10 +1634,9 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_LegendItemChanged", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.EventHandler> @__ref__17 = value;
                     // Set this together with LegendItemChangedAddEventHandler so that add and
                     // remove agree on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__17, typeof(global::NationalInstruments.UI.Cursor), null, "remove_LegendItemChanged", typeof(void), typeof(global::System.EventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "remove_LegendItemChanged", typeof(void), typeof(global::System.EventHandler));
                 }
             }
             /// <summary>
@@ -1676,9 +1659,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LineStyle", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.LineStyle> @__ref__18 = value;
                     // The original LineStyle setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__18, typeof(global::NationalInstruments.UI.Cursor), null, "set_LineStyle", typeof(void), typeof(global::NationalInstruments.UI.LineStyle));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LineStyle", typeof(void), typeof(global::NationalInstruments.UI.LineStyle));
                 }
             }
             /// <summary>
@@ -1702,9 +1684,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_LineWidth", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, float> @__ref__19 = value;
                     // The type list, void then float, selects set_LineWidth for every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__19, typeof(global::NationalInstruments.UI.Cursor), null, "set_LineWidth", typeof(void), typeof(float));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_LineWidth", typeof(void), typeof(float));
                 }
             }
             /// <summary>
@@ -1715,10 +1696,9 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnLegendItemChanged", MemberAttribute = 0x00000024)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.EventArgs> @__ref__20 = value;
                     // The original OnLegendItemChanged body is replaced on every Cursor, so
                     // whatever it would raise is skipped.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref__20, typeof(global::NationalInstruments.UI.Cursor), null, "OnLegendItemChanged", typeof(void), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "OnLegendItemChanged", typeof(void), typeof(global::System.EventArgs));
                 }
             }
             /// <summary>
@@ -1741,9 +1721,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_PointSize", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::System.Drawing.Size> @__ref__21 = value;
                     // The original PointSize setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__21, typeof(global::NationalInstruments.UI.Cursor), null, "set_PointSize", typeof(void), typeof(global::System.Drawing.Size));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_PointSize", typeof(void), typeof(global::System.Drawing.Size));
                 }
             }
             /// <summary>
@@ -1767,9 +1746,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_PointStyle", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.PointStyle> @__ref__22 = value;
                     // The original PointStyle setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__22, typeof(global::NationalInstruments.UI.Cursor), null, "set_PointStyle", typeof(void), typeof(global::NationalInstruments.UI.PointStyle));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_PointStyle", typeof(void), typeof(global::NationalInstruments.UI.PointStyle));
                 }
             }
             /// <summary>
@@ -2144,9 +2122,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SnapMode", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.CursorSnapMode> @__ref__23 = value;
                     // The original SnapMode setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__23, typeof(global::NationalInstruments.UI.Cursor), null, "set_SnapMode", typeof(void), typeof(global::NationalInstruments.UI.CursorSnapMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_SnapMode", typeof(void), typeof(global::NationalInstruments.UI.CursorSnapMode));
                 }
             }
             /// <summary>
@@ -2196,10 +2173,9 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_VerticalCrosshairLength", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, float> @__ref__24 = value;
                     // The type list, void then float, selects set_VerticalCrosshairLength for
                     // every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__24, typeof(global::NationalInstruments.UI.Cursor), null, "set_VerticalCrosshairLength", typeof(void), typeof(float));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_VerticalCrosshairLength", typeof(void), typeof(float));
                 }
             }
             /// <summary>
@@ -2222,9 +2198,8 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_VerticalCrosshairMode", MemberAttribute = 0x00000014)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, global::NationalInstruments.UI.CursorCrosshairMode> @__ref__25 = value;
                     // The original VerticalCrosshairMode setter is skipped on every Cursor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref__25, typeof(global::NationalInstruments.UI.Cursor), null, "set_VerticalCrosshairMode", typeof(void), typeof(global::NationalInstruments.UI.CursorCrosshairMode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "set_VerticalCrosshairMode", typeof(void), typeof(global::NationalInstruments.UI.CursorCrosshairMode));
                 }
             }
             /// <summary>
@@ -2235,11 +2210,10 @@ namespace NationalInstruments.UI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("a", MemberAttribute = 0x00000024)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Cursor, object, global::System.EventArgs> @__ref__26 = value;
                     // The same non-public method named "a" is matched here, but for every Cursor.
                     // The delegate receives the Cursor first, then the object and EventArgs in
                     // their declared order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref__26, typeof(global::NationalInstruments.UI.Cursor), null, "a", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.Cursor), null, "a", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
         }

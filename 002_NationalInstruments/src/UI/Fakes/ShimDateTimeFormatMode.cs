@@ -115,9 +115,7 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod("CreateLongTimeMode", 24)]
 			set
 			{
-				// The local copy passes the same delegate on unchanged.
-				FakesDelegates.Func<IFormatProvider, DateTimeFormatMode> value2 = value;
-				ShimRuntime.SetShimPublicStatic(value2, typeof(DateTimeFormatMode), "CreateLongTimeMode", typeof(DateTimeFormatMode), typeof(IFormatProvider));
+				ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeFormatMode), "CreateLongTimeMode", typeof(DateTimeFormatMode), typeof(IFormatProvider));
 			}
 		}
 
@@ -142,8 +140,7 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod("CreateShortTimeMode", 24)]
 			set
 			{
-				FakesDelegates.Func<IFormatProvider, DateTimeFormatMode> value2 = value;
-				ShimRuntime.SetShimPublicStatic(value2, typeof(DateTimeFormatMode), "CreateShortTimeMode", typeof(DateTimeFormatMode), typeof(IFormatProvider));
+				ShimRuntime.SetShimPublicStatic(value, typeof(DateTimeFormatMode), "CreateShortTimeMode", typeof(DateTimeFormatMode), typeof(IFormatProvider));
 			}
 		}
 

@@ -51,11 +51,10 @@ namespace NationalInstruments.UI.Fakes
 			[ShimMethod(".ctor", 20)]
 			set
 			{
-				FakesDelegates.Action<DateTimeFormatModeArgs, DateTime> value2 = value;
 				// A null instance makes this apply to every construction. The delegate receives
 				// the object under construction and the DateTime argument, and it runs in place of
 				// the constructor body.
-				ShimRuntime.SetShimPublicInstance(value2, typeof(DateTimeFormatModeArgs), null, ".ctor", typeof(void), typeof(DateTime));
+				ShimRuntime.SetShimPublicInstance(value, typeof(DateTimeFormatModeArgs), null, ".ctor", typeof(void), typeof(DateTime));
 			}
 		}
 

@@ -184,8 +184,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // A static method has no receiver, so the delegate is passed through without
                 // Uncurrify.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DigitalPlotLabelModeArgs> shimValue = value;
-                ShimRuntime.SetShimNonPublicStatic(shimValue, typeof(DigitalPlotLabelMode), "a", typeof(void), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DigitalPlotLabelMode), "a", typeof(void), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
             }
         }
         
@@ -199,11 +198,10 @@ namespace NationalInstruments.UI.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetValidSignalLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DigitalPlotLabelMode, object, DigitalPlotLabelModeArgs, string> shimValue = value;
                     // Passing null as the instance makes the detour apply to every
                     // DigitalPlotLabelMode. Because the delegate already takes the receiver first,
                     // it is registered without Uncurrify.
-                    ShimRuntime.SetShimNonPublicInstance(shimValue, typeof(DigitalPlotLabelMode), null, "GetValidSignalLabel", typeof(string), typeof(object), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DigitalPlotLabelMode), null, "GetValidSignalLabel", typeof(string), typeof(object), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
                 }
             }
             
@@ -213,8 +211,7 @@ namespace NationalInstruments.UI.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetValidWaveformLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DigitalPlotLabelMode, object, DigitalPlotLabelModeArgs, string> shimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimValue, typeof(DigitalPlotLabelMode), null, "GetValidWaveformLabel", typeof(string), typeof(object), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DigitalPlotLabelMode), null, "GetValidWaveformLabel", typeof(string), typeof(object), typeof(NationalInstruments.UI.DigitalPlotLabelModeArgs));
                 }
             }
             
