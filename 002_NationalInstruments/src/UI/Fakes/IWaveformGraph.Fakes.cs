@@ -10,7 +10,7 @@ namespace NationalInstruments.UI.Fakes
             // delegate, then fall back to the configured behaviour. The observer is told first, so
             // a call is recorded even when the delegate or the behaviour throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 // This delegate points at the interface method itself, not at the stub property.
                 // The observer therefore sees which interface member was called, including the
@@ -24,9 +24,7 @@ namespace NationalInstruments.UI.Fakes
             // The delegate field is read into a local once. The null check and the call then use
             // the same reference, even if a test replaces the stub property on another thread.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> toStreamStreamImageTypeSize = this.ToStreamStreamImageTypeSize;
-            // The cast to object makes this a plain reference comparison, so no operator overload
-            // on the delegate type takes part in the null check.
-            if ((object)toStreamStreamImageTypeSize != null)
+            if (toStreamStreamImageTypeSize != null)
             {
                 toStreamStreamImageTypeSize(stream, type, size);
                 // Returning here means the instance behaviour is never consulted once a test has
@@ -36,7 +34,7 @@ namespace NationalInstruments.UI.Fakes
             // This step is reached only when no delegate is set. What happens then, whether
             // nothing, a default or an exception, depends entirely on the behaviour configured for
             // this instance.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The string passed here is the member name without a parameter list. The behaviour
             // gets this name together with the stub instance.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToStream");
@@ -47,7 +45,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ClearData()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 // For a method with no arguments, only the interface type and the method delegate
                 // are passed to the observer.
@@ -55,12 +53,12 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action clearData = this.ClearData;
-            if ((object)clearData != null)
+            if (clearData != null)
             {
                 clearData();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ClearData");
         }
         
@@ -69,18 +67,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.DrawGridLines(global::NationalInstruments.UI.ComponentDrawArgs args)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawGridLines;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawGridLinesComponentDrawArgs = this.DrawGridLinesComponentDrawArgs;
-            if ((object)drawGridLinesComponentDrawArgs != null)
+            if (drawGridLinesComponentDrawArgs != null)
             {
                 drawGridLinesComponentDrawArgs(args);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.DrawGridLines");
         }
         
@@ -89,18 +87,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.DrawPlotAreaComponents(global::NationalInstruments.UI.ComponentDrawArgs args)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaComponents;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawPlotAreaComponentsComponentDrawArgs = this.DrawPlotAreaComponentsComponentDrawArgs;
-            if ((object)drawPlotAreaComponentsComponentDrawArgs != null)
+            if (drawPlotAreaComponentsComponentDrawArgs != null)
             {
                 drawPlotAreaComponentsComponentDrawArgs(args);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.DrawPlotAreaComponents");
         }
         
@@ -109,18 +107,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.DrawPlotAreaImage(global::NationalInstruments.UI.ComponentDrawArgs args)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs>)((global::NationalInstruments.UI.IGraph)this).DrawPlotAreaImage;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)args);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> drawPlotAreaImageComponentDrawArgs = this.DrawPlotAreaImageComponentDrawArgs;
-            if ((object)drawPlotAreaImageComponentDrawArgs != null)
+            if (drawPlotAreaImageComponentDrawArgs != null)
             {
                 drawPlotAreaImageComponentDrawArgs(args);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.DrawPlotAreaImage");
         }
         
@@ -129,13 +127,13 @@ namespace NationalInstruments.UI.Fakes
         global::System.Collections.IList global::NationalInstruments.UI.IGraph.GetPlotCollection()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList>)((global::NationalInstruments.UI.IGraph)this).GetPlotCollection;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IList> getPlotCollection = this.GetPlotCollection;
-            if ((object)getPlotCollection != null)
+            if (getPlotCollection != null)
             {
                 // A test delegate may return null. That value is passed straight back to the
                 // caller unchanged.
@@ -143,7 +141,7 @@ namespace NationalInstruments.UI.Fakes
             }
             // With no delegate set, the returned list comes from the behaviour alone, so the
             // caller may get whatever that behaviour produces, including null or an exception.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubIWaveformGraph, global::System.Collections.IList>(this, "NationalInstruments.UI.IGraph.GetPlotCollection");
         }
         
@@ -152,7 +150,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.PanXY(float xFactor, float yFactor)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 // The two pan factors are boxed in the order given, x first and then y. An
                 // observer reading the argument array relies on that position.
@@ -160,12 +158,12 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)xFactor, (object)yFactor);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float> panXYSingleSingle = this.PanXYSingleSingle;
-            if ((object)panXYSingleSingle != null)
+            if (panXYSingleSingle != null)
             {
                 panXYSingleSingle(xFactor, yFactor);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.PanXY");
         }
         
@@ -174,13 +172,13 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.PointF global::NationalInstruments.UI.IGraph.PointToVirtual(global::System.Drawing.Point point)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).PointToVirtual;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)point);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.PointF> pointToVirtualPoint = this.PointToVirtualPoint;
-            if ((object)pointToVirtualPoint != null)
+            if (pointToVirtualPoint != null)
             {
                 // The conversion result comes only from the test delegate. The stub does no
                 // coordinate arithmetic of its own.
@@ -188,7 +186,7 @@ namespace NationalInstruments.UI.Fakes
             }
             // PointF is a value type, so the behaviour must produce a value of that type, or
             // throw, rather than null.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubIWaveformGraph, global::System.Drawing.PointF>(this, "NationalInstruments.UI.IGraph.PointToVirtual");
         }
         
@@ -197,17 +195,17 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.RectangleF global::NationalInstruments.UI.IGraph.RectangleToVirtual(global::System.Drawing.Rectangle rectangle)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).RectangleToVirtual;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)rectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.RectangleF> rectangleToVirtualRectangle = this.RectangleToVirtualRectangle;
-            if ((object)rectangleToVirtualRectangle != null)
+            if (rectangleToVirtualRectangle != null)
             {
                 return rectangleToVirtualRectangle(rectangle);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Rectangle and RectangleF results are likewise value types, taken directly from the
             // behaviour when no delegate is set.
             return instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubIWaveformGraph, global::System.Drawing.RectangleF>(this, "NationalInstruments.UI.IGraph.RectangleToVirtual");
@@ -218,18 +216,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ResetZoomPan()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).ResetZoomPan;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action resetZoomPan = this.ResetZoomPan;
-            if ((object)resetZoomPan != null)
+            if (resetZoomPan != null)
             {
                 resetZoomPan();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ResetZoomPan");
         }
         
@@ -238,18 +236,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.UndoZoomPan()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)((global::NationalInstruments.UI.IGraph)this).UndoZoomPan;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action undoZoomPan = this.UndoZoomPan;
-            if ((object)undoZoomPan != null)
+            if (undoZoomPan != null)
             {
                 undoZoomPan();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.UndoZoomPan");
         }
         
@@ -258,17 +256,17 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.Point global::NationalInstruments.UI.IGraph.VirtualToPoint(global::System.Drawing.PointF virtualPoint)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point>)((global::NationalInstruments.UI.IGraph)this).VirtualToPoint;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualPoint);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Point> virtualToPointPointF = this.VirtualToPointPointF;
-            if ((object)virtualToPointPointF != null)
+            if (virtualToPointPointF != null)
             {
                 return virtualToPointPointF(virtualPoint);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubIWaveformGraph, global::System.Drawing.Point>(this, "NationalInstruments.UI.IGraph.VirtualToPoint");
         }
         
@@ -277,17 +275,17 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.Rectangle global::NationalInstruments.UI.IGraph.VirtualToRectangle(global::System.Drawing.RectangleF virtualRectangle)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle>)((global::NationalInstruments.UI.IGraph)this).VirtualToRectangle;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualRectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.RectangleF, global::System.Drawing.Rectangle> virtualToRectangleRectangleF = this.VirtualToRectangleRectangleF;
-            if ((object)virtualToRectangleRectangleF != null)
+            if (virtualToRectangleRectangleF != null)
             {
                 return virtualToRectangleRectangleF(virtualRectangle);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubIWaveformGraph, global::System.Drawing.Rectangle>(this, "NationalInstruments.UI.IGraph.VirtualToRectangle");
         }
         
@@ -296,7 +294,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 // ZoomAroundPoint has three overloads. Each one is matched to its own delegate
                 // property, named after its parameter types. Setting one of those properties does
@@ -305,7 +303,7 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> zoomAroundPointSingle = this.ZoomAroundPointSingle;
-            if ((object)zoomAroundPointSingle != null)
+            if (zoomAroundPointSingle != null)
             {
                 zoomAroundPointSingle(zoomFactor);
                 return;
@@ -313,7 +311,7 @@ namespace NationalInstruments.UI.Fakes
             // All three ZoomAroundPoint overloads pass the same name to the behaviour. A behaviour
             // that goes by this name cannot tell the overloads apart; only the observer's method
             // delegate can.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ZoomAroundPoint");
         }
         
@@ -322,18 +320,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor, global::System.Drawing.PointF virtualPoint)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor, (object)virtualPoint);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, global::System.Drawing.PointF> zoomAroundPointSinglePointF = this.ZoomAroundPointSinglePointF;
-            if ((object)zoomAroundPointSinglePointF != null)
+            if (zoomAroundPointSinglePointF != null)
             {
                 zoomAroundPointSinglePointF(zoomFactor, virtualPoint);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // This is the same name as for the single-argument overload. Only the delegate passed
             // to the observer identifies which overload was called.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ZoomAroundPoint");
@@ -344,18 +342,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ZoomAroundPoint(float zoomFactor, float virtualX, float virtualY)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomAroundPoint;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)zoomFactor, (object)virtualX, (object)virtualY);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float> zoomAroundPointSingleSingleSingle = this.ZoomAroundPointSingleSingleSingle;
-            if ((object)zoomAroundPointSingleSingleSingle != null)
+            if (zoomAroundPointSingleSingleSingle != null)
             {
                 zoomAroundPointSingleSingleSingle(zoomFactor, virtualX, virtualY);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // This is the third overload to share this name with the behaviour.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ZoomAroundPoint");
         }
@@ -365,18 +363,18 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ZoomXY(global::System.Drawing.RectangleF virtualRectangle)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IGraph), (global::System.Delegate)enterDelegate, (object)virtualRectangle);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.RectangleF> zoomXYRectangleF = this.ZoomXYRectangleF;
-            if ((object)zoomXYRectangleF != null)
+            if (zoomXYRectangleF != null)
             {
                 zoomXYRectangleF(virtualRectangle);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Both ZoomXY overloads report the same name to the behaviour.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ZoomXY");
         }
@@ -386,7 +384,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IGraph.ZoomXY(float virtualX, float virtualY, float virtualWidth, float virtualHeight)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float>)((global::NationalInstruments.UI.IGraph)this).ZoomXY;
                 // With four arguments, the values are gathered into an explicit object array
@@ -399,12 +397,12 @@ namespace NationalInstruments.UI.Fakes
                         ((object)(virtualHeight))});
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float, float, float> zoomXYSingleSingleSingleSingle = this.ZoomXYSingleSingleSingleSingle;
-            if ((object)zoomXYSingleSingleSingleSingle != null)
+            if (zoomXYSingleSingleSingleSingle != null)
             {
                 zoomXYSingleSingleSingleSingle(virtualX, virtualY, virtualWidth, virtualHeight);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // This is the same name as for the rectangle overload of ZoomXY.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IGraph.ZoomXY");
         }
@@ -414,7 +412,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotComplexWaveform<TData>(global::NationalInstruments.ComplexWaveform<TData> waveform)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 // The method delegate is bound to the TData of this particular call, so the
                 // observer sees the closed generic method, for example the one for double.
@@ -432,7 +430,7 @@ namespace NationalInstruments.UI.Fakes
                 plotComplexWaveform(waveform);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The name carries no type argument, so the behaviour sees the same name for every
             // TData.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IWaveformGraph.PlotComplexWaveform");
@@ -443,7 +441,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotComplexWaveform<TData>(global::NationalInstruments.ComplexWaveform<TData> waveform, global::NationalInstruments.UI.ComplexWaveformPlotOptions options)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>, global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveform<TData>;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveform, (object)options);
@@ -458,7 +456,7 @@ namespace NationalInstruments.UI.Fakes
                 plotComplexWaveformOptions(waveform, options);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // This is the same name as for the overload without options, so the behaviour cannot
             // tell the two apart.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IWaveformGraph.PlotComplexWaveform");
@@ -469,7 +467,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotComplexWaveformAppend<TData>(global::NationalInstruments.ComplexWaveform<TData> waveform)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveformAppend<TData>;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveform);
@@ -482,7 +480,7 @@ namespace NationalInstruments.UI.Fakes
                 plotComplexWaveformAppend(waveform);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IWaveformGraph.PlotComplexWaveformAppend");
         }
         
@@ -491,7 +489,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotComplexWaveforms<TData>(global::NationalInstruments.ComplexWaveform<TData>[] waveforms)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[]>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
                 // The whole array is handed to the observer as one argument, not spread into
@@ -509,7 +507,7 @@ namespace NationalInstruments.UI.Fakes
                 plotComplexWaveforms(waveforms);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IWaveformGraph.PlotComplexWaveforms");
         }
         
@@ -518,7 +516,7 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotComplexWaveforms<TData>(global::NationalInstruments.ComplexWaveform<TData>[] waveforms, global::NationalInstruments.UI.ComplexWaveformPlotOptions options)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.ComplexWaveform<TData>[], global::NationalInstruments.UI.ComplexWaveformPlotOptions>)((global::NationalInstruments.UI.IWaveformGraph)this).PlotComplexWaveforms<TData>;
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), (global::System.Delegate)enterDelegate, (object)waveforms, (object)options);
@@ -531,7 +529,7 @@ namespace NationalInstruments.UI.Fakes
                 plotComplexWaveformsOptions(waveforms, options);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = (global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // This is the same name as for the array overload without options.
             instanceBehavior.VoidResult<global::NationalInstruments.UI.Fakes.StubIWaveformGraph>(this, "NationalInstruments.UI.IWaveformGraph.PlotComplexWaveforms");
         }

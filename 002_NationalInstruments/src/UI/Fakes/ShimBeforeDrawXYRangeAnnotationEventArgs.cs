@@ -153,7 +153,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The behaviour is attached to the type rather than to this.Instance. It therefore
                 // also reaches instances wrapped by other shim objects.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(((System.Type)(typeof(NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs))), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs), value);
             }
         }
         

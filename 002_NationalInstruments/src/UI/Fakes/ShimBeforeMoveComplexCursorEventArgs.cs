@@ -50,7 +50,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // The behaviour is attached to the type, not to this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(((System.Type)(typeof(NationalInstruments.UI.BeforeMoveComplexCursorEventArgs))), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(NationalInstruments.UI.BeforeMoveComplexCursorEventArgs), value);
             }
         }
 

@@ -51,7 +51,7 @@ namespace NationalInstruments.UI.Fakes
                 // base.Instance limits the detour to the one object this shim wraps. For example,
                 // AutoSpacingMajorIntervalGet = () => 2.5 makes get_AutoSpacingMajorInterval
                 // return 2.5 on that object, while every other ColorScale keeps its own value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_AutoSpacingMajorInterval"), ((global::System.Type)(typeof(global::System.Double))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_AutoSpacingMajorInterval"), typeof(global::System.Double), new global::System.Type[0]);
             }
         }
         
@@ -69,7 +69,7 @@ namespace NationalInstruments.UI.Fakes
                 // Same shape as the major-interval getter: a Double result and no parameters. Only
                 // the name distinguishes the two entries, so a misspelt name would leave the real
                 // accessor in place.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_AutoSpacingMinorInterval"), ((global::System.Type)(typeof(global::System.Double))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_AutoSpacingMinorInterval"), typeof(global::System.Double), new global::System.Type[0]);
             }
         }
         
@@ -217,7 +217,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Border is a reference type, so a delegate returning null hands null to callers
                 // of get_Border on this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Border>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_Border"), ((global::System.Type)(typeof(global::NationalInstruments.UI.Border))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Border>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_Border"), typeof(global::NationalInstruments.UI.Border), new global::System.Type[0]);
             }
         }
         
@@ -233,8 +233,8 @@ namespace NationalInstruments.UI.Fakes
                 // A setter detour receives the value being assigned. typeof(void) with a one-entry
                 // Border array selects set_Border, so the real setter body is replaced for this
                 // object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Border>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_Border"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.Border)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Border>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_Border"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.Border)});
             }
         }
         
@@ -249,7 +249,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Color is a struct, so the detour always returns a value; default(Color) is what
                 // a delegate returns if it produces nothing more specific.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_CaptionBackColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_CaptionBackColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -264,8 +264,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_CaptionBackColor takes one Color. The array must hold exactly that type, or
                 // the lookup misses the accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_CaptionBackColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_CaptionBackColor"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Drawing.Color)});
             }
         }
         
@@ -280,7 +280,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Font is a reference type; callers receive whatever instance the delegate
                 // returns, null included.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Font>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_CaptionFont"), ((global::System.Type)(typeof(global::System.Drawing.Font))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Font>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_CaptionFont"), typeof(global::System.Drawing.Font), new global::System.Type[0]);
             }
         }
         
@@ -295,8 +295,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_CaptionFont is selected by typeof(void) plus the one-entry Font array. The
                 // delegate decides what, if anything, happens to the assigned font.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Font>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_CaptionFont"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Font)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Font>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_CaptionFont"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Drawing.Font)});
             }
         }
         
@@ -311,7 +311,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The fore and back caption colours share the Color type, so only the name string
                 // keeps these two getters apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_CaptionForeColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_CaptionForeColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -326,8 +326,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Same Color parameter as set_CaptionBackColor; the name string alone separates
                 // the two setters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_CaptionForeColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_CaptionForeColor"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Drawing.Color)});
             }
         }
         
@@ -342,7 +342,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // String is a reference type; a delegate returning null or an empty string hands
                 // that result straight to callers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_Caption"), ((global::System.Type)(typeof(global::System.String))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_Caption"), typeof(global::System.String), new global::System.Type[0]);
             }
         }
         
@@ -357,8 +357,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_Caption takes one String; any assigned value, null included, reaches the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_Caption"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.String)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_Caption"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.String)});
             }
         }
         
@@ -373,7 +373,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Boolean result with no parameters; a delegate such as () => false fixes
                 // CaptionVisible for this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_CaptionVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_CaptionVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -388,8 +388,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_CaptionVisible takes one Boolean; both true and false pass through the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_CaptionVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Boolean)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_CaptionVisible"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Boolean)});
             }
         }
         
@@ -404,7 +404,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Clone returns Object, so the delegate may return any object at all; callers that
                 // cast the result expect a ColorScale.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Object>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("Clone"), ((global::System.Type)(typeof(global::System.Object))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Object>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("Clone"), typeof(global::System.Object), new global::System.Type[0]);
             }
         }
         
@@ -419,7 +419,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // get_ColorMap returns IntensityColorMap and has no setter entry here, so only
                 // reads of ColorMap can be detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.IntensityColorMap>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_ColorMap"), ((global::System.Type)(typeof(global::NationalInstruments.UI.IntensityColorMap))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.IntensityColorMap>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_ColorMap"), typeof(global::NationalInstruments.UI.IntensityColorMap), new global::System.Type[0]);
             }
         }
         
@@ -440,7 +440,7 @@ namespace NationalInstruments.UI.Fakes
                 // already receives the ColorScale under construction as its only argument. It
                 // therefore affects every ColorScale built with the parameterless constructor
                 // afterwards, not one wrapped object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, (".ctor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, (".ctor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -456,7 +456,7 @@ namespace NationalInstruments.UI.Fakes
                 // CreateElement is registered through SetShimNonPublicInstance and pairs with 36
                 // in its attribute. The ControlElement return type and the empty parameter array
                 // complete the lookup key along with the name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.Restricted.ControlElement>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("CreateElement"), ((global::System.Type)(typeof(global::NationalInstruments.Restricted.ControlElement))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.Restricted.ControlElement>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("CreateElement"), typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[0]);
             }
         }
         
@@ -471,7 +471,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // get_CustomDivisions returns ScaleCustomDivisionCollection and has no setter
                 // entry here, so only reads of CustomDivisions can be detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleCustomDivisionCollection>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_CustomDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleCustomDivisionCollection))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleCustomDivisionCollection>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_CustomDivisions"), typeof(global::NationalInstruments.UI.ScaleCustomDivisionCollection), new global::System.Type[0]);
             }
         }
         
@@ -487,9 +487,9 @@ namespace NationalInstruments.UI.Fakes
                 // Draw takes two parameters, so the array lists ComponentDrawArgs then
                 // ColorScalePosition in declaration order. The Uncurrify arguments put ColorScale
                 // in front of them, and typeof(void) records that Draw returns nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ComponentDrawArgs, global::NationalInstruments.UI.ColorScalePosition>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("Draw"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ComponentDrawArgs))),
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ComponentDrawArgs, global::NationalInstruments.UI.ColorScalePosition>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("Draw"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ComponentDrawArgs),
+                            typeof(global::NationalInstruments.UI.ColorScalePosition)});
             }
         }
         
@@ -505,8 +505,8 @@ namespace NationalInstruments.UI.Fakes
                 // DrawInternal is non-public, so it goes through SetShimNonPublicInstance. A
                 // detour here replaces only this object's DrawInternal; the public Draw overload
                 // keeps its own entry, registered at the Draw member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ComponentDrawArgs>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("DrawInternal"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ComponentDrawArgs)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ComponentDrawArgs>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("DrawInternal"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ComponentDrawArgs)});
             }
         }
         
@@ -520,7 +520,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Boolean getter with no parameters, matched by name, return type and empty array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_EndLabelsAlwaysVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_EndLabelsAlwaysVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -534,8 +534,8 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // set_EndLabelsAlwaysVisible takes one Boolean, listed in the single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_EndLabelsAlwaysVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Boolean)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_EndLabelsAlwaysVisible"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Boolean)});
             }
         }
         
@@ -552,8 +552,8 @@ namespace NationalInstruments.UI.Fakes
                 // Only the parameter arrays tell them apart: one entry here, two and three in the
                 // next two members. The Uncurrify type arguments read ColorScale, then the
                 // parameter, then the Rectangle result, matching the Func's argument order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Rectangle>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Rectangle>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ColorScalePosition)});
             }
         }
         
@@ -569,9 +569,9 @@ namespace NationalInstruments.UI.Fakes
                 // The two-entry array, Graphics then Rectangle, selects GetBounds(Graphics,
                 // Rectangle). Swapping the two entries, or dropping one, would point at a
                 // different overload or at none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Graphics))),
-                            ((global::System.Type)(typeof(global::System.Drawing.Rectangle)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                            typeof(global::System.Drawing.Graphics),
+                            typeof(global::System.Drawing.Rectangle)});
             }
         }
         
@@ -587,10 +587,10 @@ namespace NationalInstruments.UI.Fakes
                 // The three entries keep declaration order: Graphics, Rectangle,
                 // ColorScalePosition. The Uncurrify list is ColorScale, the same three parameters,
                 // and then the Rectangle result, which is five type arguments in all.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Rectangle>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Graphics))),
-                            ((global::System.Type)(typeof(global::System.Drawing.Rectangle))),
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Rectangle>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                            typeof(global::System.Drawing.Graphics),
+                            typeof(global::System.Drawing.Rectangle),
+                            typeof(global::NationalInstruments.UI.ColorScalePosition)});
             }
         }
         
@@ -606,7 +606,7 @@ namespace NationalInstruments.UI.Fakes
                 // GetBoundsInternal takes no parameters and is non-public. Its name and return
                 // type must not be confused with the public GetBounds overloads, which are
                 // registered separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Rectangle>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetBoundsInternal"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Rectangle>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetBoundsInternal"), typeof(global::System.Drawing.Rectangle), new global::System.Type[0]);
             }
         }
         
@@ -622,8 +622,8 @@ namespace NationalInstruments.UI.Fakes
                 // GetColor maps one double to a Color. Every input reaches the delegate unchanged,
                 // including NaN and infinities, so a test can return fixed colours for chosen
                 // values, for example v => v > 50 ? Color.Red : Color.Blue.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Double)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetColor"), typeof(global::System.Drawing.Color), new global::System.Type[] {
+                            typeof(global::System.Double)});
             }
         }
         
@@ -640,8 +640,8 @@ namespace NationalInstruments.UI.Fakes
                 // the same type typeof(Color[]) would give. The return type Color[] and the single
                 // parameter type double[] must both match GetColors, or no method is found under
                 // that name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double[], global::System.Drawing.Color[]>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetColors"), ((global::System.Type)(typeof(global::System.Drawing.Color).MakeArrayType())), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Double).MakeArrayType()))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Double[], global::System.Drawing.Color[]>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetColors"), typeof(global::System.Drawing.Color).MakeArrayType(), new global::System.Type[] {
+                            typeof(global::System.Double).MakeArrayType()});
             }
         }
         
@@ -657,8 +657,8 @@ namespace NationalInstruments.UI.Fakes
                 // GetSize takes one ColorScalePosition, and its Size result is the Func's last
                 // type argument. Returning Size.Empty or any other value from the delegate hands
                 // exactly that size to callers of this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Size>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetSize"), ((global::System.Type)(typeof(global::System.Drawing.Size))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition, global::System.Drawing.Size>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetSize"), typeof(global::System.Drawing.Size), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ColorScalePosition)});
             }
         }
         
@@ -674,7 +674,7 @@ namespace NationalInstruments.UI.Fakes
                 // GetSizeInternal is the non-public, parameterless sizing method with a Size
                 // result. The public GetSize(ColorScalePosition) is a separate entry with its own
                 // parameter array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Size>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("GetSizeInternal"), ((global::System.Type)(typeof(global::System.Drawing.Size))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Size>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("GetSizeInternal"), typeof(global::System.Drawing.Size), new global::System.Type[0]);
             }
         }
         
@@ -689,7 +689,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // HighColor and LowColor share the Color type, so the name string is the only
                 // difference between their entries.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_HighColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_HighColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -704,8 +704,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_HighColor takes one Color; the delegate receives the assigned value and
                 // replaces the real setter for this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_HighColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_HighColor"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Drawing.Color)});
             }
         }
         
@@ -719,7 +719,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // InterpolateColor's getter takes no parameters and returns Boolean.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_InterpolateColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_InterpolateColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -733,8 +733,8 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // set_InterpolateColor takes one Boolean, listed in the single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_InterpolateColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Boolean)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_InterpolateColor"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Boolean)});
             }
         }
         
@@ -749,7 +749,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The result type is VerticalCaptionOrientation, an enum-like value type, so the
                 // delegate always returns some value of that type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_LeftCaptionOrientation"), ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_LeftCaptionOrientation"), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation), new global::System.Type[0]);
             }
         }
         
@@ -764,8 +764,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Left and right caption orientations share the VerticalCaptionOrientation
                 // parameter, so the name string is what separates the two setters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_LeftCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_LeftCaptionOrientation"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)});
             }
         }
         
@@ -779,7 +779,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Color result; distinct from get_HighColor only by name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_LowColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_LowColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -793,8 +793,8 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // set_LowColor takes one Color, listed in the single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_LowColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Drawing.Color>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_LowColor"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Drawing.Color)});
             }
         }
         
@@ -809,7 +809,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // get_MajorDivisions returns ScaleLabeledDivisions and has no setter entry here,
                 // so only reads can be detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleLabeledDivisions>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_MajorDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleLabeledDivisions))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleLabeledDivisions>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_MajorDivisions"), typeof(global::NationalInstruments.UI.ScaleLabeledDivisions), new global::System.Type[0]);
             }
         }
         
@@ -824,7 +824,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Int32 result; the delegate may return any int, negative values and zero
                 // included, and callers receive it as is.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_MinimumHeight"), ((global::System.Type)(typeof(global::System.Int32))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_MinimumHeight"), typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -839,8 +839,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_MinimumHeight takes one Int32; every value, out-of-range ones included,
                 // reaches the delegate unchecked.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_MinimumHeight"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Int32)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_MinimumHeight"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Int32)});
             }
         }
         
@@ -854,7 +854,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Int32 result, separated from get_MinimumHeight only by name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_MinimumWidth"), ((global::System.Type)(typeof(global::System.Int32))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_MinimumWidth"), typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         
@@ -869,8 +869,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_MinimumWidth takes one Int32; the delegate receives it before any check the
                 // real setter might make.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_MinimumWidth"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::System.Int32)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Int32>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_MinimumWidth"), typeof(void), new global::System.Type[] {
+                            typeof(global::System.Int32)});
             }
         }
         
@@ -886,7 +886,7 @@ namespace NationalInstruments.UI.Fakes
                 // get_MinorDivisions returns ScaleDivisions, a different type from MajorDivisions'
                 // ScaleLabeledDivisions, so the return type passed here must not be copied from
                 // that entry.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleDivisions>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_MinorDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleDivisions))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleDivisions>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_MinorDivisions"), typeof(global::NationalInstruments.UI.ScaleDivisions), new global::System.Type[0]);
             }
         }
         
@@ -900,7 +900,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ColorScaleMode result with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScaleMode>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_Mode"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScaleMode))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScaleMode>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_Mode"), typeof(global::NationalInstruments.UI.ColorScaleMode), new global::System.Type[0]);
             }
         }
         
@@ -914,8 +914,8 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // set_Mode takes one ColorScaleMode, listed in the single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScaleMode>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_Mode"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScaleMode)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScaleMode>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_Mode"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ColorScaleMode)});
             }
         }
         
@@ -930,7 +930,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // ColorScalePosition result; GetBounds and GetSize also take this type as a
                 // parameter, but their entries stay independent of this getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_Position"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_Position"), typeof(global::NationalInstruments.UI.ColorScalePosition), new global::System.Type[0]);
             }
         }
         
@@ -945,8 +945,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_Position takes one ColorScalePosition; detouring it does not affect
                 // GetBounds or GetSize calls that are passed a position explicitly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_Position"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ColorScalePosition>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_Position"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ColorScalePosition)});
             }
         }
         
@@ -963,7 +963,7 @@ namespace NationalInstruments.UI.Fakes
                 // typeof(void) and an empty parameter array. Under the System.ComponentModel
                 // naming convention, ResetX is found by name for property X, so a detour here
                 // changes what a property descriptor's reset does for Border on this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetBorder"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetBorder"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -978,7 +978,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Non-public, parameterless and returning void; under the naming convention it
                 // serves the Caption property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetCaption"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetCaption"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -993,7 +993,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Reset entry for CaptionBackColor; same void, no-parameter shape as the other
                 // Reset methods.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetCaptionBackColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetCaptionBackColor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1007,7 +1007,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for CaptionFont, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetCaptionFont"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetCaptionFont"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1021,7 +1021,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for CaptionForeColor, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetCaptionForeColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetCaptionForeColor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1035,7 +1035,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for CaptionVisible, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetCaptionVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetCaptionVisible"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1049,7 +1049,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for EndLabelsAlwaysVisible, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetEndLabelsAlwaysVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetEndLabelsAlwaysVisible"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1063,7 +1063,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for HighColor, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetHighColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetHighColor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1077,7 +1077,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for InterpolateColor, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetInterpolateColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetInterpolateColor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1091,7 +1091,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for LeftCaptionOrientation, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetLeftCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetLeftCaptionOrientation"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1105,7 +1105,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for LowColor, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetLowColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetLowColor"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1119,7 +1119,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for MinimumHeight, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetMinimumHeight"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetMinimumHeight"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1133,7 +1133,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for MinimumWidth, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetMinimumWidth"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetMinimumWidth"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1147,7 +1147,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for Mode, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetMode"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetMode"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1161,7 +1161,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for Position, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetPosition"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetPosition"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1175,7 +1175,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Reset entry for RightCaptionOrientation, registered through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetRightCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetRightCaptionOrientation"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1190,7 +1190,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // ScaleType has a Reset entry here and a getter and setter below, so the
                 // convention pairs all three by the name ScaleType.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ResetScaleType"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ResetScaleType"), typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -1205,7 +1205,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // VerticalCaptionOrientation result; separated from the left-side getter only by
                 // name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_RightCaptionOrientation"), ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_RightCaptionOrientation"), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation), new global::System.Type[0]);
             }
         }
         
@@ -1220,8 +1220,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // set_RightCaptionOrientation takes one VerticalCaptionOrientation, listed in the
                 // single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_RightCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.VerticalCaptionOrientation>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_RightCaptionOrientation"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)});
             }
         }
         
@@ -1238,8 +1238,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // ScaleColorScale takes one Range and returns nothing; the delegate receives the
                 // Range exactly as passed, null included.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Range>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ScaleColorScale"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.Range)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.Range>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ScaleColorScale"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.Range)});
             }
         }
         
@@ -1253,7 +1253,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ScaleType result with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleType>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("get_ScaleType"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleType))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleType>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("get_ScaleType"), typeof(global::NationalInstruments.UI.ScaleType), new global::System.Type[0]);
             }
         }
         
@@ -1267,8 +1267,8 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // set_ScaleType takes one ScaleType, listed in the single-entry array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleType>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("set_ScaleType"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                            ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleType)))});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::NationalInstruments.UI.ScaleType>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("set_ScaleType"), typeof(void), new global::System.Type[] {
+                            typeof(global::NationalInstruments.UI.ScaleType)});
             }
         }
         
@@ -1285,7 +1285,7 @@ namespace NationalInstruments.UI.Fakes
                 // System.ComponentModel naming convention they are found by name to decide whether
                 // property X is persisted, so a delegate returning false hides Border from that
                 // decision on this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeBorder"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeBorder"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1300,7 +1300,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Boolean result, no parameters, non-public; decides persistence of Caption under
                 // the naming convention.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeCaption"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeCaption"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1314,7 +1314,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for CaptionBackColor; same Boolean, no-parameter shape.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeCaptionBackColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeCaptionBackColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1328,7 +1328,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for CaptionFont.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeCaptionFont"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeCaptionFont"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1342,7 +1342,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for CaptionForeColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeCaptionForeColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeCaptionForeColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1356,7 +1356,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for CaptionVisible.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeCaptionVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeCaptionVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1370,7 +1370,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for EndLabelsAlwaysVisible.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeEndLabelsAlwaysVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeEndLabelsAlwaysVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1384,7 +1384,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for HighColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeHighColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeHighColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1398,7 +1398,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for InterpolateColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeInterpolateColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeInterpolateColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1412,7 +1412,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for LeftCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeLeftCaptionOrientation"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeLeftCaptionOrientation"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1426,7 +1426,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for LowColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeLowColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeLowColor"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1440,7 +1440,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for MinimumHeight.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeMinimumHeight"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeMinimumHeight"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1454,7 +1454,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for MinimumWidth.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeMinimumWidth"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeMinimumWidth"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1468,7 +1468,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for Position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializePosition"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializePosition"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1482,7 +1482,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // ShouldSerialize entry for RightCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeRightCaptionOrientation"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeRightCaptionOrientation"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1497,7 +1497,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // ShouldSerialize entry for ScaleType; its Reset counterpart is registered as
                 // ResetScaleType above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ShouldSerializeScaleType"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.Boolean>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ShouldSerializeScaleType"), typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -1515,7 +1515,7 @@ namespace NationalInstruments.UI.Fakes
                 // ToString() on a variable typed ShimColorScale therefore does not compile; cast
                 // to object to get a string. Registration still targets ColorScale's own
                 // "ToString", with no parameters and a String result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), (base.Instance), ("ToString"), ((global::System.Type)(typeof(global::System.String))), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::NationalInstruments.UI.ColorScale, global::System.String>())), typeof(global::NationalInstruments.UI.ColorScale), (base.Instance), ("ToString"), typeof(global::System.String), new global::System.Type[0]);
             }
         }
         /// <summary>任何实例的 Shim 的存根类。</summary>
@@ -1535,7 +1535,7 @@ namespace NationalInstruments.UI.Fakes
                     // Uncurrify because it already takes the ColorScale as its first parameter.
                     // For example, cs => 1.0 makes every object report 1.0, and cs tells the
                     // delegate which object was asked.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_AutoSpacingMajorInterval"), ((global::System.Type)(typeof(global::System.Double))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_AutoSpacingMajorInterval"), typeof(global::System.Double), new global::System.Type[0]);
                 }
             }
             
@@ -1550,7 +1550,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide counterpart of the instance minor-interval getter; the delegate's
                     // ColorScale argument identifies the object that was read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_AutoSpacingMinorInterval"), ((global::System.Type)(typeof(global::System.Double))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_AutoSpacingMinorInterval"), typeof(global::System.Double), new global::System.Type[0]);
                 }
             }
             
@@ -1564,7 +1564,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide Border getter; a null return reaches every caller as null.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_Border"), ((global::System.Type)(typeof(global::NationalInstruments.UI.Border))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_Border"), typeof(global::NationalInstruments.UI.Border), new global::System.Type[0]);
                 }
             }
             
@@ -1579,8 +1579,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide setter; the delegate gets the object and the assigned Border, in
                     // that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_Border"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.Border)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_Border"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.Border)});
                 }
             }
             
@@ -1595,7 +1595,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide CaptionBackColor getter; the delegate can branch on which
                     // ColorScale is asked.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_CaptionBackColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_CaptionBackColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
@@ -1609,8 +1609,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the delegate receives the object first and then the Color.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_CaptionBackColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_CaptionBackColor"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Drawing.Color)});
                 }
             }
             
@@ -1624,7 +1624,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide CaptionFont getter, registered with a null instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_CaptionFont"), ((global::System.Type)(typeof(global::System.Drawing.Font))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_CaptionFont"), typeof(global::System.Drawing.Font), new global::System.Type[0]);
                 }
             }
             
@@ -1638,8 +1638,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the Font argument follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_CaptionFont"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Font)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_CaptionFont"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Drawing.Font)});
                 }
             }
             
@@ -1653,7 +1653,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide CaptionForeColor getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_CaptionForeColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_CaptionForeColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
@@ -1668,8 +1668,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide setter; only the name string separates it from
                     // set_CaptionBackColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_CaptionForeColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_CaptionForeColor"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Drawing.Color)});
                 }
             }
             
@@ -1684,7 +1684,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide Caption getter; the returned string, null or empty, reaches every
                     // caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_Caption"), ((global::System.Type)(typeof(global::System.String))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_Caption"), typeof(global::System.String), new global::System.Type[0]);
                 }
             }
             
@@ -1698,8 +1698,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the delegate sees the object and the assigned String.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_Caption"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.String)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_Caption"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.String)});
                 }
             }
             
@@ -1713,7 +1713,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide CaptionVisible getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_CaptionVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_CaptionVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -1727,8 +1727,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the Boolean follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_CaptionVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Boolean)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_CaptionVisible"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Boolean)});
                 }
             }
             
@@ -1743,7 +1743,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide Clone; the result type is Object, so the delegate is free to
                     // return any object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("Clone"), ((global::System.Type)(typeof(global::System.Object))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("Clone"), typeof(global::System.Object), new global::System.Type[0]);
                 }
             }
             
@@ -1757,7 +1757,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ColorMap getter; no setter entry exists for ColorMap.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_ColorMap"), ((global::System.Type)(typeof(global::NationalInstruments.UI.IntensityColorMap))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_ColorMap"), typeof(global::NationalInstruments.UI.IntensityColorMap), new global::System.Type[0]);
                 }
             }
             
@@ -1772,7 +1772,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide registration of the non-public CreateElement, still paired with
                     // 36.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("CreateElement"), ((global::System.Type)(typeof(global::NationalInstruments.Restricted.ControlElement))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("CreateElement"), typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[0]);
                 }
             }
             
@@ -1786,7 +1786,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide CustomDivisions getter; no setter entry exists for it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_CustomDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleCustomDivisionCollection))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_CustomDivisions"), typeof(global::NationalInstruments.UI.ScaleCustomDivisionCollection), new global::System.Type[0]);
                 }
             }
             
@@ -1801,9 +1801,9 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide Draw; the Action takes the ColorScale first, then
                     // ComponentDrawArgs and ColorScalePosition in the order listed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("Draw"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ComponentDrawArgs))),
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("Draw"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ComponentDrawArgs),
+                                typeof(global::NationalInstruments.UI.ColorScalePosition)});
                 }
             }
             
@@ -1817,8 +1817,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide registration of the non-public DrawInternal.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("DrawInternal"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ComponentDrawArgs)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("DrawInternal"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ComponentDrawArgs)});
                 }
             }
             
@@ -1832,7 +1832,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide EndLabelsAlwaysVisible getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_EndLabelsAlwaysVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_EndLabelsAlwaysVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -1846,8 +1846,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the Boolean follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_EndLabelsAlwaysVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Boolean)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_EndLabelsAlwaysVisible"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Boolean)});
                 }
             }
             
@@ -1862,8 +1862,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetBounds overload with one ColorScalePosition parameter; the
                     // other two overloads follow with two and three parameter types.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ColorScalePosition)});
                 }
             }
             
@@ -1878,9 +1878,9 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetBounds(Graphics, Rectangle); the Func's four type arguments are
                     // ColorScale, Graphics, Rectangle and the Rectangle result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Graphics))),
-                                ((global::System.Type)(typeof(global::System.Drawing.Rectangle)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                                typeof(global::System.Drawing.Graphics),
+                                typeof(global::System.Drawing.Rectangle)});
                 }
             }
             
@@ -1895,10 +1895,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetBounds with three parameters; the Func carries five type
                     // arguments, ColorScale first and Rectangle last.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetBounds"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Graphics))),
-                                ((global::System.Type)(typeof(global::System.Drawing.Rectangle))),
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetBounds"), typeof(global::System.Drawing.Rectangle), new global::System.Type[] {
+                                typeof(global::System.Drawing.Graphics),
+                                typeof(global::System.Drawing.Rectangle),
+                                typeof(global::NationalInstruments.UI.ColorScalePosition)});
                 }
             }
             
@@ -1912,7 +1912,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide registration of the non-public GetBoundsInternal.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetBoundsInternal"), ((global::System.Type)(typeof(global::System.Drawing.Rectangle))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetBoundsInternal"), typeof(global::System.Drawing.Rectangle), new global::System.Type[0]);
                 }
             }
             
@@ -1927,8 +1927,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetColor; the delegate receives the object and the double, and
                     // returns the Color.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Double)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetColor"), typeof(global::System.Drawing.Color), new global::System.Type[] {
+                                typeof(global::System.Double)});
                 }
             }
             
@@ -1943,8 +1943,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetColors; the array types are built with MakeArrayType, as in the
                     // instance entry.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetColors"), ((global::System.Type)(typeof(global::System.Drawing.Color).MakeArrayType())), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Double).MakeArrayType()))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetColors"), typeof(global::System.Drawing.Color).MakeArrayType(), new global::System.Type[] {
+                                typeof(global::System.Double).MakeArrayType()});
                 }
             }
             
@@ -1959,8 +1959,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide GetSize; takes the object and a ColorScalePosition and returns a
                     // Size.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetSize"), ((global::System.Type)(typeof(global::System.Drawing.Size))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetSize"), typeof(global::System.Drawing.Size), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ColorScalePosition)});
                 }
             }
             
@@ -1974,7 +1974,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide registration of the non-public GetSizeInternal.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("GetSizeInternal"), ((global::System.Type)(typeof(global::System.Drawing.Size))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("GetSizeInternal"), typeof(global::System.Drawing.Size), new global::System.Type[0]);
                 }
             }
             
@@ -1988,7 +1988,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide HighColor getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_HighColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_HighColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
@@ -2002,8 +2002,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; only the name string separates it from set_LowColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_HighColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_HighColor"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Drawing.Color)});
                 }
             }
             
@@ -2017,7 +2017,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide InterpolateColor getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_InterpolateColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_InterpolateColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2031,8 +2031,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the Boolean follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_InterpolateColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Boolean)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_InterpolateColor"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Boolean)});
                 }
             }
             
@@ -2046,7 +2046,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide LeftCaptionOrientation getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_LeftCaptionOrientation"), ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_LeftCaptionOrientation"), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation), new global::System.Type[0]);
                 }
             }
             
@@ -2060,8 +2060,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the orientation value follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_LeftCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_LeftCaptionOrientation"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)});
                 }
             }
             
@@ -2075,7 +2075,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide LowColor getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_LowColor"), ((global::System.Type)(typeof(global::System.Drawing.Color))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_LowColor"), typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             
@@ -2089,8 +2089,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the Color follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_LowColor"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Drawing.Color)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_LowColor"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Drawing.Color)});
                 }
             }
             
@@ -2104,7 +2104,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide MajorDivisions getter; its result type is ScaleLabeledDivisions.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_MajorDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleLabeledDivisions))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_MajorDivisions"), typeof(global::NationalInstruments.UI.ScaleLabeledDivisions), new global::System.Type[0]);
                 }
             }
             
@@ -2119,7 +2119,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide MinimumHeight getter; any int the delegate returns, zero or
                     // negative included, reaches callers.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_MinimumHeight"), ((global::System.Type)(typeof(global::System.Int32))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_MinimumHeight"), typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
@@ -2133,8 +2133,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; every Int32 value reaches the delegate unchecked.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_MinimumHeight"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Int32)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_MinimumHeight"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Int32)});
                 }
             }
             
@@ -2148,7 +2148,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide MinimumWidth getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_MinimumWidth"), ((global::System.Type)(typeof(global::System.Int32))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_MinimumWidth"), typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
             
@@ -2162,8 +2162,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; only the name string separates it from set_MinimumHeight.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_MinimumWidth"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::System.Int32)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_MinimumWidth"), typeof(void), new global::System.Type[] {
+                                typeof(global::System.Int32)});
                 }
             }
             
@@ -2178,7 +2178,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide MinorDivisions getter; its result type is ScaleDivisions, not
                     // ScaleLabeledDivisions.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_MinorDivisions"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleDivisions))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_MinorDivisions"), typeof(global::NationalInstruments.UI.ScaleDivisions), new global::System.Type[0]);
                 }
             }
             
@@ -2192,7 +2192,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide Mode getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_Mode"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScaleMode))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_Mode"), typeof(global::NationalInstruments.UI.ColorScaleMode), new global::System.Type[0]);
                 }
             }
             
@@ -2206,8 +2206,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the ColorScaleMode follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_Mode"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScaleMode)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_Mode"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ColorScaleMode)});
                 }
             }
             
@@ -2221,7 +2221,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide Position getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_Position"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_Position"), typeof(global::NationalInstruments.UI.ColorScalePosition), new global::System.Type[0]);
                 }
             }
             
@@ -2235,8 +2235,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the ColorScalePosition follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_Position"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScalePosition)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_Position"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ColorScalePosition)});
                 }
             }
             
@@ -2251,7 +2251,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide ResetBorder; the Action takes only the ColorScale, because the
                     // method has no parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetBorder"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetBorder"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2265,7 +2265,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetCaption, non-public, void and parameterless.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetCaption"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetCaption"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2279,7 +2279,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetCaptionBackColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetCaptionBackColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetCaptionBackColor"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2293,7 +2293,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetCaptionFont.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetCaptionFont"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetCaptionFont"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2307,7 +2307,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetCaptionForeColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetCaptionForeColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetCaptionForeColor"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2321,7 +2321,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetCaptionVisible.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetCaptionVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetCaptionVisible"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2335,7 +2335,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetEndLabelsAlwaysVisible.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetEndLabelsAlwaysVisible"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetEndLabelsAlwaysVisible"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2349,7 +2349,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetHighColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetHighColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetHighColor"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2363,7 +2363,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetInterpolateColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetInterpolateColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetInterpolateColor"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2377,7 +2377,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetLeftCaptionOrientation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetLeftCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetLeftCaptionOrientation"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2391,7 +2391,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetLowColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetLowColor"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetLowColor"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2405,7 +2405,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetMinimumHeight.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetMinimumHeight"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetMinimumHeight"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2419,7 +2419,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetMinimumWidth.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetMinimumWidth"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetMinimumWidth"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2433,7 +2433,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetMode.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetMode"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetMode"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2447,7 +2447,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetPosition.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetPosition"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetPosition"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2461,7 +2461,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetRightCaptionOrientation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetRightCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetRightCaptionOrientation"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2475,7 +2475,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ResetScaleType.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ResetScaleType"), ((global::System.Type)(typeof(void))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ResetScaleType"), typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -2489,7 +2489,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide RightCaptionOrientation getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_RightCaptionOrientation"), ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_RightCaptionOrientation"), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation), new global::System.Type[0]);
                 }
             }
             
@@ -2504,8 +2504,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide setter; only the name string separates it from the left-side
                     // setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_RightCaptionOrientation"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_RightCaptionOrientation"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.VerticalCaptionOrientation)});
                 }
             }
             
@@ -2520,8 +2520,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide ScaleColorScale; the Action takes the ColorScale and then the
                     // Range.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ScaleColorScale"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.Range)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ScaleColorScale"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.Range)});
                 }
             }
             
@@ -2535,7 +2535,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ScaleType getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("get_ScaleType"), ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleType))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("get_ScaleType"), typeof(global::NationalInstruments.UI.ScaleType), new global::System.Type[0]);
                 }
             }
             
@@ -2549,8 +2549,8 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide setter; the ScaleType follows the ColorScale argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("set_ScaleType"), ((global::System.Type)(typeof(void))), new global::System.Type[] {
-                                ((global::System.Type)(typeof(global::NationalInstruments.UI.ScaleType)))});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("set_ScaleType"), typeof(void), new global::System.Type[] {
+                                typeof(global::NationalInstruments.UI.ScaleType)});
                 }
             }
             
@@ -2565,7 +2565,7 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // Type-wide ShouldSerializeBorder; the Func takes the ColorScale and returns
                     // the Boolean, so it can answer differently for each object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeBorder"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeBorder"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2579,7 +2579,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeCaption.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeCaption"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeCaption"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2593,7 +2593,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeCaptionBackColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeCaptionBackColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeCaptionBackColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2607,7 +2607,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeCaptionFont.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeCaptionFont"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeCaptionFont"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2621,7 +2621,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeCaptionForeColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeCaptionForeColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeCaptionForeColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2635,7 +2635,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeCaptionVisible.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeCaptionVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeCaptionVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2649,7 +2649,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeEndLabelsAlwaysVisible.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeEndLabelsAlwaysVisible"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeEndLabelsAlwaysVisible"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2663,7 +2663,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeHighColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeHighColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeHighColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2677,7 +2677,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeInterpolateColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeInterpolateColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeInterpolateColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2691,7 +2691,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeLeftCaptionOrientation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeLeftCaptionOrientation"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeLeftCaptionOrientation"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2705,7 +2705,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeLowColor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeLowColor"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeLowColor"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2719,7 +2719,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeMinimumHeight.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeMinimumHeight"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeMinimumHeight"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2733,7 +2733,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeMinimumWidth.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeMinimumWidth"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeMinimumWidth"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2747,7 +2747,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializePosition.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializePosition"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializePosition"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2761,7 +2761,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeRightCaptionOrientation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeRightCaptionOrientation"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeRightCaptionOrientation"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2775,7 +2775,7 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     // Type-wide ShouldSerializeScaleType.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ShouldSerializeScaleType"), ((global::System.Type)(typeof(global::System.Boolean))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ShouldSerializeScaleType"), typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             
@@ -2791,7 +2791,7 @@ namespace NationalInstruments.UI.Fakes
                     // ToString01 registers the same "ToString" target as the instance-level
                     // ToString member. Only the member name differs, and tests must use it as it
                     // stands.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.ColorScale))), null, ("ToString"), ((global::System.Type)(typeof(global::System.String))), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.ColorScale), null, ("ToString"), typeof(global::System.String), new global::System.Type[0]);
                 }
             }
         }

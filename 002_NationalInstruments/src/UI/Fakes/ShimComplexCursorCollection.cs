@@ -31,9 +31,9 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// A per-instance delegate has no receiver parameter. Uncurrify wraps it into a
 				// delegate that takes the ComplexCursorCollection first, which is the shape the
-				// cast names. Passing Instance limits the detour to the wrapped collection, so
+				// runtime calls. Passing Instance limits the detour to the wrapped collection, so
 				// other collections keep their real Add.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, int>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor, int>())), typeof(ComplexCursorCollection), Instance, "Add", typeof(int), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor, int>(), typeof(ComplexCursorCollection), Instance, "Add", typeof(int), new Type[] {
                             typeof(ComplexCursor)});
 			}
 		}
@@ -45,7 +45,7 @@ namespace NationalInstruments.UI.Fakes{
 				// This targets the AddRange overload that takes a ComplexCursor array. It is
 				// separate from the collection-taking overload, and shimming one leaves the other
 				// running real code.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[]>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor[]>())), typeof(ComplexCursorCollection), Instance, "AddRange", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor[]>(), typeof(ComplexCursorCollection), Instance, "AddRange", typeof(void), new Type[] {
                             typeof(ComplexCursor[])});
 			}
 		}
@@ -58,7 +58,7 @@ namespace NationalInstruments.UI.Fakes{
 				// what selects the overload. Here it selects the overload that takes a
 				// ComplexCursorCollection. If that array or the void return type changes, the
 				// detour lands on the other overload or on no method at all.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursorCollection>)(value.Uncurrify<ComplexCursorCollection, ComplexCursorCollection>())), typeof(ComplexCursorCollection), Instance, "AddRange", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursorCollection>(), typeof(ComplexCursorCollection), Instance, "AddRange", typeof(void), new Type[] {
                             typeof(ComplexCursorCollection)});
 			}
 		}
@@ -130,7 +130,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Parameterless methods are matched with an empty Type array, and the return type
 				// void must match the real Clear.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection>)(value.Uncurrify<ComplexCursorCollection>())), typeof(ComplexCursorCollection), Instance, "Clear", typeof(void), new Type[0]);
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection>(), typeof(ComplexCursorCollection), Instance, "Clear", typeof(void), new Type[0]);
 			}
 		}
 		
@@ -153,7 +153,7 @@ namespace NationalInstruments.UI.Fakes{
 				// This works like the parameterless constructor shim, but its Type array picks the
 				// constructor that takes a ComplexCursor array. Each constructor overload needs
 				// its own shim, and setting one does not affect the others.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[]>)(value)), typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
                             typeof(ComplexCursor[])});
 			}
 		}
@@ -164,7 +164,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// This selects the constructor that takes another ComplexCursorCollection, which
 				// is matched by parameter type only.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursorCollection>)(value)), typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
                             typeof(ComplexCursorCollection)});
 			}
 		}
@@ -174,7 +174,7 @@ namespace NationalInstruments.UI.Fakes{
 			[ShimMethodAttribute(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set {
 				// This selects the constructor that takes a ControlElementCollection.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ControlElementCollection>)(value)), typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, ".ctor", typeof(void), new Type[] {
                             typeof(ControlElementCollection)});
 			}
 		}
@@ -184,7 +184,7 @@ namespace NationalInstruments.UI.Fakes{
 			[ShimMethodAttribute("Contains", BindingFlags.Instance | BindingFlags.Public)]
 			set {
 				// This typed Contains is separate from the IList Contains that takes an object.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, bool>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor, bool>())), typeof(ComplexCursorCollection), Instance, "Contains", typeof(bool), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor, bool>(), typeof(ComplexCursorCollection), Instance, "Contains", typeof(bool), new Type[] {
                             typeof(ComplexCursor)});
 			}
 		}
@@ -193,7 +193,7 @@ namespace NationalInstruments.UI.Fakes{
 		public FakesDelegates.Action<ComplexCursor[], int> CopyToComplexCursorArrayInt32 {
 			[ShimMethodAttribute("CopyTo", BindingFlags.Instance | BindingFlags.Public)]
 			set {
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[], int>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor[], int>())), typeof(ComplexCursorCollection), Instance, "CopyTo", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor[], int>(), typeof(ComplexCursorCollection), Instance, "CopyTo", typeof(void), new Type[] {
                             typeof(ComplexCursor[]),
                             typeof(int)});
 			}
@@ -205,7 +205,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Count is a property, so its getter is matched under the accessor name get_Count
 				// with no parameters.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int>)(value.Uncurrify<ComplexCursorCollection, int>())), typeof(ComplexCursorCollection), Instance, "get_Count", typeof(int), new Type[0]);
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, int>(), typeof(ComplexCursorCollection), Instance, "get_Count", typeof(int), new Type[0]);
 			}
 		}
 		
@@ -215,7 +215,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// The delegate must return the non-generic IEnumerator named in the return type. A
 				// foreach over the collection calls this public GetEnumerator.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, IEnumerator>)(value.Uncurrify<ComplexCursorCollection, IEnumerator>())), typeof(ComplexCursorCollection), Instance, "GetEnumerator", typeof(IEnumerator), new Type[0]);
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, IEnumerator>(), typeof(ComplexCursorCollection), Instance, "GetEnumerator", typeof(IEnumerator), new Type[0]);
 			}
 		}
 		
@@ -224,7 +224,7 @@ namespace NationalInstruments.UI.Fakes{
 			[ShimMethodAttribute("IndexOf", BindingFlags.Instance | BindingFlags.Public)]
 			set {
 				// This typed IndexOf is separate from the IList IndexOf that takes an object.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, int>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor, int>())), typeof(ComplexCursorCollection), Instance, "IndexOf", typeof(int), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor, int>(), typeof(ComplexCursorCollection), Instance, "IndexOf", typeof(int), new Type[] {
                             typeof(ComplexCursor)});
 			}
 		}
@@ -235,7 +235,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// The Type array lists int before ComplexCursor, and the order must match the real
 				// Insert signature.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor>)(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>())), typeof(ComplexCursorCollection), Instance, "Insert", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>(), typeof(ComplexCursorCollection), Instance, "Insert", typeof(void), new Type[] {
                             typeof(int),
                             typeof(ComplexCursor)});
 			}
@@ -250,7 +250,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Non-public targets go through SetShimNonPublicInstance, and the public variant
 				// would not find this method.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value.Uncurrify<ComplexCursorCollection, bool>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_IsFixedSize", typeof(bool), new Type[0]);
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, bool>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_IsFixedSize", typeof(bool), new Type[0]);
 			}
 		}
 		
@@ -258,7 +258,7 @@ namespace NationalInstruments.UI.Fakes{
 		public FakesDelegates.Func<bool> IsReadOnlySystemCollectionsIListget {
 			[ShimMethodAttribute("System.Collections.IList.get_IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value.Uncurrify<ComplexCursorCollection, bool>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_IsReadOnly", typeof(bool), new Type[0]);
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, bool>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_IsReadOnly", typeof(bool), new Type[0]);
 			}
 		}
 		
@@ -268,7 +268,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// IsSynchronized is an explicit ICollection getter, and is matched by its full
 				// interface-qualified accessor name.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value.Uncurrify<ComplexCursorCollection, bool>())), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.get_IsSynchronized", typeof(bool), new Type[0]);
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, bool>(), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.get_IsSynchronized", typeof(bool), new Type[0]);
 			}
 		}
 		
@@ -278,7 +278,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Indexer accessors are matched by the accessor names get_Item and set_Item, with
 				// int as the only key parameter.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int, ComplexCursor>)(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>())), typeof(ComplexCursorCollection), Instance, "get_Item", typeof(ComplexCursor), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>(), typeof(ComplexCursorCollection), Instance, "get_Item", typeof(ComplexCursor), new Type[] {
                             typeof(int)});
 			}
 		}
@@ -287,7 +287,7 @@ namespace NationalInstruments.UI.Fakes{
 		public FakesDelegates.Action<int, ComplexCursor> ItemSetInt32ComplexCursor {
 			[ShimMethodAttribute("set_Item", BindingFlags.Instance | BindingFlags.Public)]
 			set {
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor>)(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>())), typeof(ComplexCursorCollection), Instance, "set_Item", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, int, ComplexCursor>(), typeof(ComplexCursorCollection), Instance, "set_Item", typeof(void), new Type[] {
                             typeof(int),
                             typeof(ComplexCursor)});
 			}
@@ -300,7 +300,7 @@ namespace NationalInstruments.UI.Fakes{
 				// The explicit IList indexer is a separate method from the public get_Item that
 				// ItemGetInt32 shims. Code that reads the collection through an IList reference
 				// bypasses that shim unless this one is also set.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int, object>)(value.Uncurrify<ComplexCursorCollection, int, object>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_Item", typeof(object), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, int, object>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.get_Item", typeof(object), new Type[] {
                             typeof(int)});
 			}
 		}
@@ -311,7 +311,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Writes through an IList reference arrive here with an object value, not through
 				// the typed set_Item shim.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, object>)(value.Uncurrify<ComplexCursorCollection, int, object>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.set_Item", typeof(void), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, int, object>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.set_Item", typeof(void), new Type[] {
                             typeof(int),
                             typeof(object)});
 			}
@@ -323,7 +323,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// RemoveAt is matched by its single int parameter, so it is distinct from
 				// Remove(ComplexCursor).
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int>)(value.Uncurrify<ComplexCursorCollection, int>())), typeof(ComplexCursorCollection), Instance, "RemoveAt", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, int>(), typeof(ComplexCursorCollection), Instance, "RemoveAt", typeof(void), new Type[] {
                             typeof(int)});
 			}
 		}
@@ -334,7 +334,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Remove(ComplexCursor) and IList.Remove(object) are separate targets, and each
 				// must be shimmed for the path it covers.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor>)(value.Uncurrify<ComplexCursorCollection, ComplexCursor>())), typeof(ComplexCursorCollection), Instance, "Remove", typeof(void), new Type[] {
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, ComplexCursor>(), typeof(ComplexCursorCollection), Instance, "Remove", typeof(void), new Type[] {
                             typeof(ComplexCursor)});
 			}
 		}
@@ -345,7 +345,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// SyncRoot is an explicit ICollection getter, so its name carries the interface
 				// prefix and it is matched as non-public.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object>)(value.Uncurrify<ComplexCursorCollection, object>())), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.get_SyncRoot", typeof(object), new Type[0]);
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, object>(), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.get_SyncRoot", typeof(object), new Type[0]);
 			}
 		}
 		
@@ -356,7 +356,7 @@ namespace NationalInstruments.UI.Fakes{
 				// ICollection.CopyTo takes a System.Array and is separate from the typed
 				// CopyTo(ComplexCursor[], int) shim. Calls made through an ICollection reference
 				// only reach this one.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, System.Array, int>)(value.Uncurrify<ComplexCursorCollection, System.Array, int>())), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, System.Array, int>(), typeof(ComplexCursorCollection), Instance, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
                             typeof(System.Array),
                             typeof(int)});
 			}
@@ -369,7 +369,7 @@ namespace NationalInstruments.UI.Fakes{
 				// IList.Add takes an object and is distinct from the typed Add(ComplexCursor).
 				// Setting only one of the two leaves calls made through the other path running
 				// real code.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, int>)(value.Uncurrify<ComplexCursorCollection, object, int>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Add", typeof(int), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, object, int>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Add", typeof(int), new Type[] {
                             typeof(object)});
 			}
 		}
@@ -380,7 +380,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// This is the object-typed Contains reached through IList, and it is independent
 				// of ContainsComplexCursor.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, bool>)(value.Uncurrify<ComplexCursorCollection, object, bool>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Contains", typeof(bool), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, object, bool>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Contains", typeof(bool), new Type[] {
                             typeof(object)});
 			}
 		}
@@ -391,7 +391,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// This is the object-typed IndexOf reached through IList, and it is independent of
 				// IndexOfComplexCursor.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, int>)(value.Uncurrify<ComplexCursorCollection, object, int>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.IndexOf", typeof(int), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, object, int>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.IndexOf", typeof(int), new Type[] {
                             typeof(object)});
 			}
 		}
@@ -400,7 +400,7 @@ namespace NationalInstruments.UI.Fakes{
 		public FakesDelegates.Action<int, object> SystemCollectionsIListInsertInt32Object {
 			[ShimMethodAttribute("System.Collections.IList.Insert", BindingFlags.Instance | BindingFlags.NonPublic)]
 			set {
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, object>)(value.Uncurrify<ComplexCursorCollection, int, object>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Insert", typeof(void), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, int, object>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Insert", typeof(void), new Type[] {
                             typeof(int),
                             typeof(object)});
 			}
@@ -412,7 +412,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// This is the object-typed Remove reached through IList, and it is independent of
 				// RemoveComplexCursor.
-				ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, object>)(value.Uncurrify<ComplexCursorCollection, object>())), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Remove", typeof(void), new Type[] {
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ComplexCursorCollection, object>(), typeof(ComplexCursorCollection), Instance, "System.Collections.IList.Remove", typeof(void), new Type[] {
                             typeof(object)});
 			}
 		}
@@ -423,7 +423,7 @@ namespace NationalInstruments.UI.Fakes{
 			set {
 				// Only the collection's ToString is detoured, with an empty Type array selecting
 				// the parameterless method.
-				ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, string>)(value.Uncurrify<ComplexCursorCollection, string>())), typeof(ComplexCursorCollection), Instance, "ToString", typeof(string), new Type[0]);
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ComplexCursorCollection, string>(), typeof(ComplexCursorCollection), Instance, "ToString", typeof(string), new Type[0]);
 			}
 		}
 		
@@ -434,7 +434,7 @@ namespace NationalInstruments.UI.Fakes{
 				// This targets a non-public static member named a that takes an object and returns
 				// an Exception. It is static, so there is no Instance to pass and
 				// SetShimNonPublicStatic is used. The setting affects every caller.
-				ShimRuntime.SetShimNonPublicStatic(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Exception>)(value)), typeof(ComplexCursorCollection), "a", typeof(System.Exception), new Type[] {
+				ShimRuntime.SetShimNonPublicStatic(value, typeof(ComplexCursorCollection), "a", typeof(System.Exception), new Type[] {
                             typeof(object)});
 			}
 		}
@@ -449,7 +449,7 @@ namespace NationalInstruments.UI.Fakes{
 					// In AllInstances the delegate already takes the collection as its first
 					// parameter. It is passed without Uncurrify, and the null instance applies it
 					// to every ComplexCursorCollection.
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, int>)(value)), typeof(ComplexCursorCollection), null, "Add", typeof(int), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "Add", typeof(int), new Type[] {
                                 typeof(ComplexCursor)});
 				}
 			}
@@ -458,7 +458,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[]> AddRangeComplexCursorArray {
 				[ShimMethodAttribute("AddRange", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[]>)(value)), typeof(ComplexCursorCollection), null, "AddRange", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "AddRange", typeof(void), new Type[] {
                                 typeof(ComplexCursor[])});
 				}
 			}
@@ -467,7 +467,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, ComplexCursorCollection> AddRangeComplexCursorCollection {
 				[ShimMethodAttribute("AddRange", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursorCollection>)(value)), typeof(ComplexCursorCollection), null, "AddRange", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "AddRange", typeof(void), new Type[] {
                                 typeof(ComplexCursorCollection)});
 				}
 			}
@@ -476,7 +476,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection> Clear {
 				[ShimMethodAttribute("Clear", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection>)(value)), typeof(ComplexCursorCollection), null, "Clear", typeof(void), new Type[0]);
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "Clear", typeof(void), new Type[0]);
 				}
 			}
 			
@@ -484,7 +484,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, bool> ContainsComplexCursor {
 				[ShimMethodAttribute("Contains", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, bool>)(value)), typeof(ComplexCursorCollection), null, "Contains", typeof(bool), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "Contains", typeof(bool), new Type[] {
                                 typeof(ComplexCursor)});
 				}
 			}
@@ -493,7 +493,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[], int> CopyToComplexCursorArrayInt32 {
 				[ShimMethodAttribute("CopyTo", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor[], int>)(value)), typeof(ComplexCursorCollection), null, "CopyTo", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "CopyTo", typeof(void), new Type[] {
                                 typeof(ComplexCursor[]),
                                 typeof(int)});
 				}
@@ -503,7 +503,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, int> CountGet {
 				[ShimMethodAttribute("get_Count", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int>)(value)), typeof(ComplexCursorCollection), null, "get_Count", typeof(int), new Type[0]);
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "get_Count", typeof(int), new Type[0]);
 				}
 			}
 			
@@ -511,7 +511,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, IEnumerator> GetEnumerator {
 				[ShimMethodAttribute("GetEnumerator", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, IEnumerator>)(value)), typeof(ComplexCursorCollection), null, "GetEnumerator", typeof(IEnumerator), new Type[0]);
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "GetEnumerator", typeof(IEnumerator), new Type[0]);
 				}
 			}
 			
@@ -519,7 +519,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, int> IndexOfComplexCursor {
 				[ShimMethodAttribute("IndexOf", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, ComplexCursor, int>)(value)), typeof(ComplexCursorCollection), null, "IndexOf", typeof(int), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "IndexOf", typeof(int), new Type[] {
                                 typeof(ComplexCursor)});
 				}
 			}
@@ -528,7 +528,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor> InsertInt32ComplexCursor {
 				[ShimMethodAttribute("Insert", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor>)(value)), typeof(ComplexCursorCollection), null, "Insert", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "Insert", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(ComplexCursor)});
 				}
@@ -538,7 +538,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, bool> IsFixedSizeSystemCollectionsIListget {
 				[ShimMethodAttribute("System.Collections.IList.get_IsFixedSize", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.get_IsFixedSize", typeof(bool), new Type[0]);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.get_IsFixedSize", typeof(bool), new Type[0]);
 				}
 			}
 			
@@ -546,7 +546,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, bool> IsReadOnlySystemCollectionsIListget {
 				[ShimMethodAttribute("System.Collections.IList.get_IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.get_IsReadOnly", typeof(bool), new Type[0]);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.get_IsReadOnly", typeof(bool), new Type[0]);
 				}
 			}
 			
@@ -554,7 +554,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, bool> IsSynchronizedSystemCollectionsICollectionget {
 				[ShimMethodAttribute("System.Collections.ICollection.get_IsSynchronized", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, bool>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.ICollection.get_IsSynchronized", typeof(bool), new Type[0]);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.ICollection.get_IsSynchronized", typeof(bool), new Type[0]);
 				}
 			}
 			
@@ -562,7 +562,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, int, ComplexCursor> ItemGetInt32 {
 				[ShimMethodAttribute("get_Item", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int, ComplexCursor>)(value)), typeof(ComplexCursorCollection), null, "get_Item", typeof(ComplexCursor), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "get_Item", typeof(ComplexCursor), new Type[] {
                                 typeof(int)});
 				}
 			}
@@ -571,7 +571,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor> ItemSetInt32ComplexCursor {
 				[ShimMethodAttribute("set_Item", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, ComplexCursor>)(value)), typeof(ComplexCursorCollection), null, "set_Item", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "set_Item", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(ComplexCursor)});
 				}
@@ -581,7 +581,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, int, object> ItemSystemCollectionsIListgetInt32 {
 				[ShimMethodAttribute("System.Collections.IList.get_Item", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, int, object>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.get_Item", typeof(object), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.get_Item", typeof(object), new Type[] {
                                 typeof(int)});
 				}
 			}
@@ -590,7 +590,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, int, object> ItemSystemCollectionsIListsetInt32Object {
 				[ShimMethodAttribute("System.Collections.IList.set_Item", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, object>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.set_Item", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(object)});
 				}
@@ -600,7 +600,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, int> RemoveAtInt32 {
 				[ShimMethodAttribute("RemoveAt", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int>)(value)), typeof(ComplexCursorCollection), null, "RemoveAt", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "RemoveAt", typeof(void), new Type[] {
                                 typeof(int)});
 				}
 			}
@@ -609,7 +609,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, ComplexCursor> RemoveComplexCursor {
 				[ShimMethodAttribute("Remove", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, ComplexCursor>)(value)), typeof(ComplexCursorCollection), null, "Remove", typeof(void), new Type[] {
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "Remove", typeof(void), new Type[] {
                                 typeof(ComplexCursor)});
 				}
 			}
@@ -618,7 +618,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, object> SyncRootSystemCollectionsICollectionget {
 				[ShimMethodAttribute("System.Collections.ICollection.get_SyncRoot", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.ICollection.get_SyncRoot", typeof(object), new Type[0]);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.ICollection.get_SyncRoot", typeof(object), new Type[0]);
 				}
 			}
 			
@@ -626,7 +626,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, System.Array, int> SystemCollectionsICollectionCopyToArrayInt32 {
 				[ShimMethodAttribute("System.Collections.ICollection.CopyTo", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, System.Array, int>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
                                 typeof(System.Array),
                                 typeof(int)});
 				}
@@ -636,7 +636,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, object, int> SystemCollectionsIListAddObject {
 				[ShimMethodAttribute("System.Collections.IList.Add", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, int>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.Add", typeof(int), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.Add", typeof(int), new Type[] {
                                 typeof(object)});
 				}
 			}
@@ -645,7 +645,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, object, bool> SystemCollectionsIListContainsObject {
 				[ShimMethodAttribute("System.Collections.IList.Contains", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, bool>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.Contains", typeof(bool), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.Contains", typeof(bool), new Type[] {
                                 typeof(object)});
 				}
 			}
@@ -654,7 +654,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Func<ComplexCursorCollection, object, int> SystemCollectionsIListIndexOfObject {
 				[ShimMethodAttribute("System.Collections.IList.IndexOf", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, object, int>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.IndexOf", typeof(int), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.IndexOf", typeof(int), new Type[] {
                                 typeof(object)});
 				}
 			}
@@ -663,7 +663,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, int, object> SystemCollectionsIListInsertInt32Object {
 				[ShimMethodAttribute("System.Collections.IList.Insert", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, int, object>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.Insert", typeof(void), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.Insert", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(object)});
 				}
@@ -673,7 +673,7 @@ namespace NationalInstruments.UI.Fakes{
 			public static FakesDelegates.Action<ComplexCursorCollection, object> SystemCollectionsIListRemoveObject {
 				[ShimMethodAttribute("System.Collections.IList.Remove", BindingFlags.Instance | BindingFlags.NonPublic)]
 				set {
-					ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComplexCursorCollection, object>)(value)), typeof(ComplexCursorCollection), null, "System.Collections.IList.Remove", typeof(void), new Type[] {
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ComplexCursorCollection), null, "System.Collections.IList.Remove", typeof(void), new Type[] {
                                 typeof(object)});
 				}
 			}
@@ -684,7 +684,7 @@ namespace NationalInstruments.UI.Fakes{
 				// property, and only the property name differs.
 				[ShimMethodAttribute("ToString", BindingFlags.Instance | BindingFlags.Public)]
 				set {
-					ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ComplexCursorCollection, string>)(value)), typeof(ComplexCursorCollection), null, "ToString", typeof(string), new Type[0]);
+					ShimRuntime.SetShimPublicInstance(value, typeof(ComplexCursorCollection), null, "ToString", typeof(string), new Type[0]);
 				}
 			}
 		}

@@ -25,7 +25,7 @@ namespace NationalInstruments.UI.Fakes
                 // together pick out one overload. If any of them drifts from the real signature,
                 // the lookup finds no method and the detour cannot be installed, so keep all three
                 // in step with the delegate's type arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF, NationalInstruments.ComplexDouble>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF, NationalInstruments.ComplexDouble>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "InverseMapDataPoint", typeof(NationalInstruments.ComplexDouble), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF, NationalInstruments.ComplexDouble>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "InverseMapDataPoint", typeof(NationalInstruments.ComplexDouble), new System.Type[] {
                         typeof(System.Drawing.Rectangle),
                         typeof(System.Drawing.PointF)});
             }
@@ -42,7 +42,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The parameter list names PointF[] rather than PointF; that array type is what
                 // separates this overload from the single-point InverseMapDataPoint.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[], NationalInstruments.ComplexDouble[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[], NationalInstruments.ComplexDouble[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "InverseMapDataPoints", typeof(NationalInstruments.ComplexDouble[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[], NationalInstruments.ComplexDouble[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "InverseMapDataPoints", typeof(NationalInstruments.ComplexDouble[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle),
                         typeof(System.Drawing.PointF[])});
             }
@@ -57,7 +57,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("MapDataPoint", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble, System.Drawing.PointF>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble, System.Drawing.PointF>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoint", typeof(System.Drawing.PointF), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble, System.Drawing.PointF>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoint", typeof(System.Drawing.PointF), new System.Type[] {
                         typeof(System.Drawing.Rectangle),
                         typeof(NationalInstruments.ComplexDouble)});
             }
@@ -73,9 +73,9 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Exactly two parameter types are listed here. Adding the bool would bind this
-                // delegate to the other overload, and the cast delegate type would then fail to
-                // match it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoints", typeof(System.Drawing.PointF[]), new System.Type[] {
+                // delegate to the other overload, and the delegate type would then fail to match
+                // it.
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoints", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle),
                         typeof(NationalInstruments.ComplexDouble[])});
             }
@@ -92,7 +92,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The bool comes last in the Type array, matching its place in the delegate's type
                 // arguments. The order must be the same on both sides or no overload matches.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], bool, System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], bool, System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoints", typeof(System.Drawing.PointF[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, NationalInstruments.ComplexDouble[], bool, System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapDataPoints", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle),
                         typeof(NationalInstruments.ComplexDouble[]),
                         typeof(bool)});
@@ -110,7 +110,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("MapImaginaryErrorHighData", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapImaginaryErrorHighData", typeof(System.Drawing.PointF[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapImaginaryErrorHighData", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle)});
             }
         }
@@ -120,7 +120,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("MapImaginaryErrorLowData", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapImaginaryErrorLowData", typeof(System.Drawing.PointF[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapImaginaryErrorLowData", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle)});
             }
         }
@@ -130,7 +130,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("MapRealErrorHighData", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapRealErrorHighData", typeof(System.Drawing.PointF[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapRealErrorHighData", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle)});
             }
         }
@@ -140,7 +140,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("MapRealErrorLowData", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapRealErrorLowData", typeof(System.Drawing.PointF[]), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Rectangle, System.Drawing.PointF[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "MapRealErrorLowData", typeof(System.Drawing.PointF[]), new System.Type[] {
                         typeof(System.Drawing.Rectangle)});
             }
         }
@@ -157,7 +157,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The return type is given as typeof(void) because the shimmed method returns
                 // nothing. Only the event-args type takes part in the overload match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.AfterDrawComplexPlotEventArgs>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.AfterDrawComplexPlotEventArgs>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "OnAfterDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.AfterDrawComplexPlotEventArgs>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "OnAfterDraw", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.UI.AfterDrawComplexPlotEventArgs)});
             }
         }
@@ -172,7 +172,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("OnBeforeDraw", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.BeforeDrawComplexPlotEventArgs>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.BeforeDrawComplexPlotEventArgs>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "OnBeforeDraw", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.BeforeDrawComplexPlotEventArgs>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "OnBeforeDraw", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.UI.BeforeDrawComplexPlotEventArgs)});
             }
         }
@@ -187,7 +187,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplexAppend", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble)});
             }
         }
@@ -197,7 +197,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplexAppend", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble[])});
             }
         }
@@ -212,7 +212,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplexAppend", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplexAppend", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble[]),
                         typeof(int),
                         typeof(int)});
@@ -228,7 +228,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplex", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble)});
             }
         }
@@ -238,7 +238,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplex", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[]>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble[])});
             }
         }
@@ -248,7 +248,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("PlotComplex", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.ComplexDouble[], int, int>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "PlotComplex", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.ComplexDouble[]),
                         typeof(int),
                         typeof(int)});
@@ -265,9 +265,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("get_RealErrorDataMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                // For a getter the Uncurrify result is passed without the extra delegate cast used
-                // by the other blocks. The generic arguments alone fix the Func<ComplexPlot,
-                // ComplexErrorDataMode> shape.
+                // The generic arguments alone fix the Func<ComplexPlot, ComplexErrorDataMode>
+                // shape.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>(value), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "get_RealErrorDataMode", typeof(NationalInstruments.UI.ComplexErrorDataMode), new System.Type[0]);
             }
         }
@@ -282,7 +281,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_RealErrorDataMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorDataMode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ComplexErrorDataMode>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorDataMode", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.UI.ComplexErrorDataMode)});
             }
         }
@@ -305,7 +304,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_RealErrorDisplayMode", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorDisplayMode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.ErrorBandDisplayModes>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorDisplayMode", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.UI.ErrorBandDisplayModes)});
             }
         }
@@ -327,7 +326,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_RealErrorHighLineColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineColor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Drawing.Color>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineColor", typeof(void), new System.Type[] {
                         typeof(System.Drawing.Color)});
             }
         }
@@ -349,7 +348,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_RealErrorHighLineStyle", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineStyle", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, NationalInstruments.UI.LineStyle>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineStyle", typeof(void), new System.Type[] {
                         typeof(NationalInstruments.UI.LineStyle)});
             }
         }
@@ -372,7 +371,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_RealErrorHighLineWidth", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComplexPlot, System.Single>)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Single>(value)))), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineWidth", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NationalInstruments.UI.ComplexPlot, System.Single>(value)), typeof(NationalInstruments.UI.ComplexPlot), this.Instance, "set_RealErrorHighLineWidth", typeof(void), new System.Type[] {
                         typeof(System.Single)});
             }
         }

@@ -230,7 +230,7 @@ namespace NationalInstruments.UI.Fakes
                 // receiver as its first argument. Passing value directly would give a delegate of
                 // the wrong shape for this getter. base.Instance limits the detour to the one
                 // object this shim wraps, so other ComplexYAxis objects keep their own getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_CaptionPosition", typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_CaptionPosition", typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         
@@ -246,7 +246,7 @@ namespace NationalInstruments.UI.Fakes
                 // type. While this shim is set the real setter does not run. A later read returns
                 // whatever the real or shimmed getter produces, not necessarily the value passed
                 // here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_CaptionPosition", typeof(void), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_CaptionPosition", typeof(void), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -262,7 +262,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The descriptor lists object as the return type, matching ICloneable.Clone.
                 // Whatever the delegate returns, null included, goes back to the caller unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "Clone", typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "Clone", typeof(object));
             }
         }
         #endregion
@@ -321,7 +321,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The descriptor gives a ControlElement return and no parameter types, so it
                 // selects the parameterless CreateElement.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement));
             }
         }
         #endregion
@@ -358,7 +358,7 @@ namespace NationalInstruments.UI.Fakes
                 // void, ComponentDrawArgs, YAxisPosition selects the public two-argument Draw.
                 // DrawInternal is a separate non-public method with its own shim, so replacing
                 // Draw does not affect code that calls DrawInternal directly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "Draw", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "Draw", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -374,7 +374,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // DrawInternal takes only ComponentDrawArgs. Its descriptor has one parameter
                 // type, unlike Draw's two.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "DrawInternal", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "DrawInternal", typeof(void), typeof(global::NationalInstruments.UI.ComponentDrawArgs));
             }
         }
         #endregion
@@ -391,7 +391,7 @@ namespace NationalInstruments.UI.Fakes
                 // GetBounds has several public overloads, and only the typeof list after the name
                 // tells them apart. Here Rectangle, Graphics, Rectangle means a method that
                 // returns Rectangle and takes a Graphics and then a Rectangle.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle));
             }
         }
         #endregion
@@ -408,7 +408,7 @@ namespace NationalInstruments.UI.Fakes
                 // The trailing YAxisPosition type selects the three-argument GetBounds(Graphics,
                 // Rectangle, YAxisPosition). Each GetBounds shim detours only its own overload, so
                 // the overloads that are not set still run their real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -425,7 +425,7 @@ namespace NationalInstruments.UI.Fakes
                 // GetBoundsInternal takes no parameters and is non-public, so it is registered
                 // apart from the public GetBounds overloads. Shimming it does not change what
                 // those overloads return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBoundsInternal", typeof(global::System.Drawing.Rectangle));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBoundsInternal", typeof(global::System.Drawing.Rectangle));
             }
         }
         #endregion
@@ -441,7 +441,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Rectangle followed by YAxisPosition selects the one-argument
                 // GetBounds(YAxisPosition) overload. It does not select the Graphics-based ones.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetBounds", typeof(global::System.Drawing.Rectangle), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -457,7 +457,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // string is the return type and PropertyKey the only parameter. The order of the
                 // two typeof entries must stay return-first.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetPropertyName", typeof(string), typeof(global::NationalInstruments.Restricted.PropertyKey));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetPropertyName", typeof(string), typeof(global::NationalInstruments.Restricted.PropertyKey));
             }
         }
         #endregion
@@ -473,7 +473,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // This detours the non-public GetService(Type) returning object. The descriptor
                 // lists object before Type for that reason.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetService", typeof(object), typeof(global::System.Type));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetService", typeof(object), typeof(global::System.Type));
             }
         }
         #endregion
@@ -489,7 +489,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // GetSizeInternal has no parameters. Its sibling GetSize below takes a
                 // YAxisPosition, and the two are detoured independently.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetSizeInternal", typeof(global::System.Drawing.Size));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetSizeInternal", typeof(global::System.Drawing.Size));
             }
         }
         #endregion
@@ -506,7 +506,7 @@ namespace NationalInstruments.UI.Fakes
                 // Size, then YAxisPosition, selects GetSize(YAxisPosition). A delegate here sees
                 // the position being asked about, so one delegate can answer differently for each
                 // position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetSize", typeof(global::System.Drawing.Size), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "GetSize", typeof(global::System.Drawing.Size), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -522,7 +522,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The getter and setter of LeftCaptionOrientation are separate shims. Setting only
                 // this one leaves the real setter running.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_LeftCaptionOrientation", typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_LeftCaptionOrientation", typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
             }
         }
         
@@ -536,7 +536,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // void, then VerticalCaptionOrientation, matches the compiler-given setter
                 // set_LeftCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_LeftCaptionOrientation", typeof(void), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_LeftCaptionOrientation", typeof(void), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
             }
         }
         #endregion
@@ -552,7 +552,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // No range is checked on the shimmed value. A getter delegate may return zero or a
                 // negative width, and callers see it unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_MinimumWidth", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_MinimumWidth", typeof(int));
             }
         }
         
@@ -566,7 +566,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The setter delegate receives the int being assigned. With this shim set, the
                 // real setter does not run for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_MinimumWidth", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_MinimumWidth", typeof(void), typeof(int));
             }
         }
         #endregion
@@ -582,7 +582,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Position and CaptionPosition are both YAxisPosition properties with their own
                 // shims. Replacing one leaves the other's real accessors in place.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_Position", typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_Position", typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         
@@ -596,7 +596,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // void, then YAxisPosition, matches set_Position. The real setter does not run
                 // while this is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_Position", typeof(void), typeof(global::NationalInstruments.UI.YAxisPosition));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_Position", typeof(void), typeof(global::NationalInstruments.UI.YAxisPosition));
             }
         }
         #endregion
@@ -613,7 +613,7 @@ namespace NationalInstruments.UI.Fakes
                 // ResetCaptionPosition is non-public, void and parameterless. Property descriptors
                 // find a ResetX method by name to reset property X, so a shim here changes what a
                 // designer reset of CaptionPosition does.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetCaptionPosition", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetCaptionPosition", typeof(void));
             }
         }
         #endregion
@@ -629,7 +629,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Same ResetX naming rule for LeftCaptionOrientation. The descriptor is void with
                 // no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetLeftCaptionOrientation", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetLeftCaptionOrientation", typeof(void));
             }
         }
         #endregion
@@ -645,7 +645,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Same ResetX naming rule for MinimumWidth. A shim that does nothing makes a reset
                 // leave the width as it was.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetMinimumWidth", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetMinimumWidth", typeof(void));
             }
         }
         #endregion
@@ -660,7 +660,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Same ResetX naming rule for Position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetPosition", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetPosition", typeof(void));
             }
         }
         #endregion
@@ -675,7 +675,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Same ResetX naming rule for RightCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetRightCaptionOrientation", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ResetRightCaptionOrientation", typeof(void));
             }
         }
         #endregion
@@ -690,7 +690,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Getter only. The setter below is separate and unaffected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_RightCaptionOrientation", typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "get_RightCaptionOrientation", typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
             }
         }
         
@@ -703,7 +703,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // void, then VerticalCaptionOrientation, matches set_RightCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_RightCaptionOrientation", typeof(void), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "set_RightCaptionOrientation", typeof(void), typeof(global::NationalInstruments.UI.VerticalCaptionOrientation));
             }
         }
         #endregion
@@ -720,7 +720,7 @@ namespace NationalInstruments.UI.Fakes
                 // Property descriptors call ShouldSerializeX by name to decide whether X differs
                 // from its default. Returning false here makes CaptionPosition look unchanged to
                 // designer serialization.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeCaptionPosition", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeCaptionPosition", typeof(bool));
             }
         }
         #endregion
@@ -736,7 +736,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Same ShouldSerializeX rule for LeftCaptionOrientation. The descriptor is bool
                 // with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeLeftCaptionOrientation", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeLeftCaptionOrientation", typeof(bool));
             }
         }
         #endregion
@@ -751,7 +751,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Same ShouldSerializeX rule for MinimumWidth.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeMinimumWidth", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeMinimumWidth", typeof(bool));
             }
         }
         #endregion
@@ -766,7 +766,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Same ShouldSerializeX rule for Position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializePosition", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializePosition", typeof(bool));
             }
         }
         #endregion
@@ -781,7 +781,7 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 // Same ShouldSerializeX rule for RightCaptionOrientation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeRightCaptionOrientation", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NationalInstruments.UI.ComplexYAxis), base.Instance, "ShouldSerializeRightCaptionOrientation", typeof(bool));
             }
         }
         #endregion

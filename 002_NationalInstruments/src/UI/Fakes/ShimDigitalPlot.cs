@@ -106,10 +106,8 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public ShimDigitalPlot Bind(ISupportSynchronizationContext target)
         {
-            // The object cast makes this a plain reference comparison, unaffected by any equality
-            // operator on the argument's type. A null target fails here with ArgumentNullException
-            // before anything is registered.
-            if (((object)(target) == null))
+            // A null target fails here with ArgumentNullException before anything is registered.
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -119,7 +117,7 @@ namespace NationalInstruments.UI.Fakes
     
         public ShimDigitalPlot Bind(ISynchronizeCallbacks target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -129,7 +127,7 @@ namespace NationalInstruments.UI.Fakes
     
         public ShimDigitalPlot Bind(ILegendItemSource target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -144,7 +142,7 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public ShimDigitalPlot Bind(IComponent target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -154,7 +152,7 @@ namespace NationalInstruments.UI.Fakes
     
         public ShimDigitalPlot Bind(ICustomTypeDescriptor target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -164,7 +162,7 @@ namespace NationalInstruments.UI.Fakes
     
         public ShimDigitalPlot Bind(INotifyPropertyChanged target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -178,7 +176,7 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public ShimDigitalPlot Bind(IDisposable target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
@@ -188,7 +186,7 @@ namespace NationalInstruments.UI.Fakes
     
         public ShimDigitalPlot Bind(IServiceProvider target)
         {
-            if (((object)(target) == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }

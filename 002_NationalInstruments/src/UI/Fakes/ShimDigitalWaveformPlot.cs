@@ -683,10 +683,9 @@ namespace NationalInstruments.UI.Fakes {
         }
         
         public ShimDigitalWaveformPlot Bind(ISupportSynchronizationContext target) {
-            // The cast to object makes this a reference comparison. A null target is rejected with
-            // ArgumentNullException naming "target" before anything is bound, so no partial
-            // binding is left behind.
-            if (((object)target == null)) {
+            // A null target is rejected with ArgumentNullException naming "target" before
+            // anything is bound, so no partial binding is left behind.
+            if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
             // After this call, the interface members called on this plot go to target. Each Bind
@@ -697,7 +696,7 @@ namespace NationalInstruments.UI.Fakes {
         }
         
         public ShimDigitalWaveformPlot Bind(ISynchronizeCallbacks target) {
-            if (((object)target == null)) {
+            if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
             ShimRuntime.Bind<DigitalWaveformPlot, ShimDigitalWaveformPlot, ISynchronizeCallbacks>(this, target);
@@ -705,7 +704,7 @@ namespace NationalInstruments.UI.Fakes {
         }
         
         public ShimDigitalWaveformPlot Bind(ILegendItemSource target) {
-            if (((object)target == null)) {
+            if ((target == null)) {
                 throw new ArgumentNullException("target");
             }
             ShimRuntime.Bind<DigitalWaveformPlot, ShimDigitalWaveformPlot, ILegendItemSource>(this, target);
@@ -713,8 +712,6 @@ namespace NationalInstruments.UI.Fakes {
         }
         
         public ShimDigitalWaveformPlot Bind(IComponent target) {
-            // Here the check compares without the cast; for a null target it gives the same result
-            // as the cast to object used above.
             if ((target == null)) {
                 throw new ArgumentNullException("target");
             }

@@ -148,7 +148,7 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Action<System.Boolean> action = new FakesDelegates.Action<System.Boolean>(((StubColorScale)this).Dispose);
+                FakesDelegates.Action<System.Boolean> action = new FakesDelegates.Action<System.Boolean>(this.Dispose);
                 // The observer records this call against Scale, not ColorScale, with the disposing
                 // flag as its argument.
                 observer.Enter(typeof(Scale), (Delegate)action, disposing);
@@ -187,7 +187,7 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<global::System.Type, object> func = new FakesDelegates.Func<global::System.Type, object>(((StubColorScale)this).GetService);
+                FakesDelegates.Func<global::System.Type, object> func = new FakesDelegates.Func<global::System.Type, object>(this.GetService);
                 // This call is recorded against ControlEntity, with the requested service type as
                 // its argument.
                 observer.Enter(typeof(ControlEntity), (Delegate)func, service);
