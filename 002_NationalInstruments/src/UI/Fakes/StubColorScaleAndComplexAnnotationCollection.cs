@@ -74,9 +74,9 @@ namespace NationalInstruments.UI.Fakes
                 // Getter and setter share one holder, so a site written through Site is the one
                 // read back. Without it, each accessor would fall through to the behaviour on its
                 // own.
-                StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(initialValue);
-                this.SiteGet = stubValue.GetGetter();
-                this.SiteSetISite = stubValue.GetSetter();
+                StubValueHolder<ISite> holder = new StubValueHolder<ISite>(initialValue);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
 

@@ -314,11 +314,11 @@ namespace NationalInstruments.UI.Fakes
                     // The bound delegate stands for the getter (the true argument) so the observer
                     // can record which accessor was entered; it is passed to the observer only and
                     // never invoked here.
-                    FakesDelegates.Func<bool> fakesDelegate = (FakesDelegates.Func<bool>)(object)
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>)(object)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(INumericPointer), "AntiAliased", true, typeof(bool));
                     // The observer is entered before the getter delegate runs, so a call is
                     // recorded even if the delegate then throws.
-                    observer.Enter(typeof(INumericPointer), fakesDelegate);
+                    observer.Enter(typeof(INumericPointer), enterDelegate);
                 }
                 // Read the field into a local once so the null test and the call see the same
                 // delegate even if a test reassigns AntiAliasedGet between them.
@@ -342,11 +342,11 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The false argument binds the setter accessor, distinguishing this recorded
                     // entry from the getter's.
-                    FakesDelegates.Action<bool> fakesDelegate = (FakesDelegates.Action<bool>)(object)
+                    FakesDelegates.Action<bool> enterDelegate = (FakesDelegates.Action<bool>)(object)
                         StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(INumericPointer), "AntiAliased", false, typeof(bool));
                     // The assigned value is passed along so the observer records the argument of
                     // the set, not just that a set happened.
-                    observer.Enter(typeof(INumericPointer), fakesDelegate, value);
+                    observer.Enter(typeof(INumericPointer), enterDelegate, value);
                 }
                 FakesDelegates.Action<bool> antiAliasedSetBoolean = this.AntiAliasedSetBoolean;
                 // A set delegate, once present, fully replaces the behavior; the early return
