@@ -42,12 +42,12 @@ namespace NationalInstruments.UI.Fakes
                 // The test supplies a delegate that sees only the handler. Uncurrify wraps it into
                 // one that also takes the LegendItem, because the runtime calls every instance
                 // detour with the receiver as the first argument.
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventHandler>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventHandler>();
                 // Passing base.Instance limits the detour to the instance given to the
                 // constructor, so other LegendItem objects run add_AfterDraw unchanged. While the
                 // detour is active, handlers reach only this delegate, and the event keeps no
                 // subscription unless the delegate adds one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "add_AfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "add_AfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventHandler) });
             }
         }
 
@@ -60,8 +60,8 @@ namespace NationalInstruments.UI.Fakes
                 // remove_AfterDraw is shimmed apart from add_AfterDraw. If only one of them is
                 // replaced, the other still runs the real accessor, so subscribing and
                 // unsubscribing can disagree.
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventHandler>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "remove_AfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventHandler) });
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventHandler>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "remove_AfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventHandler) });
             }
         }
 
@@ -71,10 +71,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_BeforeDraw", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventHandler>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventHandler>();
                 // Same pattern as add_AfterDraw. Handlers passed to BeforeDraw go to the delegate
                 // instead of the event for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "add_BeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "add_BeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventHandler) });
             }
         }
 
@@ -84,10 +84,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_BeforeDraw", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventHandler>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventHandler>();
                 // Replace this together with add_BeforeDraw when the test needs subscribe and
                 // unsubscribe to agree.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "remove_BeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "remove_BeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventHandler) });
             }
         }
 
@@ -247,9 +247,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The receiver is added as the first parameter, so the runtime calls it as
                 // (LegendItem) returning object.
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object>();
                 // The empty type list and the object return type select the parameterless Clone.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "Clone", typeof(object), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "Clone", typeof(object), new global::System.Type[] { });
             }
         }
 
@@ -286,10 +286,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CreateElement", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.Restricted.ControlElement>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.Restricted.ControlElement>();
                 // CreateElement is non-public, so it goes through the non-public registration. The
                 // name, the ControlElement return type and the empty type list must all match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement), new global::System.Type[] { });
             }
         }
 
@@ -299,10 +299,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Dispose", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
                 // The bool in the type list selects Dispose(bool). Without it, the registration
                 // would look for a parameterless Dispose.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -312,10 +312,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DrawItem", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ComponentDrawArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ComponentDrawArgs>();
                 // Replaces DrawItem for this instance only. The delegate receives the LegendItem
                 // and the ComponentDrawArgs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "DrawItem", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ComponentDrawArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "DrawItem", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ComponentDrawArgs) });
             }
         }
 
@@ -325,10 +325,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DrawText", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ComponentDrawArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ComponentDrawArgs>();
                 // DrawText is shimmed apart from DrawItem, so a test can replace text drawing and
                 // leave item drawing as it is.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "DrawText", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ComponentDrawArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "DrawText", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ComponentDrawArgs) });
             }
         }
 
@@ -338,10 +338,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetItemBounds", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Drawing.Rectangle>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Drawing.Rectangle>();
                 // Rectangle is a value type, so the delegate must always return one. For example,
                 // default(Rectangle) reports a box at 0,0 with width 0 and height 0.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "GetItemBounds", typeof(global::System.Drawing.Rectangle), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "GetItemBounds", typeof(global::System.Drawing.Rectangle), new global::System.Type[] { });
             }
         }
 
@@ -351,10 +351,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnAfterDraw", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.AfterDrawLegendItemEventArgs>();
                 // OnAfterDraw is shimmed apart from the AfterDraw accessors. Replacing it
                 // intercepts the raise while subscriptions still go through add_AfterDraw.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "OnAfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "OnAfterDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.AfterDrawLegendItemEventArgs) });
             }
         }
 
@@ -364,10 +364,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnBeforeDraw", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.BeforeDrawLegendItemEventArgs>();
                 // Same split as OnAfterDraw: this intercepts the BeforeDraw raise for this
                 // instance, and subscriptions are unaffected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "OnBeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "OnBeforeDraw", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.BeforeDrawLegendItemEventArgs) });
             }
         }
 
@@ -377,10 +377,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetSource", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem>();
                 // The component model finds ResetSource by its name, so this shim changes what a
                 // reset of the Source property does in a designer or property grid.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ResetSource", typeof(void), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ResetSource", typeof(void), new global::System.Type[] { });
             }
         }
 
@@ -390,10 +390,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ResetText", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem>();
                 // ResetText is found by name for the Text property, so the shim decides what
                 // resetting Text does.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ResetText", typeof(void), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ResetText", typeof(void), new global::System.Type[] { });
             }
         }
 
@@ -403,10 +403,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShouldSerializeSource", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
                 // The component model reads ShouldSerializeSource by name. A shim returning false
                 // keeps Source out of serialization and treats it as unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ShouldSerializeSource", typeof(bool), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ShouldSerializeSource", typeof(bool), new global::System.Type[] { });
             }
         }
 
@@ -416,9 +416,9 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShouldSerializeText", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Boolean>();
                 // Same rule for Text: the returned bool decides whether Text is serialized.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ShouldSerializeText", typeof(bool), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ShouldSerializeText", typeof(bool), new global::System.Type[] { });
             }
         }
 
@@ -428,11 +428,11 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Source", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ILegendItemSource>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ILegendItemSource>();
                 // get_Source and set_Source are shimmed separately. If only the getter is
                 // replaced, values written through set_Source are still stored but are never read
                 // back through the property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "get_Source", typeof(global::NationalInstruments.UI.ILegendItemSource), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "get_Source", typeof(global::NationalInstruments.UI.ILegendItemSource), new global::System.Type[] { });
             }
         }
 
@@ -442,10 +442,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Source", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ILegendItemSource>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, NationalInstruments.UI.ILegendItemSource>();
                 // If only set_Source is replaced, the real getter keeps returning the stored
                 // value, which the delegate may never update.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "set_Source", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ILegendItemSource) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "set_Source", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.ILegendItemSource) });
             }
         }
 
@@ -455,10 +455,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Text", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
                 // Replacing get_Text alone means the text read back comes from the delegate,
                 // whatever set_Text stored.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "get_Text", typeof(string), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "get_Text", typeof(string), new global::System.Type[] { });
             }
         }
 
@@ -468,10 +468,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Text", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
                 // Replacing set_Text alone leaves the real getter returning the previously stored
                 // text.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -481,10 +481,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.String>();
                 // Registered against LegendItem.ToString for this instance. The shim object's own
                 // ToString is not affected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ToString", typeof(string), new global::System.Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "ToString", typeof(string), new global::System.Type[] { });
             }
         }
 
@@ -511,11 +511,11 @@ namespace NationalInstruments.UI.Fakes
                 // Uncurrify puts the LegendItem receiver first, giving (LegendItem, object,
                 // ControlElementDrawEventArgs). That is the shape the runtime uses to call an
                 // instance detour.
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
                 // Same name "a" as the static member above. Only the (object,
                 // ControlElementDrawEventArgs) type list and the instance registration select this
                 // overload, so both must match the target exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "a", typeof(void), new global::System.Type[] { typeof(object), typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "a", typeof(void), new global::System.Type[] { typeof(object), typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs) });
             }
         }
 
@@ -537,10 +537,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("b", 36)]
             set
             {
-                var ___value = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
+                var shimDelegate = value.Uncurrify<NationalInstruments.UI.LegendItem, System.Object, NationalInstruments.Restricted.ControlElementDrawEventArgs>();
                 // Instance member "b", picked by the two-entry type list. It is registered only
                 // for the instance given to the constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(___value, typeof(NationalInstruments.UI.LegendItem), base.Instance, "b", typeof(void), new global::System.Type[] { typeof(object), typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(NationalInstruments.UI.LegendItem), base.Instance, "b", typeof(void), new global::System.Type[] { typeof(object), typeof(NationalInstruments.Restricted.ControlElementDrawEventArgs) });
             }
         }
 

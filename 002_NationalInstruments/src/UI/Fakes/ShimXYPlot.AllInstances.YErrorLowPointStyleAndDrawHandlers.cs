@@ -44,15 +44,15 @@ using System.Web.UI;
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> d = value;
-                    global::System.Type from_it1 = typeof(global::NationalInstruments.UI.XYPlot);
-                    string from_it2 = "set_YErrorLowPointStyle";
-                    global::System.Type from_it3 = typeof(void);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
+                    string methodName = "set_YErrorLowPointStyle";
+                    global::System.Type returnType = typeof(void);
                     // One parameter type, PointStyle, with a void return, selects the setter
                     // overload; changing this array or its order would target a different
                     // signature.
-                    global::System.Type[] from_it4 = new global::System.Type[1];
-                    from_it4[0] = typeof(global::NationalInstruments.UI.PointStyle);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, from_it1, null, from_it2, from_it3, from_it4);
+                    global::System.Type[] parameterTypes = new global::System.Type[1];
+                    parameterTypes[0] = typeof(global::NationalInstruments.UI.PointStyle);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -66,17 +66,17 @@ using System.Web.UI;
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> d = value;
-                    global::System.Type from_it5 = typeof(global::NationalInstruments.UI.XYPlot);
-                    string from_it6 = "a";
-                    global::System.Type from_it7 = typeof(void);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
+                    string methodName = "a";
+                    global::System.Type returnType = typeof(void);
                     // Parameter order matters: object first, then ControlElementDrawEventArgs,
                     // matching the draw-handler signature.
-                    global::System.Type[] from_it8 = new global::System.Type[2];
-                    from_it8[0] = typeof(object);
-                    from_it8[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                    global::System.Type[] parameterTypes = new global::System.Type[2];
+                    parameterTypes[0] = typeof(object);
+                    parameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
                     // The non-public registration is used because "a" is not a public member; the
                     // public variant would not find it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, from_it5, null, from_it6, from_it7, from_it8);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -90,13 +90,13 @@ using System.Web.UI;
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> d = value;
-                    global::System.Type from_it9 = typeof(global::NationalInstruments.UI.XYPlot);
-                    string from_it10 = "b";
-                    global::System.Type from_it11 = typeof(void);
-                    global::System.Type[] from_it12 = new global::System.Type[2];
-                    from_it12[0] = typeof(object);
-                    from_it12[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, from_it9, null, from_it10, from_it11, from_it12);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
+                    string methodName = "b";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[2];
+                    parameterTypes[0] = typeof(object);
+                    parameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
         }

@@ -84,16 +84,16 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AfterChangeNumericValueEventArgs), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.ToString);
             // Copying the field to a local makes the null check and the call use the same
             // delegate, even if another thread resets the field.
-            var __result1 = ToString01;
-            if (__result1 != null)
-                return __result1.Invoke();
+            var handler = ToString01;
+            if (handler != null)
+                return handler.Invoke();
             // Reached only with no delegate. True sends the call to the base ToString.
             if (___callBase == true)
                 return base.ToString();
             // Last resort: the behavior decides the result, for example a default value or a
             // NotImplementedException.
-            var __instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubAfterChangeNumericValueEventArgs, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubAfterChangeNumericValueEventArgs, string>(this, "ToString");
         }
         #endregion
 

@@ -87,16 +87,16 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AfterDrawCaptionEventArgs), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.ToString);
             // A local copy keeps the check and the call on the same delegate if another thread
             // changes the field meanwhile.
-            var __result1 = ToString01;
-            if (__result1 != null)
-                return __result1.Invoke();
+            var handler = ToString01;
+            if (handler != null)
+                return handler.Invoke();
             // Only reached with no delegate. True returns the base ToString result.
             if (___callBase == true)
                 return base.ToString();
             // Final fallback: the behavior produces the result, for example a default value or a
             // NotImplementedException.
-            var __instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawCaptionEventArgs, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawCaptionEventArgs, string>(this, "ToString");
         }
         #endregion
 

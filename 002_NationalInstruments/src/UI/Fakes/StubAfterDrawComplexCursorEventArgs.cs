@@ -80,16 +80,16 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AfterDrawComplexCursorEventArgs), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.ToString);
             // The local copy ensures the delegate checked is the delegate invoked, even if the
             // field is reassigned concurrently.
-            var __result1 = ToString01;
-            if (__result1 != null)
-                return __result1.Invoke();
+            var handler = ToString01;
+            if (handler != null)
+                return handler.Invoke();
             // Reached only when no delegate is set. True defers to the base ToString.
             if (___callBase == true)
                 return base.ToString();
             // With no delegate and CallBase false, the behavior decides the result, for example a
             // default value or an exception.
-            var __instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawComplexCursorEventArgs, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawComplexCursorEventArgs, string>(this, "ToString");
         }
         #endregion
 

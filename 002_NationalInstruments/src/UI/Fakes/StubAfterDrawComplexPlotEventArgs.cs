@@ -79,16 +79,16 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AfterDrawComplexPlotEventArgs), (global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)this.ToString);
             // The delegate is read once into a local, so a concurrent reset cannot null it between
             // the check and the call.
-            var __result1 = ToString01;
-            if (__result1 != null)
-                return __result1.Invoke();
+            var handler = ToString01;
+            if (handler != null)
+                return handler.Invoke();
             // Only reached when no delegate is set. True returns the base class text.
             if (___callBase == true)
                 return base.ToString();
             // Last step: the instance behavior returns a value or throws, for example
             // NotImplementedException.
-            var __instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __instanceBehavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawComplexPlotEventArgs, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubAfterDrawComplexPlotEventArgs, string>(this, "ToString");
         }
         #endregion
 

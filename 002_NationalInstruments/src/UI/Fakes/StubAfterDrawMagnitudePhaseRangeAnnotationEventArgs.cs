@@ -74,24 +74,24 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterDrawEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The observer hears of every call before ToString01 or CallBase is looked at. It is
             // given AfterDrawEventArgs rather than this stub's own base type, so an observer
             // filtering by type must match that name.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // ToString01 is a public field, so it is read once into a local. The null check and
             // the call then see the same delegate.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is reached only when no delegate is set, because a set delegate always takes
             // precedence over CallBase.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour sees the method only by this name, which must stay "ToString".
-            return ___instanceBehavior.Result<StubAfterDrawMagnitudePhaseRangeAnnotationEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterDrawMagnitudePhaseRangeAnnotationEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -74,22 +74,22 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterDrawXYCursorEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Enter runs on every call, ahead of the delegate and CallBase, and names
             // AfterDrawXYCursorEventArgs as the type. The Func it receives is bound to this
             // override, so invoking it comes back here.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawXYCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawXYCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // The public field is read once, so the null check and the call use the same delegate.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is consulted only when no delegate is set.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour knows the call only by the name "ToString".
-            return ___instanceBehavior.Result<StubAfterDrawXYCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterDrawXYCursorEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -74,23 +74,23 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterDrawXYPlotEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Enter is called on every call, before the delegate or CallBase is checked, with
             // AfterDrawXYPlotEventArgs as the type. The Func passed is bound to this override, so
             // invoking it re-enters this method.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawXYPlotEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawXYPlotEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // The public field is copied once, so the checked delegate is the one that gets
             // invoked.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is reached only when ToString01 is null, so a set delegate wins.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour identifies the call only by this name.
-            return ___instanceBehavior.Result<StubAfterDrawXYPlotEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterDrawXYPlotEventArgs, string>(this, "ToString");
         }
     }
 }

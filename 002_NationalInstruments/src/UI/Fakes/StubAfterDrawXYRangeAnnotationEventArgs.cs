@@ -74,23 +74,23 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterDrawEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Every call is reported before ToString01 or CallBase is checked. The type given is
             // AfterDrawEventArgs, not AfterDrawXYRangeAnnotationEventArgs, so an observer
             // filtering by type must use the former.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // ToString01 is a public field, so it is read once into a local. The null check and
             // the call then use the same delegate.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is reached only when no delegate is set, so a set delegate always wins.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour identifies the call only by this name, which must stay "ToString".
-            return ___instanceBehavior.Result<StubAfterDrawXYRangeAnnotationEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterDrawXYRangeAnnotationEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -74,23 +74,23 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterMoveIntensityCursorEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Enter is called on every call, before the delegate or CallBase is checked, with
             // AfterMoveIntensityCursorEventArgs as the type. The Func passed is bound to this
             // override, so invoking it re-enters this method.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterMoveIntensityCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterMoveIntensityCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // The public field is copied once, so the checked delegate is the one that gets
             // invoked.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is reached only with no delegate set, so the delegate wins over CallBase.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour identifies the call only by this name.
-            return ___instanceBehavior.Result<StubAfterMoveIntensityCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterMoveIntensityCursorEventArgs, string>(this, "ToString");
         }
     }
 }

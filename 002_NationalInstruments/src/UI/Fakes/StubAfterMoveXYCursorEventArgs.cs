@@ -74,22 +74,22 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of AfterMoveXYCursorEventArgs.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Every call is reported first, with AfterMoveXYCursorEventArgs as the type. The Func
             // handed over is bound to this override, so invoking it comes back here.
-            if (___observer != null)
-                ___observer.Enter(typeof(global::NationalInstruments.UI.AfterMoveXYCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
+            if (observer != null)
+                observer.Enter(typeof(global::NationalInstruments.UI.AfterMoveXYCursorEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // ToString01 is a public field, so it is read once. The null check and the call then
             // use the same delegate.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___ToString01 = this.ToString01;
-            if (___ToString01 != null)
-                return ___ToString01();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             // This is reached only when no delegate is set.
             if (this.___callBase)
                 return base.ToString();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior =((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour sees the method only by this name, which must stay "ToString".
-            return ___instanceBehavior.Result<StubAfterMoveXYCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubAfterMoveXYCursorEventArgs, string>(this, "ToString");
         }
     }
 }

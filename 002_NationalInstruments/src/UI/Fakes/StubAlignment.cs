@@ -70,8 +70,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Binding the method group gives the observer a delegate that identifies which
                 // member was entered, along with the arguments.
-                FakesDelegates.Func<object, global::NationalInstruments.UI.AlignmentArgs, PointF> inst_Interceptor_Del = this.AdjustPosition;
-                observer.Enter(typeof(global::NationalInstruments.UI.Alignment), inst_Interceptor_Del, context, args);
+                FakesDelegates.Func<object, global::NationalInstruments.UI.AlignmentArgs, PointF> enterDelegate = this.AdjustPosition;
+                observer.Enter(typeof(global::NationalInstruments.UI.Alignment), enterDelegate, context, args);
             }
             if ((this.AdjustPositionObjectAlignmentArgs != null))
             {
@@ -100,8 +100,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, bool> inst_Interceptor_Del = this.Equals;
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del, obj);
+                FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
             if ((this.EqualsObject != null))
             {
@@ -122,8 +122,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<int> inst_Interceptor_Del = this.GetHashCode;
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del);
+                FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((this.GetHashCode01 != null))
             {
@@ -181,8 +181,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // A property has no method group to bind, so StubRuntime binds the getter by
                     // name to give the observer a delegate.
-                    FakesDelegates.Func<string> inst_Interceptor_Del = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del);
+                    FakesDelegates.Func<string> enterDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
                 if ((this.NameGet != null))
                 {
@@ -204,8 +204,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string> inst_Interceptor_Del = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del);
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((this.ToString01 != null))
             {
@@ -226,8 +226,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Type> inst_Interceptor_Del = (FakesDelegates.Func<System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(global::NationalInstruments.EnumObject), "UnderlyingType", true, typeof(System.Type));
-                    observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del);
+                    FakesDelegates.Func<System.Type> enterDelegate = (FakesDelegates.Func<System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(global::NationalInstruments.EnumObject), "UnderlyingType", true, typeof(System.Type));
+                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
                 if ((this.UnderlyingTypeGet != null))
                 {

@@ -75,8 +75,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The observer receives the bound method and the compared object, so recorded
                 // calls keep their argument.
-                FakesDelegates.Func<object, bool> inst_Interceptor_Del = this.Equals;
-                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions), inst_Interceptor_Del, obj);
+                FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
+                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions), enterDelegate, obj);
             }
             if ((this.EqualsObject != null))
             {
@@ -97,8 +97,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<int> inst_Interceptor_Del = this.GetHashCode;
-                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions), inst_Interceptor_Del);
+                FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotOptions), enterDelegate);
             }
             if ((this.GetHashCode01 != null))
             {

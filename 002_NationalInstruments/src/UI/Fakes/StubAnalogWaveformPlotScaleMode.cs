@@ -79,8 +79,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The bound method group lets the observer record which member was entered and
                 // with which argument.
-                FakesDelegates.Func<object, bool> inst_Interceptor_Del = this.Equals;
-                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), inst_Interceptor_Del, obj);
+                FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
+                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), enterDelegate, obj);
             }
             if ((this.EqualsObject != null))
             {
@@ -99,8 +99,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<int> inst_Interceptor_Del = this.GetHashCode;
-                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), inst_Interceptor_Del);
+                FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), enterDelegate);
             }
             if ((this.GetHashCode01 != null))
             {
@@ -162,8 +162,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // A property getter cannot be bound as a method group, so StubRuntime binds it
                     // by name for the observer.
-                    FakesDelegates.Func<string> inst_Interceptor_Del = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), inst_Interceptor_Del);
+                    FakesDelegates.Func<string> enterDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), enterDelegate);
                 }
                 if ((this.NameGet != null))
                 {
@@ -184,8 +184,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string> inst_Interceptor_Del = this.ToString;
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), inst_Interceptor_Del);
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((this.ToString01 != null))
             {
@@ -206,8 +206,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Type> inst_Interceptor_Del = (FakesDelegates.Func<System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), "UnderlyingType", true, typeof(System.Type));
-                    observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), inst_Interceptor_Del);
+                    FakesDelegates.Func<System.Type> enterDelegate = (FakesDelegates.Func<System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), "UnderlyingType", true, typeof(System.Type));
+                    observer.Enter(typeof(global::NationalInstruments.UI.AnalogWaveformPlotScaleMode), enterDelegate);
                 }
                 if ((this.UnderlyingTypeGet != null))
                 {
