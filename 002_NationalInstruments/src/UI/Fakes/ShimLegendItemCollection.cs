@@ -67,8 +67,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The local only holds value; nothing is converted or wrapped before registration,
                 // unlike the instance setters that call Uncurrify.
-                FakesDelegates.Action<LegendItemCollection, ControlElementCollection> tmp0 = value;
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), null, ".ctor", typeof(void), new Type[] {
+                FakesDelegates.Action<LegendItemCollection, ControlElementCollection> shimDelegate = value;
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), null, ".ctor", typeof(void), new Type[] {
                             typeof(ControlElementCollection)});
             }
         }
@@ -90,11 +90,11 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("a", 40)]
             set
             {
-                FakesDelegates.Func<object, Exception> tmp0 = value;
+                FakesDelegates.Func<object, Exception> shimDelegate = value;
                 // The method is static, so no instance is passed. It is found among non-public
                 // static members by its name, its single object parameter and its Exception return
                 // type.
-                ShimRuntime.SetShimNonPublicStatic(tmp0, typeof(LegendItemCollection), "a", typeof(Exception), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shimDelegate, typeof(LegendItemCollection), "a", typeof(Exception), new Type[] {
                             typeof(object)});
             }
         }
@@ -109,12 +109,12 @@ namespace NationalInstruments.UI.Fakes
                 // parameter, which is the shape the runtime calls. The receiver is then dropped,
                 // so this delegate never learns which object it runs on. Use the AllInstances form
                 // when the delegate needs the receiver.
-                FakesDelegates.Func<LegendItemCollection, LegendItem, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, int>(value);
+                FakesDelegates.Func<LegendItemCollection, LegendItem, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, int>(value);
                 // Passing this.Instance limits the detour to the one collection this shim wraps.
                 // Other LegendItemCollection objects keep their own Add. The Type array must list
                 // the parameters exactly, because it alone selects the overload. Like every
                 // registration here, it takes effect only inside an open ShimsContext.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "Add", typeof(Int32), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "Add", typeof(Int32), new Type[] {
                             typeof(LegendItem)});
             }
         }
@@ -125,8 +125,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("AddRange", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, LegendItem[]> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem[]>(value);
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "AddRange", typeof(void), new Type[] {
+                FakesDelegates.Action<LegendItemCollection, LegendItem[]> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem[]>(value);
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "AddRange", typeof(void), new Type[] {
                             typeof(LegendItem[])});
             }
         }
@@ -137,11 +137,11 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("AddRange", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, LegendItemCollection> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItemCollection>(value);
+                FakesDelegates.Action<LegendItemCollection, LegendItemCollection> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItemCollection>(value);
                 // This shares the name AddRange with AddRangeLegendItemArray. Only the Type array
                 // keeps the two overloads apart: LegendItemCollection here, LegendItem[] there.
                 // Each overload must be shimmed on its own.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "AddRange", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "AddRange", typeof(void), new Type[] {
                             typeof(LegendItemCollection)});
             }
         }
@@ -164,8 +164,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("Contains", 20)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, LegendItem, bool> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, bool>(value);
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "Contains", typeof(Boolean), new Type[] {
+                FakesDelegates.Func<LegendItemCollection, LegendItem, bool> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, bool>(value);
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "Contains", typeof(Boolean), new Type[] {
                             typeof(LegendItem)});
             }
         }
@@ -176,10 +176,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("CopyTo", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, LegendItem[], int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem[], int>(value);
+                FakesDelegates.Action<LegendItemCollection, LegendItem[], int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem[], int>(value);
                 // The target array and start index reach the delegate unchecked. A null array, or
                 // an index that leaves too little room, is for the delegate to handle.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "CopyTo", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "CopyTo", typeof(void), new Type[] {
                             typeof(LegendItem[]), 
                             typeof(Int32)});
             }
@@ -217,8 +217,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("IndexOf", 20)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, LegendItem, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, int>(value);
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "IndexOf", typeof(Int32), new Type[] {
+                FakesDelegates.Func<LegendItemCollection, LegendItem, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem, int>(value);
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "IndexOf", typeof(Int32), new Type[] {
                             typeof(LegendItem)});
             }
         }
@@ -229,10 +229,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("Insert", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, int, LegendItem> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
+                FakesDelegates.Action<LegendItemCollection, int, LegendItem> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
                 // The delegate gets the index first and the item second, matching the Type array.
                 // Reordering the array would describe a different signature.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "Insert", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "Insert", typeof(void), new Type[] {
                             typeof(Int32), 
                             typeof(LegendItem)});
             }
@@ -309,11 +309,11 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("get_Item", 20)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, int, LegendItem> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
+                FakesDelegates.Func<LegendItemCollection, int, LegendItem> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
                 // The index reaches the delegate unchecked. Negative values, or values at or above
                 // Count, arrive exactly as the caller passed them, so the delegate decides whether
                 // to throw.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "get_Item", typeof(LegendItem), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "get_Item", typeof(LegendItem), new Type[] {
                             typeof(Int32)});
             }
         }
@@ -324,10 +324,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("set_Item", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, int, LegendItem> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
+                FakesDelegates.Action<LegendItemCollection, int, LegendItem> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, LegendItem>(value);
                 // The indexer setter receives the index and the new item. Whether an out-of-range
                 // index throws depends only on the delegate.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "set_Item", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "set_Item", typeof(void), new Type[] {
                             typeof(Int32), 
                             typeof(LegendItem)});
             }
@@ -339,11 +339,11 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.get_Item", 36)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, int, object> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
+                FakesDelegates.Func<LegendItemCollection, int, object> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
                 // The IList indexer is a separate explicit member that returns object. Reads made
                 // through an IList reference ignore ItemGetInt32, so tests that mix both access
                 // paths need both shims.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.get_Item", typeof(object), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.get_Item", typeof(object), new Type[] {
                             typeof(Int32)});
             }
         }
@@ -354,10 +354,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.set_Item", 36)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, int, object> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
+                FakesDelegates.Action<LegendItemCollection, int, object> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
                 // Writes through an IList reference arrive here as object. A value that is not a
                 // LegendItem reaches the delegate unconverted.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.set_Item", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.set_Item", typeof(void), new Type[] {
                             typeof(Int32), 
                             typeof(object)});
             }
@@ -369,8 +369,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("RemoveAt", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int>(value);
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "RemoveAt", typeof(void), new Type[] {
+                FakesDelegates.Action<LegendItemCollection, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int>(value);
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "RemoveAt", typeof(void), new Type[] {
                             typeof(Int32)});
             }
         }
@@ -381,10 +381,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, LegendItem> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem>(value);
+                FakesDelegates.Action<LegendItemCollection, LegendItem> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, LegendItem>(value);
                 // Remove by item and RemoveAt by index are different methods. Shimming one leaves
                 // the other running its own code.
-                ShimRuntime.SetShimPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "Remove", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "Remove", typeof(void), new Type[] {
                             typeof(LegendItem)});
             }
         }
@@ -418,11 +418,11 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.ICollection.CopyTo", 36)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, System.Array, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, System.Array, int>(value);
+                FakesDelegates.Action<LegendItemCollection, System.Array, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, System.Array, int>(value);
                 // Explicit ICollection.CopyTo takes a plain Array and is distinct from
                 // CopyToLegendItemArrayInt32. A copy made through an ICollection reference
                 // bypasses that other shim.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), new Type[] {
                             typeof(System.Array), 
                             typeof(Int32)});
             }
@@ -434,10 +434,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.Add", 36)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, object, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, object, int>(value);
+                FakesDelegates.Func<LegendItemCollection, object, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, object, int>(value);
                 // The int the delegate returns becomes the result of IList.Add unchanged. Callers
                 // that treat it as the new entry's position will rely on it.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Add", typeof(Int32), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Add", typeof(Int32), new Type[] {
                             typeof(object)});
             }
         }
@@ -448,10 +448,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.Contains", 36)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, object, bool> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, object, bool>(value);
+                FakesDelegates.Func<LegendItemCollection, object, bool> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, object, bool>(value);
                 // Contains through IList receives object, so null or a value of another type is
                 // passed on as is. It does not go through ContainsLegendItem.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Contains", typeof(Boolean), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Contains", typeof(Boolean), new Type[] {
                             typeof(object)});
             }
         }
@@ -462,10 +462,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.IndexOf", 36)]
             set
             {
-                FakesDelegates.Func<LegendItemCollection, object, int> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, object, int>(value);
+                FakesDelegates.Func<LegendItemCollection, object, int> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, object, int>(value);
                 // IndexOf through IList is separate from IndexOfLegendItem. Whatever int the
                 // delegate returns is passed back to the caller unchanged.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.IndexOf", typeof(Int32), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.IndexOf", typeof(Int32), new Type[] {
                             typeof(object)});
             }
         }
@@ -476,10 +476,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.Insert", 36)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, int, object> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
+                FakesDelegates.Action<LegendItemCollection, int, object> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, int, object>(value);
                 // Insert through IList receives index then object, in the order given in the Type
                 // array, independently of InsertInt32LegendItem.
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Insert", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Insert", typeof(void), new Type[] {
                             typeof(Int32), 
                             typeof(object)});
             }
@@ -491,8 +491,8 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("System.Collections.IList.Remove", 36)]
             set
             {
-                FakesDelegates.Action<LegendItemCollection, object> tmp0 = FakesExtensions.Uncurrify<LegendItemCollection, object>(value);
-                ShimRuntime.SetShimNonPublicInstance(tmp0, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Remove", typeof(void), new Type[] {
+                FakesDelegates.Action<LegendItemCollection, object> shimDelegate = FakesExtensions.Uncurrify<LegendItemCollection, object>(value);
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(LegendItemCollection), this.Instance, "System.Collections.IList.Remove", typeof(void), new Type[] {
                             typeof(object)});
             }
         }

@@ -235,10 +235,10 @@ namespace NationalInstruments.UI.Fakes
                 // Uncurrify wraps the delegate, which takes no annotation, into one that does, the
                 // form the runtime expects for an instance method. The annotation argument is
                 // dropped because this.Instance already scopes the shim.
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler>(value);
                 // Passing this.Instance limits the detour to the annotation this shim is bound to.
                 // Other instances keep the real accessor unless AllInstances is used.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "add_AfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "add_AfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler) });
             }
         }
         
@@ -251,11 +251,11 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterDraw", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler>(value);
                 // The handler type in the Type array must be
                 // AfterDrawMagnitudeCircleAnnotationEventHandler. The BeforeDraw handler type
                 // would match a different accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "remove_AfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "remove_AfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventHandler) });
             }
         }
         
@@ -270,10 +270,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Getter and setter shims are independent. Shimming only the getter means values
                 // written through the real setter are never seen by readers.
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
                 // Getters pass their property type as the return type and an empty Type array.
                 // Setters pass void and a one-element array holding the property type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadMagnitude", typeof(double), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadMagnitude", typeof(double), new Type[] { });
             }
         }
         
@@ -285,10 +285,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadMagnitude", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
                 // Here double appears twice, as the Uncurrify type argument and in the Type array,
                 // and both must change together if the property type ever differs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadMagnitude", typeof(void), new Type[] { typeof(double) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadMagnitude", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -301,10 +301,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ArrowHeadPhase", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
                 // The registered return type must be float. A double here would describe a getter
                 // the annotation does not have under this name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadPhase", typeof(float), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadPhase", typeof(float), new Type[] { });
             }
         }
 
@@ -317,8 +317,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadPhase", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadPhase", typeof(void), new Type[] { typeof(float) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadPhase", typeof(void), new Type[] { typeof(float) });
             }
         }
         
@@ -330,8 +330,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ArrowHeadPosition", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.ComplexArrowHeadPosition>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadPosition", typeof(global::NationalInstruments.UI.ComplexArrowHeadPosition), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.ComplexArrowHeadPosition>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ArrowHeadPosition", typeof(global::NationalInstruments.UI.ComplexArrowHeadPosition), new Type[] { });
             }
         }
         
@@ -344,8 +344,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadPosition", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.ComplexArrowHeadPosition>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.ComplexArrowHeadPosition) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.ComplexArrowHeadPosition>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.ComplexArrowHeadPosition) });
             }
         }
         
@@ -357,8 +357,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoHide", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_AutoHide", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_AutoHide", typeof(bool), new Type[] { });
             }
         }
         
@@ -370,8 +370,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoHide", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_AutoHide", typeof(void), new Type[] { typeof(bool) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_AutoHide", typeof(void), new Type[] { typeof(bool) });
             }
         }
         
@@ -383,8 +383,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDraw", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "add_BeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "add_BeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler) });
             }
         }
         
@@ -396,8 +396,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDraw", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventHandler) });
             }
         }
         
@@ -409,8 +409,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Center", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.ComplexDouble>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_Center", typeof(global::NationalInstruments.ComplexDouble), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.ComplexDouble>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_Center", typeof(global::NationalInstruments.ComplexDouble), new Type[] { });
             }
         }
         
@@ -422,8 +422,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Center", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.ComplexDouble>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_Center", typeof(void), new Type[] { typeof(global::NationalInstruments.ComplexDouble) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.ComplexDouble>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_Center", typeof(void), new Type[] { typeof(global::NationalInstruments.ComplexDouble) });
             }
         }
         
@@ -435,8 +435,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CircleLineColor", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, System.Drawing.Color>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineColor", typeof(System.Drawing.Color), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineColor", typeof(System.Drawing.Color), new Type[] { });
             }
         }
         
@@ -448,8 +448,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CircleLineColor", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, System.Drawing.Color>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineColor", typeof(void), new Type[] { typeof(System.Drawing.Color) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, System.Drawing.Color>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineColor", typeof(void), new Type[] { typeof(System.Drawing.Color) });
             }
         }
         
@@ -461,8 +461,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CircleLineStyle", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.LineStyle>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineStyle", typeof(global::NationalInstruments.UI.LineStyle), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.LineStyle>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineStyle", typeof(global::NationalInstruments.UI.LineStyle), new Type[] { });
             }
         }
         
@@ -472,8 +472,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CircleLineStyle", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.LineStyle>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineStyle", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.LineStyle) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.LineStyle>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineStyle", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.LineStyle) });
             }
         }
         
@@ -485,8 +485,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CircleLineWidth", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineWidth", typeof(float), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleLineWidth", typeof(float), new Type[] { });
             }
         }
         
@@ -498,8 +498,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CircleLineWidth", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineWidth", typeof(void), new Type[] { typeof(float) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, float>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleLineWidth", typeof(void), new Type[] { typeof(float) });
             }
         }
         
@@ -511,8 +511,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CircleZOrder", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleZOrder", typeof(global::NationalInstruments.UI.AnnotationZOrder), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_CircleZOrder", typeof(global::NationalInstruments.UI.AnnotationZOrder), new Type[] { });
             }
         }
         
@@ -522,8 +522,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CircleZOrder", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleZOrder", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AnnotationZOrder) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_CircleZOrder", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AnnotationZOrder) });
             }
         }
         
@@ -536,8 +536,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "Clone", typeof(object), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "Clone", typeof(object), new Type[] { });
             }
         }
         
@@ -549,10 +549,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateElement", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.Restricted.ControlElement>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.Restricted.ControlElement>(value);
                 // An empty Type array and a ControlElement return type select the parameterless
                 // CreateElement. The result is whatever the delegate returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "CreateElement", typeof(global::NationalInstruments.Restricted.ControlElement), new Type[] { });
             }
         }
 
@@ -564,10 +564,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
                 // The Type array holding bool is what separates this from a parameterless Dispose.
                 // An empty array would register against a different method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "Dispose", typeof(void), new Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "Dispose", typeof(void), new Type[] { typeof(bool) });
             }
         }
         
@@ -580,10 +580,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatDataToolTip", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double, string>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double, string>(value);
                 // The registered return type is string and the single parameter type is double.
                 // Both must match for the detour to land on this method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new Type[] { typeof(double) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "FormatDataToolTip", typeof(string), new Type[] { typeof(double) });
             }
         }
         
@@ -595,8 +595,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Magnitude", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_Magnitude", typeof(double), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_Magnitude", typeof(double), new Type[] { });
             }
         }
         
@@ -608,8 +608,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Magnitude", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_Magnitude", typeof(void), new Type[] { typeof(double) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, double>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_Magnitude", typeof(void), new Type[] { typeof(double) });
             }
         }
         
@@ -621,10 +621,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAfterDraw", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventArgs>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventArgs>(value);
                 // The delegate receives the AfterDrawMagnitudeCircleAnnotationEventArgs passed in,
                 // so a test can inspect or forward it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "OnAfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "OnAfterDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.AfterDrawMagnitudeCircleAnnotationEventArgs) });
             }
         }
         
@@ -636,8 +636,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnBeforeDraw", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "OnBeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventArgs) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "OnBeforeDraw", typeof(void), new Type[] { typeof(global::NationalInstruments.UI.BeforeDrawMagnitudeCircleAnnotationEventArgs) });
             }
         }
         
@@ -650,10 +650,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetArrowHeadMagnitude", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
                 // Reset shims take no arguments and return void. A delegate that does nothing
                 // leaves the property at its current value when a reset is requested.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadMagnitude", typeof(void), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadMagnitude", typeof(void), new Type[] { });
             }
         }
         
@@ -665,8 +665,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetArrowHeadPhase", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadPhase", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadPhase", typeof(void), new Type[] { });
             }
         }
         
@@ -676,8 +676,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetArrowHeadPosition", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadPosition", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetArrowHeadPosition", typeof(void), new Type[] { });
             }
         }
         
@@ -689,8 +689,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetAutoHide", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetAutoHide", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetAutoHide", typeof(void), new Type[] { });
             }
         }
         
@@ -702,8 +702,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetCenter", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCenter", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCenter", typeof(void), new Type[] { });
             }
         }
         
@@ -713,8 +713,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetCircleLineColor", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineColor", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineColor", typeof(void), new Type[] { });
             }
         }
         
@@ -724,8 +724,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetCircleLineStyle", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineStyle", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineStyle", typeof(void), new Type[] { });
             }
         }
         
@@ -735,8 +735,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetCircleLineWidth", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineWidth", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleLineWidth", typeof(void), new Type[] { });
             }
         }
         
@@ -746,8 +746,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetCircleZOrder", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleZOrder", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetCircleZOrder", typeof(void), new Type[] { });
             }
         }
         
@@ -759,8 +759,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetMagnitude", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetMagnitude", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetMagnitude", typeof(void), new Type[] { });
             }
         }
         
@@ -772,8 +772,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResetToolTipMagnitudeFormat", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetToolTipMagnitudeFormat", typeof(void), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ResetToolTipMagnitudeFormat", typeof(void), new Type[] { });
             }
         }
         
@@ -786,10 +786,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeArrowHeadMagnitude", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
                 // ShouldSerialize methods return bool and take no parameters, hence the bool
                 // return type and empty Type array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadMagnitude", typeof(bool), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadMagnitude", typeof(bool), new Type[] { });
             }
         }
         
@@ -799,8 +799,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeArrowHeadPhase", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadPhase", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadPhase", typeof(bool), new Type[] { });
             }
         }
         
@@ -810,8 +810,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeArrowHeadPosition", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadPosition", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeArrowHeadPosition", typeof(bool), new Type[] { });
             }
         }
         
@@ -821,8 +821,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeAutoHide", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeAutoHide", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeAutoHide", typeof(bool), new Type[] { });
             }
         }
         
@@ -834,8 +834,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeCenter", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCenter", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCenter", typeof(bool), new Type[] { });
             }
         }
         
@@ -845,8 +845,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeCircleLineColor", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineColor", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineColor", typeof(bool), new Type[] { });
             }
         }
         
@@ -856,8 +856,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeCircleLineStyle", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineStyle", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineStyle", typeof(bool), new Type[] { });
             }
         }
         
@@ -867,8 +867,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeCircleLineWidth", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineWidth", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleLineWidth", typeof(bool), new Type[] { });
             }
         }
         
@@ -878,8 +878,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeCircleZOrder", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleZOrder", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeCircleZOrder", typeof(bool), new Type[] { });
             }
         }
         
@@ -889,8 +889,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeMagnitude", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeMagnitude", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeMagnitude", typeof(bool), new Type[] { });
             }
         }
         
@@ -903,8 +903,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeToolTipMagnitudeFormat", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeToolTipMagnitudeFormat", typeof(bool), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, bool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "ShouldSerializeToolTipMagnitudeFormat", typeof(bool), new Type[] { });
             }
         }
         
@@ -916,8 +916,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ToolTipMagnitudeFormat", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, FormatString>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ToolTipMagnitudeFormat", typeof(FormatString), new Type[] { });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, FormatString>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "get_ToolTipMagnitudeFormat", typeof(FormatString), new Type[] { });
             }
         }
         
@@ -929,8 +929,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ToolTipMagnitudeFormat", 20)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, FormatString>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ToolTipMagnitudeFormat", typeof(void), new Type[] { typeof(FormatString) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, FormatString>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "set_ToolTipMagnitudeFormat", typeof(void), new Type[] { typeof(FormatString) });
             }
         }
 
@@ -942,10 +942,10 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
                 // The Type array lists object before ControlElementDrawEventArgs. The Uncurrify
                 // type arguments above follow the same order after the annotation.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "a", typeof(void), new Type[] { typeof(object), typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "a", typeof(void), new Type[] { typeof(object), typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs) });
             }
         }
 
@@ -957,8 +957,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set
             {
-                var r = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(r, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "b", typeof(void), new Type[] { typeof(object), typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs) });
+                var shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.MagnitudeCircleAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.MagnitudeCircleAnnotation), this.Instance, "b", typeof(void), new Type[] { typeof(object), typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs) });
             }
         }
     

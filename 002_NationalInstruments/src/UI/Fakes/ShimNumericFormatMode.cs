@@ -58,7 +58,7 @@ namespace NationalInstruments.UI.Fakes {
                 // The runtime expects the receiver as the first argument. Uncurrify wraps the
                 // receiver-less Func<string, bool> into one taking (NumericFormatMode, string) and
                 // ignores the receiver, because this shim serves a single object.
-                global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.String, global::System.Boolean>(value);
+                global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.String, global::System.Boolean>(value);
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 // Instance limits the replacement to the object this shim was built or bound for,
                 // so other NumericFormatMode objects keep their behavior. AllInstances passes null
@@ -72,7 +72,7 @@ namespace NationalInstruments.UI.Fakes {
                 // CanParse and ToString are set as public instance members, while GetDescriptor
                 // and both GetService methods are set as non-public ones. The setter used must
                 // match how the member is declared.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of .ctor to a fake or stub.</summary>
@@ -103,73 +103,73 @@ namespace NationalInstruments.UI.Fakes {
                 // Static methods have no receiver, so the delegate goes to the runtime as it is,
                 // with no Uncurrify step. Its signature must match CreateBinaryMode(Int32)
                 // exactly.
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateBinaryMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateBinaryMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateBinaryMode(System.Int32,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateBinaryModeInt32IFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateBinaryMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateBinaryMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 // Overloads are keyed by the full ordered type list, so (Int32, IFormatProvider)
                 // is a different key from (Int32) and from (IFormatProvider, Int32).
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.IFormatProvider) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateEngineeringMode(System.String)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeString {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                 // This matches only the single-String overload. The Boolean and IFormatProvider
                 // variants below are separate keys.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateEngineeringMode(System.String,System.Boolean)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringBoolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.Boolean) };
                 // This has the same arity as the (String, IFormatProvider) overload below, and
                 // only the second parameter type tells the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateEngineeringMode(System.String,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.IFormatProvider) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateEngineeringMode(System.String,System.IFormatProvider,System.Boolean)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringIFormatProviderBoolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
@@ -177,35 +177,35 @@ namespace NationalInstruments.UI.Fakes {
                 // Engineering puts IFormatProvider before Boolean, as (String, IFormatProvider,
                 // Boolean). The three-argument hexadecimal and scientific overloads use (Int32,
                 // Boolean, IFormatProvider) instead, so a copied type list would not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateGenericMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateGenericMode(System.String)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::NationalInstruments.UI.NumericFormatMode> CreateGenericModeString {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGenericMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateGenericMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                 // This matches CreateGenericMode(String) only. The (String, IFormatProvider)
                 // overload is set separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateGenericMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateGenericMode(System.String,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateGenericModeStringIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGenericMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateGenericMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.IFormatProvider) };
                 // The IFormatProvider comes second here, matching CreateGenericMode(String,
                 // IFormatProvider).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
@@ -221,42 +221,42 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateHexadecimalMode(System.Int32)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateHexadecimalMode(Int32). Adding the Boolean or the
                 // IFormatProvider gives a different overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateHexadecimalMode(System.Int32,System.Boolean)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32Boolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean) };
                 // (Int32, Boolean) differs from the three-argument overload only by the missing
                 // IFormatProvider, and both must be set if a test calls both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateHexadecimalMode(System.Int32,System.Boolean,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32BooleanIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.IFormatProvider) };
                 // The order here is (Int32, Boolean, IFormatProvider), which differs from the
                 // three-argument engineering overload's (String, IFormatProvider, Boolean).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
@@ -272,42 +272,42 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateScientificMode(System.Int32)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateScientificMode(Int32). The (Int32, Boolean) and (Int32,
                 // Boolean, IFormatProvider) overloads are not covered.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateScientificMode(System.Int32,System.Boolean)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32Boolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean) };
                 // The Boolean comes second, and the same order recurs in the three-argument
                 // overload below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateScientificMode(System.Int32,System.Boolean,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32BooleanIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.IFormatProvider) };
                 // The order is (Int32, Boolean, IFormatProvider), the same as the hexadecimal
                 // counterpart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateSimpleDoubleMode to a fake or stub.</summary>
@@ -323,28 +323,28 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(System.Int32)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateSimpleDoubleModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSimpleDoubleMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateSimpleDoubleMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateSimpleDoubleMode(Int32). The IFormatProvider variant is
                 // set separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateSimpleDoubleMode to a fake or stub.</summary>
         /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(System.Int32,System.IFormatProvider)</param>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateSimpleDoubleModeInt32IFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSimpleDoubleMode", 24)]
             set {
-                global::System.Delegate d = value;
+                global::System.Delegate shimDelegate = value;
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 string name = "CreateSimpleDoubleMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.IFormatProvider) };
                 // (Int32, IFormatProvider) is the only two-argument CreateSimpleDoubleMode this
                 // class exposes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets an instance for which to shim a method.</summary>
@@ -361,7 +361,7 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="value">An instance of System.Object GetService(System.Type)</param>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type,global::System.Object> GetServiceType {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetService", 36)]
             set {
-                global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
+                global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 object instance = Instance;
                 string name = "GetService";
@@ -370,7 +370,7 @@ namespace NationalInstruments.UI.Fakes {
                 // This replaces the class's own GetService member, not the explicit
                 // System.IServiceProvider.GetService. A test that must intercept both call paths
                 // has to set both properties.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of .cctor to a fake or stub.</summary>
@@ -388,7 +388,7 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="value">An instance of System.Object System.IServiceProvider.GetService(System.Type)</param>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type,global::System.Object> SystemIServiceProviderGetServiceType {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.IServiceProvider.GetService", 36)]
             set {
-                global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
+                global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
                 global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 object instance = Instance;
                 string name = "System.IServiceProvider.GetService";
@@ -397,7 +397,7 @@ namespace NationalInstruments.UI.Fakes {
                 // This is the explicit IServiceProvider implementation, a method separate from the
                 // class's own GetService. A call made through an IServiceProvider reference
                 // reaches this one, so setting GetServiceType alone does not replace it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
             }
         }
         /// <summary>Sets an instance for which to shim a method.</summary>
@@ -415,14 +415,14 @@ namespace NationalInstruments.UI.Fakes {
             /// <param name="value">An instance of NationalInstruments.UI.NumericFormatMode.NationalInstruments.UI.NumericFormatMode.CanParse(System.String)</param>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.String,global::System.Boolean> CanParseString {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanParse", 20)]
                 set {
-                    global::System.Delegate d = value;
+                    global::System.Delegate shimDelegate = value;
                     global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Boolean);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                     // A null instance makes this apply to every NumericFormatMode object,
                     // including ones created after it is set. The delegate already takes the
                     // receiver as its first parameter, so it is passed on without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, type, null, "CanParse", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, type, null, "CanParse", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>
@@ -438,26 +438,26 @@ namespace NationalInstruments.UI.Fakes {
             /// <param name="value">An instance of System.Object GetService(System.Type)</param>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.Type,global::System.Object> GetServiceType {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetService", 36)]
                 set {
-                    global::System.Delegate d = value;
+                    global::System.Delegate shimDelegate = value;
                     global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Object);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                     // This covers only the class's own GetService for all objects. The explicit
                     // IServiceProvider implementation needs SystemIServiceProviderGetServiceType.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, null, "GetService", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, null, "GetService", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>
             /// <param name="value">An instance of System.Object System.IServiceProvider.GetService(System.Type)</param>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.Type,global::System.Object> SystemIServiceProviderGetServiceType {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.IServiceProvider.GetService", 36)]
                 set {
-                    global::System.Delegate d = value;
+                    global::System.Delegate shimDelegate = value;
                     global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Object);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                     // The name must be the explicit implementation's full name for the runtime to
                     // find that method rather than the class's own GetService.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, null, "System.IServiceProvider.GetService", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, null, "System.IServiceProvider.GetService", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>

@@ -43,7 +43,7 @@ using System.Web.UI;
                 [ShimMethodAttribute("set_YErrorLowPointStyle", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, global::NationalInstruments.UI.PointStyle> shimDelegate = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
                     string methodName = "set_YErrorLowPointStyle";
                     global::System.Type returnType = typeof(void);
@@ -52,7 +52,7 @@ using System.Web.UI;
                     // signature.
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::NationalInstruments.UI.PointStyle);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -65,7 +65,7 @@ using System.Web.UI;
                 [ShimMethodAttribute("a", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
                     string methodName = "a";
                     global::System.Type returnType = typeof(void);
@@ -76,7 +76,7 @@ using System.Web.UI;
                     parameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
                     // The non-public registration is used because "a" is not a public member; the
                     // public variant would not find it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -89,14 +89,14 @@ using System.Web.UI;
                 [ShimMethodAttribute("b", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYPlot, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = value;
                     global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYPlot);
                     string methodName = "b";
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[2];
                     parameterTypes[0] = typeof(object);
                     parameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, declaringType, null, methodName, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, methodName, returnType, parameterTypes);
                 }
             }
         }

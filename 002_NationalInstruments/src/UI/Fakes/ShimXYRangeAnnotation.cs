@@ -42,25 +42,27 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Uncurrify turns the Action that takes only the handler into one that also takes
                 // an XYRangeAnnotation as its first parameter. That is the shape the runtime calls
-                // with, as the type of ob shows. The caller's delegate never receives that first
-                // argument, so a lambda that needs the object must capture Instance itself.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                // with, as the type of shimDelegate shows. The caller's delegate never receives
+                // that first argument, so a lambda that needs the object must capture Instance
+                // itself.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                 // Capturing Instance here ties the registration to this one object. AllInstances
                 // passes null in the same slot to reach every object.
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
                 // Event accessors return nothing, so the return type given is void. Naming any
                 // other return type would match no method.
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
-                // mp starts as the empty list and is replaced by dg, so the runtime looks for
-                // add_AfterDraw with exactly one parameter of the handler type.
-                mp = dg;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
+                // parameterTypes starts as the empty list and is replaced by
+                // newParameterTypes, so the runtime looks for add_AfterDraw with exactly one
+                // parameter of the handler type.
+                parameterTypes = newParameterTypes;
                 // The runtime finds the target by name, return type and parameter types together,
                 // and all three must match the real accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "add_AfterDraw", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "add_AfterDraw", returnType, parameterTypes);
             }
         }
         
@@ -72,17 +74,17 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // As with the add accessor, Uncurrify adds the object parameter that the caller's
                 // Action leaves out.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
-                mp = dg;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
+                parameterTypes = newParameterTypes;
                 // The name "remove_AfterDraw" must be spelled exactly as the accessor's name,
                 // since the lookup is by string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "remove_AfterDraw", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "remove_AfterDraw", returnType, parameterTypes);
             }
         }
         
@@ -111,16 +113,16 @@ namespace NationalInstruments.UI.Fakes {
             // well.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadAlignment", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // The single entry must name the property's type exactly, or no setter matches.
-                dg[0] = typeof(global::NationalInstruments.UI.BoundsAlignment);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_ArrowHeadAlignment", tC1, mp);
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.BoundsAlignment);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_ArrowHeadAlignment", returnType, parameterTypes);
             }
         }
         
@@ -145,16 +147,16 @@ namespace NationalInstruments.UI.Fakes {
             // matches the setter that takes one bool.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoHide", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // One bool parameter, the value being assigned to AutoHide.
-                dg[0] = typeof(bool);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_AutoHide", tC1, mp);
+                newParameterTypes[0] = typeof(bool);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_AutoHide", returnType, parameterTypes);
             }
         }
         
@@ -165,15 +167,15 @@ namespace NationalInstruments.UI.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDraw", 20)]
             set {
                 // Uncurrify adds the object parameter so the Action fits the runtime's call shape.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "add_BeforeDraw", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "add_BeforeDraw", returnType, parameterTypes);
             }
         }
         
@@ -183,15 +185,15 @@ namespace NationalInstruments.UI.Fakes {
             // removal real.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDraw", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "remove_BeforeDraw", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "remove_BeforeDraw", returnType, parameterTypes);
             }
         }
         
@@ -343,17 +345,17 @@ namespace NationalInstruments.UI.Fakes {
             // differ only in the parameter list built below.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.XAxis, global::NationalInstruments.UI.YAxis> ob = value;
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.XAxis, global::NationalInstruments.UI.YAxis> shimDelegate = value;
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
                 // Two entries match the two constructor arguments. The new object is the
                 // delegate's first parameter and is not listed.
-                global::System.Type[] dg = new global::System.Type[2];
-                dg[0] = typeof(global::NationalInstruments.UI.XAxis);
-                dg[1] = typeof(global::NationalInstruments.UI.YAxis);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, ".ctor", tC1, mp);
+                global::System.Type[] newParameterTypes = new global::System.Type[2];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.XAxis);
+                newParameterTypes[1] = typeof(global::NationalInstruments.UI.YAxis);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, ".ctor", returnType, parameterTypes);
             }
         }
         
@@ -364,20 +366,20 @@ namespace NationalInstruments.UI.Fakes {
             // delegate's first parameter is the new object and is not counted among them.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.XAxis, global::NationalInstruments.UI.YAxis, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range> ob = value;
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.XAxis, global::NationalInstruments.UI.YAxis, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range> shimDelegate = value;
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
                 // Four entries, one per constructor argument, in declaration order.
-                global::System.Type[] dg = new global::System.Type[4];
-                dg[0] = typeof(global::NationalInstruments.UI.XAxis);
-                dg[1] = typeof(global::NationalInstruments.UI.YAxis);
+                global::System.Type[] newParameterTypes = new global::System.Type[4];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.XAxis);
+                newParameterTypes[1] = typeof(global::NationalInstruments.UI.YAxis);
                 // Both Range entries name the same type, so the signature match cannot tell them
                 // apart. The delegate receives them in the order the constructor takes them.
-                dg[2] = typeof(global::NationalInstruments.UI.Range);
-                dg[3] = typeof(global::NationalInstruments.UI.Range);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, ".ctor", tC1, mp);
+                newParameterTypes[2] = typeof(global::NationalInstruments.UI.Range);
+                newParameterTypes[3] = typeof(global::NationalInstruments.UI.Range);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, ".ctor", returnType, parameterTypes);
             }
         }
         
@@ -403,37 +405,37 @@ namespace NationalInstruments.UI.Fakes {
             // parameterless Dispose has a different signature and stays real.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, bool>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // This single bool entry is what picks the one-parameter Dispose over any other
                 // Dispose on the type.
-                dg[0] = typeof(bool);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, ij, "Dispose", tC1, mp);
+                newParameterTypes[0] = typeof(bool);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, "Dispose", returnType, parameterTypes);
             }
         }
         
         /// <summary>获取或设置 FormatDataToolTip 的填充码</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> FormatDataToolTipRangeRange {
-            // This shim returns a value, so tC1 below is string rather than void.
+            // This shim returns a value, so returnType below is string rather than void.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatDataToolTip", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(string);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(string);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
                 // Two Range parameters, in the order the real FormatDataToolTip takes them.
-                global::System.Type[] dg = new global::System.Type[2];
-                dg[0] = typeof(global::NationalInstruments.UI.Range);
-                dg[1] = typeof(global::NationalInstruments.UI.Range);
-                mp = dg;
+                global::System.Type[] newParameterTypes = new global::System.Type[2];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                newParameterTypes[1] = typeof(global::NationalInstruments.UI.Range);
+                parameterTypes = newParameterTypes;
                 // FormatDataToolTip is public (flag 20), hence SetShimPublicInstance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "FormatDataToolTip", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "FormatDataToolTip", returnType, parameterTypes);
             }
         }
         
@@ -443,17 +445,17 @@ namespace NationalInstruments.UI.Fakes {
             // shimming add_AfterDraw, and neither one implies the other.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAfterDraw", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // The single parameter is the AfterDrawXYRangeAnnotationEventArgs passed to
                 // OnAfterDraw.
-                dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, ij, "OnAfterDraw", tC1, mp);
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, "OnAfterDraw", returnType, parameterTypes);
             }
         }
         
@@ -463,17 +465,17 @@ namespace NationalInstruments.UI.Fakes {
             // accessors.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnBeforeDraw", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // One parameter of BeforeDrawXYRangeAnnotationEventArgs. A different argument type
                 // would match nothing.
-                dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, ij, "OnBeforeDraw", tC1, mp);
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, "OnBeforeDraw", returnType, parameterTypes);
             }
         }
         
@@ -498,16 +500,16 @@ namespace NationalInstruments.UI.Fakes {
             // left as it was.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // The entry names System.Drawing.Color, the property's declared type.
-                dg[0] = typeof(global::System.Drawing.Color);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeFillColor", tC1, mp);
+                newParameterTypes[0] = typeof(global::System.Drawing.Color);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeFillColor", returnType, parameterTypes);
             }
         }
         
@@ -530,15 +532,15 @@ namespace NationalInstruments.UI.Fakes {
             // One FillStyle parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillStyle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.FillStyle);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeFillStyle", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.FillStyle);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeFillStyle", returnType, parameterTypes);
             }
         }
         
@@ -561,15 +563,15 @@ namespace NationalInstruments.UI.Fakes {
             // While shimmed, assignments to RangeLineColor never reach the real setter.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::System.Drawing.Color);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeLineColor", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::System.Drawing.Color);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeLineColor", returnType, parameterTypes);
             }
         }
         
@@ -592,15 +594,15 @@ namespace NationalInstruments.UI.Fakes {
             // One LineStyle parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineStyle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.LineStyle);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeLineStyle", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.LineStyle);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeLineStyle", returnType, parameterTypes);
             }
         }
         
@@ -623,16 +625,16 @@ namespace NationalInstruments.UI.Fakes {
             // The Single suffix in the property name is the CLR name of float.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineWidth", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, float>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, float>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // One float parameter. A double would not match this setter.
-                dg[0] = typeof(float);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeLineWidth", tC1, mp);
+                newParameterTypes[0] = typeof(float);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeLineWidth", returnType, parameterTypes);
             }
         }
         
@@ -655,15 +657,15 @@ namespace NationalInstruments.UI.Fakes {
             // One AnnotationZOrder parameter, the assigned value.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeZOrder", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.AnnotationZOrder);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_RangeZOrder", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.AnnotationZOrder);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_RangeZOrder", returnType, parameterTypes);
             }
         }
         
@@ -979,16 +981,16 @@ namespace NationalInstruments.UI.Fakes {
             // While shimmed, assigning XRange does not reach the real setter.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XRange", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
                 // One Range parameter, the assigned value.
-                dg[0] = typeof(global::NationalInstruments.UI.Range);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_XRange", tC1, mp);
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_XRange", returnType, parameterTypes);
             }
         }
         
@@ -1011,15 +1013,15 @@ namespace NationalInstruments.UI.Fakes {
             // One Range parameter. The real YRange setter does not run while this is set.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_YRange", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
-                global::System.Type[] dg = new global::System.Type[1];
-                dg[0] = typeof(global::NationalInstruments.UI.Range);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, ij, "set_YRange", tC1, mp);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                global::System.Type[] newParameterTypes = new global::System.Type[1];
+                newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, "set_YRange", returnType, parameterTypes);
             }
         }
         
@@ -1032,18 +1034,18 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Uncurrify adds the XYRangeAnnotation first parameter ahead of the object and the
                 // event args.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
                 // Both parameter types must be listed in this order for the match. Leaving one out
                 // would look for a different overload.
-                global::System.Type[] dg = new global::System.Type[2];
-                dg[0] = typeof(object);
-                dg[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, ij, "a", tC1, mp);
+                global::System.Type[] newParameterTypes = new global::System.Type[2];
+                newParameterTypes[0] = typeof(object);
+                newParameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, "a", returnType, parameterTypes);
             }
         }
         
@@ -1054,17 +1056,17 @@ namespace NationalInstruments.UI.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
             set {
                 // As with a, Uncurrify adds the object parameter ahead of the two listed types.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
-                global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                global::NationalInstruments.UI.XYRangeAnnotation ij = this.Instance;
-                global::System.Type tC1 = typeof(void);
-                global::System.Type[] mp = global::System.Type.EmptyTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs>(value);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                global::NationalInstruments.UI.XYRangeAnnotation instance = this.Instance;
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
                 // Two entries, object then ControlElementDrawEventArgs, the same as for a.
-                global::System.Type[] dg = new global::System.Type[2];
-                dg[0] = typeof(object);
-                dg[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                mp = dg;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, ij, "b", tC1, mp);
+                global::System.Type[] newParameterTypes = new global::System.Type[2];
+                newParameterTypes[0] = typeof(object);
+                newParameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                parameterTypes = newParameterTypes;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, "b", returnType, parameterTypes);
             }
         }
         
@@ -1079,17 +1081,17 @@ namespace NationalInstruments.UI.Fakes {
                 // created after this assignment.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_AfterDraw", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
-                    mp = dg;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
+                    parameterTypes = newParameterTypes;
                     // The null in the instance slot is what makes this shim apply to all objects.
                     // Passing an object here would limit it to that one, as the per-instance
                     // properties do with Instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "add_AfterDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "add_AfterDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1099,14 +1101,14 @@ namespace NationalInstruments.UI.Fakes {
                 // add_AfterDraw.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_AfterDraw", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "remove_AfterDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventHandler);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "remove_AfterDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1132,14 +1134,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the assigned BoundsAlignment, in that order.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHeadAlignment", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.BoundsAlignment);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_ArrowHeadAlignment", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BoundsAlignment> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.BoundsAlignment);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_ArrowHeadAlignment", returnType, parameterTypes);
                 }
             }
             
@@ -1162,14 +1164,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate receives the object and the new bool value.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoHide", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(bool);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_AutoHide", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(bool);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_AutoHide", returnType, parameterTypes);
                 }
             }
             
@@ -1179,14 +1181,14 @@ namespace NationalInstruments.UI.Fakes {
                 // the handler.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_BeforeDraw", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "add_BeforeDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "add_BeforeDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1195,14 +1197,14 @@ namespace NationalInstruments.UI.Fakes {
                 // This replaces removal of BeforeDraw handlers on every object.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_BeforeDraw", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "remove_BeforeDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventHandler);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "remove_BeforeDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1242,14 +1244,14 @@ namespace NationalInstruments.UI.Fakes {
                 // object and the bool.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(bool);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, null, "Dispose", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, bool> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(bool);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "Dispose", returnType, parameterTypes);
                 }
             }
             
@@ -1258,17 +1260,17 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object, then the two Range values, and returns the string.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatDataToolTip", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range, global::NationalInstruments.UI.Range, string> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
                     // A string return type is registered because FormatDataToolTip returns a
                     // value.
-                    global::System.Type tC1 = typeof(string);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[2];
-                    dg[0] = typeof(global::NationalInstruments.UI.Range);
-                    dg[1] = typeof(global::NationalInstruments.UI.Range);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "FormatDataToolTip", tC1, mp);
+                    global::System.Type returnType = typeof(string);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[2];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                    newParameterTypes[1] = typeof(global::NationalInstruments.UI.Range);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "FormatDataToolTip", returnType, parameterTypes);
                 }
             }
             
@@ -1278,14 +1280,14 @@ namespace NationalInstruments.UI.Fakes {
                 // event args.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnAfterDraw", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, null, "OnAfterDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "OnAfterDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1295,14 +1297,14 @@ namespace NationalInstruments.UI.Fakes {
                 // accessors.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnBeforeDraw", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, null, "OnBeforeDraw", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "OnBeforeDraw", returnType, parameterTypes);
                 }
             }
             
@@ -1326,14 +1328,14 @@ namespace NationalInstruments.UI.Fakes {
                 // run.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::System.Drawing.Color);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeFillColor", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::System.Drawing.Color);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeFillColor", returnType, parameterTypes);
                 }
             }
             
@@ -1356,14 +1358,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the assigned FillStyle.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeFillStyle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.FillStyle);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeFillStyle", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.FillStyle> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.FillStyle);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeFillStyle", returnType, parameterTypes);
                 }
             }
             
@@ -1386,14 +1388,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the new line Color.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::System.Drawing.Color);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeLineColor", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::System.Drawing.Color> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::System.Drawing.Color);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeLineColor", returnType, parameterTypes);
                 }
             }
             
@@ -1416,14 +1418,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the assigned LineStyle.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineStyle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.LineStyle);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeLineStyle", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.LineStyle> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.LineStyle);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeLineStyle", returnType, parameterTypes);
                 }
             }
             
@@ -1446,14 +1448,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and a float. This is the Single overload only.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeLineWidth", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(float);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeLineWidth", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, float> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(float);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeLineWidth", returnType, parameterTypes);
                 }
             }
             
@@ -1476,14 +1478,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the assigned AnnotationZOrder.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RangeZOrder", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.AnnotationZOrder);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_RangeZOrder", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.AnnotationZOrder> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.AnnotationZOrder);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_RangeZOrder", returnType, parameterTypes);
                 }
             }
             
@@ -1787,14 +1789,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the assigned Range.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XRange", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.Range);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_XRange", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_XRange", returnType, parameterTypes);
                 }
             }
             
@@ -1817,14 +1819,14 @@ namespace NationalInstruments.UI.Fakes {
                 // The delegate gets the object and the new YRange value.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_YRange", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[1];
-                    dg[0] = typeof(global::NationalInstruments.UI.Range);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ob, tC, null, "set_YRange", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, global::NationalInstruments.UI.Range> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[1];
+                    newParameterTypes[0] = typeof(global::NationalInstruments.UI.Range);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "set_YRange", returnType, parameterTypes);
                 }
             }
             
@@ -1834,15 +1836,15 @@ namespace NationalInstruments.UI.Fakes {
                 // ControlElementDrawEventArgs arguments.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[2];
-                    dg[0] = typeof(object);
-                    dg[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, null, "a", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[2];
+                    newParameterTypes[0] = typeof(object);
+                    newParameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "a", returnType, parameterTypes);
                 }
             }
             
@@ -1852,15 +1854,15 @@ namespace NationalInstruments.UI.Fakes {
                 // string tells the two apart.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("b", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> ob = value;
-                    global::System.Type tC = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
-                    global::System.Type tC1 = typeof(void);
-                    global::System.Type[] mp = global::System.Type.EmptyTypes;
-                    global::System.Type[] dg = new global::System.Type[2];
-                    dg[0] = typeof(object);
-                    dg[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
-                    mp = dg;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ob, tC, null, "b", tC1, mp);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYRangeAnnotation, object, global::NationalInstruments.Restricted.ControlElementDrawEventArgs> shimDelegate = value;
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.XYRangeAnnotation);
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = global::System.Type.EmptyTypes;
+                    global::System.Type[] newParameterTypes = new global::System.Type[2];
+                    newParameterTypes[0] = typeof(object);
+                    newParameterTypes[1] = typeof(global::NationalInstruments.Restricted.ControlElementDrawEventArgs);
+                    parameterTypes = newParameterTypes;
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "b", returnType, parameterTypes);
                 }
             }
         }

@@ -96,17 +96,17 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.DrawArgs), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is read into a local so the null check and the call use the same
             // delegate, even if the field is cleared in between.
-            var fh1 = this.ToString01;
-            if ((object)fh1 != null)
-                return fh1();
+            var handler = this.ToString01;
+            if ((object)handler != null)
+                return handler();
             // For example, with ToString01 set and CallBase true, ToString01's result is returned
             // and base.ToString() never runs.
             if (this.___callBase)
                 return base.ToString();
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior receives "ToString" as the member name, and its result is cast to
             // string.
-            return (string)ih1.Result<StubArrowStyleDrawArgs, string>(this, "ToString");
+            return (string)behavior.Result<StubArrowStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

@@ -27,10 +27,10 @@ namespace NationalInstruments.UI.Fakes
             // argument.
             if ((object)instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.Scale), new FakesDelegates.Action<System.Boolean>(this.Dispose), disposing);
-            var fh1 = this.DisposeBoolean;
-            if ((object)fh1 != null)
+            var handler = this.DisposeBoolean;
+            if ((object)handler != null)
             {
-                fh1(disposing);
+                handler(disposing);
                 return;
             }
             if (this.___callBase)
@@ -38,10 +38,10 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Void members go through VoidResult, so the behavior decides what a call with no
             // result does.
-            ih1.VoidResult(this, "Dispose");
+            behavior.VoidResult(this, "Dispose");
         }
         /// <summary>
         /// GetServiceType receives the requested service type, and its result is returned as the
@@ -54,13 +54,13 @@ namespace NationalInstruments.UI.Fakes
             // The call is recorded against ControlEntity, the type that declares GetService.
             if ((object)instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.ControlEntity), new FakesDelegates.Func<System.Type, System.Object>(this.GetService), service);
-            var fh1 = this.GetServiceType;
-            if ((object)fh1 != null)
-                return (object)fh1(service);
+            var handler = this.GetServiceType;
+            if ((object)handler != null)
+                return (object)handler(service);
             if (this.___callBase)
                 return (object)base.GetService(service);
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (object)ih1.Result<StubAxis, object>(this, "GetService");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (object)behavior.Result<StubAxis, object>(this, "GetService");
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnOwnerChangedEventArgs;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
@@ -86,18 +86,18 @@ namespace NationalInstruments.UI.Fakes
         {
             // The behavior is fetched first because its TryGetValue supplies the starting Site
             // value.
-            var fh1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.ComponentModel.ISite backingFieldValue;
             // All four conditions must hold. A delegate or CallBase already set wins over the
             // backing field, and a behavior that offers no value leaves Site to the behavior. Once
             // attached, both delegates are non-null, so later calls change nothing.
-            if ((((((object)this.SiteGet == null) && ((object)this.SiteSetISite == null)) && (this.___callBase == false)) && fh1.TryGetValue(this, out backingFieldValue)))
+            if ((((((object)this.SiteGet == null) && ((object)this.SiteSetISite == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out backingFieldValue)))
             {
                 // One holder backs both delegates, so a value passed to the setter is what the
                 // next get returns.
-                var fh2 = new StubValueHolder<global::System.ComponentModel.ISite>(backingFieldValue);
-                this.SiteGet = fh2.GetGetter();
-                this.SiteSetISite = fh2.GetSetter();
+                var holder = new StubValueHolder<global::System.ComponentModel.ISite>(backingFieldValue);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
         
@@ -122,15 +122,15 @@ namespace NationalInstruments.UI.Fakes
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean)));
-                var fh1 = this.CanRaiseEventsGet;
-                if ((object)fh1 != null)
-                    return (bool)fh1();
+                var handler = this.CanRaiseEventsGet;
+                if ((object)handler != null)
+                    return (bool)handler();
                 if (this.___callBase)
                     return (bool)base.CanRaiseEvents;
-                var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Property getters reach the behavior under their accessor name,
                 // "get_CanRaiseEvents".
-                return (bool)ih1.Result<StubAxis, bool>(this, "get_CanRaiseEvents");
+                return (bool)behavior.Result<StubAxis, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -178,13 +178,13 @@ namespace NationalInstruments.UI.Fakes
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
-                var fh1 = this.SiteGet;
-                if ((object)fh1 != null)
-                    return (global::System.ComponentModel.ISite)fh1();
+                var handler = this.SiteGet;
+                if ((object)handler != null)
+                    return (global::System.ComponentModel.ISite)handler();
                 if (this.___callBase)
                     return (global::System.ComponentModel.ISite)base.Site;
-                var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.ComponentModel.ISite)ih1.Result<StubAxis, global::System.ComponentModel.ISite>(this, "get_Site");
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (global::System.ComponentModel.ISite)behavior.Result<StubAxis, global::System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -195,10 +195,10 @@ namespace NationalInstruments.UI.Fakes
                 // The assigned value is passed to the observer along with the bound setter.
                 if ((object)instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
-                var fh1 = this.SiteSetISite;
-                if ((object)fh1 != null)
+                var handler = this.SiteSetISite;
+                if ((object)handler != null)
                 {
-                    fh1(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -206,8 +206,8 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                ih1.VoidResult(this, "set_Site");
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult(this, "set_Site");
             }
         }
         
@@ -225,13 +225,13 @@ namespace NationalInstruments.UI.Fakes
             // The call is recorded against Axis, the type that declares this ToString override.
             if ((object)instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.Axis), new FakesDelegates.Func<System.String>(this.ToString));
-            var fh1 = this.ToString01;
-            if ((object)fh1 != null)
-                return fh1();
+            var handler = this.ToString01;
+            if ((object)handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)ih1.Result<StubAxis, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (string)behavior.Result<StubAxis, string>(this, "ToString");
         }
     }
 }

@@ -111,17 +111,17 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.ScaleCustomDivision), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is copied to a local so the null check and the call see the same
             // delegate.
-            var fh1 = this.ToString01;
-            if ((object)fh1 != null)
-                return fh1();
+            var handler = this.ToString01;
+            if ((object)handler != null)
+                return handler();
             // This is reached only when ToString01 is null. For example, CallBase true with
             // ToString01 unset returns base.ToString().
             if (this.___callBase)
                 return base.ToString();
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior receives "ToString" as the member name, and its result is cast to
             // string.
-            return (string)ih1.Result<StubAxisCustomDivision, string>(this, "ToString");
+            return (string)behavior.Result<StubAxisCustomDivision, string>(this, "ToString");
         }
     }
 }

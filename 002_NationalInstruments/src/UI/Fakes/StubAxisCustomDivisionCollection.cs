@@ -102,15 +102,15 @@ namespace NationalInstruments.UI.Fakes
             if ((object)instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AxisCustomDivisionCollection), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is copied to a local so the check and the invocation use one delegate.
-            var fh1 = this.ToString01;
-            if ((object)fh1 != null)
-                return fh1();
+            var handler = this.ToString01;
+            if ((object)handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior receives "ToString" as the member name, and its result is cast to
             // string.
-            return (string)ih1.Result<StubAxisCustomDivisionCollection, string>(this, "ToString");
+            return (string)behavior.Result<StubAxisCustomDivisionCollection, string>(this, "ToString");
         }
     }
 }

@@ -89,16 +89,16 @@ namespace NationalInstruments.UI.Fakes
             // declaring type.
             if ((object)instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.BeforeChangeNumericValueEventArgs), new FakesDelegates.Func<System.String>(this.ToString));
-            var fh1 = this.ToString01;
+            var handler = this.ToString01;
             // For example, with ToString01 set and CallBase true, ToString01's result is returned
             // and base.ToString() is skipped.
-            if ((object)fh1 != null)
-                return fh1();
+            if ((object)handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
-            var ih1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior receives "ToString" as the member name.
-            return (string)ih1.Result<StubBeforeChangeNumericValueEventArgs, string>(this, "ToString");
+            return (string)behavior.Result<StubBeforeChangeNumericValueEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -89,10 +89,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // The field is read once into a local, so clearing it from another thread after the
             // check cannot cause a null dereference.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // Reached only when ToString01 is null, so a set delegate wins over CallBase.
             if (this.___callBase)

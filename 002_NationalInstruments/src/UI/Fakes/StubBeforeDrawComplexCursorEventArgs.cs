@@ -90,10 +90,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // Copying to a local keeps the null check and the call on the same delegate even if
             // the field changes in between.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // CallBase only matters once ToString01 is null.
             if (this.___callBase)

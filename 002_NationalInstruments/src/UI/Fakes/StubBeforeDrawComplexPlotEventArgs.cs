@@ -89,10 +89,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // The local copy guards against the field being set to null between the test and the
             // invocation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // Consulted only when no delegate is set. Setting ToString01 overrides CallBase for
             // this method.

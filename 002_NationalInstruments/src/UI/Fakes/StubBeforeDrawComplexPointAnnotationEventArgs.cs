@@ -89,10 +89,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // Reading the field once means a concurrent reset to null after the check cannot make
             // the call fail.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // Reached only without a delegate, so ToString01 takes precedence over CallBase.
             if (this.___callBase)

@@ -90,10 +90,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // The single read into a local keeps the check and the call on one delegate if another
             // thread clears the field.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // A set ToString01 always wins; CallBase is used only without it.
             if (this.___callBase)

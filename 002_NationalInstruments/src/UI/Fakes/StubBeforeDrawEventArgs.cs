@@ -90,10 +90,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // Copying the delegate once avoids a null dereference if the field is reset between
             // the check and the call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // Considered only when no delegate is set.
             if (this.___callBase)

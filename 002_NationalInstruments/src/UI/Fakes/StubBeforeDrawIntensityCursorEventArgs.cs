@@ -91,10 +91,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // One read of the field into a local, so a concurrent set to null cannot break the
             // call after the check.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // Only reached without ToString01; the delegate takes priority.
             if (this.___callBase)

@@ -91,10 +91,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // The local copy keeps the null check and the call on the same delegate despite
             // concurrent writes.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> tmp = this.ToString01;
-            if (tmp != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return tmp();
+                return handler();
             }
             // This applies only when ToString01 is null; a delegate overrides CallBase.
             if (this.___callBase)

@@ -84,10 +84,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // Reading the field once means a concurrent reset to null between the check and the
             // call cannot throw.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // A test delegate outranks CallBase, so with both set the delegate still answers.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             if (___callBase)
                 return base.ToString();
             else

@@ -80,11 +80,11 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // The local copy keeps a concurrent reset of ToString01 between the null check and the
             // call from causing a NullReferenceException.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // The delegate is checked before CallBase, so setting CallBase has no effect while a
             // delegate is assigned.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             if (___callBase)
                 return base.ToString();
             else

@@ -71,10 +71,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // ToString01 is read once into a local, so clearing it from another thread after the
             // check cannot make the call fail.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // A test delegate wins over CallBase, and CallBase wins over the behavior.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             if (___callBase)
                 return base.ToString();
             else
