@@ -147,10 +147,10 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis, global::NationalInstruments.UI.IntensityYAxis> ConstructorIntensityXAxisIntensityYAxis {
             [ShimMethod(".ctor", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis, global::NationalInstruments.UI.IntensityYAxis> fakeInstanceStub = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis, global::NationalInstruments.UI.IntensityYAxis> shimDelegate = value;
                 // The Type array must list IntensityXAxis then IntensityYAxis in the real
                 // constructor's parameter order. Swapped, it matches no overload.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.IntensityXAxis),
                             typeof(global::NationalInstruments.UI.IntensityYAxis)});
             }
@@ -162,12 +162,12 @@ namespace NationalInstruments.UI.Fakes {
                 // Uncurrify turns the test's delegate, which takes only the bool, into one that
                 // takes the instance first. That is the shape the runtime calls for an instance
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
                 // Passing base.Instance limits this replacement to the wrapped object, and other
                 // instances keep the real Dispose(bool). The delegate takes over the whole body,
                 // so anything that method would release stays unreleased unless the delegate does
                 // it.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "Dispose", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "Dispose", typeof(void), new global::System.Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -255,8 +255,8 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> aObjectControlElementDragAnnotationCaptionEventArgs {
             [ShimMethod("a", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "a", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "a", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
             }
@@ -265,8 +265,8 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> bObjectControlElementDragAnnotationCaptionEventArgs {
             [ShimMethod("b", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "b", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "b", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
             }
@@ -279,8 +279,8 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs> OnBeforeDragCaptionBeforeDragIntensityAnnotationCaptionEventArgs {
             [ShimMethod("OnBeforeDragCaption", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnBeforeDragCaption", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs>(value);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnBeforeDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs)});
             }
         }
@@ -288,8 +288,8 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs> OnAfterDragCaptionAfterDragIntensityAnnotationCaptionEventArgs {
             [ShimMethod("OnAfterDragCaption", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnAfterDragCaption", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs>(value);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnAfterDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs)});
             }
         }
@@ -303,18 +303,18 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> ShouldSerializeXAxis {
             [ShimMethod("ShouldSerializeXAxis", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
                 // The name and the bool return type must both match. The method is non-public,
                 // hence the NonPublic registration.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeXAxis", typeof(global::System.Boolean), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeXAxis", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> ShouldSerializeYAxis {
             [ShimMethod("ShouldSerializeYAxis", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeYAxis", typeof(global::System.Boolean), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeYAxis", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -343,10 +343,10 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, global::System.Double> SetCaptionPositionDoubleDouble {
             [ShimMethod("SetCaptionPosition", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> fakeInstanceStub = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double>(value);
                 // SetCaptionPosition is public, so it is registered through the public path and
                 // carries the flags value 20.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
                             typeof(global::System.Double),
                             typeof(global::System.Double)});
             }
@@ -512,8 +512,8 @@ namespace NationalInstruments.UI.Fakes {
                 set {
                     // The local carries the value through unchanged, since the delegate already
                     // has the instance-first shape.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> fakeInstanceStub = value;
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(fakeInstanceStub)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(null)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(null)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Double),
                                 typeof(global::System.Double)});
                 }

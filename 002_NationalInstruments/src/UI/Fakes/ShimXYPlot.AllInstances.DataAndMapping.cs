@@ -23,7 +23,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Action<XYPlot, ComponentDrawArgs> action = value;
 					Type type = typeof(XYPlot);
 					string name = "DrawInternal";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(ComponentDrawArgs)
@@ -32,7 +32,7 @@ namespace NationalInstruments.UI.Fakes
 					// DrawInternal on every XYPlot, including plots the test never creates itself.
 					// Its first argument is the instance being drawn. Shims take effect only
 					// inside an active ShimsContext.
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -57,7 +57,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Action<XYPlot, XYPlotFillBase> action = value;
 					Type type = typeof(XYPlot);
 					string name = "set_FillBase";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(XYPlotFillBase)
@@ -65,7 +65,7 @@ namespace NationalInstruments.UI.Fakes
 					// The setter is matched as returning void with one XYPlotFillBase argument. A
 					// shim here replaces assignment, so the stored value changes only if the
 					// delegate changes it.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -77,7 +77,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, double, double, string> func = value;
 					Type type = typeof(XYPlot);
 					string name = "FormatDataToolTip";
-					Type typeFromHandle = typeof(string);
+					Type returnType = typeof(string);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double),
@@ -85,7 +85,7 @@ namespace NationalInstruments.UI.Fakes
 					};
 					// The two doubles are passed in declared order, and the returned string
 					// replaces the tooltip text.
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -97,7 +97,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, int, double, double> action = value;
 					Type type = typeof(XYPlot);
 					string name = "GetDataPoint";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					// Each out parameter is described with MakeByRefType. Without it, the lookup
 					// would search for a GetDataPoint taking plain doubles and would not find the
 					// real signature.
@@ -108,7 +108,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double).MakeByRefType()
 					};
 					// The delegate must assign both out values, as any out-parameter method must.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -120,14 +120,14 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, PointF[], PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "GetLineStepPoints";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(PointF[])
 					};
 					// Both the argument and the return value are PointF arrays. The returned array
 					// is what callers receive instead of the real step points.
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -141,14 +141,14 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Type, object> func = value;
 					Type type = typeof(XYPlot);
 					string name = "GetService";
-					Type typeFromHandle = typeof(object);
+					Type returnType = typeof(object);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Type)
 					};
 					// The single Type parameter is the requested service type. The delegate's
 					// returned object replaces the real lookup result for every plot.
-					ShimRuntime.SetShimNonPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -170,7 +170,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
 					Type type = typeof(XYPlot);
 					string name = "GetXErrorHighData";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					// Both arrays are by-ref because GetXErrorHighData returns them through out
 					// parameters. The shim must set both of them.
 					Type[] paramTypes = new Type[]
@@ -178,7 +178,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -190,13 +190,13 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
 					Type type = typeof(XYPlot);
 					string name = "GetXErrorLowData";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -217,13 +217,13 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
 					Type type = typeof(XYPlot);
 					string name = "GetYErrorHighData";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -235,13 +235,13 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
 					Type type = typeof(XYPlot);
 					string name = "GetYErrorLowData";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -253,7 +253,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, Rectangle, PointF, double, double> action = value;
 					Type type = typeof(XYPlot);
 					string name = "InverseMapDataPoint";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					// The Rectangle and PointF are passed by value, and only the two trailing
 					// doubles are out parameters. The order here must follow the real parameter
 					// order.
@@ -264,7 +264,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double).MakeByRefType(),
 						typeof(double).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -276,7 +276,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.OutOutAction<XYPlot, Rectangle, PointF[], double[], double[]> action = value;
 					Type type = typeof(XYPlot);
 					string name = "InverseMapDataPoints";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					// This is the array form of InverseMapDataPoint. Only the two double arrays
 					// are by-ref, so the shim supplies whole arrays rather than filling ones
 					// passed in.
@@ -287,7 +287,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -308,14 +308,14 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Action<XYPlot, LineStep> action = value;
 					Type type = typeof(XYPlot);
 					string name = "set_LineStep";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(LineStep)
 					};
 					// Shimming the LineStep setter and getter separately means a test that
 					// replaces only the setter still reads the real stored value.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -327,7 +327,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double, double, PointF> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapDataPoint";
-					Type typeFromHandle = typeof(PointF);
+					Type returnType = typeof(PointF);
 					// The parameter order is the Rectangle, then x, then y. Swapping the doubles
 					// would still match the signature but would give a mapping with the axes
 					// swapped.
@@ -337,7 +337,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double),
 						typeof(double)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -349,7 +349,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapDataPoints";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					// This overload and the one below share the name MapDataPoints. Only the
 					// parameter array tells them apart, so a trailing bool must not be added here.
 					Type[] paramTypes = new Type[]
@@ -358,7 +358,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(double[])
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -370,7 +370,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], bool, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapDataPoints";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					// The added bool makes this a separate overload from the three-argument
 					// MapDataPoints. Shimming one leaves the other running the real code.
 					Type[] paramTypes = new Type[]
@@ -380,7 +380,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -392,14 +392,14 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					// MapData has four overloads. Each one is shimmed separately, so a test that
 					// replaces only one still calls the real method through the others.
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -411,13 +411,13 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, bool, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -429,7 +429,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					// Same parameter types as the three-argument MapDataPoints, but under a
 					// different method name, so the two shims stay independent.
 					Type[] paramTypes = new Type[]
@@ -438,7 +438,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(double[])
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -450,7 +450,7 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], bool, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					// This is the fullest MapData overload. Shimming it does not redirect the
 					// shorter overloads, even if the real code forwards to it internally.
 					Type[] paramTypes = new Type[]
@@ -460,7 +460,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -474,14 +474,14 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, double, double, PointF> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapPoint";
-					Type typeFromHandle = typeof(PointF);
+					Type returnType = typeof(PointF);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle),
 						typeof(double),
 						typeof(double)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -495,12 +495,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapXErrorHighData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -512,12 +512,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapXErrorLowData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -529,12 +529,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapYErrorHighData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -546,12 +546,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
 					Type type = typeof(XYPlot);
 					string name = "MapYErrorLowData";
-					Type typeFromHandle = typeof(PointF[]);
+					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -566,12 +566,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Action<XYPlot, AfterDrawXYPlotEventArgs> action = value;
 					Type type = typeof(XYPlot);
 					string name = "OnAfterDraw";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(AfterDrawXYPlotEventArgs)
 					};
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 
@@ -585,12 +585,12 @@ namespace NationalInstruments.UI.Fakes
 					FakesDelegates.Action<XYPlot, BeforeDrawXYPlotEventArgs> action = value;
 					Type type = typeof(XYPlot);
 					string name = "OnBeforeDraw";
-					Type typeFromHandle = typeof(void);
+					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(BeforeDrawXYPlotEventArgs)
 					};
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, typeFromHandle, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
 				}
 			}
 

@@ -84,8 +84,8 @@ namespace NationalInstruments.UI.Fakes
             if ((stubObserver != null))
             {
                 // Only identifies the overridden method to the observer; it is not invoked here.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawCaptionEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawCaptionEventArgs), enterDelegate);
             }
             // The field is read once into a local, so clearing it from another thread after the
             // check cannot cause a null dereference.

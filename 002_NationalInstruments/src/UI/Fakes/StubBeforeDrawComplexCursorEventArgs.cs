@@ -85,8 +85,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawComplexCursorEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawComplexCursorEventArgs), enterDelegate);
             }
             // Copying to a local keeps the null check and the call on the same delegate even if
             // the field changes in between.

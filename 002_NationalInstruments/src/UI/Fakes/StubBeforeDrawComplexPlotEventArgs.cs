@@ -84,8 +84,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawComplexPlotEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawComplexPlotEventArgs), enterDelegate);
             }
             // The local copy guards against the field being set to null between the test and the
             // invocation.

@@ -82,10 +82,10 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
                 // The call is reported under BeforeDrawEventArgs, not under this stub's own base
                 // type, so an observer filtering by type must match BeforeDrawEventArgs.
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), toString01);
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), enterDelegate);
             }
             // Reading the field once means a concurrent reset to null after the check cannot make
             // the call fail.

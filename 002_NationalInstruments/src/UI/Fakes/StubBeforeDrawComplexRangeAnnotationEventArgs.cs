@@ -82,11 +82,11 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
                 // Logged against BeforeDrawEventArgs rather than
                 // BeforeDrawComplexRangeAnnotationEventArgs. A type filter on the observer has to
                 // use the former.
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), toString01);
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), enterDelegate);
             }
             // The single read into a local keeps the check and the call on one delegate if another
             // thread clears the field.

@@ -85,8 +85,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((stubObserver != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawEventArgs), enterDelegate);
             }
             // Copying the delegate once avoids a null dereference if the field is reset between
             // the check and the call.

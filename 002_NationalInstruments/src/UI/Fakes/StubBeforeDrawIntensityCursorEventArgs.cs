@@ -86,8 +86,8 @@ namespace NationalInstruments.UI.Fakes
             if ((stubObserver != null))
             {
                 // Identifies the method to the observer without calling it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawIntensityCursorEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawIntensityCursorEventArgs), enterDelegate);
             }
             // One read of the field into a local, so a concurrent set to null cannot break the
             // call after the check.

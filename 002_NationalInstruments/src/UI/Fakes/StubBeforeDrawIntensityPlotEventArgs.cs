@@ -86,8 +86,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // A delegate to this override, used only to tell the observer which method was
                 // entered.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> toString01 = this.ToString;
-                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawIntensityPlotEventArgs), toString01);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(NationalInstruments.UI.BeforeDrawIntensityPlotEventArgs), enterDelegate);
             }
             // The local copy keeps the null check and the call on the same delegate despite
             // concurrent writes.
