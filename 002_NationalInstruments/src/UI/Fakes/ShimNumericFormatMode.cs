@@ -59,12 +59,12 @@ namespace NationalInstruments.UI.Fakes {
                 // receiver-less Func<string, bool> into one taking (NumericFormatMode, string) and
                 // ignores the receiver, because this shim serves a single object.
                 global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.String, global::System.Boolean>(value);
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 // Instance limits the replacement to the object this shim was built or bound for,
                 // so other NumericFormatMode objects keep their behavior. AllInstances passes null
                 // here instead.
                 object instance = Instance;
-                string name = "CanParse";
+                string methodName = "CanParse";
                 global::System.Type returnType = typeof(global::System.Boolean);
                 // The parameter types pick the overload, so this list must be exactly (String) for
                 // CanParse(String) to be matched.
@@ -72,7 +72,7 @@ namespace NationalInstruments.UI.Fakes {
                 // CanParse and ToString are set as public instance members, while GetDescriptor
                 // and both GetService methods are set as non-public ones. The setter used must
                 // match how the member is declared.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, instance, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of .ctor to a fake or stub.</summary>
@@ -104,11 +104,11 @@ namespace NationalInstruments.UI.Fakes {
                 // with no Uncurrify step. Its signature must match CreateBinaryMode(Int32)
                 // exactly.
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateBinaryMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateBinaryMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateBinaryMode to a fake or stub.</summary>
@@ -116,13 +116,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateBinaryModeInt32IFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateBinaryMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateBinaryMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateBinaryMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 // Overloads are keyed by the full ordered type list, so (Int32, IFormatProvider)
                 // is a different key from (Int32) and from (IFormatProvider, Int32).
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.IFormatProvider) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
@@ -130,13 +130,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeString {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateEngineeringMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                 // This matches only the single-String overload. The Boolean and IFormatProvider
                 // variants below are separate keys.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
@@ -144,13 +144,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringBoolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateEngineeringMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.Boolean) };
                 // This has the same arity as the (String, IFormatProvider) overload below, and
                 // only the second parameter type tells the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
@@ -158,11 +158,11 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateEngineeringMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.IFormatProvider) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateEngineeringMode to a fake or stub.</summary>
@@ -170,14 +170,14 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateEngineeringModeStringIFormatProviderBoolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEngineeringMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateEngineeringMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateEngineeringMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.IFormatProvider), typeof(global::System.Boolean) };
                 // Engineering puts IFormatProvider before Boolean, as (String, IFormatProvider,
                 // Boolean). The three-argument hexadecimal and scientific overloads use (Int32,
                 // Boolean, IFormatProvider) instead, so a copied type list would not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateGenericMode to a fake or stub.</summary>
@@ -185,13 +185,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::NationalInstruments.UI.NumericFormatMode> CreateGenericModeString {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGenericMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateGenericMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateGenericMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                 // This matches CreateGenericMode(String) only. The (String, IFormatProvider)
                 // overload is set separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateGenericMode to a fake or stub.</summary>
@@ -199,13 +199,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateGenericModeStringIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGenericMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateGenericMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateGenericMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String), typeof(global::System.IFormatProvider) };
                 // The IFormatProvider comes second here, matching CreateGenericMode(String,
                 // IFormatProvider).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
@@ -222,13 +222,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateHexadecimalMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateHexadecimalMode(Int32). Adding the Boolean or the
                 // IFormatProvider gives a different overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
@@ -236,13 +236,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32Boolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateHexadecimalMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean) };
                 // (Int32, Boolean) differs from the three-argument overload only by the missing
                 // IFormatProvider, and both must be set if a test calls both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateHexadecimalMode to a fake or stub.</summary>
@@ -250,13 +250,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateHexadecimalModeInt32BooleanIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHexadecimalMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateHexadecimalMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateHexadecimalMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.IFormatProvider) };
                 // The order here is (Int32, Boolean, IFormatProvider), which differs from the
                 // three-argument engineering overload's (String, IFormatProvider, Boolean).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
@@ -273,13 +273,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateScientificMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateScientificMode(Int32). The (Int32, Boolean) and (Int32,
                 // Boolean, IFormatProvider) overloads are not covered.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
@@ -287,13 +287,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32Boolean {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateScientificMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean) };
                 // The Boolean comes second, and the same order recurs in the three-argument
                 // overload below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateScientificMode to a fake or stub.</summary>
@@ -301,13 +301,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Boolean,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateScientificModeInt32BooleanIFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateScientificMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateScientificMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateScientificMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.IFormatProvider) };
                 // The order is (Int32, Boolean, IFormatProvider), the same as the hexadecimal
                 // counterpart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateSimpleDoubleMode to a fake or stub.</summary>
@@ -324,13 +324,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::NationalInstruments.UI.NumericFormatMode> CreateSimpleDoubleModeInt32 {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSimpleDoubleMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateSimpleDoubleMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateSimpleDoubleMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32) };
                 // This matches only CreateSimpleDoubleMode(Int32). The IFormatProvider variant is
                 // set separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of CreateSimpleDoubleMode to a fake or stub.</summary>
@@ -338,13 +338,13 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.IFormatProvider,global::NationalInstruments.UI.NumericFormatMode> CreateSimpleDoubleModeInt32IFormatProvider {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSimpleDoubleMode", 24)]
             set {
                 global::System.Delegate shimDelegate = value;
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
-                string name = "CreateSimpleDoubleMode";
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                string methodName = "CreateSimpleDoubleMode";
                 global::System.Type returnType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Int32), typeof(global::System.IFormatProvider) };
                 // (Int32, IFormatProvider) is the only two-argument CreateSimpleDoubleMode this
                 // class exposes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, type, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shimDelegate, declaringType, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets an instance for which to shim a method.</summary>
@@ -362,15 +362,15 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type,global::System.Object> GetServiceType {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetService", 36)]
             set {
                 global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 object instance = Instance;
-                string name = "GetService";
+                string methodName = "GetService";
                 global::System.Type returnType = typeof(global::System.Object);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                 // This replaces the class's own GetService member, not the explicit
                 // System.IServiceProvider.GetService. A test that must intercept both call paths
                 // has to set both properties.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets the static implementation of .cctor to a fake or stub.</summary>
@@ -389,15 +389,15 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type,global::System.Object> SystemIServiceProviderGetServiceType {        [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.IServiceProvider.GetService", 36)]
             set {
                 global::System.Delegate shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.NumericFormatMode, global::System.Type, global::System.Object>(value);
-                global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                 object instance = Instance;
-                string name = "System.IServiceProvider.GetService";
+                string methodName = "System.IServiceProvider.GetService";
                 global::System.Type returnType = typeof(global::System.Object);
                 global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                 // This is the explicit IServiceProvider implementation, a method separate from the
                 // class's own GetService. A call made through an IServiceProvider reference
                 // reaches this one, so setting GetServiceType alone does not replace it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, instance, name, returnType, paramTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, instance, methodName, returnType, paramTypes);
             }
         }
         /// <summary>Sets an instance for which to shim a method.</summary>
@@ -416,13 +416,13 @@ namespace NationalInstruments.UI.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.String,global::System.Boolean> CanParseString {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanParse", 20)]
                 set {
                     global::System.Delegate shimDelegate = value;
-                    global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Boolean);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.String) };
                     // A null instance makes this apply to every NumericFormatMode object,
                     // including ones created after it is set. The delegate already takes the
                     // receiver as its first parameter, so it is passed on without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, type, null, "CanParse", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, declaringType, null, "CanParse", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>
@@ -439,12 +439,12 @@ namespace NationalInstruments.UI.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.Type,global::System.Object> GetServiceType {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetService", 36)]
                 set {
                     global::System.Delegate shimDelegate = value;
-                    global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Object);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                     // This covers only the class's own GetService for all objects. The explicit
                     // IServiceProvider implementation needs SystemIServiceProviderGetServiceType.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, null, "GetService", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "GetService", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>
@@ -452,12 +452,12 @@ namespace NationalInstruments.UI.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFormatMode,global::System.Type,global::System.Object> SystemIServiceProviderGetServiceType {            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("System.IServiceProvider.GetService", 36)]
                 set {
                     global::System.Delegate shimDelegate = value;
-                    global::System.Type type = typeof(global::NationalInstruments.UI.NumericFormatMode);
+                    global::System.Type declaringType = typeof(global::NationalInstruments.UI.NumericFormatMode);
                     global::System.Type returnType = typeof(global::System.Object);
                     global::System.Type[] paramTypes = new global::System.Type[] { typeof(global::System.Type) };
                     // The name must be the explicit implementation's full name for the runtime to
                     // find that method rather than the class's own GetService.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, type, null, "System.IServiceProvider.GetService", returnType, paramTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, declaringType, null, "System.IServiceProvider.GetService", returnType, paramTypes);
                 }
             }
             /// <summary>Sets an instance for which to shim a method.</summary>

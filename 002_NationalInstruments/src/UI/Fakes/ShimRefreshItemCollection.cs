@@ -47,11 +47,11 @@ namespace NationalInstruments.UI.Fakes
                 // method detour takes. The generic list is the receiver, then the parameters, then
                 // the result: <RefreshItemCollection, IRefreshCallbackEventHandler, int>.
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,IRefreshCallbackEventHandler,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 // Instance limits the detour to a single object. The AllInstances setters pass
                 // null here instead, so their detour covers every object.
                 var instance = Instance;
-                var name = "Add";
+                var methodName = "Add";
                 var returnType = typeof(int);
                 // Add is overloaded, so the name alone cannot pick the method. These types select
                 // the IRefreshCallbackEventHandler overload and must stay in step with the
@@ -59,7 +59,7 @@ namespace NationalInstruments.UI.Fakes
                 var parameterTypes = new Type[1] {
                     typeof(IRefreshCallbackEventHandler)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -76,16 +76,16 @@ namespace NationalInstruments.UI.Fakes
                 // A void method maps to an Action, so the list has no result type: receiver first,
                 // then the array parameter.
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem[]>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "AddRange";
+                var methodName = "AddRange";
                 var returnType = typeof(void);
                 // MakeArrayType gives the same single-dimension, zero-based array type as
                 // typeof(RefreshItem[]).
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItem).MakeArrayType()
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -100,14 +100,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItemCollection>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "AddRange";
+                var methodName = "AddRange";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItemCollection)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -123,14 +123,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The type arguments are receiver, argument and result, in that order.
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Add";
+                var methodName = "Add";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -224,13 +224,13 @@ namespace NationalInstruments.UI.Fakes
                 // Uncurrify with only the receiver type turns a parameterless Action into one that
                 // takes the collection.
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Clear";
+                var methodName = "Clear";
                 var returnType = typeof(void);
                 // An empty array selects the parameterless Clear.
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -248,15 +248,15 @@ namespace NationalInstruments.UI.Fakes
                 // No Uncurrify here, because the delegate already receives the object under
                 // construction as its only argument.
                 var bridge = value;
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 // A null instance makes the detour apply to every construction.
                 var instance = (RefreshItemCollection) null;
-                var name = ".ctor";
+                var methodName = ".ctor";
                 var returnType = typeof(void);
                 // Only the parameterless constructor is named. A constructor with parameters would
                 // need its own types here.
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -271,14 +271,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Contains";
+                var methodName = "Contains";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -293,9 +293,9 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem[],int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "CopyTo";
+                var methodName = "CopyTo";
                 var returnType = typeof(void);
                 // The order is array, then start index, matching Action<RefreshItem[], int>.
                 // Swapping the two would name a different signature.
@@ -303,7 +303,7 @@ namespace NationalInstruments.UI.Fakes
                     typeof(RefreshItem).MakeArrayType(),
                     typeof(int)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -318,12 +318,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "get_Count";
+                var methodName = "get_Count";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -338,12 +338,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,System.Collections.IEnumerator>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "GetEnumerator";
+                var methodName = "GetEnumerator";
                 var returnType = typeof(System.Collections.IEnumerator);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -357,14 +357,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "IndexOf";
+                var methodName = "IndexOf";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -379,15 +379,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,RefreshItem>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Insert";
+                var methodName = "Insert";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[2] {
                     typeof(int),
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -403,12 +403,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.get_IsFixedSize";
+                var methodName = "System.Collections.IList.get_IsFixedSize";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -423,12 +423,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.get_IsReadOnly";
+                var methodName = "System.Collections.IList.get_IsReadOnly";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -443,12 +443,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.ICollection.get_IsSynchronized";
+                var methodName = "System.Collections.ICollection.get_IsSynchronized";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -463,12 +463,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Web.UI.IStateManager.get_IsTrackingViewState";
+                var methodName = "System.Web.UI.IStateManager.get_IsTrackingViewState";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -483,14 +483,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,RefreshItem>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "get_Item";
+                var methodName = "get_Item";
                 var returnType = typeof(RefreshItem);
                 var parameterTypes = new Type[1] {
                     typeof(int)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -505,15 +505,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,RefreshItem>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "set_Item";
+                var methodName = "set_Item";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[2] {
                     typeof(int),
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -529,14 +529,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.get_Item";
+                var methodName = "System.Collections.IList.get_Item";
                 var returnType = typeof(object);
                 var parameterTypes = new Type[1] {
                     typeof(int)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -551,15 +551,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.set_Item";
+                var methodName = "System.Collections.IList.set_Item";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[2] {
                     typeof(int),
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -573,14 +573,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "RemoveAt";
+                var methodName = "RemoveAt";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(int)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -595,14 +595,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,IRefreshCallbackEventHandler>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Remove";
+                var methodName = "Remove";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(IRefreshCallbackEventHandler)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -617,14 +617,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,RefreshItem>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "Remove";
+                var methodName = "Remove";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(RefreshItem)
                 };
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -639,12 +639,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.ICollection.get_SyncRoot";
+                var methodName = "System.Collections.ICollection.get_SyncRoot";
                 var returnType = typeof(object);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -659,15 +659,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,System.Array,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.ICollection.CopyTo";
+                var methodName = "System.Collections.ICollection.CopyTo";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[2] {
                     typeof(System.Array),
                     typeof(int)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -681,14 +681,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.Add";
+                var methodName = "System.Collections.IList.Add";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -702,14 +702,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object,bool>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.Contains";
+                var methodName = "System.Collections.IList.Contains";
                 var returnType = typeof(bool);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -723,14 +723,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.IndexOf";
+                var methodName = "System.Collections.IList.IndexOf";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -745,15 +745,15 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,int,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.Insert";
+                var methodName = "System.Collections.IList.Insert";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[2] {
                     typeof(int),
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -767,14 +767,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Collections.IList.Remove";
+                var methodName = "System.Collections.IList.Remove";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -789,14 +789,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Web.UI.IStateManager.LoadViewState";
+                var methodName = "System.Web.UI.IStateManager.LoadViewState";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -811,12 +811,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,object>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Web.UI.IStateManager.SaveViewState";
+                var methodName = "System.Web.UI.IStateManager.SaveViewState";
                 var returnType = typeof(object);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -831,12 +831,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "System.Web.UI.IStateManager.TrackViewState";
+                var methodName = "System.Web.UI.IStateManager.TrackViewState";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -851,12 +851,12 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,string>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "ToString";
+                var methodName = "ToString";
                 var returnType = typeof(string);
                 var parameterTypes = new Type[0];
-                ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -872,14 +872,14 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 var bridge = FakesExtensions.Uncurrify<RefreshItemCollection,IRefreshCallbackEventHandler,int>(value);
-                var type = typeof(RefreshItemCollection);
+                var declaringType = typeof(RefreshItemCollection);
                 var instance = Instance;
-                var name = "a";
+                var methodName = "a";
                 var returnType = typeof(int);
                 var parameterTypes = new Type[1] {
                     typeof(IRefreshCallbackEventHandler)
                 };
-                ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
             }
         }
 
@@ -896,14 +896,14 @@ namespace NationalInstruments.UI.Fakes
                 // A static method has no receiver, so the delegate is used as is, with no
                 // Uncurrify.
                 var bridge = value;
-                var type = typeof(RefreshItemCollection);
-                var name = "a";
+                var declaringType = typeof(RefreshItemCollection);
+                var methodName = "a";
                 var returnType = typeof(void);
                 var parameterTypes = new Type[1] {
                     typeof(object)
                 };
                 // The static path takes no instance argument.
-                ShimRuntime.SetShimNonPublicStatic(bridge, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicStatic(bridge, declaringType, methodName, returnType, parameterTypes);
             }
         }
 
@@ -959,15 +959,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     // A null instance is what widens the detour to all instances.
                     var instance = (RefreshItemCollection) null;
-                    var name = "Add";
+                    var methodName = "Add";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(IRefreshCallbackEventHandler)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -982,14 +982,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "AddRange";
+                    var methodName = "AddRange";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItem).MakeArrayType()
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1004,14 +1004,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "AddRange";
+                    var methodName = "AddRange";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItemCollection)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1026,14 +1026,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Add";
+                    var methodName = "Add";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1048,12 +1048,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Clear";
+                    var methodName = "Clear";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1066,14 +1066,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Contains";
+                    var methodName = "Contains";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1088,15 +1088,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "CopyTo";
+                    var methodName = "CopyTo";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(RefreshItem).MakeArrayType(),
                         typeof(int)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1110,12 +1110,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "get_Count";
+                    var methodName = "get_Count";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1130,12 +1130,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "GetEnumerator";
+                    var methodName = "GetEnumerator";
                     var returnType = typeof(System.Collections.IEnumerator);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1148,14 +1148,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "IndexOf";
+                    var methodName = "IndexOf";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1169,15 +1169,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Insert";
+                    var methodName = "Insert";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(int),
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1192,12 +1192,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.get_IsFixedSize";
+                    var methodName = "System.Collections.IList.get_IsFixedSize";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1210,12 +1210,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.get_IsReadOnly";
+                    var methodName = "System.Collections.IList.get_IsReadOnly";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1228,12 +1228,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.ICollection.get_IsSynchronized";
+                    var methodName = "System.Collections.ICollection.get_IsSynchronized";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1247,12 +1247,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Web.UI.IStateManager.get_IsTrackingViewState";
+                    var methodName = "System.Web.UI.IStateManager.get_IsTrackingViewState";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1267,14 +1267,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "get_Item";
+                    var methodName = "get_Item";
                     var returnType = typeof(RefreshItem);
                     var parameterTypes = new Type[1] {
                         typeof(int)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1288,15 +1288,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "set_Item";
+                    var methodName = "set_Item";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(int),
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1310,14 +1310,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.get_Item";
+                    var methodName = "System.Collections.IList.get_Item";
                     var returnType = typeof(object);
                     var parameterTypes = new Type[1] {
                         typeof(int)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1331,15 +1331,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.set_Item";
+                    var methodName = "System.Collections.IList.set_Item";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(int),
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1352,14 +1352,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "RemoveAt";
+                    var methodName = "RemoveAt";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(int)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1373,14 +1373,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Remove";
+                    var methodName = "Remove";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(IRefreshCallbackEventHandler)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1394,14 +1394,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "Remove";
+                    var methodName = "Remove";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(RefreshItem)
                     };
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1414,12 +1414,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.ICollection.get_SyncRoot";
+                    var methodName = "System.Collections.ICollection.get_SyncRoot";
                     var returnType = typeof(object);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1433,15 +1433,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.ICollection.CopyTo";
+                    var methodName = "System.Collections.ICollection.CopyTo";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(System.Array),
                         typeof(int)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1456,14 +1456,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.Add";
+                    var methodName = "System.Collections.IList.Add";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1476,14 +1476,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.Contains";
+                    var methodName = "System.Collections.IList.Contains";
                     var returnType = typeof(bool);
                     var parameterTypes = new Type[1] {
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1496,14 +1496,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.IndexOf";
+                    var methodName = "System.Collections.IList.IndexOf";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1516,15 +1516,15 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.Insert";
+                    var methodName = "System.Collections.IList.Insert";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[2] {
                         typeof(int),
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1537,14 +1537,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Collections.IList.Remove";
+                    var methodName = "System.Collections.IList.Remove";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1558,14 +1558,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Web.UI.IStateManager.LoadViewState";
+                    var methodName = "System.Web.UI.IStateManager.LoadViewState";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[1] {
                         typeof(object)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1579,12 +1579,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Web.UI.IStateManager.SaveViewState";
+                    var methodName = "System.Web.UI.IStateManager.SaveViewState";
                     var returnType = typeof(object);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1598,12 +1598,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "System.Web.UI.IStateManager.TrackViewState";
+                    var methodName = "System.Web.UI.IStateManager.TrackViewState";
                     var returnType = typeof(void);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1618,12 +1618,12 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "ToString";
+                    var methodName = "ToString";
                     var returnType = typeof(string);
                     var parameterTypes = new Type[0];
-                    ShimRuntime.SetShimPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
 
@@ -1638,14 +1638,14 @@ namespace NationalInstruments.UI.Fakes
                 set
                 {
                     var bridge = value;
-                    var type = typeof(RefreshItemCollection);
+                    var declaringType = typeof(RefreshItemCollection);
                     var instance = (RefreshItemCollection) null;
-                    var name = "a";
+                    var methodName = "a";
                     var returnType = typeof(int);
                     var parameterTypes = new Type[1] {
                         typeof(IRefreshCallbackEventHandler)
                     };
-                    ShimRuntime.SetShimNonPublicInstance(bridge, type, instance, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(bridge, declaringType, instance, methodName, returnType, parameterTypes);
                 }
             }
         }

@@ -21,8 +21,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Action<XYPlot, ComponentDrawArgs> action = value;
-					Type type = typeof(XYPlot);
-					string name = "DrawInternal";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "DrawInternal";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
@@ -32,7 +32,7 @@ namespace NationalInstruments.UI.Fakes
 					// DrawInternal on every XYPlot, including plots the test never creates itself.
 					// Its first argument is the instance being drawn. Shims take effect only
 					// inside an active ShimsContext.
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -55,8 +55,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Action<XYPlot, XYPlotFillBase> action = value;
-					Type type = typeof(XYPlot);
-					string name = "set_FillBase";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "set_FillBase";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
@@ -65,7 +65,7 @@ namespace NationalInstruments.UI.Fakes
 					// The setter is matched as returning void with one XYPlotFillBase argument. A
 					// shim here replaces assignment, so the stored value changes only if the
 					// delegate changes it.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -75,8 +75,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, double, double, string> func = value;
-					Type type = typeof(XYPlot);
-					string name = "FormatDataToolTip";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "FormatDataToolTip";
 					Type returnType = typeof(string);
 					Type[] paramTypes = new Type[]
 					{
@@ -85,7 +85,7 @@ namespace NationalInstruments.UI.Fakes
 					};
 					// The two doubles are passed in declared order, and the returned string
 					// replaces the tooltip text.
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -95,8 +95,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, int, double, double> action = value;
-					Type type = typeof(XYPlot);
-					string name = "GetDataPoint";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetDataPoint";
 					Type returnType = typeof(void);
 					// Each out parameter is described with MakeByRefType. Without it, the lookup
 					// would search for a GetDataPoint taking plain doubles and would not find the
@@ -108,7 +108,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double).MakeByRefType()
 					};
 					// The delegate must assign both out values, as any out-parameter method must.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -118,8 +118,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, PointF[], PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "GetLineStepPoints";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetLineStepPoints";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
@@ -127,7 +127,7 @@ namespace NationalInstruments.UI.Fakes
 					};
 					// Both the argument and the return value are PointF arrays. The returned array
 					// is what callers receive instead of the real step points.
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -139,8 +139,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Type, object> func = value;
-					Type type = typeof(XYPlot);
-					string name = "GetService";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetService";
 					Type returnType = typeof(object);
 					Type[] paramTypes = new Type[]
 					{
@@ -148,7 +148,7 @@ namespace NationalInstruments.UI.Fakes
 					};
 					// The single Type parameter is the requested service type. The delegate's
 					// returned object replaces the real lookup result for every plot.
-					ShimRuntime.SetShimNonPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -168,8 +168,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
-					Type type = typeof(XYPlot);
-					string name = "GetXErrorHighData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetXErrorHighData";
 					Type returnType = typeof(void);
 					// Both arrays are by-ref because GetXErrorHighData returns them through out
 					// parameters. The shim must set both of them.
@@ -178,7 +178,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -188,15 +188,15 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
-					Type type = typeof(XYPlot);
-					string name = "GetXErrorLowData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetXErrorLowData";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -215,15 +215,15 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
-					Type type = typeof(XYPlot);
-					string name = "GetYErrorHighData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetYErrorHighData";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -233,15 +233,15 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, double[], double[]> action = value;
-					Type type = typeof(XYPlot);
-					string name = "GetYErrorLowData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "GetYErrorLowData";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -251,8 +251,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, Rectangle, PointF, double, double> action = value;
-					Type type = typeof(XYPlot);
-					string name = "InverseMapDataPoint";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "InverseMapDataPoint";
 					Type returnType = typeof(void);
 					// The Rectangle and PointF are passed by value, and only the two trailing
 					// doubles are out parameters. The order here must follow the real parameter
@@ -264,7 +264,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double).MakeByRefType(),
 						typeof(double).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -274,8 +274,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.OutOutAction<XYPlot, Rectangle, PointF[], double[], double[]> action = value;
-					Type type = typeof(XYPlot);
-					string name = "InverseMapDataPoints";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "InverseMapDataPoints";
 					Type returnType = typeof(void);
 					// This is the array form of InverseMapDataPoint. Only the two double arrays
 					// are by-ref, so the shim supplies whole arrays rather than filling ones
@@ -287,7 +287,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]).MakeByRefType(),
 						typeof(double[]).MakeByRefType()
 					};
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -306,8 +306,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Action<XYPlot, LineStep> action = value;
-					Type type = typeof(XYPlot);
-					string name = "set_LineStep";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "set_LineStep";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
@@ -315,7 +315,7 @@ namespace NationalInstruments.UI.Fakes
 					};
 					// Shimming the LineStep setter and getter separately means a test that
 					// replaces only the setter still reads the real stored value.
-					ShimRuntime.SetShimPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -325,8 +325,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, double, double, PointF> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapDataPoint";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapDataPoint";
 					Type returnType = typeof(PointF);
 					// The parameter order is the Rectangle, then x, then y. Swapping the doubles
 					// would still match the signature but would give a mapping with the axes
@@ -337,7 +337,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double),
 						typeof(double)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -347,8 +347,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapDataPoints";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapDataPoints";
 					Type returnType = typeof(PointF[]);
 					// This overload and the one below share the name MapDataPoints. Only the
 					// parameter array tells them apart, so a trailing bool must not be added here.
@@ -358,7 +358,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(double[])
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -368,8 +368,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], bool, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapDataPoints";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapDataPoints";
 					Type returnType = typeof(PointF[]);
 					// The added bool makes this a separate overload from the three-argument
 					// MapDataPoints. Shimming one leaves the other running the real code.
@@ -380,7 +380,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -390,8 +390,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapData";
 					Type returnType = typeof(PointF[]);
 					// MapData has four overloads. Each one is shimmed separately, so a test that
 					// replaces only one still calls the real method through the others.
@@ -399,7 +399,7 @@ namespace NationalInstruments.UI.Fakes
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -409,15 +409,15 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, bool, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapData";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -427,8 +427,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapData";
 					Type returnType = typeof(PointF[]);
 					// Same parameter types as the three-argument MapDataPoints, but under a
 					// different method name, so the two shims stay independent.
@@ -438,7 +438,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(double[])
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -448,8 +448,8 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, double[], double[], bool, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapData";
 					Type returnType = typeof(PointF[]);
 					// This is the fullest MapData overload. Shimming it does not redirect the
 					// shorter overloads, even if the real code forwards to it internally.
@@ -460,7 +460,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double[]),
 						typeof(bool)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -472,8 +472,8 @@ namespace NationalInstruments.UI.Fakes
 					// This has the same delegate shape as MapDataPointRectangleDoubleDouble but
 					// targets the method named MapPoint. It is registered independently.
 					FakesDelegates.Func<XYPlot, Rectangle, double, double, PointF> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapPoint";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapPoint";
 					Type returnType = typeof(PointF);
 					Type[] paramTypes = new Type[]
 					{
@@ -481,7 +481,7 @@ namespace NationalInstruments.UI.Fakes
 						typeof(double),
 						typeof(double)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -493,14 +493,14 @@ namespace NationalInstruments.UI.Fakes
 					// Each of the four Map*Error*Data methods takes only the plot Rectangle. Each
 					// needs its own shim.
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapXErrorHighData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapXErrorHighData";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -510,14 +510,14 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapXErrorLowData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapXErrorLowData";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -527,14 +527,14 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapYErrorHighData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapYErrorHighData";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -544,14 +544,14 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Func<XYPlot, Rectangle, PointF[]> func = value;
-					Type type = typeof(XYPlot);
-					string name = "MapYErrorLowData";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "MapYErrorLowData";
 					Type returnType = typeof(PointF[]);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(Rectangle)
 					};
-					ShimRuntime.SetShimPublicInstance(func, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimPublicInstance(func, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -564,14 +564,14 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Action<XYPlot, AfterDrawXYPlotEventArgs> action = value;
-					Type type = typeof(XYPlot);
-					string name = "OnAfterDraw";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "OnAfterDraw";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(AfterDrawXYPlotEventArgs)
 					};
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
@@ -583,14 +583,14 @@ namespace NationalInstruments.UI.Fakes
 				set
 				{
 					FakesDelegates.Action<XYPlot, BeforeDrawXYPlotEventArgs> action = value;
-					Type type = typeof(XYPlot);
-					string name = "OnBeforeDraw";
+					Type declaringType = typeof(XYPlot);
+					string methodName = "OnBeforeDraw";
 					Type returnType = typeof(void);
 					Type[] paramTypes = new Type[]
 					{
 						typeof(BeforeDrawXYPlotEventArgs)
 					};
-					ShimRuntime.SetShimNonPublicInstance(action, type, null, name, returnType, paramTypes);
+					ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, methodName, returnType, paramTypes);
 				}
 			}
 
