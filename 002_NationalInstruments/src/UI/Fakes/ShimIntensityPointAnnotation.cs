@@ -46,13 +46,13 @@ namespace NationalInstruments.UI.Fakes {
                 // the IntensityPointAnnotation first, which is the shape the runtime stores.
                 // Passing this.Instance then limits the replacement to this one object, so every
                 // other annotation keeps its real add_AfterDraw.
-                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> ShimValue = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler>();
+                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler>();
                 // The name string and the type list select the member by signature, with the
                 // return type first and then each parameter. This property's own name plays no
                 // part in that choice, so the strings must stay in step with the accessor on
                 // IntensityPointAnnotation. Here typeof(void) is the return type and the handler
                 // type is the single parameter.
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
             }
         }
         
@@ -63,8 +63,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<AfterDrawIntensityPointAnnotationEventHandler> AfterDrawRemoveAfterDrawIntensityPointAnnotationEventHandler {
             [ShimMethod("remove_AfterDraw", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> ShimValue = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
             }
         }
         
@@ -75,8 +75,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<ArrowHeadPosition> ArrowHeadPositionGet {
             [ShimMethod("get_ArrowHeadPosition", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, ArrowHeadPosition> ShimValue = value.Uncurrify<IntensityPointAnnotation, ArrowHeadPosition>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ArrowHeadPosition", typeof(ArrowHeadPosition));
+                FakesDelegates.Func<IntensityPointAnnotation, ArrowHeadPosition> shimDelegate = value.Uncurrify<IntensityPointAnnotation, ArrowHeadPosition>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ArrowHeadPosition", typeof(ArrowHeadPosition));
             }
         }
         
@@ -87,8 +87,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<ArrowHeadPosition> ArrowHeadPositionSetArrowHeadPosition {
             [ShimMethod("set_ArrowHeadPosition", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> ShimValue = value.Uncurrify<IntensityPointAnnotation, ArrowHeadPosition>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
+                FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> shimDelegate = value.Uncurrify<IntensityPointAnnotation, ArrowHeadPosition>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
             }
         }
         
@@ -99,8 +99,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> AutoHideGet {
             [ShimMethod("get_AutoHide", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_AutoHide", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_AutoHide", typeof(bool));
             }
         }
         
@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<bool> AutoHideSetBoolean {
             [ShimMethod("set_AutoHide", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_AutoHide", typeof(void), typeof(bool));
+                FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_AutoHide", typeof(void), typeof(bool));
             }
         }
         
@@ -123,8 +123,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawAddBeforeDrawIntensityPointAnnotationEventHandler {
             [ShimMethod("add_BeforeDraw", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> ShimValue = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
             }
         }
         
@@ -135,8 +135,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawIntensityPointAnnotationEventHandler {
             [ShimMethod("remove_BeforeDraw", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> ShimValue = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
             }
         }
         
@@ -272,8 +272,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<object> Clone {
             [ShimMethod("Clone", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, object> ShimValue = value.Uncurrify<IntensityPointAnnotation, object>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "Clone", typeof(object));
+                FakesDelegates.Func<IntensityPointAnnotation, object> shimDelegate = value.Uncurrify<IntensityPointAnnotation, object>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "Clone", typeof(object));
             }
         }
         
@@ -302,8 +302,8 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // Copying into a typed local changes nothing, and the delegate is registered
                 // exactly as given.
-                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis> ShimValue = value;
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis));
+                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis> shimDelegate = value;
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis));
             }
         }
         
@@ -315,8 +315,8 @@ namespace NationalInstruments.UI.Fakes {
         public static FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis, double, double> ConstructorIntensityXAxisIntensityYAxisDoubleDouble {
             [ShimMethod(".ctor", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis, double, double> ShimValue = value;
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis), typeof(double), typeof(double));
+                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis, double, double> shimDelegate = value;
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis), typeof(double), typeof(double));
             }
         }
         
@@ -328,8 +328,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<ControlElement> CreateElement {
             [ShimMethod("CreateElement", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, ControlElement> ShimValue = value.Uncurrify<IntensityPointAnnotation, ControlElement>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "CreateElement", typeof(ControlElement));
+                FakesDelegates.Func<IntensityPointAnnotation, ControlElement> shimDelegate = value.Uncurrify<IntensityPointAnnotation, ControlElement>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "CreateElement", typeof(ControlElement));
             }
         }
         
@@ -340,8 +340,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<bool> DisposeBoolean {
             [ShimMethod("Dispose", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "Dispose", typeof(void), typeof(bool));
+                FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -353,8 +353,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<double, double, string> FormatDataToolTipDoubleDouble {
             [ShimMethod("FormatDataToolTip", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, double, double, string> ShimValue = value.Uncurrify<IntensityPointAnnotation, double, double, string>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
+                FakesDelegates.Func<IntensityPointAnnotation, double, double, string> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double, double, string>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
             }
         }
         
@@ -366,8 +366,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<AfterDrawIntensityPointAnnotationEventArgs> OnAfterDrawAfterDrawIntensityPointAnnotationEventArgs {
             [ShimMethod("OnAfterDraw", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> ShimValue = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
+                FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> shimDelegate = value.Uncurrify<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
             }
         }
         
@@ -378,8 +378,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<BeforeDrawIntensityPointAnnotationEventArgs> OnBeforeDrawBeforeDrawIntensityPointAnnotationEventArgs {
             [ShimMethod("OnBeforeDraw", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> ShimValue = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
+                FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> shimDelegate = value.Uncurrify<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
             }
         }
         
@@ -391,8 +391,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetArrowHeadPosition {
             [ShimMethod("ResetArrowHeadPosition", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetArrowHeadPosition", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetArrowHeadPosition", typeof(void));
             }
         }
         
@@ -403,8 +403,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetAutoHide {
             [ShimMethod("ResetAutoHide", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetAutoHide", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetAutoHide", typeof(void));
             }
         }
         
@@ -415,8 +415,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeFillColor {
             [ShimMethod("ResetShapeFillColor", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeFillColor", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeFillColor", typeof(void));
             }
         }
         
@@ -426,8 +426,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeFillStyle {
             [ShimMethod("ResetShapeFillStyle", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeFillStyle", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeFillStyle", typeof(void));
             }
         }
         
@@ -437,8 +437,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeLineColor {
             [ShimMethod("ResetShapeLineColor", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineColor", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineColor", typeof(void));
             }
         }
         
@@ -448,8 +448,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeLineStyle {
             [ShimMethod("ResetShapeLineStyle", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineStyle", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineStyle", typeof(void));
             }
         }
         
@@ -459,8 +459,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeLineWidth {
             [ShimMethod("ResetShapeLineWidth", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineWidth", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeLineWidth", typeof(void));
             }
         }
         
@@ -470,8 +470,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeRotation {
             [ShimMethod("ResetShapeRotation", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeRotation", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeRotation", typeof(void));
             }
         }
         
@@ -481,8 +481,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeSize {
             [ShimMethod("ResetShapeSize", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeSize", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeSize", typeof(void));
             }
         }
         
@@ -492,8 +492,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeStyle {
             [ShimMethod("ResetShapeStyle", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeStyle", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeStyle", typeof(void));
             }
         }
         
@@ -503,8 +503,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeVisible {
             [ShimMethod("ResetShapeVisible", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeVisible", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeVisible", typeof(void));
             }
         }
         
@@ -514,8 +514,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeXOffset {
             [ShimMethod("ResetShapeXOffset", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeXOffset", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeXOffset", typeof(void));
             }
         }
         
@@ -525,8 +525,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeYOffset {
             [ShimMethod("ResetShapeYOffset", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeYOffset", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeYOffset", typeof(void));
             }
         }
         
@@ -536,8 +536,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetShapeZOrder {
             [ShimMethod("ResetShapeZOrder", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeZOrder", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetShapeZOrder", typeof(void));
             }
         }
         
@@ -547,8 +547,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetXPosition {
             [ShimMethod("ResetXPosition", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetXPosition", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetXPosition", typeof(void));
             }
         }
         
@@ -558,8 +558,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action ResetYPosition {
             [ShimMethod("ResetYPosition", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation> ShimValue = value.Uncurrify<IntensityPointAnnotation>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ResetYPosition", typeof(void));
+                FakesDelegates.Action<IntensityPointAnnotation> shimDelegate = value.Uncurrify<IntensityPointAnnotation>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ResetYPosition", typeof(void));
             }
         }
         
@@ -571,8 +571,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<double, double> SetPositionDoubleDouble {
             [ShimMethod("SetPosition", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, double, double> ShimValue = value.Uncurrify<IntensityPointAnnotation, double, double>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "SetPosition", typeof(void), typeof(double), typeof(double));
+                FakesDelegates.Action<IntensityPointAnnotation, double, double> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double, double>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "SetPosition", typeof(void), typeof(double), typeof(double));
             }
         }
         
@@ -583,8 +583,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<System.Drawing.Color> ShapeFillColorGet {
             [ShimMethod("get_ShapeFillColor", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeFillColor", typeof(System.Drawing.Color));
+                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeFillColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -595,8 +595,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<System.Drawing.Color> ShapeFillColorSetColor {
             [ShimMethod("set_ShapeFillColor", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
+                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -606,8 +606,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<FillStyle> ShapeFillStyleGet {
             [ShimMethod("get_ShapeFillStyle", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, FillStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, FillStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeFillStyle", typeof(FillStyle));
+                FakesDelegates.Func<IntensityPointAnnotation, FillStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, FillStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeFillStyle", typeof(FillStyle));
             }
         }
         
@@ -617,8 +617,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<FillStyle> ShapeFillStyleSetFillStyle {
             [ShimMethod("set_ShapeFillStyle", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, FillStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, FillStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
+                FakesDelegates.Action<IntensityPointAnnotation, FillStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, FillStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
             }
         }
         
@@ -628,8 +628,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<System.Drawing.Color> ShapeLineColorGet {
             [ShimMethod("get_ShapeLineColor", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineColor", typeof(System.Drawing.Color));
+                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineColor", typeof(System.Drawing.Color));
             }
         }
         
@@ -639,8 +639,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<System.Drawing.Color> ShapeLineColorSetColor {
             [ShimMethod("set_ShapeLineColor", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
+                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -650,8 +650,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<LineStyle> ShapeLineStyleGet {
             [ShimMethod("get_ShapeLineStyle", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, LineStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, LineStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineStyle", typeof(LineStyle));
+                FakesDelegates.Func<IntensityPointAnnotation, LineStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, LineStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineStyle", typeof(LineStyle));
             }
         }
         
@@ -661,8 +661,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<LineStyle> ShapeLineStyleSetLineStyle {
             [ShimMethod("set_ShapeLineStyle", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, LineStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, LineStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
+                FakesDelegates.Action<IntensityPointAnnotation, LineStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, LineStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
             }
         }
         
@@ -673,8 +673,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<float> ShapeLineWidthGet {
             [ShimMethod("get_ShapeLineWidth", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineWidth", typeof(float));
+                FakesDelegates.Func<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeLineWidth", typeof(float));
             }
         }
         
@@ -684,8 +684,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<float> ShapeLineWidthSetSingle {
             [ShimMethod("set_ShapeLineWidth", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineWidth", typeof(void), typeof(float));
+                FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeLineWidth", typeof(void), typeof(float));
             }
         }
         
@@ -695,8 +695,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<float> ShapeRotationGet {
             [ShimMethod("get_ShapeRotation", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeRotation", typeof(float));
+                FakesDelegates.Func<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeRotation", typeof(float));
             }
         }
         
@@ -706,8 +706,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<float> ShapeRotationSetSingle {
             [ShimMethod("set_ShapeRotation", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeRotation", typeof(void), typeof(float));
+                FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeRotation", typeof(void), typeof(float));
             }
         }
         
@@ -718,8 +718,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<System.Drawing.Size> ShapeSizeGet {
             [ShimMethod("get_ShapeSize", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Size> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Size>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeSize", typeof(System.Drawing.Size));
+                FakesDelegates.Func<IntensityPointAnnotation, System.Drawing.Size> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Size>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeSize", typeof(System.Drawing.Size));
             }
         }
         
@@ -729,8 +729,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<System.Drawing.Size> ShapeSizeSetSize {
             [ShimMethod("set_ShapeSize", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> ShimValue = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Size>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
+                FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> shimDelegate = value.Uncurrify<IntensityPointAnnotation, System.Drawing.Size>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
             }
         }
         
@@ -740,8 +740,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<ShapeStyle> ShapeStyleGet {
             [ShimMethod("get_ShapeStyle", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, ShapeStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, ShapeStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeStyle", typeof(ShapeStyle));
+                FakesDelegates.Func<IntensityPointAnnotation, ShapeStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, ShapeStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeStyle", typeof(ShapeStyle));
             }
         }
         
@@ -751,8 +751,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<ShapeStyle> ShapeStyleSetShapeStyle {
             [ShimMethod("set_ShapeStyle", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> ShimValue = value.Uncurrify<IntensityPointAnnotation, ShapeStyle>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
+                FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> shimDelegate = value.Uncurrify<IntensityPointAnnotation, ShapeStyle>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
             }
         }
         
@@ -762,8 +762,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShapeVisibleGet {
             [ShimMethod("get_ShapeVisible", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeVisible", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeVisible", typeof(bool));
             }
         }
         
@@ -773,8 +773,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<bool> ShapeVisibleSetBoolean {
             [ShimMethod("set_ShapeVisible", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeVisible", typeof(void), typeof(bool));
+                FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeVisible", typeof(void), typeof(bool));
             }
         }
         
@@ -784,8 +784,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<float> ShapeXOffsetGet {
             [ShimMethod("get_ShapeXOffset", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeXOffset", typeof(float));
+                FakesDelegates.Func<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeXOffset", typeof(float));
             }
         }
         
@@ -795,8 +795,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<float> ShapeXOffsetSetSingle {
             [ShimMethod("set_ShapeXOffset", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeXOffset", typeof(void), typeof(float));
+                FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeXOffset", typeof(void), typeof(float));
             }
         }
         
@@ -806,8 +806,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<float> ShapeYOffsetGet {
             [ShimMethod("get_ShapeYOffset", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeYOffset", typeof(float));
+                FakesDelegates.Func<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeYOffset", typeof(float));
             }
         }
         
@@ -817,8 +817,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<float> ShapeYOffsetSetSingle {
             [ShimMethod("set_ShapeYOffset", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value.Uncurrify<IntensityPointAnnotation, float>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeYOffset", typeof(void), typeof(float));
+                FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value.Uncurrify<IntensityPointAnnotation, float>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeYOffset", typeof(void), typeof(float));
             }
         }
         
@@ -828,8 +828,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<AnnotationZOrder> ShapeZOrderGet {
             [ShimMethod("get_ShapeZOrder", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, AnnotationZOrder> ShimValue = value.Uncurrify<IntensityPointAnnotation, AnnotationZOrder>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeZOrder", typeof(AnnotationZOrder));
+                FakesDelegates.Func<IntensityPointAnnotation, AnnotationZOrder> shimDelegate = value.Uncurrify<IntensityPointAnnotation, AnnotationZOrder>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_ShapeZOrder", typeof(AnnotationZOrder));
             }
         }
         
@@ -839,8 +839,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
             [ShimMethod("set_ShapeZOrder", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> ShimValue = value.Uncurrify<IntensityPointAnnotation, AnnotationZOrder>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
+                FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> shimDelegate = value.Uncurrify<IntensityPointAnnotation, AnnotationZOrder>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
             }
         }
         
@@ -852,8 +852,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeArrowHeadPosition {
             [ShimMethod("ShouldSerializeArrowHeadPosition", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeArrowHeadPosition", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeArrowHeadPosition", typeof(bool));
             }
         }
         
@@ -864,8 +864,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeAutoHide {
             [ShimMethod("ShouldSerializeAutoHide", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeAutoHide", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeAutoHide", typeof(bool));
             }
         }
         
@@ -875,8 +875,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeFillColor {
             [ShimMethod("ShouldSerializeShapeFillColor", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeFillColor", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeFillColor", typeof(bool));
             }
         }
         
@@ -886,8 +886,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeFillStyle {
             [ShimMethod("ShouldSerializeShapeFillStyle", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeFillStyle", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeFillStyle", typeof(bool));
             }
         }
         
@@ -897,8 +897,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeLineColor {
             [ShimMethod("ShouldSerializeShapeLineColor", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineColor", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineColor", typeof(bool));
             }
         }
         
@@ -908,8 +908,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeLineStyle {
             [ShimMethod("ShouldSerializeShapeLineStyle", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineStyle", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineStyle", typeof(bool));
             }
         }
         
@@ -919,8 +919,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeLineWidth {
             [ShimMethod("ShouldSerializeShapeLineWidth", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineWidth", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeLineWidth", typeof(bool));
             }
         }
         
@@ -930,8 +930,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeRotation {
             [ShimMethod("ShouldSerializeShapeRotation", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeRotation", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeRotation", typeof(bool));
             }
         }
         
@@ -941,8 +941,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeSize {
             [ShimMethod("ShouldSerializeShapeSize", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeSize", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeSize", typeof(bool));
             }
         }
         
@@ -952,8 +952,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeStyle {
             [ShimMethod("ShouldSerializeShapeStyle", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeStyle", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeStyle", typeof(bool));
             }
         }
         
@@ -963,8 +963,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeVisible {
             [ShimMethod("ShouldSerializeShapeVisible", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeVisible", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeVisible", typeof(bool));
             }
         }
         
@@ -974,8 +974,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeXOffset {
             [ShimMethod("ShouldSerializeShapeXOffset", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeXOffset", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeXOffset", typeof(bool));
             }
         }
         
@@ -985,8 +985,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeYOffset {
             [ShimMethod("ShouldSerializeShapeYOffset", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeYOffset", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeYOffset", typeof(bool));
             }
         }
         
@@ -996,8 +996,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeShapeZOrder {
             [ShimMethod("ShouldSerializeShapeZOrder", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeZOrder", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeShapeZOrder", typeof(bool));
             }
         }
         
@@ -1007,8 +1007,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeXPosition {
             [ShimMethod("ShouldSerializeXPosition", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeXPosition", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeXPosition", typeof(bool));
             }
         }
         
@@ -1018,8 +1018,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<bool> ShouldSerializeYPosition {
             [ShimMethod("ShouldSerializeYPosition", 36)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, bool> ShimValue = value.Uncurrify<IntensityPointAnnotation, bool>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeYPosition", typeof(bool));
+                FakesDelegates.Func<IntensityPointAnnotation, bool> shimDelegate = value.Uncurrify<IntensityPointAnnotation, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "ShouldSerializeYPosition", typeof(bool));
             }
         }
         
@@ -1029,8 +1029,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<double> XPositionGet {
             [ShimMethod("get_XPosition", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, double> ShimValue = value.Uncurrify<IntensityPointAnnotation, double>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_XPosition", typeof(double));
+                FakesDelegates.Func<IntensityPointAnnotation, double> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_XPosition", typeof(double));
             }
         }
         
@@ -1040,8 +1040,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<double> XPositionSetDouble {
             [ShimMethod("set_XPosition", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, double> ShimValue = value.Uncurrify<IntensityPointAnnotation, double>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_XPosition", typeof(void), typeof(double));
+                FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_XPosition", typeof(void), typeof(double));
             }
         }
         
@@ -1051,8 +1051,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Func<double> YPositionGet {
             [ShimMethod("get_YPosition", 20)]
             set {
-                FakesDelegates.Func<IntensityPointAnnotation, double> ShimValue = value.Uncurrify<IntensityPointAnnotation, double>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "get_YPosition", typeof(double));
+                FakesDelegates.Func<IntensityPointAnnotation, double> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "get_YPosition", typeof(double));
             }
         }
         
@@ -1062,8 +1062,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<double> YPositionSetDouble {
             [ShimMethod("set_YPosition", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, double> ShimValue = value.Uncurrify<IntensityPointAnnotation, double>();
-                ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "set_YPosition", typeof(void), typeof(double));
+                FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value.Uncurrify<IntensityPointAnnotation, double>();
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "set_YPosition", typeof(void), typeof(double));
             }
         }
         
@@ -1075,8 +1075,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<object, ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
             [ShimMethod("a", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> ShimValue = value.Uncurrify<IntensityPointAnnotation, object, ControlElementDrawEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value.Uncurrify<IntensityPointAnnotation, object, ControlElementDrawEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
             }
         }
         
@@ -1087,8 +1087,8 @@ namespace NationalInstruments.UI.Fakes {
         public FakesDelegates.Action<object, ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
             [ShimMethod("b", 36)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> ShimValue = value.Uncurrify<IntensityPointAnnotation, object, ControlElementDrawEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), this.Instance, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value.Uncurrify<IntensityPointAnnotation, object, ControlElementDrawEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), this.Instance, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
             }
         }
         
@@ -1106,18 +1106,18 @@ namespace NationalInstruments.UI.Fakes {
                 set {
                     // Copying into the typed local changes nothing. Setters below that pass value
                     // directly behave the same.
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> ShimValue = value;
+                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
                     // The null instance is what widens this registration to every annotation; the
                     // name and types follow the same rules as the instance shims.
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> AfterDrawRemoveAfterDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("remove_AfterDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
@@ -1135,8 +1135,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> ArrowHeadPositionSetArrowHeadPosition {
                 [ShimMethod("set_ArrowHeadPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
+                    FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
                 }
             }
             
@@ -1150,24 +1150,24 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> AutoHideSetBoolean {
                 [ShimMethod("set_AutoHide", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_AutoHide", typeof(void), typeof(bool));
+                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_AutoHide", typeof(void), typeof(bool));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawAddBeforeDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("add_BeforeDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("remove_BeforeDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
@@ -1200,8 +1200,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "Dispose", typeof(void), typeof(bool));
+                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -1212,8 +1212,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Func<IntensityPointAnnotation, double, double, string> FormatDataToolTipDoubleDouble {
                 [ShimMethod("FormatDataToolTip", 20)]
                 set {
-                    FakesDelegates.Func<IntensityPointAnnotation, double, double, string> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
+                    FakesDelegates.Func<IntensityPointAnnotation, double, double, string> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
                 }
             }
             
@@ -1223,8 +1223,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> OnAfterDrawAfterDrawIntensityPointAnnotationEventArgs {
                 [ShimMethod("OnAfterDraw", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> ShimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
+                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> shimDelegate = value;
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
                 }
             }
             
@@ -1234,8 +1234,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> OnBeforeDrawBeforeDrawIntensityPointAnnotationEventArgs {
                 [ShimMethod("OnBeforeDraw", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> ShimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
+                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> shimDelegate = value;
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
                 }
             }
             
@@ -1361,8 +1361,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double, double> SetPositionDoubleDouble {
                 [ShimMethod("SetPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double, double> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "SetPosition", typeof(void), typeof(double), typeof(double));
+                    FakesDelegates.Action<IntensityPointAnnotation, double, double> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "SetPosition", typeof(void), typeof(double), typeof(double));
                 }
             }
             
@@ -1376,8 +1376,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShapeFillColorSetColor {
                 [ShimMethod("set_ShapeFillColor", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
+                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
@@ -1391,8 +1391,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, FillStyle> ShapeFillStyleSetFillStyle {
                 [ShimMethod("set_ShapeFillStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, FillStyle> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
+                    FakesDelegates.Action<IntensityPointAnnotation, FillStyle> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
                 }
             }
             
@@ -1406,8 +1406,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShapeLineColorSetColor {
                 [ShimMethod("set_ShapeLineColor", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
+                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
@@ -1421,8 +1421,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, LineStyle> ShapeLineStyleSetLineStyle {
                 [ShimMethod("set_ShapeLineStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, LineStyle> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
+                    FakesDelegates.Action<IntensityPointAnnotation, LineStyle> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
                 }
             }
             
@@ -1436,8 +1436,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeLineWidthSetSingle {
                 [ShimMethod("set_ShapeLineWidth", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeLineWidth", typeof(void), typeof(float));
+                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineWidth", typeof(void), typeof(float));
                 }
             }
             
@@ -1451,8 +1451,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeRotationSetSingle {
                 [ShimMethod("set_ShapeRotation", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeRotation", typeof(void), typeof(float));
+                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeRotation", typeof(void), typeof(float));
                 }
             }
             
@@ -1466,8 +1466,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> ShapeSizeSetSize {
                 [ShimMethod("set_ShapeSize", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
+                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
                 }
             }
             
@@ -1481,8 +1481,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> ShapeStyleSetShapeStyle {
                 [ShimMethod("set_ShapeStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
+                    FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
                 }
             }
             
@@ -1496,8 +1496,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> ShapeVisibleSetBoolean {
                 [ShimMethod("set_ShapeVisible", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeVisible", typeof(void), typeof(bool));
+                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeVisible", typeof(void), typeof(bool));
                 }
             }
             
@@ -1511,8 +1511,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeXOffsetSetSingle {
                 [ShimMethod("set_ShapeXOffset", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeXOffset", typeof(void), typeof(float));
+                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeXOffset", typeof(void), typeof(float));
                 }
             }
             
@@ -1526,8 +1526,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeYOffsetSetSingle {
                 [ShimMethod("set_ShapeYOffset", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeYOffset", typeof(void), typeof(float));
+                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeYOffset", typeof(void), typeof(float));
                 }
             }
             
@@ -1541,8 +1541,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
                 [ShimMethod("set_ShapeZOrder", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
+                    FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
                 }
             }
             
@@ -1678,8 +1678,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double> XPositionSetDouble {
                 [ShimMethod("set_XPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_XPosition", typeof(void), typeof(double));
+                    FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_XPosition", typeof(void), typeof(double));
                 }
             }
             
@@ -1699,8 +1699,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double> YPositionSetDouble {
                 [ShimMethod("set_YPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double> ShimValue = value;
-                    ShimRuntime.SetShimPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "set_YPosition", typeof(void), typeof(double));
+                    FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value;
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_YPosition", typeof(void), typeof(double));
                 }
             }
             
@@ -1711,8 +1711,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
                 [ShimMethod("a", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> ShimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value;
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
                 }
             }
             
@@ -1723,8 +1723,8 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
                 [ShimMethod("b", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> ShimValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(IntensityPointAnnotation), null, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value;
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
                 }
             }
         }

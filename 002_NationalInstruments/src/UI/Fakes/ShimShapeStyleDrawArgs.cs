@@ -65,8 +65,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The null instance passed below registers the detour for the type rather than for
                 // one object.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Graphics, global::System.Drawing.Size, global::System.Drawing.PointF, float, global::NationalInstruments.UI.FillStyle, global::NationalInstruments.UI.LineStyle, global::System.Drawing.Color, global::System.Drawing.Color, float> ShimConstructorGraphicsSizePointFSingleFillStyleLineStyleColorColorSingle = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimConstructorGraphicsSizePointFSingleFillStyleLineStyleColorColorSingle, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Graphics, global::System.Drawing.Size, global::System.Drawing.PointF, float, global::NationalInstruments.UI.FillStyle, global::NationalInstruments.UI.LineStyle, global::System.Drawing.Color, global::System.Drawing.Color, float> shimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), 
                     null, ".ctor", typeof(void), 
                     typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Size), typeof(global::System.Drawing.PointF), typeof(float), typeof(global::NationalInstruments.UI.FillStyle), typeof(global::NationalInstruments.UI.LineStyle), typeof(global::System.Drawing.Color), typeof(global::System.Drawing.Color), typeof(float));
             }
@@ -84,8 +84,8 @@ namespace NationalInstruments.UI.Fakes
                 // Uncurrify adapts the parameterless delegate to the instance-taking form the
                 // runtime expects, ignoring that argument. The binding to one object comes from
                 // base.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color> ShimFillColorGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimFillColorGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_FillColor", typeof(global::System.Drawing.Color));
             }
         }
@@ -99,8 +99,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FillStyle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.FillStyle> ShimFillStyleGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.FillStyle>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimFillStyleGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.FillStyle> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.FillStyle>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_FillStyle", typeof(global::NationalInstruments.UI.FillStyle));
             }
         }
@@ -114,8 +114,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LineColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color> ShimLineColorGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimLineColorGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Color>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_LineColor", typeof(global::System.Drawing.Color));
             }
         }
@@ -128,8 +128,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LineStyle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.LineStyle> ShimLineStyleGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.LineStyle>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimLineStyleGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.LineStyle> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::NationalInstruments.UI.LineStyle>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_LineStyle", typeof(global::NationalInstruments.UI.LineStyle));
             }
         }
@@ -142,8 +142,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LineWidth", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, float> ShimLineWidthGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, float>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimLineWidthGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, float> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, float>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_LineWidth", typeof(float));
             }
         }
@@ -156,8 +156,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Point", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.PointF> ShimPointGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.PointF>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimPointGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.PointF> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.PointF>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_Point", typeof(global::System.Drawing.PointF));
             }
         }
@@ -170,8 +170,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Rotation", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, float> ShimRotationGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, float>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimRotationGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, float> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, float>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_Rotation", typeof(float));
             }
         }
@@ -184,8 +184,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Size", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Size> ShimSizeGet = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Size>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimSizeGet, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Size> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Size>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), base.Instance, 
                     "get_Size", typeof(global::System.Drawing.Size));
             }
         }

@@ -136,8 +136,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_UnderlyingType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.SlideStyle, global::System.Type> ShimUnderlyingTypeGet = value.Uncurrify<global::NationalInstruments.UI.SlideStyle, global::System.Type>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimUnderlyingTypeGet, typeof(global::NationalInstruments.UI.SlideStyle), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.SlideStyle, global::System.Type> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.SlideStyle, global::System.Type>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.SlideStyle), base.Instance, 
                     "get_UnderlyingType", typeof(global::System.Type));
             }
         }
@@ -151,8 +151,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("a", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.INumericPointer, global::NationalInstruments.UI.ISlide> Shima = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(Shima, typeof(global::NationalInstruments.UI.SlideStyle), 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.INumericPointer, global::NationalInstruments.UI.ISlide> shimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shimDelegate, typeof(global::NationalInstruments.UI.SlideStyle), 
                     "a", typeof(global::NationalInstruments.UI.ISlide), 
                     typeof(global::NationalInstruments.UI.INumericPointer));
             }

@@ -53,8 +53,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext, string> ShimConstructorHttpContextString = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimConstructorHttpContextString, typeof(global::NationalInstruments.UI.StateManagementArgs), 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext, string> shimDelegate = value;
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.StateManagementArgs), 
                     null, ".ctor", typeof(void), 
                     typeof(global::System.Web.HttpContext), typeof(string));
             }
@@ -68,8 +68,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Context", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext> ShimContextGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimContextGet, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
                     "get_Context", typeof(global::System.Web.HttpContext));
             }
         }
@@ -82,8 +82,8 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_StateId", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, string> ShimStateIdGet = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, string>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimStateIdGet, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.StateManagementArgs, string> shimDelegate = value.Uncurrify<global::NationalInstruments.UI.StateManagementArgs, string>();
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.StateManagementArgs), base.Instance, 
                     "get_StateId", typeof(string));
             }
         }
