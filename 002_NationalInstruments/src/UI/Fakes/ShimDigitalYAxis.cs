@@ -83,9 +83,10 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public ShimDigitalYAxis Bind(NationalInstruments.ISupportSynchronizationContext target)
         {
-            // The cast to object makes this a plain reference test in which no equality operator
-            // takes part. A null target is rejected before any binding is attempted.
-            if ((object)target == null)
+            // For an interface-typed parameter this is a plain reference test in which no
+            // equality operator takes part. A null target is rejected before any binding is
+            // attempted.
+            if (target == null)
             {
                 throw new ArgumentNullException("target");
             }
@@ -101,7 +102,7 @@ namespace NationalInstruments.UI.Fakes
         public ShimDigitalYAxis Bind(NationalInstruments.ISynchronizeCallbacks target)
         {
             // The order is the same as above: reject null first, then bind.
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new ArgumentNullException("target");
             }
@@ -114,8 +115,8 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public ShimDigitalYAxis Bind(IComponent target)
         {
-            // There is no cast here. For an interface-typed parameter no user-defined operator
-            // applies, so this is the same reference test as the checks above.
+            // For an interface-typed parameter no user-defined operator applies, so this is the
+            // same reference test as the checks above.
             if (target == null)
             {
                 throw new ArgumentNullException("target");

@@ -61,7 +61,7 @@ namespace NationalInstruments.UI.Fakes
         public ShimScaleLabeledDivisions Bind(global::System.ComponentModel.INotifyPropertyChanged target) {
             // The null check runs before anything is registered, so a null target throws
             // ArgumentNullException and leaves no partial binding behind.
-            if (((object)(target) == null)) {
+            if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
             // Every member of INotifyPropertyChanged on the wrapped instance is routed to target.
@@ -76,7 +76,7 @@ namespace NationalInstruments.UI.Fakes
         /// <returns>类 <see cref="T:NationalInstruments.UI.Fakes.ShimScaleLabeledDivisions" />。</returns>
         /// <param name="target">要绑定的接口实例。</param>
         public ShimScaleLabeledDivisions Bind(global::System.IServiceProvider target) {
-            if (((object)(target) == null)) {
+            if ((target == null)) {
                 throw new global::System.ArgumentNullException("target");
             }
             // This overload does the same for IServiceProvider. A shim can be bound to both

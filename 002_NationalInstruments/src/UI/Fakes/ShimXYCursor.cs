@@ -23,10 +23,10 @@ namespace NationalInstruments.UI.Fakes
         /// <returns>XYCursor 的填充实例</returns>
         public ShimXYCursor Bind(global::NationalInstruments.ISupportSynchronizationContext target)
         {
-            // The cast to object makes this a plain reference test against null. The check comes
-            // before ShimRuntime.Bind so that a null target is never registered and the shim is
-            // left as it was.
-            if ((object)target == null) {
+            // For an interface-typed target this is a plain reference test against null. The
+            // check comes before ShimRuntime.Bind so that a null target is never registered and
+            // the shim is left as it was.
+            if (target == null) {
                 throw new ArgumentNullException("target");
             }
             // Only members of ISupportSynchronizationContext are routed to target. Every other
@@ -47,7 +47,7 @@ namespace NationalInstruments.UI.Fakes
         {
             // A null target is rejected before anything is registered, the same as in the overload
             // above.
-            if ((object)target == null) {
+            if (target == null) {
                 throw new ArgumentNullException("target");
             }
             // The third type argument picks the interface. Binding ISynchronizeCallbacks leaves
@@ -63,8 +63,8 @@ namespace NationalInstruments.UI.Fakes
         /// <returns>XYCursor 的填充实例</returns>
         public ShimXYCursor Bind(global::NationalInstruments.UI.ILegendItemSource target)
         {
-            // The cast to object keeps the null test a reference comparison.
-            if ((object)target == null) {
+            // For an interface-typed target the null test is a reference comparison.
+            if (target == null) {
                 throw new ArgumentNullException("target");
             }
             // Only ILegendItemSource members of the cursor are routed to target by this call.
@@ -79,8 +79,8 @@ namespace NationalInstruments.UI.Fakes
         /// <returns>XYCursor 的填充实例</returns>
         public ShimXYCursor Bind(global::System.ComponentModel.IComponent target)
         {
-            // Here there is no cast to object. For an interface-typed reference, == is still a
-            // reference test, so the outcome matches the overloads above.
+            // For an interface-typed reference, == is a reference test, so the outcome matches
+            // the overloads above.
             if (target == null) {
                 throw new ArgumentNullException("target");
             }

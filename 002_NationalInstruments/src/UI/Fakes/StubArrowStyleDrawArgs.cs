@@ -92,12 +92,12 @@ namespace NationalInstruments.UI.Fakes
             // the result. The entry names DrawArgs, the type that declares the overridden
             // ToString.
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.DrawArgs), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is read into a local so the null check and the call use the same
             // delegate, even if the field is cleared in between.
             var handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             // For example, with ToString01 set and CallBase true, ToString01's result is returned
             // and base.ToString() never runs.

@@ -25,10 +25,10 @@ namespace NationalInstruments.UI.Fakes
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The observer entry names Scale as the declaring type and carries the disposing
             // argument.
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.Scale), new FakesDelegates.Action<System.Boolean>(this.Dispose), disposing);
             var handler = this.DisposeBoolean;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler(disposing);
                 return;
@@ -52,10 +52,10 @@ namespace NationalInstruments.UI.Fakes
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The call is recorded against ControlEntity, the type that declares GetService.
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.ControlEntity), new FakesDelegates.Func<System.Type, System.Object>(this.GetService), service);
             var handler = this.GetServiceType;
-            if ((object)handler != null)
+            if (handler != null)
                 return (object)handler(service);
             if (this.___callBase)
                 return (object)base.GetService(service);
@@ -91,7 +91,7 @@ namespace NationalInstruments.UI.Fakes
             // All four conditions must hold. A delegate or CallBase already set wins over the
             // backing field, and a behavior that offers no value leaves Site to the behavior. Once
             // attached, both delegates are non-null, so later calls change nothing.
-            if ((((((object)this.SiteGet == null) && ((object)this.SiteSetISite == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out backingFieldValue)))
+            if (((((this.SiteGet == null) && (this.SiteSetISite == null)) && (this.___callBase == false)) && behavior.TryGetValue(this, out backingFieldValue)))
             {
                 // One holder backs both delegates, so a value passed to the setter is what the
                 // next get returns.
@@ -120,10 +120,10 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean)));
                 var handler = this.CanRaiseEventsGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return (bool)handler();
                 if (this.___callBase)
                     return (bool)base.CanRaiseEvents;
@@ -176,10 +176,10 @@ namespace NationalInstruments.UI.Fakes
                 // backing field and fall to the behavior.
                 this.AttachBackingFieldToSite();
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
                 var handler = this.SiteGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return (global::System.ComponentModel.ISite)handler();
                 if (this.___callBase)
                     return (global::System.ComponentModel.ISite)base.Site;
@@ -193,10 +193,10 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToSite();
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The assigned value is passed to the observer along with the bound setter.
-                if ((object)instanceObserver != null)
+                if (instanceObserver != null)
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
                 var handler = this.SiteSetISite;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -223,10 +223,10 @@ namespace NationalInstruments.UI.Fakes
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The call is recorded against Axis, the type that declares this ToString override.
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.Axis), new FakesDelegates.Func<System.String>(this.ToString));
             var handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             if (this.___callBase)
                 return base.ToString();

@@ -107,12 +107,12 @@ namespace NationalInstruments.UI.Fakes
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The entry names ScaleCustomDivision, the type that declares this ToString override,
             // not AxisCustomDivision.
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.ScaleCustomDivision), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is copied to a local so the null check and the call see the same
             // delegate.
             var handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             // This is reached only when ToString01 is null. For example, CallBase true with
             // ToString01 unset returns base.ToString().

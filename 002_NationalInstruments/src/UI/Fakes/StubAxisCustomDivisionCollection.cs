@@ -99,11 +99,11 @@ namespace NationalInstruments.UI.Fakes
             // The observer is told before any branch runs, so even a delegate that throws leaves a
             // recorded call.
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.AxisCustomDivisionCollection), new FakesDelegates.Func<System.String>(this.ToString));
             // The delegate is copied to a local so the check and the invocation use one delegate.
             var handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             if (this.___callBase)
                 return base.ToString();

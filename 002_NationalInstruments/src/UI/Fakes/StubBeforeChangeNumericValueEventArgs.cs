@@ -87,12 +87,12 @@ namespace NationalInstruments.UI.Fakes
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The observer records the call first, under BeforeChangeNumericValueEventArgs as the
             // declaring type.
-            if ((object)instanceObserver != null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.BeforeChangeNumericValueEventArgs), new FakesDelegates.Func<System.String>(this.ToString));
             var handler = this.ToString01;
             // For example, with ToString01 set and CallBase true, ToString01's result is returned
             // and base.ToString() is skipped.
-            if ((object)handler != null)
+            if (handler != null)
                 return handler();
             if (this.___callBase)
                 return base.ToString();
