@@ -167,7 +167,7 @@ namespace NationalInstruments.UI.Fakes {
                 // instances keep the real Dispose(bool). The delegate takes over the whole body,
                 // so anything that method would release stays unreleased unless the delegate does
                 // it.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "Dispose", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -178,7 +178,7 @@ namespace NationalInstruments.UI.Fakes {
                 // An event's add and remove accessors are separate methods and are replaced
                 // separately. Shimming only the add accessor leaves removal going to the real
                 // accessor.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "add_AfterDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "add_AfterDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler)});
             }
         }
@@ -190,7 +190,7 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler> AfterDragCaptionRemoveAfterDragIntensityAnnotationCaptionEventHandler {
             [ShimMethod("remove_AfterDragCaption", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "remove_AfterDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "remove_AfterDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventHandler)});
             }
         }
@@ -198,7 +198,7 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler> BeforeDragCaptionAddBeforeDragIntensityAnnotationCaptionEventHandler {
             [ShimMethod("add_BeforeDragCaption", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "add_BeforeDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "add_BeforeDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler)});
             }
         }
@@ -206,7 +206,7 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler> BeforeDragCaptionRemoveBeforeDragIntensityAnnotationCaptionEventHandler {
             [ShimMethod("remove_BeforeDragCaption", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "remove_BeforeDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "remove_BeforeDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventHandler)});
             }
         }
@@ -220,7 +220,7 @@ namespace NationalInstruments.UI.Fakes {
             set {
                 // The return type is part of the lookup, so it must be IntensityXAxis exactly. A
                 // getter is matched on name, return type and an empty parameter list.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "get_XAxis", typeof(global::NationalInstruments.UI.IntensityXAxis), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "get_XAxis", typeof(global::NationalInstruments.UI.IntensityXAxis), new global::System.Type[0]);
             }
         }
         
@@ -232,7 +232,7 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityXAxis> XAxisSetIntensityXAxis {
             [ShimMethod("set_XAxis", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "set_XAxis", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "set_XAxis", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.IntensityXAxis)});
             }
         }
@@ -240,14 +240,14 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityYAxis> YAxisGet {
             [ShimMethod("get_YAxis", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityYAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "get_YAxis", typeof(global::NationalInstruments.UI.IntensityYAxis), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityYAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "get_YAxis", typeof(global::NationalInstruments.UI.IntensityYAxis), new global::System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityYAxis> YAxisSetIntensityYAxis {
             [ShimMethod("set_YAxis", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityYAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "set_YAxis", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityYAxis>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "set_YAxis", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.IntensityYAxis)});
             }
         }
@@ -256,7 +256,7 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("a", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "a", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "a", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
             }
@@ -266,7 +266,7 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("b", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "b", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "b", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
             }
@@ -280,7 +280,7 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("OnBeforeDragCaption", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnBeforeDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "OnBeforeDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.BeforeDragIntensityAnnotationCaptionEventArgs)});
             }
         }
@@ -289,7 +289,7 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("OnAfterDragCaption", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "OnAfterDragCaption", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "OnAfterDragCaption", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.AfterDragIntensityAnnotationCaptionEventArgs)});
             }
         }
@@ -306,7 +306,7 @@ namespace NationalInstruments.UI.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
                 // The name and the bool return type must both match. The method is non-public,
                 // hence the NonPublic registration.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeXAxis", typeof(global::System.Boolean), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "ShouldSerializeXAxis", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -314,7 +314,7 @@ namespace NationalInstruments.UI.Fakes {
             [ShimMethod("ShouldSerializeYAxis", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Boolean>(value);
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ShouldSerializeYAxis", typeof(global::System.Boolean), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "ShouldSerializeYAxis", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -325,14 +325,14 @@ namespace NationalInstruments.UI.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetXAxis {
             [ShimMethod("ResetXAxis", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ResetXAxis", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "ResetXAxis", typeof(void), new global::System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetYAxis {
             [ShimMethod("ResetYAxis", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "ResetYAxis", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation>(value))), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "ResetYAxis", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -346,7 +346,7 @@ namespace NationalInstruments.UI.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> shimDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double>(value);
                 // SetCaptionPosition is public, so it is registered through the public path and
                 // carries the flags value 20.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(base.Instance)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), base.Instance, "SetCaptionPosition", typeof(void), new global::System.Type[] {
                             typeof(global::System.Double),
                             typeof(global::System.Double)});
             }

@@ -49,9 +49,9 @@ namespace NationalInstruments.UI.Fakes {
                 // The type array must list Graphics then Rectangle, as in the constructor's
                 // signature; a different order or type matches no constructor. The detour gets the
                 // object being built as its first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::NationalInstruments.UI.RadialNumericPointerStyleDrawArgs))), null, ".ctor", ((global::System.Type)(typeof(void))), ((global::System.Type[])(new global::System.Type[2] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.RadialNumericPointerStyleDrawArgs), null, ".ctor", typeof(void), new global::System.Type[2] {
                             typeof(global::System.Drawing.Graphics), 
-                            typeof(global::System.Drawing.Rectangle)})));
+                            typeof(global::System.Drawing.Rectangle)});
             }
         }
     }

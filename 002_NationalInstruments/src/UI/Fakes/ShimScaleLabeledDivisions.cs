@@ -66,7 +66,7 @@ namespace NationalInstruments.UI.Fakes
             }
             // Every member of INotifyPropertyChanged on the wrapped instance is routed to target.
             // Returning this lets several Bind calls be chained on one shim.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.UI.ScaleLabeledDivisions, global::NationalInstruments.UI.Fakes.ShimScaleLabeledDivisions, global::System.ComponentModel.INotifyPropertyChanged>(this, (global::System.ComponentModel.INotifyPropertyChanged)target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.UI.ScaleLabeledDivisions, global::NationalInstruments.UI.Fakes.ShimScaleLabeledDivisions, global::System.ComponentModel.INotifyPropertyChanged>(this, target);
             return this;
         }
         
@@ -81,7 +81,7 @@ namespace NationalInstruments.UI.Fakes
             }
             // This overload does the same for IServiceProvider. A shim can be bound to both
             // interfaces, each with its own target.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.UI.ScaleLabeledDivisions, global::NationalInstruments.UI.Fakes.ShimScaleLabeledDivisions, global::System.IServiceProvider>(this, (global::System.IServiceProvider)target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NationalInstruments.UI.ScaleLabeledDivisions, global::NationalInstruments.UI.Fakes.ShimScaleLabeledDivisions, global::System.IServiceProvider>(this, target);
             return this;
         }
         /// <summary>

@@ -427,7 +427,7 @@ namespace NationalInstruments.UI.Fakes
                     // This covers every annotation disposed while the context is open. A delegate
                     // that does not forward leaves the real Dispose(bool) body unrun for all of
                     // them.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, System.Boolean>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "Dispose", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "Dispose", typeof(void), new System.Type[] {
                             typeof(System.Boolean)});
                 }
             }
@@ -438,7 +438,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // The detour applies to all annotations at once. The first argument tells the
                     // delegate which annotation is being handled.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.AfterDragXYAnnotationCaptionEventArgs>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "OnAfterDragCaption", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "OnAfterDragCaption", typeof(void), new System.Type[] {
                             typeof(global::NationalInstruments.UI.AfterDragXYAnnotationCaptionEventArgs)});
                 }
             }
@@ -447,7 +447,7 @@ namespace NationalInstruments.UI.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.XYAnnotation, NationalInstruments.UI.BeforeDragXYAnnotationCaptionEventArgs> OnBeforeDragCaptionBeforeDragXYAnnotationCaptionEventArgs {
                 [ShimMethod("OnBeforeDragCaption", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.BeforeDragXYAnnotationCaptionEventArgs>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "OnBeforeDragCaption", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "OnBeforeDragCaption", typeof(void), new System.Type[] {
                             typeof(global::NationalInstruments.UI.BeforeDragXYAnnotationCaptionEventArgs)});
                 }
             }
@@ -476,7 +476,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // The returned bool decides, for each annotation passed in, whether XAxis
                     // counts as worth persisting.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYAnnotation, global::System.Boolean>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "ShouldSerializeXAxis", typeof(System.Boolean), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "ShouldSerializeXAxis", typeof(System.Boolean), new System.Type[0]);
                 }
             }
             
@@ -484,7 +484,7 @@ namespace NationalInstruments.UI.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.XYAnnotation, System.Boolean> ShouldSerializeYAxis {
                 [ShimMethod("ShouldSerializeYAxis", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYAnnotation, global::System.Boolean>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "ShouldSerializeYAxis", typeof(System.Boolean), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "ShouldSerializeYAxis", typeof(System.Boolean), new System.Type[0]);
                 }
             }
             
@@ -494,7 +494,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // The delegate can return a different axis per annotation by inspecting its
                     // first argument, since one detour now serves them all.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.XAxis>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "get_XAxis", typeof(global::NationalInstruments.UI.XAxis), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "get_XAxis", typeof(global::NationalInstruments.UI.XAxis), new System.Type[0]);
                 }
             }
             
@@ -504,7 +504,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // The real setter is skipped for every annotation. State it would have written
                     // is never updated unless the delegate does so.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.XAxis>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "set_XAxis", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "set_XAxis", typeof(void), new System.Type[] {
                             typeof(global::NationalInstruments.UI.XAxis)});
                 }
             }
@@ -515,7 +515,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // The name, the return type YAxis and the empty Type[] together select the
                     // getter. All three must match the member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.YAxis>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "get_YAxis", typeof(global::NationalInstruments.UI.YAxis), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "get_YAxis", typeof(global::NationalInstruments.UI.YAxis), new System.Type[0]);
                 }
             }
             
@@ -525,7 +525,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // This is the Y counterpart of XAxisSetXAxis for all instances. The real
                     // set_YAxis body does not run for any annotation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, global::NationalInstruments.UI.YAxis>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "set_YAxis", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "set_YAxis", typeof(void), new System.Type[] {
                             typeof(global::NationalInstruments.UI.YAxis)});
                 }
             }
@@ -537,7 +537,7 @@ namespace NationalInstruments.UI.Fakes
                     // Here the delegate takes the receiver explicitly. The same call
                     // ann.SetCaptionPosition(2.5, 4.0) arrives as (ann, 2.5, 4.0), so a delegate
                     // that ignores the first argument treats every annotation alike.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, global::System.Double, global::System.Double>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "SetCaptionPosition", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "SetCaptionPosition", typeof(void), new System.Type[] {
                             typeof(System.Double),
                             typeof(System.Double)});
                 }
@@ -550,7 +550,7 @@ namespace NationalInstruments.UI.Fakes
                     // The Type[] must match the member named "a" exactly, as in the per-instance
                     // form. Here the receiver is an extra first delegate argument, not part of the
                     // Type[].
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "a", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "a", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
                 }
@@ -562,7 +562,7 @@ namespace NationalInstruments.UI.Fakes
                 set {
                     // Only the name string separates this detour from the one above. The types and
                     // flags are identical.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.XYAnnotation, object, global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs>)(value)), typeof(global::NationalInstruments.UI.XYAnnotation), null, "b", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.XYAnnotation), null, "b", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(global::NationalInstruments.Restricted.ControlElementDragAnnotationCaptionEventArgs)});
                 }

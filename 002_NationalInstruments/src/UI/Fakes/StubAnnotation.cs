@@ -26,7 +26,7 @@ namespace NationalInstruments.UI.Fakes
             // default and never leaves the stub without a fallback.
             get
             {
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior) ( this ._instanceBehavior));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this ._instanceBehavior);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // A null field falls back to the current shared observer. When that is null too,
                 // every override below skips the notification step.
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver) ( this ._instanceObserver));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this ._instanceObserver);
             }
             set
             {

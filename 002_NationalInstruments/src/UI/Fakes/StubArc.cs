@@ -21,7 +21,7 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior) ( this ._instanceBehavior));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this ._instanceBehavior);
             }
             set
             {
@@ -37,7 +37,7 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver) ( this ._instanceObserver));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this ._instanceObserver);
             }
             set
             {

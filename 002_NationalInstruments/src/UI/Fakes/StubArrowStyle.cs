@@ -22,7 +22,7 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior) ( this ._instanceBehavior));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this ._instanceBehavior);
             }
             set
             {
@@ -38,7 +38,7 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver) ( this ._instanceObserver));
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this ._instanceObserver);
             }
             set
             {
@@ -229,7 +229,7 @@ namespace NationalInstruments.UI.Fakes
             if (CallBase)
                 return base.ToString();
 
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior) ( this .InstanceBehavior));
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this .InstanceBehavior;
             return behavior.Result<global::NationalInstruments.UI.Fakes.StubArrowStyle, string>(this, "ToString");
         }
     }

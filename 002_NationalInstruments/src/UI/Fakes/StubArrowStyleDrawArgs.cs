@@ -104,9 +104,9 @@ namespace NationalInstruments.UI.Fakes
             if (this.___callBase)
                 return base.ToString();
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            // The behavior receives "ToString" as the member name, and its result is cast to
-            // string.
-            return (string)behavior.Result<StubArrowStyleDrawArgs, string>(this, "ToString");
+            // The behavior receives "ToString" as the member name, and its string result is
+            // returned unchanged.
+            return behavior.Result<StubArrowStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

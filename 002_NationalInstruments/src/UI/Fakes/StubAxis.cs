@@ -56,11 +56,11 @@ namespace NationalInstruments.UI.Fakes
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.ControlEntity), new FakesDelegates.Func<System.Type, System.Object>(this.GetService), service);
             var handler = this.GetServiceType;
             if (handler != null)
-                return (object)handler(service);
+                return handler(service);
             if (this.___callBase)
-                return (object)base.GetService(service);
+                return base.GetService(service);
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (object)behavior.Result<StubAxis, object>(this, "GetService");
+            return behavior.Result<StubAxis, object>(this, "GetService");
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> OnOwnerChangedEventArgs;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.PropertyChangedEventArgs> OnPropertyChangedPropertyChangedEventArgs;
@@ -124,13 +124,13 @@ namespace NationalInstruments.UI.Fakes
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean)));
                 var handler = this.CanRaiseEventsGet;
                 if (handler != null)
-                    return (bool)handler();
+                    return handler();
                 if (this.___callBase)
-                    return (bool)base.CanRaiseEvents;
+                    return base.CanRaiseEvents;
                 var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Property getters reach the behavior under their accessor name,
                 // "get_CanRaiseEvents".
-                return (bool)behavior.Result<StubAxis, bool>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubAxis, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -180,11 +180,11 @@ namespace NationalInstruments.UI.Fakes
                     instanceObserver.Enter(typeof(global::System.ComponentModel.Component), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
                 var handler = this.SiteGet;
                 if (handler != null)
-                    return (global::System.ComponentModel.ISite)handler();
+                    return handler();
                 if (this.___callBase)
-                    return (global::System.ComponentModel.ISite)base.Site;
+                    return base.Site;
                 var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.ComponentModel.ISite)behavior.Result<StubAxis, global::System.ComponentModel.ISite>(this, "get_Site");
+                return behavior.Result<StubAxis, global::System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -231,7 +231,7 @@ namespace NationalInstruments.UI.Fakes
             if (this.___callBase)
                 return base.ToString();
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)behavior.Result<StubAxis, string>(this, "ToString");
+            return behavior.Result<StubAxis, string>(this, "ToString");
         }
     }
 }

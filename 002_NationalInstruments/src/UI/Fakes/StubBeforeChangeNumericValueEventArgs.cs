@@ -98,7 +98,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior receives "ToString" as the member name.
-            return (string)behavior.Result<StubBeforeChangeNumericValueEventArgs, string>(this, "ToString");
+            return behavior.Result<StubBeforeChangeNumericValueEventArgs, string>(this, "ToString");
         }
     }
 }
