@@ -56,12 +56,11 @@ namespace NationalInstruments.UI.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DigitalPlotLabelModeArgs, NationalInstruments.DigitalWaveform, int> shimValue = value;
                 // Both constructor overloads share the name ".ctor" and differ only by their
                 // trailing parameter types. This list of DigitalWaveform and int picks the
                 // two-argument overload, so it must stay in step with the delegate's generic
                 // arguments.
-                ShimRuntime.SetShimPublicInstance(shimValue, typeof(DigitalPlotLabelModeArgs), null, ".ctor", typeof(void), typeof(NationalInstruments.DigitalWaveform), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value, typeof(DigitalPlotLabelModeArgs), null, ".ctor", typeof(void), typeof(NationalInstruments.DigitalWaveform), typeof(int));
             }
         }
         
@@ -71,10 +70,9 @@ namespace NationalInstruments.UI.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DigitalPlotLabelModeArgs, NationalInstruments.DigitalWaveform, int, int> shimValue = value;
                 // The extra int in this type list is what selects the three-argument overload. The
                 // two lists must not be exchanged between the properties.
-                ShimRuntime.SetShimPublicInstance(shimValue, typeof(DigitalPlotLabelModeArgs), null, ".ctor", typeof(void), typeof(NationalInstruments.DigitalWaveform), typeof(int), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value, typeof(DigitalPlotLabelModeArgs), null, ".ctor", typeof(void), typeof(NationalInstruments.DigitalWaveform), typeof(int), typeof(int));
             }
         }
         

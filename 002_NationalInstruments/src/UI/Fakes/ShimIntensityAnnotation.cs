@@ -147,10 +147,9 @@ namespace NationalInstruments.UI.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis, global::NationalInstruments.UI.IntensityYAxis> ConstructorIntensityXAxisIntensityYAxis {
             [ShimMethod(".ctor", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::NationalInstruments.UI.IntensityXAxis, global::NationalInstruments.UI.IntensityYAxis> shimDelegate = value;
                 // The Type array must list IntensityXAxis then IntensityYAxis in the real
                 // constructor's parameter order. Swapped, it matches no overload.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((object)(null)), ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::NationalInstruments.UI.IntensityXAxis),
                             typeof(global::NationalInstruments.UI.IntensityYAxis)});
             }
@@ -510,10 +509,9 @@ namespace NationalInstruments.UI.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> SetCaptionPositionDoubleDouble {
                 [ShimMethod("SetCaptionPosition", 20)]
                 set {
-                    // The local carries the value through unchanged, since the delegate already
-                    // has the instance-first shape.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IntensityAnnotation, global::System.Double, global::System.Double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shimDelegate)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(null)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
+                    // value is passed through unchanged, since the delegate already has the
+                    // instance-first shape.
+                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::NationalInstruments.UI.IntensityAnnotation), ((global::NationalInstruments.UI.IntensityAnnotation)(null)), "SetCaptionPosition", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Double),
                                 typeof(global::System.Double)});
                 }

@@ -300,10 +300,8 @@ namespace NationalInstruments.UI.Fakes {
         public static FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis> ConstructorIntensityXAxisIntensityYAxis {
             [ShimMethod(".ctor", 20)]
             set {
-                // Copying into a typed local changes nothing, and the delegate is registered
-                // exactly as given.
-                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis> shimDelegate = value;
-                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis));
+                // The delegate is registered exactly as given.
+                ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis));
             }
         }
         
@@ -315,8 +313,7 @@ namespace NationalInstruments.UI.Fakes {
         public static FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis, double, double> ConstructorIntensityXAxisIntensityYAxisDoubleDouble {
             [ShimMethod(".ctor", 20)]
             set {
-                FakesDelegates.Action<IntensityPointAnnotation, IntensityXAxis, IntensityYAxis, double, double> shimDelegate = value;
-                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis), typeof(double), typeof(double));
+                ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, ".ctor", typeof(void), typeof(IntensityXAxis), typeof(IntensityYAxis), typeof(double), typeof(double));
             }
         }
         
@@ -1104,20 +1101,17 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> AfterDrawAddAfterDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("add_AfterDraw", 20)]
                 set {
-                    // Copying into the typed local changes nothing. Setters below that pass value
-                    // directly behave the same.
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
+                    // The delegate is registered exactly as given.
                     // The null instance is what widens this registration to every annotation; the
                     // name and types follow the same rules as the instance shims.
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "add_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> AfterDrawRemoveAfterDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("remove_AfterDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "remove_AfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
@@ -1135,8 +1129,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> ArrowHeadPositionSetArrowHeadPosition {
                 [ShimMethod("set_ArrowHeadPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, ArrowHeadPosition> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ArrowHeadPosition", typeof(void), typeof(ArrowHeadPosition));
                 }
             }
             
@@ -1150,24 +1143,21 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> AutoHideSetBoolean {
                 [ShimMethod("set_AutoHide", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_AutoHide", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_AutoHide", typeof(void), typeof(bool));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawAddBeforeDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("add_BeforeDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "add_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> BeforeDrawRemoveBeforeDrawIntensityPointAnnotationEventHandler {
                 [ShimMethod("remove_BeforeDraw", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventHandler> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "remove_BeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventHandler));
                 }
             }
             
@@ -1200,8 +1190,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(IntensityPointAnnotation), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -1212,8 +1201,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Func<IntensityPointAnnotation, double, double, string> FormatDataToolTipDoubleDouble {
                 [ShimMethod("FormatDataToolTip", 20)]
                 set {
-                    FakesDelegates.Func<IntensityPointAnnotation, double, double, string> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "FormatDataToolTip", typeof(string), typeof(double), typeof(double));
                 }
             }
             
@@ -1223,8 +1211,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> OnAfterDrawAfterDrawIntensityPointAnnotationEventArgs {
                 [ShimMethod("OnAfterDraw", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AfterDrawIntensityPointAnnotationEventArgs> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(IntensityPointAnnotation), null, "OnAfterDraw", typeof(void), typeof(AfterDrawIntensityPointAnnotationEventArgs));
                 }
             }
             
@@ -1234,8 +1221,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> OnBeforeDrawBeforeDrawIntensityPointAnnotationEventArgs {
                 [ShimMethod("OnBeforeDraw", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, BeforeDrawIntensityPointAnnotationEventArgs> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(IntensityPointAnnotation), null, "OnBeforeDraw", typeof(void), typeof(BeforeDrawIntensityPointAnnotationEventArgs));
                 }
             }
             
@@ -1361,8 +1347,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double, double> SetPositionDoubleDouble {
                 [ShimMethod("SetPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "SetPosition", typeof(void), typeof(double), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "SetPosition", typeof(void), typeof(double), typeof(double));
                 }
             }
             
@@ -1376,8 +1361,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShapeFillColorSetColor {
                 [ShimMethod("set_ShapeFillColor", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeFillColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
@@ -1391,8 +1375,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, FillStyle> ShapeFillStyleSetFillStyle {
                 [ShimMethod("set_ShapeFillStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, FillStyle> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeFillStyle", typeof(void), typeof(FillStyle));
                 }
             }
             
@@ -1406,8 +1389,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> ShapeLineColorSetColor {
                 [ShimMethod("set_ShapeLineColor", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeLineColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
             
@@ -1421,8 +1403,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, LineStyle> ShapeLineStyleSetLineStyle {
                 [ShimMethod("set_ShapeLineStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, LineStyle> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeLineStyle", typeof(void), typeof(LineStyle));
                 }
             }
             
@@ -1436,8 +1417,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeLineWidthSetSingle {
                 [ShimMethod("set_ShapeLineWidth", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeLineWidth", typeof(void), typeof(float));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeLineWidth", typeof(void), typeof(float));
                 }
             }
             
@@ -1451,8 +1431,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeRotationSetSingle {
                 [ShimMethod("set_ShapeRotation", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeRotation", typeof(void), typeof(float));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeRotation", typeof(void), typeof(float));
                 }
             }
             
@@ -1466,8 +1445,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> ShapeSizeSetSize {
                 [ShimMethod("set_ShapeSize", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, System.Drawing.Size> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeSize", typeof(void), typeof(System.Drawing.Size));
                 }
             }
             
@@ -1481,8 +1459,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> ShapeStyleSetShapeStyle {
                 [ShimMethod("set_ShapeStyle", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, ShapeStyle> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeStyle", typeof(void), typeof(ShapeStyle));
                 }
             }
             
@@ -1496,8 +1473,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, bool> ShapeVisibleSetBoolean {
                 [ShimMethod("set_ShapeVisible", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, bool> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeVisible", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeVisible", typeof(void), typeof(bool));
                 }
             }
             
@@ -1511,8 +1487,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeXOffsetSetSingle {
                 [ShimMethod("set_ShapeXOffset", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeXOffset", typeof(void), typeof(float));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeXOffset", typeof(void), typeof(float));
                 }
             }
             
@@ -1526,8 +1501,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, float> ShapeYOffsetSetSingle {
                 [ShimMethod("set_ShapeYOffset", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, float> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeYOffset", typeof(void), typeof(float));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeYOffset", typeof(void), typeof(float));
                 }
             }
             
@@ -1541,8 +1515,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> ShapeZOrderSetAnnotationZOrder {
                 [ShimMethod("set_ShapeZOrder", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, AnnotationZOrder> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_ShapeZOrder", typeof(void), typeof(AnnotationZOrder));
                 }
             }
             
@@ -1678,8 +1651,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double> XPositionSetDouble {
                 [ShimMethod("set_XPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_XPosition", typeof(void), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_XPosition", typeof(void), typeof(double));
                 }
             }
             
@@ -1699,8 +1671,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, double> YPositionSetDouble {
                 [ShimMethod("set_YPosition", 20)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "set_YPosition", typeof(void), typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(IntensityPointAnnotation), null, "set_YPosition", typeof(void), typeof(double));
                 }
             }
             
@@ -1711,8 +1682,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> aObjectControlElementDrawEventArgs {
                 [ShimMethod("a", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(IntensityPointAnnotation), null, "a", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
                 }
             }
             
@@ -1723,8 +1693,7 @@ namespace NationalInstruments.UI.Fakes {
             public static FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> bObjectControlElementDrawEventArgs {
                 [ShimMethod("b", 36)]
                 set {
-                    FakesDelegates.Action<IntensityPointAnnotation, object, ControlElementDrawEventArgs> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(IntensityPointAnnotation), null, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(IntensityPointAnnotation), null, "b", typeof(void), typeof(object), typeof(ControlElementDrawEventArgs));
                 }
             }
         }

@@ -65,10 +65,9 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                // The local only holds value; nothing is converted or wrapped before registration,
+                // value is passed as it is; nothing is converted or wrapped before registration,
                 // unlike the instance setters that call Uncurrify.
-                FakesDelegates.Action<LegendItemCollection, ControlElementCollection> shimDelegate = value;
-                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(LegendItemCollection), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(LegendItemCollection), null, ".ctor", typeof(void), new Type[] {
                             typeof(ControlElementCollection)});
             }
         }
@@ -90,11 +89,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("a", 40)]
             set
             {
-                FakesDelegates.Func<object, Exception> shimDelegate = value;
                 // The method is static, so no instance is passed. It is found among non-public
                 // static members by its name, its single object parameter and its Exception return
                 // type.
-                ShimRuntime.SetShimNonPublicStatic(shimDelegate, typeof(LegendItemCollection), "a", typeof(Exception), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LegendItemCollection), "a", typeof(Exception), new Type[] {
                             typeof(object)});
             }
         }

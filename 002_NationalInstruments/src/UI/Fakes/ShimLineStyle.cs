@@ -244,8 +244,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // ValidateArgs is static, so there is no receiver to add and value is registered
                 // unchanged.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LineStyleDrawArgs> uncurriedValue = value;
-                ShimRuntime.SetShimNonPublicStatic(uncurriedValue, typeof(global::NationalInstruments.UI.LineStyle), "ValidateArgs", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.LineStyleDrawArgs), });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::NationalInstruments.UI.LineStyle), "ValidateArgs", typeof(void), new global::System.Type[] { typeof(global::NationalInstruments.UI.LineStyleDrawArgs), });
             }
         }
         
@@ -265,8 +264,7 @@ namespace NationalInstruments.UI.Fakes
                     // This delegate already takes the LineStyle first, so no Uncurrify is needed.
                     // The null instance applies it to every LineStyle, including objects that no
                     // shim wraps.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LineStyle, object, global::NationalInstruments.UI.LineStyleDrawArgs, global::System.Drawing.Pen> uncurriedValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(uncurriedValue, typeof(global::NationalInstruments.UI.LineStyle), null, "CreateValidPen", typeof(global::System.Drawing.Pen), new global::System.Type[] { typeof(object), typeof(global::NationalInstruments.UI.LineStyleDrawArgs), });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.LineStyle), null, "CreateValidPen", typeof(global::System.Drawing.Pen), new global::System.Type[] { typeof(object), typeof(global::NationalInstruments.UI.LineStyleDrawArgs), });
                 }
             }
             

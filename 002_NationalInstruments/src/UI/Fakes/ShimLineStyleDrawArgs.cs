@@ -86,11 +86,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The constructed object is already the first delegate parameter, so no Uncurrify
                 // is needed.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LineStyleDrawArgs, global::System.Drawing.Color, float> uncurriedValue = value;
                 // With a null instance, every LineStyleDrawArgs created with (Color, float) runs
                 // this delegate. The delegate gets the new object first and then the constructor
                 // arguments.
-                ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::NationalInstruments.UI.LineStyleDrawArgs), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color), typeof(float), });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.LineStyleDrawArgs), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color), typeof(float), });
             }
         }
         
@@ -102,11 +101,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LineStyleDrawArgs, global::System.Drawing.Rectangle, global::System.Drawing.Color, float> uncurriedValue = value;
                 // Only the type array separates this (Rectangle, Color, float) overload from the
                 // (Color, float) one. It must list the constructor's parameters in order, or a
                 // different overload is targeted or none is found.
-                ShimRuntime.SetShimPublicInstance(uncurriedValue, typeof(global::NationalInstruments.UI.LineStyleDrawArgs), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Color), typeof(float), });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.LineStyleDrawArgs), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Color), typeof(float), });
             }
         }
         

@@ -191,8 +191,7 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("a", (BindingFlags.Static | BindingFlags.NonPublic))]
             set
             {
-                FakesDelegates.Func<INumericPointer, IMeter> action = value;
-                ShimRuntime.SetShimNonPublicStatic(action, typeof(MeterStyle), "a", typeof(IMeter), new Type[] { typeof(INumericPointer) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(MeterStyle), "a", typeof(IMeter), new Type[] { typeof(INumericPointer) });
             }
         }
 		
@@ -212,10 +211,9 @@ namespace NationalInstruments.UI.Fakes
                 [ShimMethod("Draw", (BindingFlags.Instance | BindingFlags.Public))]
                 set
                 {
-                    FakesDelegates.Action<MeterStyle, INumericPointer, NumericPointerStyleDrawArgs, double> action = value;
                     // A null instance applies this to all MeterStyle objects; the receiver comes
                     // first, so one delegate can still tell instances apart.
-                    ShimRuntime.SetShimPublicInstance(action, typeof(MeterStyle), null, "Draw", typeof(void), new Type[] { typeof(INumericPointer), typeof(NumericPointerStyleDrawArgs), typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(MeterStyle), null, "Draw", typeof(void), new Type[] { typeof(INumericPointer), typeof(NumericPointerStyleDrawArgs), typeof(double) });
                 }
             }
 

@@ -68,11 +68,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod(".ctor", (BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                FakesDelegates.Action<MeterStyleDrawArgs, Graphics, Rectangle> action = value;
                 // Detours the public (Graphics, Rectangle) constructor for all instances; the
                 // delegate gets the new object first, and the real constructor body is skipped, so
                 // fields it would set stay at their defaults.
-                ShimRuntime.SetShimPublicInstance(action, typeof(MeterStyleDrawArgs), null, ".ctor", typeof(void), new Type[] { typeof(Graphics), typeof(Rectangle) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(MeterStyleDrawArgs), null, ".ctor", typeof(void), new Type[] { typeof(Graphics), typeof(Rectangle) });
             }
         }
     }

@@ -157,10 +157,9 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod("ValidateArgs", (BindingFlags.Static | BindingFlags.NonPublic))]
             set
             {
-                FakesDelegates.Action<INumericControl, NumericCoercionModeArgs> action = value;
                 // Matched by name plus (INumericControl, NumericCoercionModeArgs); while set, the
                 // nonpublic static body does not run and only the delegate sees the arguments.
-                ShimRuntime.SetShimNonPublicStatic(action, typeof(NumericCoercionMode), "ValidateArgs", typeof(void), new Type[] { typeof(INumericControl), typeof(NumericCoercionModeArgs) });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(NumericCoercionMode), "ValidateArgs", typeof(void), new Type[] { typeof(INumericControl), typeof(NumericCoercionModeArgs) });
             }
         }
 		

@@ -67,11 +67,10 @@ namespace NationalInstruments.UI.Fakes
             [ShimMethod(".ctor", (BindingFlags.Instance | BindingFlags.Public))]
             set
             {
-                FakesDelegates.Action<NumericCoercionModeArgs, double> action = value;
                 // For new NumericCoercionModeArgs(2.5) the delegate gets the new object and 2.5;
                 // the real constructor body is skipped, so nothing it would store from 2.5 gets
                 // stored.
-                ShimRuntime.SetShimPublicInstance(action, typeof(NumericCoercionModeArgs), null, ".ctor", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(NumericCoercionModeArgs), null, ".ctor", typeof(void), new Type[] { typeof(double) });
             }
         }
 

@@ -65,8 +65,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The null instance passed below registers the detour for the type rather than for
                 // one object.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ShapeStyleDrawArgs, global::System.Drawing.Graphics, global::System.Drawing.Size, global::System.Drawing.PointF, float, global::NationalInstruments.UI.FillStyle, global::NationalInstruments.UI.LineStyle, global::System.Drawing.Color, global::System.Drawing.Color, float> shimDelegate = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), 
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NationalInstruments.UI.ShapeStyleDrawArgs), 
                     null, ".ctor", typeof(void), 
                     typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Size), typeof(global::System.Drawing.PointF), typeof(float), typeof(global::NationalInstruments.UI.FillStyle), typeof(global::NationalInstruments.UI.LineStyle), typeof(global::System.Drawing.Color), typeof(global::System.Drawing.Color), typeof(float));
             }

@@ -151,8 +151,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("a", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.INumericPointer, global::NationalInstruments.UI.ISlide> shimDelegate = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shimDelegate, typeof(global::NationalInstruments.UI.SlideStyle), 
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::NationalInstruments.UI.SlideStyle), 
                     "a", typeof(global::NationalInstruments.UI.ISlide), 
                     typeof(global::NationalInstruments.UI.INumericPointer));
             }

@@ -53,8 +53,7 @@ namespace NationalInstruments.UI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.StateManagementArgs, global::System.Web.HttpContext, string> shimDelegate = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::NationalInstruments.UI.StateManagementArgs), 
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::NationalInstruments.UI.StateManagementArgs), 
                     null, ".ctor", typeof(void), 
                     typeof(global::System.Web.HttpContext), typeof(string));
             }

@@ -23,14 +23,12 @@ namespace NationalInstruments.UI.Fakes
 		public static void BehaveAsCurrent() {
 			// Behavior is attached to the type, so it covers every instance. CurrentProxy lets
 			// members with no shim run their real code.
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior1 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
-			Behavior = behavior1;
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
 		}
 
 		/// <summary>移除之前已设完的任何行为。 运行时将实现每个类型实例的方法行为 <see cref="global::NationalInstruments.UI.SwitchStyleDrawArgs" />。</summary>
 		public static void BehaveAsNotImplemented() {
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior1 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
-			Behavior = behavior1;
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
 		}
 
 		/// <summary>设置用于每个类型实例的实现 <see cref="global::NationalInstruments.UI.SwitchStyleDrawArgs" />。</summary>

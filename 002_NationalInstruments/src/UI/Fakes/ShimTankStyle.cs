@@ -16,16 +16,14 @@ namespace NationalInstruments.UI.Fakes
 
 		/// <summary>所有实例将转移到运行时对他们所定义的方法或属性的实现中。</summary>
 		public static void BehaveAsCurrent() {
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior1 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
-			Behavior = behavior1;
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
 		}
 
 		/// <summary>移除之前已设完的任何行为。 运行时将实现每个类型实例的方法行为 <see cref="global::NationalInstruments.UI.TankStyle" />。</summary>
 		public static void BehaveAsNotImplemented() {
-			global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior1 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
 			// NotImplemented makes members with no shim throw instead of running the real
 			// implementation.
-			Behavior = behavior1;
+			Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
 		}
 
 		/// <summary>设置用于每个类型实例的实现 <see cref="global::NationalInstruments.UI.TankStyle" />。</summary>
