@@ -116,10 +116,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // "ToString" tells the behavior which member is asking and has to match the member
             // name.
-            return @__test__stubBehavior.Result<StubBeforeMoveComplexCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubBeforeMoveComplexCursorEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -115,9 +115,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The string names the member for the behavior and must stay "ToString".
-            return @__test__stubBehavior.Result<StubBeforeMoveIntensityCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubBeforeMoveIntensityCursorEventArgs, string>(this, "ToString");
         }
     }
 }

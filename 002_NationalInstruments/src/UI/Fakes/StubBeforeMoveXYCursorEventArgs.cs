@@ -115,9 +115,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // "ToString" identifies the member to the behavior and has to match its name.
-            return @__test__stubBehavior.Result<StubBeforeMoveXYCursorEventArgs, string>(this, "ToString");
+            return behavior.Result<StubBeforeMoveXYCursorEventArgs, string>(this, "ToString");
         }
     }
 }

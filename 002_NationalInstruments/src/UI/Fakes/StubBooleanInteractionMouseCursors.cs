@@ -123,10 +123,10 @@ namespace NationalInstruments.UI.Fakes
                 base.OnPropertyChanged(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // VoidResult is the no-return-value form for void members. "OnPropertyChanged" has to
             // match the member name.
-            @__test__stubBehavior.VoidResult<StubBooleanInteractionMouseCursors>(this, "OnPropertyChanged");
+            behavior.VoidResult<StubBooleanInteractionMouseCursors>(this, "OnPropertyChanged");
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__test__stubBehavior.Result<StubBooleanInteractionMouseCursors, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubBooleanInteractionMouseCursors, string>(this, "ToString");
         }
     }
 }

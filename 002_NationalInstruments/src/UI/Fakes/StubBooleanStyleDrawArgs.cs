@@ -113,9 +113,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The member name "ToString" is passed to the behavior and must match.
-            return @__test__stubBehavior.Result<StubBooleanStyleDrawArgs, string>(this, "ToString");
+            return behavior.Result<StubBooleanStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

@@ -111,9 +111,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // "ToString" tells the behavior which member is being answered.
-            return @__test__stubBehavior.Result<StubBooleanWebInteractionMouseCursors, string>(this, "ToString");
+            return behavior.Result<StubBooleanWebInteractionMouseCursors, string>(this, "ToString");
         }
     }
 }

@@ -106,8 +106,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // CallBase is not checked here. Without DrawObjectBorderDrawArgs, every call goes to
             // InstanceBehavior regardless of CallBase.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            @__test__stubBehavior.VoidResult<StubBorder>(this, "Draw");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubBorder>(this, "Draw");
         }
 
         /// <summary>
@@ -132,8 +132,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.Equals(obj);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__test__stubBehavior.Result<StubBorder, bool>(this, "Equals");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubBorder, bool>(this, "Equals");
         }
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.GetHashCode();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__test__stubBehavior.Result<StubBorder, int>(this, "GetHashCode");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubBorder, int>(this, "GetHashCode");
         }
 
         /// <summary>
@@ -179,8 +179,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // Like Draw, no CallBase branch. With no GetInnerRectangleRectangle set, the result
             // always comes from InstanceBehavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__test__stubBehavior.Result<StubBorder, global::System.Drawing.Rectangle>(this, "GetInnerRectangle");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubBorder, global::System.Drawing.Rectangle>(this, "GetInnerRectangle");
         }
 
         private void InitializeStub()
@@ -241,9 +241,9 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return base.Name;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is given "get_Name", the getter's method name, not "Name".
-                return @__test__stubBehavior.Result<StubBorder, string>(this, "get_Name");
+                return behavior.Result<StubBorder, string>(this, "get_Name");
             }
         }
 
@@ -269,8 +269,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__test__stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__test__stubBehavior.Result<StubBorder, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubBorder, string>(this, "ToString");
         }
     }
 }

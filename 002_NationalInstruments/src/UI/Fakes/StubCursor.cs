@@ -86,14 +86,14 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // A property accessor can't be taken as a method group, so BindProperty builds
                     // the getter delegate by name for the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> enter16 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(System.ComponentModel.Component), enter16);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
                 // Copied to a local so the delegate checked for null is the same one invoked.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func31 = this.CanRaiseEventsGet;
-                if ((func31 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return func31();
+                    return handler();
                 }
                 else
                 {
@@ -103,10 +103,10 @@ namespace NationalInstruments.UI.Fakes
                     }
                     else
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior15 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                         // The accessor name is passed so the behavior can tell which member is
                         // asking for a result.
-                        return behavior15.Result<StubCursor, bool>(this, "get_CanRaiseEvents");
+                        return behavior.Result<StubCursor, bool>(this, "get_CanRaiseEvents");
                     }
                 }
             }
@@ -120,13 +120,13 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> enter19 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
-                observer.Enter(typeof(NationalInstruments.UI.Cursor), enter19, disposing);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
+                observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action32 = this.DisposeBoolean;
-            if ((action32 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
-                action32(disposing);
+                handler(disposing);
             }
             else
             {
@@ -138,8 +138,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior18 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    behavior18.VoidResult<StubCursor>(this, "Dispose");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubCursor>(this, "Dispose");
                 }
             }
         }
@@ -152,13 +152,13 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enter22 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(this.DrawLegendItem);
-                observer.Enter(typeof(NationalInstruments.UI.Cursor), enter22, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(this.DrawLegendItem);
+                observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> action33 = this.DrawLegendItemComponentDrawArgs;
-            if ((action33 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawLegendItemComponentDrawArgs;
+            if ((handler != null))
             {
-                action33(args);
+                handler(args);
             }
             else
             {
@@ -168,8 +168,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior21 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    behavior21.VoidResult<StubCursor>(this, "DrawLegendItem");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubCursor>(this, "DrawLegendItem");
                 }
             }
         }
@@ -182,15 +182,15 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> enter25 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
                 // Reported against ControlEntity, the type named as declaring GetService, not
                 // Cursor.
-                observer.Enter(typeof(ControlEntity), enter25, service);
+                observer.Enter(typeof(ControlEntity), enterDelegate, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> func34 = this.GetServiceType;
-            if ((func34 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if ((handler != null))
             {
-                return func34(service);
+                return handler(service);
             }
             else
             {
@@ -200,8 +200,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior24 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return behavior24.Result<StubCursor, object>(this, "GetService");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubCursor, object>(this, "GetService");
                 }
             }
         }
@@ -244,13 +244,13 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enter40 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLegendItemChanged);
-                observer.Enter(typeof(NationalInstruments.UI.Cursor), enter40, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLegendItemChanged);
+                observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> action35 = this.OnLegendItemChangedEventArgs;
-            if ((action35 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnLegendItemChangedEventArgs;
+            if ((handler != null))
             {
-                action35(e);
+                handler(e);
             }
             else
             {
@@ -260,8 +260,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior39 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    behavior39.VoidResult<StubCursor>(this, "OnLegendItemChanged");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubCursor>(this, "OnLegendItemChanged");
                 }
             }
         }
@@ -288,13 +288,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enter43 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), enter43);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> func36 = this.SiteGet;
-                if ((func36 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return func36();
+                    return handler();
                 }
                 else
                 {
@@ -304,8 +304,8 @@ namespace NationalInstruments.UI.Fakes
                     }
                     else
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior42 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return behavior42.Result<StubCursor, System.ComponentModel.ISite>(this, "get_Site");
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<StubCursor, System.ComponentModel.ISite>(this, "get_Site");
                     }
                 }
             }
@@ -317,15 +317,15 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enter47 = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), enter47, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> action38 = this.SiteSetISite;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
                 // After AttachBackingFieldToSite has wired the holder this delegate is set, so
                 // CallBase no longer affects Site.
-                if ((action38 != null))
+                if ((handler != null))
                 {
-                    action38(value);
+                    handler(value);
                 }
                 else
                 {
@@ -337,8 +337,8 @@ namespace NationalInstruments.UI.Fakes
                     {
                         // Nothing in this branch stores the value; a later get returns what
                         // SiteGet, the base or the behavior supplies.
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior46 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        behavior46.VoidResult<StubCursor>(this, "set_Site");
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        behavior.VoidResult<StubCursor>(this, "set_Site");
                     }
                 }
             }
@@ -355,14 +355,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enter48 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(NationalInstruments.UI.Cursor), enter48);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate);
             }
             // ToString01 is the delegate for the parameterless ToString override.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func37 = this.ToString01;
-            if ((func37 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return func37();
+                return handler();
             }
             else
             {
@@ -372,8 +372,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior45 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return behavior45.Result<StubCursor, string>(this, "ToString");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubCursor, string>(this, "ToString");
                 }
             }
         }

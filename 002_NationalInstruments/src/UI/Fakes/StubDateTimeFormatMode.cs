@@ -49,19 +49,19 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, NationalInstruments.UI.DateTimeFormatModeArgs, System.String> enter106 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.DateTimeFormatModeArgs, string>(this.FormatValue);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, NationalInstruments.UI.DateTimeFormatModeArgs, System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.DateTimeFormatModeArgs, string>(this.FormatValue);
                 // Both arguments go to the observer as given, including a null context.
-                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enter106, context, args);
+                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.DateTimeFormatModeArgs, string> func101 = this.FormatValueObjectDateTimeFormatModeArgs;
-            if ((func101 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.DateTimeFormatModeArgs, string> handler = this.FormatValueObjectDateTimeFormatModeArgs;
+            if ((handler != null))
             {
-                return func101(context, args);
+                return handler(context, args);
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior105 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return behavior105.Result<StubDateTimeFormatMode, string>(this, "FormatValue");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubDateTimeFormatMode, string>(this, "FormatValue");
             }
         }
 
@@ -73,16 +73,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> enter114 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                observer.Enter(typeof(DateTimeFormatMode), enter114);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(DateTimeFormatMode), enterDelegate);
             }
             // A delegate here changes the hash without changing Equals, which is not stubbed on
             // this type; keep hashes equal for instances that compare equal if stubs are used as
             // dictionary or set keys.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func107 = this.GetHashCode01;
-            if ((func107 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if ((handler != null))
             {
-                return func107();
+                return handler();
             }
             else
             {
@@ -92,8 +92,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior113 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return behavior113.Result<StubDateTimeFormatMode, int>(this, "GetHashCode");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubDateTimeFormatMode, int>(this, "GetHashCode");
                 }
             }
         }
@@ -136,13 +136,13 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enter123 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enter123);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func116 = this.ToString01;
-            if ((func116 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return func116();
+                return handler();
             }
             else
             {
@@ -152,8 +152,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior122 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return behavior122.Result<StubDateTimeFormatMode, string>(this, "ToString");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubDateTimeFormatMode, string>(this, "ToString");
                 }
             }
         }
@@ -170,26 +170,26 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, System.DateTime, System.Boolean> enter133 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, System.DateTime, bool>(this.TryParse);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, System.DateTime, System.Boolean> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, System.DateTime, bool>(this.TryParse);
                 // The out value is not yet assigned when the observer is told, so null stands in
                 // its place among the arguments.
-                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enter133, s, null);
+                observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enterDelegate, s, null);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, System.DateTime, bool> func124 = this.TryParseStringDateTimeOut;
-            if ((func124 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, System.DateTime, bool> handler = this.TryParseStringDateTimeOut;
+            if ((handler != null))
             {
                 // The test delegate must assign value itself, as C# requires of any out parameter
                 // before return.
-                return func124(s, out value);
+                return handler(s, out value);
             }
             else
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior132 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Assigns value first so the out parameter is set on this path too; the
                 // "TryParse.value" key lets the behavior supply the DateTime separately from the
                 // bool result.
-                behavior132.ValueAtReturn<StubDateTimeFormatMode, System.DateTime>(this, "TryParse.value", out value);
-                return behavior132.Result<StubDateTimeFormatMode, bool>(this, "TryParse");
+                behavior.ValueAtReturn<StubDateTimeFormatMode, System.DateTime>(this, "TryParse.value", out value);
+                return behavior.Result<StubDateTimeFormatMode, bool>(this, "TryParse");
             }
         }
     }

@@ -71,14 +71,14 @@ namespace NationalInstruments.UI.Fakes
         {
             // The observer hears of the call before any delegate, base call or behavior runs, so
             // the call is recorded even if the handler then throws.
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
                 // The method group binds to this override, so the observer records the stubbed
                 // entry point rather than the base method.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleStyleDrawArgs> __d = DrawLabel;
-                ___observer.Enter(typeof(DigitalWaveformSampleStyle), __d, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleStyleDrawArgs> enterDelegate = DrawLabel;
+                observer.Enter(typeof(DigitalWaveformSampleStyle), enterDelegate, context, args);
             }
 
             // The field is copied to a local so that a delegate cleared by another thread after
@@ -100,19 +100,19 @@ namespace NationalInstruments.UI.Fakes
 
             // This is the last resort. The behavior decides the outcome of a call that has neither
             // a delegate nor CallBase.
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            ___behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "DrawLabel");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "DrawLabel");
         }
 
         /// <summary>Sets the stub of DigitalWaveformSampleStyle.DrawSample(Object context, DigitalWaveformSampleStyleDrawArgs args)</summary>
         public override void DrawSample(Object context, DigitalWaveformSampleStyleDrawArgs args)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleStyleDrawArgs> __d = DrawSample;
-                ___observer.Enter(typeof(DigitalWaveformSampleStyle), __d, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleStyleDrawArgs> enterDelegate = DrawSample;
+                observer.Enter(typeof(DigitalWaveformSampleStyle), enterDelegate, context, args);
             }
 
             // There is no CallBase branch here, so without a delegate the behavior always handles
@@ -124,21 +124,21 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            ___behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "DrawSample");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "DrawSample");
         }
 
         /// <summary>Sets the stub of Object.Equals(Object obj)</summary>
         public override bool Equals(Object obj)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, bool> __d = Equals;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, bool> enterDelegate = Equals;
                 // Equals, GetHashCode, Name and ToString are reported against EnumObject, the type
                 // whose member they stub.
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d, obj);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
 
             // Setting EqualsObject without GetHashCode01 lets equal objects hash differently, and
@@ -154,19 +154,19 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleStyle, bool>(this, "Equals");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleStyle, bool>(this, "Equals");
         }
 
         /// <summary>Sets the stub of Object.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __d = GetHashCode;
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = GetHashCode;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
             var f = GetHashCode01;
@@ -180,22 +180,22 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleStyle, int>(this, "GetHashCode");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleStyle, int>(this, "GetHashCode");
         }
 
         /// <summary>Sets the stub of DigitalWaveformSampleStyle.GetSamplePoints(Rectangle stateBounds, DigitalWaveformSample sample, Single lineWidth, PointF[]&amp; previousPoints, PointF[]&amp; nextPoints)</summary>
         public override void GetSamplePoints(Rectangle stateBounds, NationalInstruments.DigitalWaveformSample sample, System.Single lineWidth, out PointF[] previousPoints, out PointF[] nextPoints)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<Rectangle, NationalInstruments.DigitalWaveformSample, System.Single, System.Drawing.PointF[], System.Drawing.PointF[]> __d = GetSamplePoints;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<Rectangle, NationalInstruments.DigitalWaveformSample, System.Single, System.Drawing.PointF[], System.Drawing.PointF[]> enterDelegate = GetSamplePoints;
                 // The two out slots are null because the out values are not yet assigned when the
                 // observer is told of the call.
-                var ___args = new object[] { stateBounds, sample, lineWidth, null, null };
-                ___observer.Enter(typeof(DigitalWaveformSampleStyle), __d, ___args);
+                var arguments = new object[] { stateBounds, sample, lineWidth, null, null };
+                observer.Enter(typeof(DigitalWaveformSampleStyle), enterDelegate, arguments);
             }
 
             var f = GetSamplePointsRectangleDigitalWaveformSampleSinglePointFArrayOutPointFArrayOut;
@@ -213,12 +213,12 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             // The behavior supplies each out array under its own key, previousPoints before
             // nextPoints, and only then records the void result.
-            ___behavior.ValueAtReturn<StubDigitalWaveformSampleStyle, PointF[]>(this, "GetSamplePoints.previousPoints", out previousPoints);
-            ___behavior.ValueAtReturn<StubDigitalWaveformSampleStyle, PointF[]>(this, "GetSamplePoints.nextPoints", out nextPoints);
-            ___behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "GetSamplePoints");
+            behavior.ValueAtReturn<StubDigitalWaveformSampleStyle, PointF[]>(this, "GetSamplePoints.previousPoints", out previousPoints);
+            behavior.ValueAtReturn<StubDigitalWaveformSampleStyle, PointF[]>(this, "GetSamplePoints.nextPoints", out nextPoints);
+            behavior.VoidResult<StubDigitalWaveformSampleStyle>(this, "GetSamplePoints");
         }
 
         private void InitializeStub()
@@ -260,14 +260,14 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
+                var observer = ((IStubObservable)this).InstanceObserver;
 
-                if (___observer != null)
+                if (observer != null)
                 {
                     // A property getter cannot be taken as a method group, so the delegate
                     // reported to the observer is bound by name to the Name getter.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(System.String));
-                    ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(System.String));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
 
                 var f = NameGet;
@@ -281,21 +281,21 @@ namespace NationalInstruments.UI.Fakes
                     return base.Name;
                 }
 
-                var ___behavior = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The key is the accessor name get_Name, not the property name.
-                return ___behavior.Result<StubDigitalWaveformSampleStyle, string>(this, "get_Name");
+                return behavior.Result<StubDigitalWaveformSampleStyle, string>(this, "get_Name");
             }
         }
 
         /// <summary>Sets the stub of EnumObject.ToString()</summary>
         public override System.String ToString()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> __d = ToString;
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = ToString;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
             var f = ToString01;
@@ -309,8 +309,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleStyle, string>(this, "ToString");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleStyle, string>(this, "ToString");
         }
     }
 }

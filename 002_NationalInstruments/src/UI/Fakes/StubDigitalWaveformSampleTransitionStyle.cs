@@ -63,12 +63,12 @@ namespace NationalInstruments.UI.Fakes
         {
             // The observer is told of the call before any delegate or behavior runs, including
             // calls that then fail.
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleTransitionStyleDrawArgs> __d = Draw;
-                ___observer.Enter(typeof(DigitalWaveformSampleTransitionStyle), __d, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Object, DigitalWaveformSampleTransitionStyleDrawArgs> enterDelegate = Draw;
+                observer.Enter(typeof(DigitalWaveformSampleTransitionStyle), enterDelegate, context, args);
             }
 
             // The local copy ensures that a delegate cleared concurrently after the null check is
@@ -82,20 +82,20 @@ namespace NationalInstruments.UI.Fakes
 
             // Without a delegate, Draw always falls to the behavior because CallBase is not
             // checked here.
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            ___behavior.VoidResult<StubDigitalWaveformSampleTransitionStyle>(this, "Draw");
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDigitalWaveformSampleTransitionStyle>(this, "Draw");
         }
 
         /// <summary>Sets the stub of Object.Equals(Object obj)</summary>
         public override bool Equals(Object obj)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, bool> __d = Equals;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, bool> enterDelegate = Equals;
                 // Reported against EnumObject, the type that declares the stubbed member.
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d, obj);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
 
             // Keep EqualsObject and GetHashCode01 consistent. Objects that compare equal must
@@ -112,19 +112,19 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleTransitionStyle, bool>(this, "Equals");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleTransitionStyle, bool>(this, "Equals");
         }
 
         /// <summary>Sets the stub of Object.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __d = GetHashCode;
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = GetHashCode;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
             var f = GetHashCode01;
@@ -138,8 +138,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleTransitionStyle, int>(this, "GetHashCode");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleTransitionStyle, int>(this, "GetHashCode");
         }
 
         private void InitializeStub()
@@ -180,14 +180,14 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
+                var observer = ((IStubObservable)this).InstanceObserver;
 
-                if (___observer != null)
+                if (observer != null)
                 {
                     // A getter is not a method group, so the reported delegate is bound to the
                     // Name getter by name.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(System.String));
-                    ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(System.String));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
 
                 var f = NameGet;
@@ -201,21 +201,21 @@ namespace NationalInstruments.UI.Fakes
                     return base.Name;
                 }
 
-                var ___behavior = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The key is the accessor name get_Name.
-                return ___behavior.Result<StubDigitalWaveformSampleTransitionStyle, string>(this, "get_Name");
+                return behavior.Result<StubDigitalWaveformSampleTransitionStyle, string>(this, "get_Name");
             }
         }
 
         /// <summary>Sets the stub of EnumObject.ToString()</summary>
         public override System.String ToString()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> __d = ToString;
-                ___observer.Enter(typeof(NationalInstruments.EnumObject), __d);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = ToString;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
             var f = ToString01;
@@ -229,8 +229,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
 
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleTransitionStyle, string>(this, "ToString");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleTransitionStyle, string>(this, "ToString");
         }
 
         /// <summary>Sets the stub of DigitalWaveformSampleTransitionStyle.TransitionWidth{get;}</summary>
@@ -238,14 +238,14 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
+                var observer = ((IStubObservable)this).InstanceObserver;
 
-                if (___observer != null)
+                if (observer != null)
                 {
                     // Bound the same way as Name, but reported against
                     // DigitalWaveformSampleTransitionStyle, which declares TransitionWidth.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> __d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.DigitalWaveformSampleTransitionStyle), "TransitionWidth", true, typeof(System.Int32));
-                    ___observer.Enter(typeof(NationalInstruments.UI.DigitalWaveformSampleTransitionStyle), __d);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.DigitalWaveformSampleTransitionStyle), "TransitionWidth", true, typeof(System.Int32));
+                    observer.Enter(typeof(NationalInstruments.UI.DigitalWaveformSampleTransitionStyle), enterDelegate);
                 }
 
                 var f = TransitionWidthGet;
@@ -256,8 +256,8 @@ namespace NationalInstruments.UI.Fakes
 
                 // Without TransitionWidthGet the behavior supplies the width. CallBase is ignored
                 // here, so the base value is never returned.
-                var ___behavior = ((IStub)this).InstanceBehavior;
-                return ___behavior.Result<StubDigitalWaveformSampleTransitionStyle, int>(this, "get_TransitionWidth");
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubDigitalWaveformSampleTransitionStyle, int>(this, "get_TransitionWidth");
             }
         }
     }

@@ -78,13 +78,13 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of Object.ToString()</summary>
         public override System.String ToString()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
+            var observer = ((IStubObservable)this).InstanceObserver;
 
-            if (___observer != null)
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> __d = ToString;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = ToString;
                 // Reported against DrawArgs, where the stubbed ToString is declared.
-                ___observer.Enter(typeof(NationalInstruments.UI.DrawArgs), __d);
+                observer.Enter(typeof(NationalInstruments.UI.DrawArgs), enterDelegate);
             }
 
             // A set delegate always wins. CallBase is checked only when the delegate is null.
@@ -100,8 +100,8 @@ namespace NationalInstruments.UI.Fakes
             }
 
             // With neither a delegate nor CallBase, the behavior decides the returned string.
-            var ___behavior = ((IStub)this).InstanceBehavior;
-            return ___behavior.Result<StubDigitalWaveformSampleTransitionStyleDrawArgs, string>(this, "ToString");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDigitalWaveformSampleTransitionStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

@@ -606,9 +606,9 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color)))));
                 // The field is copied into a local, so the null check and the call use the same
                 // delegate even if the field is reassigned in between.
-                FakesDelegates.Func<Color> _fakesDelegate = this.BackColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.BackColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 // This is reached only when no getter is set and no holder could be attached. The
                 // result then rests wholly on the behaviour, which sees only this member name.
@@ -625,9 +625,9 @@ namespace NationalInstruments.UI.Fakes
                 // observer records what was set.
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.BackColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.BackColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     // On this path the assigned value reaches nobody: VoidResult receives the
@@ -649,9 +649,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image)))));
-                FakesDelegates.Func<Image> _fakesDelegate = this.BackgroundImageGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Image> handler = this.BackgroundImageGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
             }
@@ -661,9 +661,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Image>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image)))), value);
-                FakesDelegates.Action<Image> _fakesDelegate = this.BackgroundImageSetImage;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Image> handler = this.BackgroundImageSetImage;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -683,9 +683,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<ImageAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment)))));
-                FakesDelegates.Func<ImageAlignment> _fakesDelegate = this.BackgroundImageAlignmentGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<ImageAlignment> handler = this.BackgroundImageAlignmentGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
             }
@@ -695,9 +695,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<ImageAlignment>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment)))), value);
-                FakesDelegates.Action<ImageAlignment> _fakesDelegate = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -732,9 +732,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IControlBase), "Border", true, typeof(Border)))));
-                FakesDelegates.Func<Border> _fakesDelegate = this.BorderGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Border> handler = this.BorderGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
             }
@@ -744,9 +744,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Border>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IControlBase), "Border", false, typeof(Border)))), value);
-                FakesDelegates.Action<Border> _fakesDelegate = this.BorderSetBorder;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Border> handler = this.BorderSetBorder;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -765,9 +765,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string)))));
-                FakesDelegates.Func<string> _fakesDelegate = this.CaptionGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<string> handler = this.CaptionGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
             }
@@ -777,9 +777,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string)))), value);
-                FakesDelegates.Action<string> _fakesDelegate = this.CaptionSetString;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<string> handler = this.CaptionSetString;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -795,9 +795,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(Color)))));
-                FakesDelegates.Func<Color> _fakesDelegate = this.CaptionBackColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.CaptionBackColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
@@ -807,9 +807,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.CaptionBackColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.CaptionBackColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -825,9 +825,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(Font)))));
-                FakesDelegates.Func<Font> _fakesDelegate = this.CaptionFontGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Font> handler = this.CaptionFontGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
             }
@@ -837,9 +837,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(Font)))), value);
-                FakesDelegates.Action<Font> _fakesDelegate = this.CaptionFontSetFont;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Font> handler = this.CaptionFontSetFont;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -855,9 +855,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(Color)))));
-                FakesDelegates.Func<Color> _fakesDelegate = this.CaptionForeColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.CaptionForeColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
@@ -867,9 +867,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.CaptionForeColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.CaptionForeColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -888,9 +888,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<CaptionPosition>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(CaptionPosition)))));
-                FakesDelegates.Func<CaptionPosition> _fakesDelegate = this.CaptionPositionGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<CaptionPosition> handler = this.CaptionPositionGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
@@ -900,9 +900,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<CaptionPosition>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(CaptionPosition)))), value);
-                FakesDelegates.Action<CaptionPosition> _fakesDelegate = this.CaptionPositionSetCaptionPosition;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -918,9 +918,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool)))));
-                FakesDelegates.Func<bool> _fakesDelegate = this.CaptionVisibleGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
             }
@@ -930,9 +930,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool)))), value);
-                FakesDelegates.Action<bool> _fakesDelegate = this.CaptionVisibleSetBoolean;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -962,9 +962,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool)))));
-                FakesDelegates.Func<bool> _fakesDelegate = this.EnabledGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<bool> handler = this.EnabledGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
             }
@@ -974,9 +974,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool)))), value);
-                FakesDelegates.Action<bool> _fakesDelegate = this.EnabledSetBoolean;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -992,9 +992,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "Font", true, typeof(Font)))));
-                FakesDelegates.Func<Font> _fakesDelegate = this.FontGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Font> handler = this.FontGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
             }
@@ -1004,9 +1004,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Font>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "Font", false, typeof(Font)))), value);
-                FakesDelegates.Action<Font> _fakesDelegate = this.FontSetFont;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Font> handler = this.FontSetFont;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1022,9 +1022,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "ForeColor", true, typeof(Color)))));
-                FakesDelegates.Func<Color> _fakesDelegate = this.ForeColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.ForeColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
@@ -1034,9 +1034,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "ForeColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.ForeColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.ForeColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1052,9 +1052,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int)))));
-                FakesDelegates.Func<int> _fakesDelegate = this.HeightGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<int> handler = this.HeightGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
@@ -1064,9 +1064,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int)))), value);
-                FakesDelegates.Action<int> _fakesDelegate = this.HeightSetInt32;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<int> handler = this.HeightSetInt32;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1088,9 +1088,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Rectangle>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(Rectangle)))));
-                FakesDelegates.Func<Rectangle> _fakesDelegate = this.InnerBoundsGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Rectangle> handler = this.InnerBoundsGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
@@ -1106,9 +1106,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool)))));
-                FakesDelegates.Func<bool> _fakesDelegate = this.IsDisposedGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<bool> handler = this.IsDisposedGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
@@ -1124,9 +1124,9 @@ namespace NationalInstruments.UI.Fakes
             // stub, as the record of the call.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<ComponentDrawArgs>)(((IControlBase)this).Draw)), args);
-            FakesDelegates.Action<ComponentDrawArgs> _fakesDelegate = this.DrawComponentDrawArgs;
-            if ((_fakesDelegate != null))
-                _fakesDelegate(args);
+            FakesDelegates.Action<ComponentDrawArgs> handler = this.DrawComponentDrawArgs;
+            if ((handler != null))
+                handler(args);
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1143,9 +1143,9 @@ namespace NationalInstruments.UI.Fakes
             // delegate or the behaviour.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<string, ImageType>)(((IControlBase)this).ToFile)), filename, type);
-            FakesDelegates.Action<string, ImageType> _fakesDelegate = this.ToFileStringImageType;
-            if ((_fakesDelegate != null))
-                _fakesDelegate(filename, type);
+            FakesDelegates.Action<string, ImageType> handler = this.ToFileStringImageType;
+            if ((handler != null))
+                handler(filename, type);
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1163,9 +1163,9 @@ namespace NationalInstruments.UI.Fakes
             // overloads.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<string, ImageType, Size>)(((IControlBase)this).ToFile)), filename, type, size);
-            FakesDelegates.Action<string, ImageType, Size> _fakesDelegate = this.ToFileStringImageTypeSize;
-            if ((_fakesDelegate != null))
-                _fakesDelegate(filename, type, size);
+            FakesDelegates.Action<string, ImageType, Size> handler = this.ToFileStringImageTypeSize;
+            if ((handler != null))
+                handler(filename, type, size);
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1185,9 +1185,9 @@ namespace NationalInstruments.UI.Fakes
             // This reads the field, not the method. The Size overload reads ToImageSize instead,
             // so setting only one of the two fields leaves the other overload going to the
             // behaviour.
-            FakesDelegates.Func<Image> _fakesDelegate = this.ToImage;
-            if ((_fakesDelegate != null))
-                return _fakesDelegate();
+            FakesDelegates.Func<Image> handler = this.ToImage;
+            if ((handler != null))
+                return handler();
             IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
             return defaultBehavior.Result<StubIBoolean, Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
@@ -1198,9 +1198,9 @@ namespace NationalInstruments.UI.Fakes
             // which ToImage ran and records the size passed.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<Size, Image>)(((IControlBase)this).ToImage)), size);
-            FakesDelegates.Func<Size, Image> _fakesDelegate = this.ToImageSize;
-            if ((_fakesDelegate != null))
-                return _fakesDelegate(size);
+            FakesDelegates.Func<Size, Image> handler = this.ToImageSize;
+            if ((handler != null))
+                return handler(size);
             IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
             // Both ToImage overloads hand the behaviour the same member name, so the behaviour
             // cannot tell them apart by name. A test that must return different images sets
@@ -1215,9 +1215,9 @@ namespace NationalInstruments.UI.Fakes
             // behaviour acts on it.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Stream, ImageType>)(((IControlBase)this).ToStream)), stream, type);
-            FakesDelegates.Action<Stream, ImageType> _fakesDelegate = this.ToStreamStreamImageType;
-            if ((_fakesDelegate != null))
-                _fakesDelegate(stream, type);
+            FakesDelegates.Action<Stream, ImageType> handler = this.ToStreamStreamImageType;
+            if ((handler != null))
+                handler(stream, type);
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1232,9 +1232,9 @@ namespace NationalInstruments.UI.Fakes
             // close it.
             if ((observer != null))
                 observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<Stream, ImageType, Size>)(((IControlBase)this).ToStream)), stream, type, size);
-            FakesDelegates.Action<Stream, ImageType, Size> _fakesDelegate = this.ToStreamStreamImageTypeSize;
-            if ((_fakesDelegate != null))
-                _fakesDelegate(stream, type, size);
+            FakesDelegates.Action<Stream, ImageType, Size> handler = this.ToStreamStreamImageTypeSize;
+            if ((handler != null))
+                handler(stream, type, size);
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1257,9 +1257,9 @@ namespace NationalInstruments.UI.Fakes
                 // and the member name differ.
                 if ((observer != null))
                     observer.Enter(typeof(IBoolean), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IBoolean), "OffColor", true, typeof(Color)))));
-                FakesDelegates.Func<Color> _fakesDelegate = this.OffColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.OffColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 // The name given to the behaviour uses the IBoolean prefix, so a behaviour keyed
                 // by name must use it for OffColor and OnColor.
@@ -1271,9 +1271,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IBoolean), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IBoolean), "OffColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.OffColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.OffColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1289,9 +1289,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IBoolean), ((FakesDelegates.Func<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IBoolean), "OnColor", true, typeof(Color)))));
-                FakesDelegates.Func<Color> _fakesDelegate = this.OnColorGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<Color> handler = this.OnColorGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, Color>(this, "NationalInstruments.UI.IBoolean.get_OnColor");
             }
@@ -1301,9 +1301,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IBoolean), ((FakesDelegates.Action<Color>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IBoolean), "OnColor", false, typeof(Color)))), value);
-                FakesDelegates.Action<Color> _fakesDelegate = this.OnColorSetColor;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<Color> handler = this.OnColorSetColor;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1323,9 +1323,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IComponent), ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(IComponent), "Site", true, typeof(ISite)))));
-                FakesDelegates.Func<ISite> _fakesDelegate = this.SiteGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<ISite> handler = this.SiteGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, ISite>(this, "System.ComponentModel.IComponent.get_Site");
             }
@@ -1335,9 +1335,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IComponent), ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(IComponent), "Site", false, typeof(ISite)))), value);
-                FakesDelegates.Action<ISite> _fakesDelegate = this.SiteSetISite;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<ISite> handler = this.SiteSetISite;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1386,9 +1386,9 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(IDisposable), ((FakesDelegates.Action)(((IDisposable)this).Dispose)));
             // Here this.Dispose is the test-settable field, not a recursive call to this method.
             // While the field is null the call goes to the instance behaviour.
-            FakesDelegates.Action _fakesDelegate = this.Dispose;
-            if ((_fakesDelegate != null))
-                _fakesDelegate();
+            FakesDelegates.Action handler = this.Dispose;
+            if ((handler != null))
+                handler();
             else
             {
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1409,9 +1409,9 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(IServiceProvider), ((FakesDelegates.Func<Type, object>)(((IServiceProvider)this).GetService)), serviceType);
             // No lookup is made through Site or any other member; the answer comes only from
             // GetServiceType.
-            FakesDelegates.Func<Type, object> _fakesDelegate = this.GetServiceType;
-            if ((_fakesDelegate != null))
-                return _fakesDelegate(serviceType);
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if ((handler != null))
+                return handler(serviceType);
             IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
             // Every service type reaches the behaviour under one name, so without GetServiceType
             // the behaviour cannot answer per type.
@@ -1429,9 +1429,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IBoolean), ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IBoolean), "Value", true, typeof(bool)))));
-                FakesDelegates.Func<bool> _fakesDelegate = this.ValueGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<bool> handler = this.ValueGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, bool>(this, "NationalInstruments.UI.IBoolean.get_Value");
             }
@@ -1446,9 +1446,9 @@ namespace NationalInstruments.UI.Fakes
                 // The setter delegate only stores or forwards the value. A test that expects
                 // change notification must invoke ValueChangedEvent or StateChangedEvent itself
                 // after the set.
-                FakesDelegates.Action<bool> _fakesDelegate = this.ValueSetBoolean;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<bool> handler = this.ValueSetBoolean;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1483,9 +1483,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Visible", true, typeof(bool)))));
-                FakesDelegates.Func<bool> _fakesDelegate = this.VisibleGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
             }
@@ -1495,9 +1495,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Visible", false, typeof(bool)))), value);
-                FakesDelegates.Action<bool> _fakesDelegate = this.VisibleSetBoolean;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
@@ -1519,9 +1519,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int)))));
-                FakesDelegates.Func<int> _fakesDelegate = this.WidthGet;
-                if ((_fakesDelegate != null))
-                    return _fakesDelegate();
+                FakesDelegates.Func<int> handler = this.WidthGet;
+                if ((handler != null))
+                    return handler();
                 IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;
                 return defaultBehavior.Result<StubIBoolean, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
             }
@@ -1531,9 +1531,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                     observer.Enter(typeof(IControlBase), ((FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int)))), value);
-                FakesDelegates.Action<int> _fakesDelegate = this.WidthSetInt32;
-                if ((_fakesDelegate != null))
-                    _fakesDelegate(value);
+                FakesDelegates.Action<int> handler = this.WidthSetInt32;
+                if ((handler != null))
+                    handler(value);
                 else
                 {
                     IStubBehavior defaultBehavior = ((IStub)this).InstanceBehavior;

@@ -26,19 +26,19 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			// Attaching runs on every get and set before any delegate is checked, so a backing
 			// field can serve the value even when the test never assigned BorderGet.
 			this.AttachBackingFieldToBorder();
-			var __that = (IStub)this;
+			var stub = (IStub)this;
 			// The observer is read fresh on each call, so one attached or removed mid-test takes
 			// effect on the next access.
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<Border> __instanceValue;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<Border> enterDelegate;
 			// Binding the property delegate costs a reflection lookup, so it only happens when an
 			// observer is present to receive it.
-			if (__observer != null)
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IControlBase), "Border", true, typeof(Border));
+				enterDelegate = (FakesDelegates.Func<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IControlBase), "Border", true, typeof(Border));
 				// The observer is entered before the getter delegate runs, so the call is recorded
 				// even when BorderGet or the behaviour throws.
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			// A delegate supplied by the test always takes precedence over the configured instance
 			// behaviour.
@@ -46,23 +46,23 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			{
 				return this.BorderGet();
 			}
-			var __behavior = __that.InstanceBehavior;
+			var behavior = stub.InstanceBehavior;
 			// The name passed here is the full interface accessor name, so a behaviour that fails
 			// on unstubbed members can report which accessor was reached.
-			return __behavior.Result<StubIDigitalWaveformGraph, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+			return behavior.Result<StubIDigitalWaveformGraph, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
 		}
 		set
 		{
 			this.AttachBackingFieldToBorder();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<Border> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<Border> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IControlBase), "Border", false, typeof(Border));
+				enterDelegate = (FakesDelegates.Action<Border>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IControlBase), "Border", false, typeof(Border));
 				// Setter entries pass the assigned value, so an observer can check what was
 				// written as well as that a write happened.
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			// When BorderSetBorder is set, the instance behaviour is never consulted, so a
 			// behaviour that would throw for unstubbed setters is bypassed.
@@ -74,8 +74,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			{
 				// With no setter delegate, VoidResult decides the outcome; the value itself is not
 				// passed on here.
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Border");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Border");
 			}
 		}
 	}
@@ -88,31 +88,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaption();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<string> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<string> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionGet!= null)
 			{
 				return this.CaptionGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaption();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<string> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<string> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			// CaptionSetString is the only place a test can see the assigned string without an
 			// observer.
@@ -122,8 +122,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Caption");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Caption");
 			}
 		}
 	}
@@ -136,31 +136,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaptionBackColor();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<Color> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<Color> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(Color));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(Color));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionBackColorGet!= null)
 			{
 				return this.CaptionBackColorGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaptionBackColor();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<Color> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<Color> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(Color));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(Color));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.CaptionBackColorSetColor!= null)
 			{
@@ -168,8 +168,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
 			}
 		}
 	}
@@ -182,31 +182,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaptionFont();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<Font> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<Font> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(Font));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(Font));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionFontGet!= null)
 			{
 				return this.CaptionFontGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaptionFont();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<Font> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<Font> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(Font));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(Font));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.CaptionFontSetFont!= null)
 			{
@@ -214,8 +214,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
 			}
 		}
 	}
@@ -227,31 +227,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaptionForeColor();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<Color> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<Color> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(Color));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(Color));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionForeColorGet!= null)
 			{
 				return this.CaptionForeColorGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaptionForeColor();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<Color> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<Color> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(Color));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(Color));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.CaptionForeColorSetColor!= null)
 			{
@@ -259,8 +259,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
 			}
 		}
 	}
@@ -272,31 +272,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaptionPosition();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<CaptionPosition> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<CaptionPosition> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<CaptionPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(CaptionPosition));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<CaptionPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(CaptionPosition));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionPositionGet!= null)
 			{
 				return this.CaptionPositionGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaptionPosition();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<CaptionPosition> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<CaptionPosition> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<CaptionPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(CaptionPosition));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<CaptionPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(CaptionPosition));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.CaptionPositionSetCaptionPosition!= null)
 			{
@@ -304,8 +304,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
 			}
 		}
 	}
@@ -317,31 +317,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToCaptionVisible();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<bool> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<bool> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.CaptionVisibleGet!= null)
 			{
 				return this.CaptionVisibleGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
 		}
 		set
 		{
 			this.AttachBackingFieldToCaptionVisible();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<bool> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<bool> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.CaptionVisibleSetBoolean!= null)
 			{
@@ -349,8 +349,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
 			}
 		}
 	}
@@ -380,33 +380,33 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToDisplayMode();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<DigitalWaveformGraphDisplayMode> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<DigitalWaveformGraphDisplayMode> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<DigitalWaveformGraphDisplayMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalWaveformGraphDisplayMode>), this, typeof(IDigitalWaveformGraph), "DisplayMode", true, typeof(DigitalWaveformGraphDisplayMode));
-				__observer.Enter(typeof(IDigitalWaveformGraph), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<DigitalWaveformGraphDisplayMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalWaveformGraphDisplayMode>), this, typeof(IDigitalWaveformGraph), "DisplayMode", true, typeof(DigitalWaveformGraphDisplayMode));
+				observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
 			}
 			if (this.DisplayModeGet!= null)
 			{
 				return this.DisplayModeGet();
 			}
-			var __behavior = __that.InstanceBehavior;
+			var behavior = stub.InstanceBehavior;
 			// The accessor name is qualified with IDigitalWaveformGraph to match the interface
 			// that declares DisplayMode.
-			return __behavior.Result<StubIDigitalWaveformGraph, DigitalWaveformGraphDisplayMode>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_DisplayMode");
+			return behavior.Result<StubIDigitalWaveformGraph, DigitalWaveformGraphDisplayMode>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_DisplayMode");
 		}
 		set
 		{
 			this.AttachBackingFieldToDisplayMode();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<DigitalWaveformGraphDisplayMode> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<DigitalWaveformGraphDisplayMode> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<DigitalWaveformGraphDisplayMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DigitalWaveformGraphDisplayMode>), this, typeof(IDigitalWaveformGraph), "DisplayMode", false, typeof(DigitalWaveformGraphDisplayMode));
-				__observer.Enter(typeof(IDigitalWaveformGraph), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<DigitalWaveformGraphDisplayMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DigitalWaveformGraphDisplayMode>), this, typeof(IDigitalWaveformGraph), "DisplayMode", false, typeof(DigitalWaveformGraphDisplayMode));
+				observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
 			}
 			// The long delegate name carries the value type, in the same style as the other setter
 			// delegates.
@@ -416,8 +416,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_DisplayMode");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_DisplayMode");
 			}
 		}
 	}
@@ -444,31 +444,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToEnabled();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<bool> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<bool> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.EnabledGet!= null)
 			{
 				return this.EnabledGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
 		}
 		set
 		{
 			this.AttachBackingFieldToEnabled();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<bool> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<bool> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			// A test that stubs only EnabledGet still falls back to the behaviour on set, so
 			// getter and setter can disagree unless both are stubbed or a backing field is
@@ -479,8 +479,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
 			}
 		}
 	}
@@ -493,31 +493,31 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 		get
 		{
 			this.AttachBackingFieldToFont();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Func<Font> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Func<Font> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "Font", true, typeof(Font));
-				__observer.Enter(typeof(IControlBase), __instanceValue);
+				enterDelegate = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "Font", true, typeof(Font));
+				observer.Enter(typeof(IControlBase), enterDelegate);
 			}
 			if (this.FontGet!= null)
 			{
 				return this.FontGet();
 			}
-			var __behavior = __that.InstanceBehavior;
-			return __behavior.Result<StubIDigitalWaveformGraph, Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
+			var behavior = stub.InstanceBehavior;
+			return behavior.Result<StubIDigitalWaveformGraph, Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
 		}
 		set
 		{
 			this.AttachBackingFieldToFont();
-			var __that = (IStub)this;
-			IStubObserver __observer = ((IStubObservable)this).InstanceObserver;
-			FakesDelegates.Action<Font> __instanceValue;
-			if (__observer != null)
+			var stub = (IStub)this;
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			FakesDelegates.Action<Font> enterDelegate;
+			if (observer != null)
 			{
-				__instanceValue = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "Font", false, typeof(Font));
-				__observer.Enter(typeof(IControlBase), __instanceValue, value);
+				enterDelegate = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "Font", false, typeof(Font));
+				observer.Enter(typeof(IControlBase), enterDelegate, value);
 			}
 			if (this.FontSetFont!= null)
 			{
@@ -525,8 +525,8 @@ public partial class StubIDigitalWaveformGraph : StubBase<IDigitalWaveformGraph>
 			}
 			else
 			{
-				var __behavior = __that.InstanceBehavior;
-				__behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Font");
+				var behavior = stub.InstanceBehavior;
+				behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Font");
 			}
 		}
 	}

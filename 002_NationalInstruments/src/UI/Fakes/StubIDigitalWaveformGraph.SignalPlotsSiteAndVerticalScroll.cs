@@ -22,21 +22,21 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<ScrollBarStyle> _bound;
+                    FakesDelegates.Func<ScrollBarStyle> enterDelegate;
                     // The true argument asks for the getter of ScrollBarStyle, so the observer
                     // gets a Func that stands for the property read rather than the setter.
-                    _bound = (FakesDelegates.Func<ScrollBarStyle>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ScrollBarStyle>), this,  (Type)typeof(IDigitalWaveformGraph), "ScrollBarStyle",  true,  (Type)typeof(ScrollBarStyle));
+                    enterDelegate = (FakesDelegates.Func<ScrollBarStyle>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ScrollBarStyle>), this,  (Type)typeof(IDigitalWaveformGraph), "ScrollBarStyle",  true,  (Type)typeof(ScrollBarStyle));
                     // The observer is told of the call before any delegate runs, so a call is
                     // recorded even when ScrollBarStyleGet answers it or throws.
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 // The delegate field is copied to a local first, so a test that clears it from
                 // another thread cannot cause a null call between the check and the invocation.
-                FakesDelegates.Func<ScrollBarStyle> _current = this.ScrollBarStyleGet;
+                FakesDelegates.Func<ScrollBarStyle> handler = this.ScrollBarStyleGet;
                 // The cast to object makes this a plain reference check against null, not a
                 // delegate equality comparison.
-                if ((object)_current != null)
-                    return _current();
+                if ((object)handler != null)
+                    return handler();
 
                 // Only reached when no getter delegate is set; the instance behaviour decides the
                 // returned value, keyed by the full accessor name.
@@ -51,18 +51,18 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<ScrollBarStyle> _bound;
+                    FakesDelegates.Action<ScrollBarStyle> enterDelegate;
                     // The false argument asks for the setter of ScrollBarStyle, so the bound
                     // delegate is an Action that takes the new value.
-                    _bound = (FakesDelegates.Action<ScrollBarStyle>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ScrollBarStyle>), this,  (Type)typeof(IDigitalWaveformGraph), "ScrollBarStyle",  false,  (Type)typeof(ScrollBarStyle));
+                    enterDelegate = (FakesDelegates.Action<ScrollBarStyle>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ScrollBarStyle>), this,  (Type)typeof(IDigitalWaveformGraph), "ScrollBarStyle",  false,  (Type)typeof(ScrollBarStyle));
                     // The assigned value goes to the observer as an object, so a value-type enum
                     // is boxed here.
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound,  (object)value);
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<ScrollBarStyle> _current = this.ScrollBarStyleSetScrollBarStyle;
-                if ((object)_current != null)
+                FakesDelegates.Action<ScrollBarStyle> handler = this.ScrollBarStyleSetScrollBarStyle;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     // The return skips the behaviour fallback, so a set delegate fully replaces
                     // the default handling of the write.
                     return;
@@ -85,15 +85,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<Color> _bound;
+                    FakesDelegates.Func<Color> enterDelegate;
                     // SelectionColor is declared on IGraph, so the owning type given to the binder
                     // and the observer is IGraph, not IDigitalWaveformGraph.
-                    _bound = (FakesDelegates.Func<Color>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<Color>), this,  (Type)typeof(IGraph), "SelectionColor",  true,  (Type)typeof(Color));
-                    observer.Enter( (Type)typeof(IGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<Color>), this,  (Type)typeof(IGraph), "SelectionColor",  true,  (Type)typeof(Color));
+                    observer.Enter( (Type)typeof(IGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<Color> _current = this.SelectionColorGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<Color> handler = this.SelectionColorGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 // Color is a struct, so the behaviour's result is unboxed by this cast.
@@ -105,14 +105,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<Color> _bound;
-                    _bound = (FakesDelegates.Action<Color>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<Color>), this,  (Type)typeof(IGraph), "SelectionColor",  false,  (Type)typeof(Color));
-                    observer.Enter( (Type)typeof(IGraph),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<Color> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<Color>), this,  (Type)typeof(IGraph), "SelectionColor",  false,  (Type)typeof(Color));
+                    observer.Enter( (Type)typeof(IGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<Color> _current = this.SelectionColorSetColor;
-                if ((object)_current != null)
+                FakesDelegates.Action<Color> handler = this.SelectionColorSetColor;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -131,15 +131,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> _bound;
+                    FakesDelegates.Func<bool> enterDelegate;
                     // The binder is given both the owning interface and the property name, so
                     // properties of the same name on different interfaces stay apart.
-                    _bound = (FakesDelegates.Func<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<bool>), this,  (Type)typeof(IDigitalWaveformGraph), "ShowGroupLines",  true,  (Type)typeof(bool));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<bool>), this,  (Type)typeof(IDigitalWaveformGraph), "ShowGroupLines",  true,  (Type)typeof(bool));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<bool> _current = this.ShowGroupLinesGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<bool> handler = this.ShowGroupLinesGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 return (bool)behavior.Result<StubIDigitalWaveformGraph, bool>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_ShowGroupLines");
@@ -150,14 +150,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> _bound;
-                    _bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<bool>), this,  (Type)typeof(IDigitalWaveformGraph), "ShowGroupLines",  false,  (Type)typeof(bool));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<bool>), this,  (Type)typeof(IDigitalWaveformGraph), "ShowGroupLines",  false,  (Type)typeof(bool));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<bool> _current = this.ShowGroupLinesSetBoolean;
-                if ((object)_current != null)
+                FakesDelegates.Action<bool> handler = this.ShowGroupLinesSetBoolean;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -174,15 +174,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> _bound;
+                    FakesDelegates.Func<int> enterDelegate;
                     // The bound delegate has the same Func<int> shape as SignalPlotPaddingGet, so
                     // the observer records the read as if that delegate had been called.
-                    _bound = (FakesDelegates.Func<int>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotPadding",  true,  (Type)typeof(int));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotPadding",  true,  (Type)typeof(int));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<int> _current = this.SignalPlotPaddingGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<int> handler = this.SignalPlotPaddingGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 // A value-type result from the behaviour is unboxed here, so it must be an int.
@@ -194,14 +194,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<int> _bound;
-                    _bound = (FakesDelegates.Action<int>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotPadding",  false,  (Type)typeof(int));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<int> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<int>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotPadding",  false,  (Type)typeof(int));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<int> _current = this.SignalPlotPaddingSetInt32;
-                if ((object)_current != null)
+                FakesDelegates.Action<int> handler = this.SignalPlotPaddingSetInt32;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -219,15 +219,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<DigitalSignalPlot> _bound;
+                    FakesDelegates.Func<DigitalSignalPlot> enterDelegate;
                     // The binder is asked for the getter only; this property has no setter to
                     // bind.
-                    _bound = (FakesDelegates.Func<DigitalSignalPlot>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<DigitalSignalPlot>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotTemplate",  true,  (Type)typeof(DigitalSignalPlot));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<DigitalSignalPlot>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<DigitalSignalPlot>), this,  (Type)typeof(IDigitalWaveformGraph), "SignalPlotTemplate",  true,  (Type)typeof(DigitalSignalPlot));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<DigitalSignalPlot> _current = this.SignalPlotTemplateGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<DigitalSignalPlot> handler = this.SignalPlotTemplateGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 // The result is cast to DigitalSignalPlot, so the behaviour may return null for
@@ -245,15 +245,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<ISite> _bound;
+                    FakesDelegates.Func<ISite> enterDelegate;
                     // Site comes from IComponent, so this stub also serves where a Windows Forms
                     // component is expected.
-                    _bound = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ISite>), this,  (Type)typeof(IComponent), "Site",  true,  (Type)typeof(ISite));
-                    observer.Enter( (Type)typeof(IComponent),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ISite>), this,  (Type)typeof(IComponent), "Site",  true,  (Type)typeof(ISite));
+                    observer.Enter( (Type)typeof(IComponent),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<ISite> _current = this.SiteGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<ISite> handler = this.SiteGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 // The cast accepts a null ISite from the behaviour, since ISite is an interface
@@ -266,14 +266,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<ISite> _bound;
-                    _bound = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ISite>), this,  (Type)typeof(IComponent), "Site",  false,  (Type)typeof(ISite));
-                    observer.Enter( (Type)typeof(IComponent),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<ISite> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ISite>), this,  (Type)typeof(IComponent), "Site",  false,  (Type)typeof(ISite));
+                    observer.Enter( (Type)typeof(IComponent),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<ISite> _current = this.SiteSetISite;
-                if ((object)_current != null)
+                FakesDelegates.Action<ISite> handler = this.SiteSetISite;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -289,17 +289,17 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The bound delegate points at the interface method, not at the public Dispose
                 // field of the same name, so the observer records IDisposable.Dispose itself.
-                FakesDelegates.Action _bound = new FakesDelegates.Action(((IDisposable)this).Dispose);
+                FakesDelegates.Action enterDelegate = new FakesDelegates.Action(((IDisposable)this).Dispose);
                 // Dispose takes no arguments, so only the owning type and the delegate go to the
                 // observer.
-                observer.Enter((Type)typeof(IDisposable), (Delegate)_bound);
+                observer.Enter((Type)typeof(IDisposable), (Delegate)enterDelegate);
             }
             // This reads the Dispose field, which can share the name of the method only because
             // the method is an explicit interface implementation.
-            FakesDelegates.Action _current = this.Dispose;
-            if ((object)_current != null)
+            FakesDelegates.Action handler = this.Dispose;
+            if ((object)handler != null)
             {
-                _current();
+                handler();
                 // Returning here means a set Dispose delegate replaces the behaviour fallback for
                 // disposal.
                 return;
@@ -318,16 +318,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 // GetService has a real method signature, so the observer gets a delegate built
                 // from the method directly instead of one from the property binder.
-                FakesDelegates.Func<Type, object> _bound = new FakesDelegates.Func<Type, object>(((IServiceProvider)this).GetService);
+                FakesDelegates.Func<Type, object> enterDelegate = new FakesDelegates.Func<Type, object>(((IServiceProvider)this).GetService);
                 // The requested service type is passed to the observer as the call's only
                 // argument, null included.
-                observer.Enter((Type)typeof(IServiceProvider), (Delegate)_bound, (object)serviceType);
+                observer.Enter((Type)typeof(IServiceProvider), (Delegate)enterDelegate, (object)serviceType);
             }
-            FakesDelegates.Func<Type, object> _current = this.GetServiceType;
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
             // The test delegate receives serviceType unchanged and its result is returned as is,
             // null included.
-            if ((object)_current != null)
-                return _current(serviceType);
+            if ((object)handler != null)
+                return handler(serviceType);
 
             var behavior = ((IStub)this).InstanceBehavior;
             // The behaviour fallback is keyed by method name only and is not passed serviceType.
@@ -343,15 +343,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<ScrollMode> _bound;
+                    FakesDelegates.Func<ScrollMode> enterDelegate;
                     // VerticalScrollMode follows the same read path as the other
                     // IDigitalWaveformGraph properties.
-                    _bound = (FakesDelegates.Func<ScrollMode>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ScrollMode>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollMode",  true,  (Type)typeof(ScrollMode));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<ScrollMode>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<ScrollMode>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollMode",  true,  (Type)typeof(ScrollMode));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<ScrollMode> _current = this.VerticalScrollModeGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<ScrollMode> handler = this.VerticalScrollModeGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 return (ScrollMode)behavior.Result<StubIDigitalWaveformGraph, ScrollMode>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollMode");
@@ -362,14 +362,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<ScrollMode> _bound;
-                    _bound = (FakesDelegates.Action<ScrollMode>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ScrollMode>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollMode",  false,  (Type)typeof(ScrollMode));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<ScrollMode> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<ScrollMode>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<ScrollMode>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollMode",  false,  (Type)typeof(ScrollMode));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<ScrollMode> _current = this.VerticalScrollModeSetScrollMode;
-                if ((object)_current != null)
+                FakesDelegates.Action<ScrollMode> handler = this.VerticalScrollModeSetScrollMode;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -388,15 +388,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<VerticalScrollPosition> _bound;
+                    FakesDelegates.Func<VerticalScrollPosition> enterDelegate;
                     // The getter and setter of VerticalScrollPosition bind through the same binder
                     // with the flag set to true and false.
-                    _bound = (FakesDelegates.Func<VerticalScrollPosition>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<VerticalScrollPosition>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollPosition",  true,  (Type)typeof(VerticalScrollPosition));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<VerticalScrollPosition>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<VerticalScrollPosition>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollPosition",  true,  (Type)typeof(VerticalScrollPosition));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<VerticalScrollPosition> _current = this.VerticalScrollPositionGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<VerticalScrollPosition> handler = this.VerticalScrollPositionGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 return (VerticalScrollPosition)behavior.Result<StubIDigitalWaveformGraph, VerticalScrollPosition>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollPosition");
@@ -407,14 +407,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<VerticalScrollPosition> _bound;
-                    _bound = (FakesDelegates.Action<VerticalScrollPosition>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<VerticalScrollPosition>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollPosition",  false,  (Type)typeof(VerticalScrollPosition));
-                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<VerticalScrollPosition> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<VerticalScrollPosition>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<VerticalScrollPosition>), this,  (Type)typeof(IDigitalWaveformGraph), "VerticalScrollPosition",  false,  (Type)typeof(VerticalScrollPosition));
+                    observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<VerticalScrollPosition> _current = this.VerticalScrollPositionSetVerticalScrollPosition;
-                if ((object)_current != null)
+                FakesDelegates.Action<VerticalScrollPosition> handler = this.VerticalScrollPositionSetVerticalScrollPosition;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -433,15 +433,15 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> _bound;
+                    FakesDelegates.Func<bool> enterDelegate;
                     // Visible is declared on IControlBase, so that interface is the owner given to
                     // the binder and the observer.
-                    _bound = (FakesDelegates.Func<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<bool>), this,  (Type)typeof(IControlBase), "Visible",  true,  (Type)typeof(bool));
-                    observer.Enter( (Type)typeof(IControlBase),  (Delegate)_bound);
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<bool>), this,  (Type)typeof(IControlBase), "Visible",  true,  (Type)typeof(bool));
+                    observer.Enter( (Type)typeof(IControlBase),  (Delegate)enterDelegate);
                 }
-                FakesDelegates.Func<bool> _current = this.VisibleGet;
-                if ((object)_current != null)
-                    return _current();
+                FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((object)handler != null)
+                    return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
                 // The bool result is unboxed from the behaviour's object result.
@@ -453,14 +453,14 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> _bound;
-                    _bound = (FakesDelegates.Action<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<bool>), this,  (Type)typeof(IControlBase), "Visible",  false,  (Type)typeof(bool));
-                    observer.Enter( (Type)typeof(IControlBase),  (Delegate)_bound,  (object)value);
+                    FakesDelegates.Action<bool> enterDelegate;
+                    enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<bool>), this,  (Type)typeof(IControlBase), "Visible",  false,  (Type)typeof(bool));
+                    observer.Enter( (Type)typeof(IControlBase),  (Delegate)enterDelegate,  (object)value);
                 }
-                FakesDelegates.Action<bool> _current = this.VisibleSetBoolean;
-                if ((object)_current != null)
+                FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((object)handler != null)
                 {
-                    _current(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub)this).InstanceBehavior;

@@ -19,14 +19,14 @@ namespace NationalInstruments.UI.Fakes
                 // earlier set can see the stored value when the instance behaviour is the default.
                 AttachBackingFieldToWaveformPlotPadding();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<int> RuntimeTemp1 = null;
+                FakesDelegates.Func<int> enterDelegate = null;
                 if (observerRuntime != null)
                 {
                     // The bound delegate is built only when an observer is present, so unobserved
                     // calls pay no reflection cost; the observer sees the call before any custom
                     // delegate or fallback runs.
-                    RuntimeTemp1 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IDigitalWaveformGraph), "WaveformPlotPadding", true, typeof(int));
-                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IDigitalWaveformGraph), "WaveformPlotPadding", true, typeof(int));
+                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 // The test-supplied delegate is read once into a local so a concurrent
                 // reassignment cannot null it between the check and the call; when set it fully
@@ -46,13 +46,13 @@ namespace NationalInstruments.UI.Fakes
                 // can be read back through the property.
                 AttachBackingFieldToWaveformPlotPadding();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Action<int> RuntimeTemp1 = null;
+                FakesDelegates.Action<int> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IDigitalWaveformGraph), "WaveformPlotPadding", false, typeof(int));
+                    enterDelegate = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IDigitalWaveformGraph), "WaveformPlotPadding", false, typeof(int));
                     // The value being assigned is passed to the observer along with the bound
                     // setter, so a recorded call keeps its argument.
-                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), RuntimeTemp1, value);
+                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
                 }
                 var actionObserved = WaveformPlotPaddingSetInt32;
                 // A custom setter delegate takes over completely, and the return skips the
@@ -77,11 +77,11 @@ namespace NationalInstruments.UI.Fakes
                 // This property is read-only, so no backing field is attached and each read goes
                 // straight to the observer, custom delegate or fallback.
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<DigitalWaveformPlot> RuntimeTemp1 = null;
+                FakesDelegates.Func<DigitalWaveformPlot> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Func<DigitalWaveformPlot>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalWaveformPlot>), this, typeof(IDigitalWaveformGraph), "WaveformPlotTemplate", true, typeof(DigitalWaveformPlot));
-                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<DigitalWaveformPlot>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalWaveformPlot>), this, typeof(IDigitalWaveformGraph), "WaveformPlotTemplate", true, typeof(DigitalWaveformPlot));
+                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 var funcObserved = WaveformPlotTemplateGet;
                 if (funcObserved != null)
@@ -100,11 +100,11 @@ namespace NationalInstruments.UI.Fakes
                 // than IDigitalWaveformGraph, and the fallback key uses its name.
                 AttachBackingFieldToWidth();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<int> RuntimeTemp1 = null;
+                FakesDelegates.Func<int> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
-                    observerRuntime.Enter(typeof(IControlBase), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
+                    observerRuntime.Enter(typeof(IControlBase), enterDelegate);
                 }
                 var funcObserved = WidthGet;
                 if (funcObserved != null)
@@ -116,11 +116,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToWidth();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Action<int> RuntimeTemp1 = null;
+                FakesDelegates.Action<int> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
-                    observerRuntime.Enter(typeof(IControlBase), RuntimeTemp1, value);
+                    enterDelegate = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
+                    observerRuntime.Enter(typeof(IControlBase), enterDelegate, value);
                 }
                 var actionObserved = WidthSetInt32;
                 if (actionObserved != null)
@@ -142,11 +142,11 @@ namespace NationalInstruments.UI.Fakes
                 // instance behaviour, so repeated reads are not assured to return the same
                 // instance.
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<DigitalXAxis> RuntimeTemp1 = null;
+                FakesDelegates.Func<DigitalXAxis> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Func<DigitalXAxis>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalXAxis>), this, typeof(IDigitalWaveformGraph), "XAxis", true, typeof(DigitalXAxis));
-                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<DigitalXAxis>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalXAxis>), this, typeof(IDigitalWaveformGraph), "XAxis", true, typeof(DigitalXAxis));
+                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 var funcObserved = XAxisGet;
                 if (funcObserved != null)
@@ -162,11 +162,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<DigitalYAxis> RuntimeTemp1 = null;
+                FakesDelegates.Func<DigitalYAxis> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Func<DigitalYAxis>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalYAxis>), this, typeof(IDigitalWaveformGraph), "YAxis", true, typeof(DigitalYAxis));
-                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<DigitalYAxis>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DigitalYAxis>), this, typeof(IDigitalWaveformGraph), "YAxis", true, typeof(DigitalYAxis));
+                    observerRuntime.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 var funcObserved = YAxisGet;
                 if (funcObserved != null)
@@ -203,11 +203,11 @@ namespace NationalInstruments.UI.Fakes
                 // is declared there.
                 AttachBackingFieldToZoomFactor();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Func<float> RuntimeTemp1 = null;
+                FakesDelegates.Func<float> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(IGraph), "ZoomFactor", true, typeof(float));
-                    observerRuntime.Enter(typeof(IGraph), RuntimeTemp1);
+                    enterDelegate = (FakesDelegates.Func<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(IGraph), "ZoomFactor", true, typeof(float));
+                    observerRuntime.Enter(typeof(IGraph), enterDelegate);
                 }
                 var funcObserved = ZoomFactorGet;
                 if (funcObserved != null)
@@ -219,11 +219,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToZoomFactor();
                 IStubObserver observerRuntime = (this as IStubObservable).InstanceObserver;
-                FakesDelegates.Action<float> RuntimeTemp1 = null;
+                FakesDelegates.Action<float> enterDelegate = null;
                 if (observerRuntime != null)
                 {
-                    RuntimeTemp1 = (FakesDelegates.Action<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(IGraph), "ZoomFactor", false, typeof(float));
-                    observerRuntime.Enter(typeof(IGraph), RuntimeTemp1, value);
+                    enterDelegate = (FakesDelegates.Action<float>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(IGraph), "ZoomFactor", false, typeof(float));
+                    observerRuntime.Enter(typeof(IGraph), enterDelegate, value);
                 }
                 var actionObserved = ZoomFactorSetSingle;
                 if (actionObserved != null)

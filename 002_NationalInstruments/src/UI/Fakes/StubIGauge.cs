@@ -139,11 +139,11 @@ namespace NationalInstruments.UI.Fakes
                 // The behavior's value seeds the holder once. After that the getter and setter
                 // below are non-null, so this branch never runs again for this instance. Later
                 // changes to the behavior no longer affect AntiAliased.
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
                 // The getter and setter come from one holder, so a value written through the
                 // interface setter is what the next get returns.
-                this.AntiAliasedGet = s_backingField.GetGetter();
-                this.AntiAliasedSetBoolean = s_backingField.GetSetter();
+                this.AntiAliasedGet = valueHolder.GetGetter();
+                this.AntiAliasedSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -198,9 +198,9 @@ namespace NationalInstruments.UI.Fakes
             // AutoDivisionSpacingSetBoolean leaves reads going to the behavior.
             if (this.AutoDivisionSpacingSetBoolean == null && this.AutoDivisionSpacingGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.AutoDivisionSpacingGet = s_backingField.GetGetter();
-                this.AutoDivisionSpacingSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.AutoDivisionSpacingGet = valueHolder.GetGetter();
+                this.AutoDivisionSpacingSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -255,9 +255,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The holder starts from the behavior's Color and from then on holds whatever the
                 // interface setter last received.
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.BackColorGet = s_backingField.GetGetter();
-                this.BackColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.BackColorGet = valueHolder.GetGetter();
+                this.BackColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -310,9 +310,9 @@ namespace NationalInstruments.UI.Fakes
             // later goes through the setter, not through this method.
             if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && instanceBehavior.TryGetValue<System.Drawing.Image>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Image> s_backingField = new StubValueHolder<System.Drawing.Image>(backingField);
-                this.BackgroundImageGet = s_backingField.GetGetter();
-                this.BackgroundImageSetImage = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Image> valueHolder = new StubValueHolder<System.Drawing.Image>(backingField);
+                this.BackgroundImageGet = valueHolder.GetGetter();
+                this.BackgroundImageSetImage = valueHolder.GetSetter();
             }
         }
         
@@ -363,9 +363,9 @@ namespace NationalInstruments.UI.Fakes
             // Result or VoidResult.
             if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.ImageAlignment>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.ImageAlignment> s_backingField = new StubValueHolder<NationalInstruments.UI.ImageAlignment>(backingField);
-                this.BackgroundImageAlignmentGet = s_backingField.GetGetter();
-                this.BackgroundImageAlignmentSetImageAlignment = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.ImageAlignment> valueHolder = new StubValueHolder<NationalInstruments.UI.ImageAlignment>(backingField);
+                this.BackgroundImageAlignmentGet = valueHolder.GetGetter();
+                this.BackgroundImageAlignmentSetImageAlignment = valueHolder.GetSetter();
             }
         }
         
@@ -458,9 +458,9 @@ namespace NationalInstruments.UI.Fakes
             // Border gets a holder only when both BorderGet and BorderSetBorder are still null.
             if (this.BorderSetBorder == null && this.BorderGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.Border>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.Border> s_backingField = new StubValueHolder<NationalInstruments.UI.Border>(backingField);
-                this.BorderGet = s_backingField.GetGetter();
-                this.BorderSetBorder = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.Border> valueHolder = new StubValueHolder<NationalInstruments.UI.Border>(backingField);
+                this.BorderGet = valueHolder.GetGetter();
+                this.BorderSetBorder = valueHolder.GetSetter();
             }
         }
         
@@ -513,9 +513,9 @@ namespace NationalInstruments.UI.Fakes
             // matches the Caption delegates.
             if (this.CaptionSetString == null && this.CaptionGet == null && instanceBehavior.TryGetValue<System.String>(this, out backingField))
             {
-                StubValueHolder<System.String> s_backingField = new StubValueHolder<System.String>(backingField);
-                this.CaptionGet = s_backingField.GetGetter();
-                this.CaptionSetString = s_backingField.GetSetter();
+                StubValueHolder<System.String> valueHolder = new StubValueHolder<System.String>(backingField);
+                this.CaptionGet = valueHolder.GetGetter();
+                this.CaptionSetString = valueHolder.GetSetter();
             }
         }
         
@@ -566,9 +566,9 @@ namespace NationalInstruments.UI.Fakes
             // BackColor, even if the behavior returns the same colour.
             if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.CaptionBackColorGet = s_backingField.GetGetter();
-                this.CaptionBackColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.CaptionBackColorGet = valueHolder.GetGetter();
+                this.CaptionBackColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -618,9 +618,9 @@ namespace NationalInstruments.UI.Fakes
             // whichever comes first.
             if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && instanceBehavior.TryGetValue<System.Drawing.Font>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Font> s_backingField = new StubValueHolder<System.Drawing.Font>(backingField);
-                this.CaptionFontGet = s_backingField.GetGetter();
-                this.CaptionFontSetFont = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Font> valueHolder = new StubValueHolder<System.Drawing.Font>(backingField);
+                this.CaptionFontGet = valueHolder.GetGetter();
+                this.CaptionFontSetFont = valueHolder.GetSetter();
             }
         }
         
@@ -670,9 +670,9 @@ namespace NationalInstruments.UI.Fakes
             // created for this property.
             if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.CaptionForeColorGet = s_backingField.GetGetter();
-                this.CaptionForeColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.CaptionForeColorGet = valueHolder.GetGetter();
+                this.CaptionForeColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -721,9 +721,9 @@ namespace NationalInstruments.UI.Fakes
             // Without a behavior value, CaptionPosition writes go to VoidResult and are not kept.
             if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.CaptionPosition>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.CaptionPosition> s_backingField = new StubValueHolder<NationalInstruments.UI.CaptionPosition>(backingField);
-                this.CaptionPositionGet = s_backingField.GetGetter();
-                this.CaptionPositionSetCaptionPosition = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.CaptionPosition> valueHolder = new StubValueHolder<NationalInstruments.UI.CaptionPosition>(backingField);
+                this.CaptionPositionGet = valueHolder.GetGetter();
+                this.CaptionPositionSetCaptionPosition = valueHolder.GetSetter();
             }
         }
         
@@ -774,9 +774,9 @@ namespace NationalInstruments.UI.Fakes
             // CaptionVisible.
             if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.CaptionVisibleGet = s_backingField.GetGetter();
-                this.CaptionVisibleSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.CaptionVisibleGet = valueHolder.GetGetter();
+                this.CaptionVisibleSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -828,9 +828,9 @@ namespace NationalInstruments.UI.Fakes
             // the interface then makes gets return 2.0.
             if (this.CoercionIntervalSetDouble == null && this.CoercionIntervalGet == null && instanceBehavior.TryGetValue<double>(this, out backingField))
             {
-                StubValueHolder<double> s_backingField = new StubValueHolder<double>(backingField);
-                this.CoercionIntervalGet = s_backingField.GetGetter();
-                this.CoercionIntervalSetDouble = s_backingField.GetSetter();
+                StubValueHolder<double> valueHolder = new StubValueHolder<double>(backingField);
+                this.CoercionIntervalGet = valueHolder.GetGetter();
+                this.CoercionIntervalSetDouble = valueHolder.GetSetter();
             }
         }
         
@@ -880,9 +880,9 @@ namespace NationalInstruments.UI.Fakes
             // leaves the other's value unchanged.
             if (this.CoercionIntervalBaseSetDouble == null && this.CoercionIntervalBaseGet == null && instanceBehavior.TryGetValue<double>(this, out backingField))
             {
-                StubValueHolder<double> s_backingField = new StubValueHolder<double>(backingField);
-                this.CoercionIntervalBaseGet = s_backingField.GetGetter();
-                this.CoercionIntervalBaseSetDouble = s_backingField.GetSetter();
+                StubValueHolder<double> valueHolder = new StubValueHolder<double>(backingField);
+                this.CoercionIntervalBaseGet = valueHolder.GetGetter();
+                this.CoercionIntervalBaseSetDouble = valueHolder.GetSetter();
             }
         }
         
@@ -934,9 +934,9 @@ namespace NationalInstruments.UI.Fakes
             // unset and a behavior value present.
             if (this.CoercionModeSetNumericCoercionMode == null && this.CoercionModeGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.NumericCoercionMode>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.NumericCoercionMode> s_backingField = new StubValueHolder<NationalInstruments.UI.NumericCoercionMode>(backingField);
-                this.CoercionModeGet = s_backingField.GetGetter();
-                this.CoercionModeSetNumericCoercionMode = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.NumericCoercionMode> valueHolder = new StubValueHolder<NationalInstruments.UI.NumericCoercionMode>(backingField);
+                this.CoercionModeGet = valueHolder.GetGetter();
+                this.CoercionModeSetNumericCoercionMode = valueHolder.GetSetter();
             }
         }
         
@@ -1031,9 +1031,9 @@ namespace NationalInstruments.UI.Fakes
             // DialColor has its own holder, distinct from PointerColor and SpindleColor.
             if (this.DialColorSetColor == null && this.DialColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.DialColorGet = s_backingField.GetGetter();
-                this.DialColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.DialColorGet = valueHolder.GetGetter();
+                this.DialColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -1103,9 +1103,9 @@ namespace NationalInstruments.UI.Fakes
             // but writes still go to the holder.
             if (this.EnabledSetBoolean == null && this.EnabledGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.EnabledGet = s_backingField.GetGetter();
-                this.EnabledSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.EnabledGet = valueHolder.GetGetter();
+                this.EnabledSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -1155,9 +1155,9 @@ namespace NationalInstruments.UI.Fakes
             // makes no new Font.
             if (this.FontSetFont == null && this.FontGet == null && instanceBehavior.TryGetValue<System.Drawing.Font>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Font> s_backingField = new StubValueHolder<System.Drawing.Font>(backingField);
-                this.FontGet = s_backingField.GetGetter();
-                this.FontSetFont = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Font> valueHolder = new StubValueHolder<System.Drawing.Font>(backingField);
+                this.FontGet = valueHolder.GetGetter();
+                this.FontSetFont = valueHolder.GetSetter();
             }
         }
         
@@ -1207,9 +1207,9 @@ namespace NationalInstruments.UI.Fakes
             // directions.
             if (this.ForeColorSetColor == null && this.ForeColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.ForeColorGet = s_backingField.GetGetter();
-                this.ForeColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.ForeColorGet = valueHolder.GetGetter();
+                this.ForeColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -1261,9 +1261,9 @@ namespace NationalInstruments.UI.Fakes
             // GaugeStyle gets a holder under the same rule as every other read-write property.
             if (this.GaugeStyleSetGaugeStyle == null && this.GaugeStyleGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.GaugeStyle>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.GaugeStyle> s_backingField = new StubValueHolder<NationalInstruments.UI.GaugeStyle>(backingField);
-                this.GaugeStyleGet = s_backingField.GetGetter();
-                this.GaugeStyleSetGaugeStyle = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.GaugeStyle> valueHolder = new StubValueHolder<NationalInstruments.UI.GaugeStyle>(backingField);
+                this.GaugeStyleGet = valueHolder.GetGetter();
+                this.GaugeStyleSetGaugeStyle = valueHolder.GetSetter();
             }
         }
         
@@ -1313,9 +1313,9 @@ namespace NationalInstruments.UI.Fakes
             // setting 25, gets return 25 and the behavior is no longer asked.
             if (this.HeightSetInt32 == null && this.HeightGet == null && instanceBehavior.TryGetValue<int>(this, out backingField))
             {
-                StubValueHolder<int> s_backingField = new StubValueHolder<int>(backingField);
-                this.HeightGet = s_backingField.GetGetter();
-                this.HeightSetInt32 = s_backingField.GetSetter();
+                StubValueHolder<int> valueHolder = new StubValueHolder<int>(backingField);
+                this.HeightGet = valueHolder.GetGetter();
+                this.HeightSetInt32 = valueHolder.GetSetter();
             }
         }
         
@@ -1725,9 +1725,9 @@ namespace NationalInstruments.UI.Fakes
             // A holder for OutOfRangeMode is seeded once, from the behavior's first offered value.
             if (this.OutOfRangeModeSetNumericOutOfRangeMode == null && this.OutOfRangeModeGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.NumericOutOfRangeMode>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.NumericOutOfRangeMode> s_backingField = new StubValueHolder<NationalInstruments.UI.NumericOutOfRangeMode>(backingField);
-                this.OutOfRangeModeGet = s_backingField.GetGetter();
-                this.OutOfRangeModeSetNumericOutOfRangeMode = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.NumericOutOfRangeMode> valueHolder = new StubValueHolder<NationalInstruments.UI.NumericOutOfRangeMode>(backingField);
+                this.OutOfRangeModeGet = valueHolder.GetGetter();
+                this.OutOfRangeModeSetNumericOutOfRangeMode = valueHolder.GetSetter();
             }
         }
         
@@ -1777,9 +1777,9 @@ namespace NationalInstruments.UI.Fakes
             // behavior has a value.
             if (this.PointerColorSetColor == null && this.PointerColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.PointerColorGet = s_backingField.GetGetter();
-                this.PointerColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.PointerColorGet = valueHolder.GetGetter();
+                this.PointerColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -1831,9 +1831,9 @@ namespace NationalInstruments.UI.Fakes
             // set.
             if (this.RangeSetRange == null && this.RangeGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.Range>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.Range> s_backingField = new StubValueHolder<NationalInstruments.UI.Range>(backingField);
-                this.RangeGet = s_backingField.GetGetter();
-                this.RangeSetRange = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.Range> valueHolder = new StubValueHolder<NationalInstruments.UI.Range>(backingField);
+                this.RangeGet = valueHolder.GetGetter();
+                this.RangeSetRange = valueHolder.GetSetter();
             }
         }
         
@@ -1922,9 +1922,9 @@ namespace NationalInstruments.UI.Fakes
             // ScaleArc's holder is created on first access when neither delegate is set.
             if (this.ScaleArcSetArc == null && this.ScaleArcGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.Arc>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.Arc> s_backingField = new StubValueHolder<NationalInstruments.UI.Arc>(backingField);
-                this.ScaleArcGet = s_backingField.GetGetter();
-                this.ScaleArcSetArc = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.Arc> valueHolder = new StubValueHolder<NationalInstruments.UI.Arc>(backingField);
+                this.ScaleArcGet = valueHolder.GetGetter();
+                this.ScaleArcSetArc = valueHolder.GetSetter();
             }
         }
         
@@ -1975,9 +1975,9 @@ namespace NationalInstruments.UI.Fakes
             // VoidResult.
             if (this.ScaleBaseLineColorSetColor == null && this.ScaleBaseLineColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.ScaleBaseLineColorGet = s_backingField.GetGetter();
-                this.ScaleBaseLineColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.ScaleBaseLineColorGet = valueHolder.GetGetter();
+                this.ScaleBaseLineColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -2026,9 +2026,9 @@ namespace NationalInstruments.UI.Fakes
             // The holder for ScaleBaseLineVisible is seeded once from the behavior.
             if (this.ScaleBaseLineVisibleSetBoolean == null && this.ScaleBaseLineVisibleGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.ScaleBaseLineVisibleGet = s_backingField.GetGetter();
-                this.ScaleBaseLineVisibleSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.ScaleBaseLineVisibleGet = valueHolder.GetGetter();
+                this.ScaleBaseLineVisibleSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -2079,9 +2079,9 @@ namespace NationalInstruments.UI.Fakes
             // example, 2.0.
             if (this.ScaleLogBaseSetDouble == null && this.ScaleLogBaseGet == null && instanceBehavior.TryGetValue<double>(this, out backingField))
             {
-                StubValueHolder<double> s_backingField = new StubValueHolder<double>(backingField);
-                this.ScaleLogBaseGet = s_backingField.GetGetter();
-                this.ScaleLogBaseSetDouble = s_backingField.GetSetter();
+                StubValueHolder<double> valueHolder = new StubValueHolder<double>(backingField);
+                this.ScaleLogBaseGet = valueHolder.GetGetter();
+                this.ScaleLogBaseSetDouble = valueHolder.GetSetter();
             }
         }
         
@@ -2132,9 +2132,9 @@ namespace NationalInstruments.UI.Fakes
             // available.
             if (this.ScaleTypeSetScaleType == null && this.ScaleTypeGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.ScaleType>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.ScaleType> s_backingField = new StubValueHolder<NationalInstruments.UI.ScaleType>(backingField);
-                this.ScaleTypeGet = s_backingField.GetGetter();
-                this.ScaleTypeSetScaleType = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.ScaleType> valueHolder = new StubValueHolder<NationalInstruments.UI.ScaleType>(backingField);
+                this.ScaleTypeGet = valueHolder.GetGetter();
+                this.ScaleTypeSetScaleType = valueHolder.GetSetter();
             }
         }
         
@@ -2183,9 +2183,9 @@ namespace NationalInstruments.UI.Fakes
             // Once attached, ScaleVisible reads and writes go only through the holder.
             if (this.ScaleVisibleSetBoolean == null && this.ScaleVisibleGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.ScaleVisibleGet = s_backingField.GetGetter();
-                this.ScaleVisibleSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.ScaleVisibleGet = valueHolder.GetGetter();
+                this.ScaleVisibleSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -2238,9 +2238,9 @@ namespace NationalInstruments.UI.Fakes
             // site.
             if (this.SiteSetISite == null && this.SiteGet == null && instanceBehavior.TryGetValue<System.ComponentModel.ISite>(this, out backingField))
             {
-                StubValueHolder<System.ComponentModel.ISite> s_backingField = new StubValueHolder<System.ComponentModel.ISite>(backingField);
-                this.SiteGet = s_backingField.GetGetter();
-                this.SiteSetISite = s_backingField.GetSetter();
+                StubValueHolder<System.ComponentModel.ISite> valueHolder = new StubValueHolder<System.ComponentModel.ISite>(backingField);
+                this.SiteGet = valueHolder.GetGetter();
+                this.SiteSetISite = valueHolder.GetSetter();
             }
         }
         
@@ -2289,9 +2289,9 @@ namespace NationalInstruments.UI.Fakes
             // SpindleColor's holder is independent of DialColor and PointerColor.
             if (this.SpindleColorSetColor == null && this.SpindleColorGet == null && instanceBehavior.TryGetValue<System.Drawing.Color>(this, out backingField))
             {
-                StubValueHolder<System.Drawing.Color> s_backingField = new StubValueHolder<System.Drawing.Color>(backingField);
-                this.SpindleColorGet = s_backingField.GetGetter();
-                this.SpindleColorSetColor = s_backingField.GetSetter();
+                StubValueHolder<System.Drawing.Color> valueHolder = new StubValueHolder<System.Drawing.Color>(backingField);
+                this.SpindleColorGet = valueHolder.GetGetter();
+                this.SpindleColorSetColor = valueHolder.GetSetter();
             }
         }
         
@@ -2341,9 +2341,9 @@ namespace NationalInstruments.UI.Fakes
             // Setting either SpindleVisible delegate before first access stops the holder.
             if (this.SpindleVisibleSetBoolean == null && this.SpindleVisibleGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.SpindleVisibleGet = s_backingField.GetGetter();
-                this.SpindleVisibleSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.SpindleVisibleGet = valueHolder.GetGetter();
+                this.SpindleVisibleSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -2448,9 +2448,9 @@ namespace NationalInstruments.UI.Fakes
             // The FormatString reference from the behavior seeds the holder once.
             if (this.ToolTipFormatSetFormatString == null && this.ToolTipFormatGet == null && instanceBehavior.TryGetValue<NationalInstruments.UI.FormatString>(this, out backingField))
             {
-                StubValueHolder<NationalInstruments.UI.FormatString> s_backingField = new StubValueHolder<NationalInstruments.UI.FormatString>(backingField);
-                this.ToolTipFormatGet = s_backingField.GetGetter();
-                this.ToolTipFormatSetFormatString = s_backingField.GetSetter();
+                StubValueHolder<NationalInstruments.UI.FormatString> valueHolder = new StubValueHolder<NationalInstruments.UI.FormatString>(backingField);
+                this.ToolTipFormatGet = valueHolder.GetGetter();
+                this.ToolTipFormatSetFormatString = valueHolder.GetSetter();
             }
         }
         
@@ -2499,9 +2499,9 @@ namespace NationalInstruments.UI.Fakes
             // ToolTipsEnabled gets a holder only while both its delegates are null.
             if (this.ToolTipsEnabledSetBoolean == null && this.ToolTipsEnabledGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.ToolTipsEnabledGet = s_backingField.GetGetter();
-                this.ToolTipsEnabledSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.ToolTipsEnabledGet = valueHolder.GetGetter();
+                this.ToolTipsEnabledSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -2554,12 +2554,12 @@ namespace NationalInstruments.UI.Fakes
             // until the value is set again, and the behavior is not asked again.
             if (this.ValueSetDouble == null && this.ValueGet == null && instanceBehavior.TryGetValue<double>(this, out backingField))
             {
-                StubValueHolder<double> s_backingField = new StubValueHolder<double>(backingField);
+                StubValueHolder<double> valueHolder = new StubValueHolder<double>(backingField);
                 // If a test later replaces ValueGet alone, ValueSetDouble still writes the old
                 // holder, and reads and writes stop matching. Replace both delegates together to
                 // keep them in step.
-                this.ValueGet = s_backingField.GetGetter();
-                this.ValueSetDouble = s_backingField.GetSetter();
+                this.ValueGet = valueHolder.GetGetter();
+                this.ValueSetDouble = valueHolder.GetSetter();
             }
         }
         
@@ -2647,9 +2647,9 @@ namespace NationalInstruments.UI.Fakes
             // The Visible holder is created once and then stays in place for this stub instance.
             if (this.VisibleSetBoolean == null && this.VisibleGet == null && instanceBehavior.TryGetValue<bool>(this, out backingField))
             {
-                StubValueHolder<bool> s_backingField = new StubValueHolder<bool>(backingField);
-                this.VisibleGet = s_backingField.GetGetter();
-                this.VisibleSetBoolean = s_backingField.GetSetter();
+                StubValueHolder<bool> valueHolder = new StubValueHolder<bool>(backingField);
+                this.VisibleGet = valueHolder.GetGetter();
+                this.VisibleSetBoolean = valueHolder.GetSetter();
             }
         }
         
@@ -2699,9 +2699,9 @@ namespace NationalInstruments.UI.Fakes
             // to 60 then goes to VoidResult, and reading Width still returns 40.
             if (this.WidthSetInt32 == null && this.WidthGet == null && instanceBehavior.TryGetValue<int>(this, out backingField))
             {
-                StubValueHolder<int> s_backingField = new StubValueHolder<int>(backingField);
-                this.WidthGet = s_backingField.GetGetter();
-                this.WidthSetInt32 = s_backingField.GetSetter();
+                StubValueHolder<int> valueHolder = new StubValueHolder<int>(backingField);
+                this.WidthGet = valueHolder.GetGetter();
+                this.WidthSetInt32 = valueHolder.GetSetter();
             }
         }
     }

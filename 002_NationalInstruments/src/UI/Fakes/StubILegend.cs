@@ -116,10 +116,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // The field is read once into a local. A delegate cleared by another thread
                 // between the null check and the call therefore cannot be invoked as null.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.BackColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.BackColorGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // This line is reached only when BackColorGet is null and no holder was attached.
                 // The string names the interface accessor, and the behaviour alone decides the
@@ -140,13 +140,13 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "BackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.BackColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.BackColorSetColor;
+                if ((object)handler != null)
                 {
                     // When a setter delegate exists, the behaviour is never consulted. The value
                     // reaches only the delegate, whether it is a holder setter or one the test
                     // supplied.
-                    @__setter(value);
+                    handler(value);
                     // Without this return the behaviour would also see the set. For a strict
                     // behaviour that would throw even though the test supplied a setter.
                     return;
@@ -195,10 +195,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(global::System.Drawing.Image));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> @__getter = this.BackgroundImageGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.BackgroundImageGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // The result can be null when the behaviour supplies a default. Nothing between
                 // here and the caller substitutes an image.
@@ -217,10 +217,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(global::System.Drawing.Image));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> @__setter = this.BackgroundImageSetImage;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> handler = this.BackgroundImageSetImage;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
@@ -262,10 +262,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ImageAlignment> @__getter = this.BackgroundImageAlignmentGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ImageAlignment> handler = this.BackgroundImageAlignmentGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
             }
@@ -278,12 +278,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ImageAlignment> @__setter = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if ((object)handler != null)
                 {
                     // The enum value is stored or forwarded as given. For example, a cast integer
                     // with no named member still reaches the setter unchanged.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
@@ -358,10 +358,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> @__getter = this.BorderGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler = this.BorderGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // Reached only when BorderGet is null and no holder was attached. The behaviour
                 // decides between returning a value and throwing.
@@ -376,12 +376,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(IControlBase), "Border", false, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> @__setter = this.BorderSetBorder;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler = this.BorderSetBorder;
+                if ((object)handler != null)
                 {
                     // A null Border passed to the set is forwarded unchanged. Nothing here checks
                     // it.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Border");
@@ -422,10 +422,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> @__getter = this.CaptionGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.CaptionGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // When the behaviour supplies a default here, the caption can be null rather than
                 // empty. Code under test that formats the caption must cope with that.
@@ -440,12 +440,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> @__setter = this.CaptionSetString;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.CaptionSetString;
+                if ((object)handler != null)
                 {
                     // A null or empty caption reaches the holder or delegate as given. Nothing
                     // here checks it.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Caption");
@@ -486,12 +486,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.CaptionBackColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionBackColorGet;
+                if ((object)handler != null)
                 {
                     // A getter delegate set by the test wins over any holder. The attach above is
                     // skipped whenever either delegate is already non-null.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
@@ -504,12 +504,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.CaptionBackColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionBackColorSetColor;
+                if ((object)handler != null)
                 {
                     // The return that follows keeps a set handled by the delegate from also
                     // reaching the behaviour.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
@@ -550,10 +550,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> @__getter = this.CaptionFontGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.CaptionFontGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // The result can be null under a default-returning behaviour. Nothing here falls
                 // back to another font.
@@ -568,11 +568,11 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> @__setter = this.CaptionFontSetFont;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.CaptionFontSetFont;
+                if ((object)handler != null)
                 {
                     // A null font is forwarded like any other value.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
@@ -610,12 +610,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.CaptionForeColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionForeColorGet;
+                if ((object)handler != null)
                 {
                     // With CaptionForeColorGet set by the test, the holder is never created. Sets
                     // then go to CaptionForeColorSetColor or, if that is null, to the behaviour.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
@@ -628,10 +628,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.CaptionForeColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionForeColorSetColor;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
@@ -669,12 +669,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> @__getter = this.CaptionPositionGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionGet;
+                if ((object)handler != null)
                 {
                     // Once the holder is attached, reads no longer reach the behaviour, so later
                     // changes to the behaviour do not affect this value.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
@@ -687,12 +687,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(global::NationalInstruments.UI.CaptionPosition));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> @__setter = this.CaptionPositionSetCaptionPosition;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
+                if ((object)handler != null)
                 {
                     // The value is forwarded unchecked, including a value outside the enum's named
                     // members.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
@@ -732,10 +732,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__getter = this.CaptionVisibleGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // Reached only when CaptionVisibleGet is null and no bool start value was found. A
                 // default-returning behaviour gives false here.
@@ -750,10 +750,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__setter = this.CaptionVisibleSetBoolean;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
@@ -796,10 +796,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // args is forwarded unchanged, null included. The stub itself draws nothing and raises
             // none of the draw events.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> @__notify = this.DrawComponentDrawArgs;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawComponentDrawArgs;
+            if ((object)handler != null)
             {
-                @__notify(args);
+                handler(args);
                 // Returning here keeps a strict behaviour from seeing a Draw call that the test's
                 // delegate already handled.
                 return;
@@ -836,12 +836,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__getter = this.EnabledGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.EnabledGet;
+                if ((object)handler != null)
                 {
                     // A getter supplied through EnabledGet takes precedence over the behaviour on
                     // every read, since no holder is attached once it is set.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
             }
@@ -854,12 +854,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__setter = this.EnabledSetBoolean;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
+                if ((object)handler != null)
                 {
                     // The bool reaches the setter as given. Nothing here raises any change event
                     // when Enabled changes.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
@@ -897,12 +897,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(IControlBase), "Font", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> @__getter = this.FontGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.FontGet;
+                if ((object)handler != null)
                 {
                     // The delegate result is returned as is, null included. The stub does not copy
                     // fonts.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
             }
@@ -915,10 +915,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(IControlBase), "Font", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> @__setter = this.FontSetFont;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.FontSetFont;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Font");
@@ -956,12 +956,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.ForeColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ForeColorGet;
+                if ((object)handler != null)
                 {
                     // With ForeColorGet set, reads ignore any behaviour start value, because the
                     // attach above is skipped.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
@@ -974,10 +974,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.ForeColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ForeColorSetColor;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
@@ -1000,12 +1000,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> self = ((global::System.IServiceProvider)this).GetService;
                 observer.Enter(typeof(global::System.IServiceProvider), self, serviceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> @__notify = this.GetServiceType;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if ((object)handler != null)
             {
                 // Whatever the delegate returns is handed back unchecked. A result of the wrong
                 // type, or null, reaches the caller as is.
-                return @__notify(serviceType);
+                return handler(serviceType);
             }
             // With no delegate, the behaviour decides the result for every service type. A
             // default-returning behaviour yields null for all of them.
@@ -1043,12 +1043,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> @__getter = this.HeightGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.HeightGet;
+                if ((object)handler != null)
                 {
                     // The getter's int is returned unchecked. A negative height is possible if the
                     // test's delegate or holder supplies one.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
@@ -1061,12 +1061,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> @__setter = this.HeightSetInt32;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.HeightSetInt32;
+                if ((object)handler != null)
                 {
                     // No range check is made. Setting Height to -5 passes -5 to the setter, and a
                     // holder then reads it back.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Height");
@@ -1107,10 +1107,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>), this, typeof(ILegend), "HorizontalScrollMode", true, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> @__getter = this.HorizontalScrollModeGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> handler = this.HorizontalScrollModeGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, ScrollMode>(this, "NationalInstruments.UI.ILegend.get_HorizontalScrollMode");
             }
@@ -1123,12 +1123,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(ILegend), "HorizontalScrollMode", false, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> @__setter = this.HorizontalScrollModeSetScrollMode;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> handler = this.HorizontalScrollModeSetScrollMode;
+                if ((object)handler != null)
                 {
                     // The mode is forwarded unchanged. Nothing here validates it or affects the
                     // scroll bar properties.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_HorizontalScrollMode");
@@ -1152,10 +1152,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> @__getter = this.InnerBoundsGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
@@ -1176,10 +1176,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__getter = this.IsDisposedGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDisposedGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
@@ -1215,10 +1215,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemLayoutMode>), this, typeof(ILegend), "ItemLayoutMode", true, typeof(global::NationalInstruments.UI.LegendItemLayoutMode));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemLayoutMode> @__getter = this.ItemLayoutModeGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemLayoutMode> handler = this.ItemLayoutModeGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::NationalInstruments.UI.LegendItemLayoutMode>(this, "NationalInstruments.UI.ILegend.get_ItemLayoutMode");
             }
@@ -1231,12 +1231,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LegendItemLayoutMode>), this, typeof(ILegend), "ItemLayoutMode", false, typeof(global::NationalInstruments.UI.LegendItemLayoutMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LegendItemLayoutMode> @__setter = this.ItemLayoutModeSetLegendItemLayoutMode;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LegendItemLayoutMode> handler = this.ItemLayoutModeSetLegendItemLayoutMode;
+                if ((object)handler != null)
                 {
                     // The value is forwarded without validation, including numeric values with no
                     // named member.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_ItemLayoutMode");
@@ -1276,12 +1276,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(ILegend), "ItemSize", true, typeof(global::System.Drawing.Size));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> @__getter = this.ItemSizeGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> handler = this.ItemSizeGet;
+                if ((object)handler != null)
                 {
                     // The Size is returned by value. Changing the returned copy does not change
                     // what the next read gives.
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Size>(this, "NationalInstruments.UI.ILegend.get_ItemSize");
             }
@@ -1294,12 +1294,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(ILegend), "ItemSize", false, typeof(global::System.Drawing.Size));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> @__setter = this.ItemSizeSetSize;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> handler = this.ItemSizeSetSize;
+                if ((object)handler != null)
                 {
                     // No check is made on the width or height of the size. A size such as -1×-1
                     // reaches the setter as given.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_ItemSize");
@@ -1341,10 +1341,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemCollection>), this, typeof(ILegend), "Items", true, typeof(global::NationalInstruments.UI.LegendItemCollection));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemCollection> @__getter = this.ItemsGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemCollection> handler = this.ItemsGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::NationalInstruments.UI.LegendItemCollection>(this, "NationalInstruments.UI.ILegend.get_Items");
             }
@@ -1369,10 +1369,10 @@ namespace NationalInstruments.UI.Fakes
             // Disposing the stub never raises DisposedEvent and never changes what IsDisposed
             // returns. A test that needs either effect must produce it inside this delegate, for
             // example by invoking DisposedEvent from it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__notify = this.Dispose;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Dispose;
+            if ((object)handler != null)
             {
-                @__notify();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "System.IDisposable.Dispose");
@@ -1410,10 +1410,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarBackColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.ScrollBarBackColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ScrollBarBackColorGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Color>(this, "NationalInstruments.UI.ILegend.get_ScrollBarBackColor");
             }
@@ -1426,10 +1426,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarBackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.ScrollBarBackColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ScrollBarBackColorSetColor;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_ScrollBarBackColor");
@@ -1468,10 +1468,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> @__getter = this.ScrollBarForeColorGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ScrollBarForeColorGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Color>(this, "NationalInstruments.UI.ILegend.get_ScrollBarForeColor");
             }
@@ -1484,10 +1484,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> @__setter = this.ScrollBarForeColorSetColor;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ScrollBarForeColorSetColor;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_ScrollBarForeColor");
@@ -1526,10 +1526,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScrollBarStyle>), this, typeof(ILegend), "ScrollBarStyle", true, typeof(global::NationalInstruments.UI.ScrollBarStyle));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScrollBarStyle> @__getter = this.ScrollBarStyleGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScrollBarStyle> handler = this.ScrollBarStyleGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, global::NationalInstruments.UI.ScrollBarStyle>(this, "NationalInstruments.UI.ILegend.get_ScrollBarStyle");
             }
@@ -1542,10 +1542,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScrollBarStyle>), this, typeof(ILegend), "ScrollBarStyle", false, typeof(global::NationalInstruments.UI.ScrollBarStyle));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScrollBarStyle> @__setter = this.ScrollBarStyleSetScrollBarStyle;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScrollBarStyle> handler = this.ScrollBarStyleSetScrollBarStyle;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_ScrollBarStyle");
@@ -1586,10 +1586,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", true, typeof(global::System.ComponentModel.ISite));
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> @__getter = this.SiteGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // Under a default-returning behaviour the site is null, which component code reads
                 // as an unsited component.
@@ -1604,12 +1604,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", false, typeof(global::System.ComponentModel.ISite));
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> @__setter = this.SiteSetISite;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((object)handler != null)
                 {
                     // A null site is forwarded unchanged. That is how code under test normally
                     // detaches a component.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "System.ComponentModel.IComponent.set_Site");
@@ -1633,12 +1633,12 @@ namespace NationalInstruments.UI.Fakes
             // Both ToFile overloads pass the same name to the behaviour. Only the separate
             // delegate fields tell the two calls apart: ToFileStringImageType here,
             // ToFileStringImageTypeSize in the other overload.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> @__notify = this.ToFileStringImageType;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> handler = this.ToFileStringImageType;
+            if ((object)handler != null)
             {
                 // filename and type are forwarded unchecked. The stub writes no file, so a test
                 // must check any expected output through this delegate.
-                @__notify(filename, type);
+                handler(filename, type);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.ToFile");
@@ -1655,10 +1655,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // This overload reports the same behaviour name as the two-argument one. Only
             // ToFileStringImageTypeSize is specific to it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> @__notify = this.ToFileStringImageTypeSize;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToFileStringImageTypeSize;
+            if ((object)handler != null)
             {
-                @__notify(filename, type, size);
+                handler(filename, type, size);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.ToFile");
@@ -1678,12 +1678,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> self = ((IControlBase)this).ToImage;
                 observer.Enter(typeof(IControlBase), self);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> @__notify = this.ToImage;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.ToImage;
+            if ((object)handler != null)
             {
                 // The returned image comes straight from the test's delegate. The stub keeps no
                 // reference to it, and disposing it is up to the caller.
-                return @__notify();
+                return handler();
             }
             // Both ToImage overloads report the same name to the behaviour. Only ToImage and
             // ToImageSize distinguish them.
@@ -1699,12 +1699,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> self = ((IControlBase)this).ToImage;
                 observer.Enter(typeof(IControlBase), self, size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> @__notify = this.ToImageSize;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> handler = this.ToImageSize;
+            if ((object)handler != null)
             {
                 // size is forwarded unchecked. A zero or negative size reaches the delegate as
                 // given.
-                return @__notify(size);
+                return handler(size);
             }
             return ((IStub)this).InstanceBehavior.Result<StubILegend, global::System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
@@ -1722,12 +1722,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> self = ((IControlBase)this).ToStream;
                 observer.Enter(typeof(IControlBase), self, stream, type);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> @__notify = this.ToStreamStreamImageType;
-            if ((object)@__notify != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> handler = this.ToStreamStreamImageType;
+            if ((object)handler != null)
             {
                 // The stub never reads, writes, seeks or closes the stream. Stream ownership stays
                 // with the caller, and any expected output must come from this delegate.
-                @__notify(stream, type);
+                handler(stream, type);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.ToStream");
@@ -1742,12 +1742,12 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> self = ((IControlBase)this).ToStream;
                 observer.Enter(typeof(IControlBase), self, stream, type, size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> @__notify = this.ToStreamStreamImageTypeSize;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToStreamStreamImageTypeSize;
             // This overload shares its behaviour name with the two-argument ToStream. Only
             // ToStreamStreamImageTypeSize separates the two.
-            if ((object)@__notify != null)
+            if ((object)handler != null)
             {
-                @__notify(stream, type, size);
+                handler(stream, type, size);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.ToStream");
@@ -1785,10 +1785,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>), this, typeof(ILegend), "VerticalScrollMode", true, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> @__getter = this.VerticalScrollModeGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> handler = this.VerticalScrollModeGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, ScrollMode>(this, "NationalInstruments.UI.ILegend.get_VerticalScrollMode");
             }
@@ -1801,10 +1801,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(ILegend), "VerticalScrollMode", false, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> @__setter = this.VerticalScrollModeSetScrollMode;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> handler = this.VerticalScrollModeSetScrollMode;
+                if ((object)handler != null)
                 {
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.ILegend.set_VerticalScrollMode");
@@ -1842,10 +1842,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "Visible", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> @__getter = this.VisibleGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 // Reached only when VisibleGet is null and no start value was found. The behaviour
                 // decides whether the legend reads as visible.
@@ -1860,11 +1860,11 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "Visible", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @__setter = this.VisibleSetBoolean;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((object)handler != null)
                 {
                     // The value is forwarded without raising any visibility event.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Visible");
@@ -1902,10 +1902,10 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
                     observer.Enter(typeof(IControlBase), bound);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> @__getter = this.WidthGet;
-                if ((object)@__getter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.WidthGet;
+                if ((object)handler != null)
                 {
-                    return @__getter();
+                    return handler();
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubILegend, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
             }
@@ -1918,12 +1918,12 @@ namespace NationalInstruments.UI.Fakes
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> @__setter = this.WidthSetInt32;
-                if ((object)@__setter != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.WidthSetInt32;
+                if ((object)handler != null)
                 {
                     // No range check is made. Zero or negative widths reach the setter, and a
                     // holder returns them unchanged.
-                    @__setter(value);
+                    handler(value);
                     return;
                 }
                 ((IStub)this).InstanceBehavior.VoidResult<StubILegend>(this, "NationalInstruments.UI.IControlBase.set_Width");

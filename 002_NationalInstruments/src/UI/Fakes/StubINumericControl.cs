@@ -146,14 +146,14 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionInterval();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Double> __pointer = null;
+                FakesDelegates.Func<System.Double> enterDelegate = null;
                 // The observer is told about the call before the delegate runs, so the call is
                 // recorded even if the test's delegate throws. The true argument binds the getter
                 // of the property, not the setter.
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionInterval", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionInterval", true, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<double> inValue = this.CoercionIntervalGet;
@@ -179,13 +179,13 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionInterval();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<System.Double> __pointer = null;
+                FakesDelegates.Action<System.Double> enterDelegate = null;
                 if ((object)fallback != null)
                 {
                     // The false argument binds the setter, and the observer receives the assigned
                     // value as the call argument.
-                    __pointer = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionInterval", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionInterval", false, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<double> inValue = this.CoercionIntervalSetDouble;
@@ -219,11 +219,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionIntervalBase();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Double> __pointer = null;
+                FakesDelegates.Func<System.Double> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", true, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<double> inValue = this.CoercionIntervalBaseGet;
@@ -243,11 +243,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionIntervalBase();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<System.Double> __pointer = null;
+                FakesDelegates.Action<System.Double> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", false, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<double> inValue = this.CoercionIntervalBaseSetDouble;
@@ -276,11 +276,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionMode();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> __pointer = null;
+                FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<NumericCoercionMode> inValue = this.CoercionModeGet;
@@ -300,11 +300,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToCoercionMode();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> __pointer = null;
+                FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<NumericCoercionMode> inValue = this.CoercionModeSetNumericCoercionMode;
@@ -344,13 +344,13 @@ namespace NationalInstruments.UI.Fakes
         bool INumericControl.MoveNext()
         {
             IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Boolean> __pointer = null;
+            FakesDelegates.Func<System.Boolean> enterDelegate = null;
             if ((object)fallback != null)
             {
                 // The cast to the interface is needed because the bare name MoveNext here means
                 // the public delegate field, not this method.
-                __pointer = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MoveNext);
-                fallback.Enter(typeof(INumericControl), __pointer);
+                enterDelegate = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MoveNext);
+                fallback.Enter(typeof(INumericControl), enterDelegate);
             }
          
             // This reads the public field of the same name, not the interface method.
@@ -379,12 +379,12 @@ namespace NationalInstruments.UI.Fakes
         bool INumericControl.MovePrevious()
         {
             IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Boolean> __pointer = null;
+            FakesDelegates.Func<System.Boolean> enterDelegate = null;
             if ((object)fallback != null)
             {
                 // The interface cast picks the method rather than the field named MovePrevious.
-                __pointer = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MovePrevious);
-                fallback.Enter(typeof(INumericControl), __pointer);
+                enterDelegate = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MovePrevious);
+                fallback.Enter(typeof(INumericControl), enterDelegate);
             }
          
             FakesDelegates.Func<bool> inValue = this.MovePrevious;
@@ -410,11 +410,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToOutOfRangeMode();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> __pointer = null;
+                FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<NumericOutOfRangeMode> inValue = this.OutOfRangeModeGet;
@@ -434,11 +434,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToOutOfRangeMode();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> __pointer = null;
+                FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<NumericOutOfRangeMode> inValue = this.OutOfRangeModeSetNumericOutOfRangeMode;
@@ -467,11 +467,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToRange();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<NationalInstruments.UI.Range> __pointer = null;
+                FakesDelegates.Func<NationalInstruments.UI.Range> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<Range> inValue = this.RangeGet;
@@ -491,11 +491,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToRange();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<NationalInstruments.UI.Range> __pointer = null;
+                FakesDelegates.Action<NationalInstruments.UI.Range> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Action<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<Range> inValue = this.RangeSetRange;
@@ -522,13 +522,13 @@ namespace NationalInstruments.UI.Fakes
         object IServiceProvider.GetService(Type serviceType)
         {
             IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Type, System.Object> __pointer = null;
+            FakesDelegates.Func<System.Type, System.Object> enterDelegate = null;
             if ((object)fallback != null)
             {
-                __pointer = new FakesDelegates.Func<System.Type, System.Object>(((IServiceProvider)this).GetService);
+                enterDelegate = new FakesDelegates.Func<System.Type, System.Object>(((IServiceProvider)this).GetService);
                 // The observer is registered under IServiceProvider, not INumericControl, because
                 // this member belongs to that interface.
-                fallback.Enter(typeof(IServiceProvider), __pointer, serviceType);
+                fallback.Enter(typeof(IServiceProvider), enterDelegate, serviceType);
             }
          
             FakesDelegates.Func<Type, object> inValue = this.GetServiceType;
@@ -558,11 +558,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToValue();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Double> __pointer = null;
+                FakesDelegates.Func<System.Double> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "Value", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer);
+                    enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "Value", true, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<double> inValue = this.ValueGet;
@@ -582,11 +582,11 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToValue();
              
                 IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<System.Double> __pointer = null;
+                FakesDelegates.Action<System.Double> enterDelegate = null;
                 if ((object)fallback != null)
                 {
-                    __pointer = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "Value", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), __pointer, value);
+                    enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "Value", false, typeof(System.Double));
+                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 // When the holder is attached, this stores the value; change events are not raised

@@ -15,18 +15,18 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToFillMode()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            NumericFillMode backingValue_Fakes;
+            NumericFillMode backingValue;
             // Wires a backing value only when the test has set neither accessor delegate and the
             // instance behavior supplies a value of this type. If a test set just the getter,
             // nothing is attached, and the setter then falls through to the behavior.
             if (FillModeSetNumericFillMode == null
                 && FillModeGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
                 // One holder seeds both delegates with the behavior's value, so the getter and
                 // setter share that state. A value written through the setter is what the next get
                 // returns.
-                StubValueHolder<NumericFillMode> stubValue = new StubValueHolder<NumericFillMode>(backingValue_Fakes);
+                StubValueHolder<NumericFillMode> stubValue = new StubValueHolder<NumericFillMode>(backingValue);
                 FillModeGet = stubValue.GetGetter();
                 // Both delegates are assigned together, so on later calls the null checks fail and
                 // this method changes nothing, even if the behavior would now supply a different
@@ -37,12 +37,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToFillStyle()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            FillStyle backingValue_Fakes;
+            FillStyle backingValue;
             if (FillStyleSetFillStyle == null
                 && FillStyleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<FillStyle> stubValue = new StubValueHolder<FillStyle>(backingValue_Fakes);
+                StubValueHolder<FillStyle> stubValue = new StubValueHolder<FillStyle>(backingValue);
                 FillStyleGet = stubValue.GetGetter();
                 FillStyleSetFillStyle = stubValue.GetSetter();
             }
@@ -50,12 +50,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToFont()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            Font backingValue_Fakes;
+            Font backingValue;
             if (FontSetFont == null
                 && FontGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<Font> stubValue = new StubValueHolder<Font>(backingValue_Fakes);
+                StubValueHolder<Font> stubValue = new StubValueHolder<Font>(backingValue);
                 FontGet = stubValue.GetGetter();
                 FontSetFont = stubValue.GetSetter();
             }
@@ -63,12 +63,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToForeColor()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            Color backingValue_Fakes;
+            Color backingValue;
             if (ForeColorSetColor == null
                 && ForeColorGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue_Fakes);
+                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue);
                 ForeColorGet = stubValue.GetGetter();
                 ForeColorSetColor = stubValue.GetSetter();
             }
@@ -76,12 +76,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToHeight()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            int backingValue_Fakes;
+            int backingValue;
             if (HeightSetInt32 == null
                 && HeightGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<int> stubValue = new StubValueHolder<int>(backingValue_Fakes);
+                StubValueHolder<int> stubValue = new StubValueHolder<int>(backingValue);
                 HeightGet = stubValue.GetGetter();
                 HeightSetInt32 = stubValue.GetSetter();
             }
@@ -89,12 +89,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToInvertedScale()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            bool backingValue_Fakes;
+            bool backingValue;
             if (InvertedScaleSetBoolean == null
                 && InvertedScaleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue_Fakes);
+                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue);
                 InvertedScaleGet = stubValue.GetGetter();
                 InvertedScaleSetBoolean = stubValue.GetSetter();
             }
@@ -106,12 +106,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToMaximumBulbDiameter()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            float backingValue_Fakes;
+            float backingValue;
             if (MaximumBulbDiameterSetSingle == null
                 && MaximumBulbDiameterGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<float> stubValue = new StubValueHolder<float>(backingValue_Fakes);
+                StubValueHolder<float> stubValue = new StubValueHolder<float>(backingValue);
                 MaximumBulbDiameterGet = stubValue.GetGetter();
                 MaximumBulbDiameterSetSingle = stubValue.GetSetter();
             }
@@ -119,12 +119,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToOutOfRangeMode()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            NumericOutOfRangeMode backingValue_Fakes;
+            NumericOutOfRangeMode backingValue;
             if (OutOfRangeModeSetNumericOutOfRangeMode == null
                 && OutOfRangeModeGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<NumericOutOfRangeMode> stubValue = new StubValueHolder<NumericOutOfRangeMode>(backingValue_Fakes);
+                StubValueHolder<NumericOutOfRangeMode> stubValue = new StubValueHolder<NumericOutOfRangeMode>(backingValue);
                 OutOfRangeModeGet = stubValue.GetGetter();
                 OutOfRangeModeSetNumericOutOfRangeMode = stubValue.GetSetter();
             }
@@ -132,12 +132,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToPointerColor()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            Color backingValue_Fakes;
+            Color backingValue;
             if (PointerColorSetColor == null
                 && PointerColorGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue_Fakes);
+                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue);
                 PointerColorGet = stubValue.GetGetter();
                 PointerColorSetColor = stubValue.GetSetter();
             }
@@ -149,12 +149,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToRange()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            Range backingValue_Fakes;
+            Range backingValue;
             if (RangeSetRange == null
                 && RangeGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<Range> stubValue = new StubValueHolder<Range>(backingValue_Fakes);
+                StubValueHolder<Range> stubValue = new StubValueHolder<Range>(backingValue);
                 RangeGet = stubValue.GetGetter();
                 RangeSetRange = stubValue.GetSetter();
             }
@@ -162,12 +162,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScaleBaseLineColor()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            Color backingValue_Fakes;
+            Color backingValue;
             if (ScaleBaseLineColorSetColor == null
                 && ScaleBaseLineColorGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue_Fakes);
+                StubValueHolder<Color> stubValue = new StubValueHolder<Color>(backingValue);
                 ScaleBaseLineColorGet = stubValue.GetGetter();
                 ScaleBaseLineColorSetColor = stubValue.GetSetter();
             }
@@ -175,12 +175,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScaleBaseLineVisible()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            bool backingValue_Fakes;
+            bool backingValue;
             if (ScaleBaseLineVisibleSetBoolean == null
                 && ScaleBaseLineVisibleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue_Fakes);
+                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue);
                 ScaleBaseLineVisibleGet = stubValue.GetGetter();
                 ScaleBaseLineVisibleSetBoolean = stubValue.GetSetter();
             }
@@ -192,12 +192,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScaleLogBase()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            double backingValue_Fakes;
+            double backingValue;
             if (ScaleLogBaseSetDouble == null
                 && ScaleLogBaseGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<double> stubValue = new StubValueHolder<double>(backingValue_Fakes);
+                StubValueHolder<double> stubValue = new StubValueHolder<double>(backingValue);
                 ScaleLogBaseGet = stubValue.GetGetter();
                 ScaleLogBaseSetDouble = stubValue.GetSetter();
             }
@@ -205,12 +205,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScalePosition()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            NumericScalePosition backingValue_Fakes;
+            NumericScalePosition backingValue;
             if (ScalePositionSetNumericScalePosition == null
                 && ScalePositionGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<NumericScalePosition> stubValue = new StubValueHolder<NumericScalePosition>(backingValue_Fakes);
+                StubValueHolder<NumericScalePosition> stubValue = new StubValueHolder<NumericScalePosition>(backingValue);
                 ScalePositionGet = stubValue.GetGetter();
                 ScalePositionSetNumericScalePosition = stubValue.GetSetter();
             }
@@ -218,12 +218,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScaleType()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            ScaleType backingValue_Fakes;
+            ScaleType backingValue;
             if (ScaleTypeSetScaleType == null
                 && ScaleTypeGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<ScaleType> stubValue = new StubValueHolder<ScaleType>(backingValue_Fakes);
+                StubValueHolder<ScaleType> stubValue = new StubValueHolder<ScaleType>(backingValue);
                 ScaleTypeGet = stubValue.GetGetter();
                 ScaleTypeSetScaleType = stubValue.GetSetter();
             }
@@ -231,12 +231,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToScaleVisible()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            bool backingValue_Fakes;
+            bool backingValue;
             if (ScaleVisibleSetBoolean == null
                 && ScaleVisibleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue_Fakes);
+                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue);
                 ScaleVisibleGet = stubValue.GetGetter();
                 ScaleVisibleSetBoolean = stubValue.GetSetter();
             }
@@ -248,12 +248,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToSite()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            ISite backingValue_Fakes;
+            ISite backingValue;
             if (SiteSetISite == null
                 && SiteGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(backingValue_Fakes);
+                StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(backingValue);
                 SiteGet = stubValue.GetGetter();
                 SiteSetISite = stubValue.GetSetter();
             }
@@ -261,12 +261,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToThermometerStyle()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            ThermometerStyle backingValue_Fakes;
+            ThermometerStyle backingValue;
             if (ThermometerStyleSetThermometerStyle == null
                 && ThermometerStyleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<ThermometerStyle> stubValue = new StubValueHolder<ThermometerStyle>(backingValue_Fakes);
+                StubValueHolder<ThermometerStyle> stubValue = new StubValueHolder<ThermometerStyle>(backingValue);
                 ThermometerStyleGet = stubValue.GetGetter();
                 ThermometerStyleSetThermometerStyle = stubValue.GetSetter();
             }
@@ -278,12 +278,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToToolTipFormat()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            FormatString backingValue_Fakes;
+            FormatString backingValue;
             if (ToolTipFormatSetFormatString == null
                 && ToolTipFormatGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<FormatString> stubValue = new StubValueHolder<FormatString>(backingValue_Fakes);
+                StubValueHolder<FormatString> stubValue = new StubValueHolder<FormatString>(backingValue);
                 ToolTipFormatGet = stubValue.GetGetter();
                 ToolTipFormatSetFormatString = stubValue.GetSetter();
             }
@@ -291,12 +291,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToToolTipsEnabled()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            bool backingValue_Fakes;
+            bool backingValue;
             if (ToolTipsEnabledSetBoolean == null
                 && ToolTipsEnabledGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue_Fakes);
+                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue);
                 ToolTipsEnabledGet = stubValue.GetGetter();
                 ToolTipsEnabledSetBoolean = stubValue.GetSetter();
             }
@@ -304,12 +304,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToValue()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            double backingValue_Fakes;
+            double backingValue;
             if (ValueSetDouble == null
                 && ValueGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<double> stubValue = new StubValueHolder<double>(backingValue_Fakes);
+                StubValueHolder<double> stubValue = new StubValueHolder<double>(backingValue);
                 ValueGet = stubValue.GetGetter();
                 ValueSetDouble = stubValue.GetSetter();
             }
@@ -317,12 +317,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToVisible()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            bool backingValue_Fakes;
+            bool backingValue;
             if (VisibleSetBoolean == null
                 && VisibleGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue_Fakes);
+                StubValueHolder<bool> stubValue = new StubValueHolder<bool>(backingValue);
                 VisibleGet = stubValue.GetGetter();
                 VisibleSetBoolean = stubValue.GetSetter();
             }
@@ -330,12 +330,12 @@ namespace NationalInstruments.UI.Fakes
         public void AttachBackingFieldToWidth()
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-            int backingValue_Fakes;
+            int backingValue;
             if (WidthSetInt32 == null
                 && WidthGet == null
-                && behavior.TryGetValue(this, out backingValue_Fakes))
+                && behavior.TryGetValue(this, out backingValue))
             {
-                StubValueHolder<int> stubValue = new StubValueHolder<int>(backingValue_Fakes);
+                StubValueHolder<int> stubValue = new StubValueHolder<int>(backingValue);
                 WidthGet = stubValue.GetGetter();
                 WidthSetInt32 = stubValue.GetSetter();
             }
@@ -353,7 +353,7 @@ namespace NationalInstruments.UI.Fakes
                 // therefore becomes the handler on the very first access, not the second.
                 AttachBackingFieldToAutoDivisionSpacing();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<bool> handler_Fakes;
+                FakesDelegates.Func<bool> enterDelegate;
                 // The observer is consulted only when one is attached. Enter runs before the
                 // handler or the fallback, so the call is recorded even if either of them throws.
                 if (observer != null)
@@ -361,17 +361,17 @@ namespace NationalInstruments.UI.Fakes
                     // The flag is true here and false in the setter, matching the Func and Action
                     // delegate types passed alongside it. The cast must agree with the delegate
                     // type requested.
-                    handler_Fakes = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(INumericPointer), "AutoDivisionSpacing", true, typeof(bool));
-                    observer.Enter(typeof(INumericPointer), handler_Fakes);
+                    enterDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(INumericPointer), "AutoDivisionSpacing", true, typeof(bool));
+                    observer.Enter(typeof(INumericPointer), enterDelegate);
                 }
                 // Reading the field once into a local means the null check and the call use the
                 // same delegate, even if another thread reassigns the field in between.
-                FakesDelegates.Func<bool> action_Fakes = AutoDivisionSpacingGet;
-                if (action_Fakes != null)
+                FakesDelegates.Func<bool> handler = AutoDivisionSpacingGet;
+                if (handler != null)
                 {
                     // A test-supplied getter always wins over the behavior, and its result is
                     // returned unchanged.
-                    return action_Fakes();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Reached only when no getter delegate is set. The result comes entirely from the
@@ -384,18 +384,18 @@ namespace NationalInstruments.UI.Fakes
                 // backing value.
                 AttachBackingFieldToAutoDivisionSpacing();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<bool> handler_Fakes;
+                FakesDelegates.Action<bool> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(INumericPointer), "AutoDivisionSpacing", false, typeof(bool));
+                    enterDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(INumericPointer), "AutoDivisionSpacing", false, typeof(bool));
                     // The assigned value is passed to the observer, so recorded calls include the
                     // argument.
-                    observer.Enter(typeof(INumericPointer), handler_Fakes, value);
+                    observer.Enter(typeof(INumericPointer), enterDelegate, value);
                 }
-                FakesDelegates.Action<bool> action_Fakes = AutoDivisionSpacingSetBoolean;
-                if (action_Fakes != null)
+                FakesDelegates.Action<bool> handler = AutoDivisionSpacingSetBoolean;
+                if (handler != null)
                 {
-                    action_Fakes(value);
+                    handler(value);
                     // Returning here skips the behavior, so a setter delegate fully replaces the
                     // default handling.
                     return;
@@ -417,18 +417,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Color> handler_Fakes;
+                FakesDelegates.Func<Color> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
-                    observer.Enter(typeof(IControlBase), handler_Fakes);
+                    enterDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
-                FakesDelegates.Func<Color> action_Fakes = BackColorGet;
-                if (action_Fakes != null)
+                FakesDelegates.Func<Color> handler = BackColorGet;
+                if (handler != null)
                 {
                     // Color is a struct, so the fallback cannot yield null; with no handler, what
                     // a read returns is decided by the behavior.
-                    return action_Fakes();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubIThermometer, Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
@@ -437,16 +437,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Color> handler_Fakes;
+                FakesDelegates.Action<Color> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
-                    observer.Enter(typeof(IControlBase), handler_Fakes, value);
+                    enterDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
+                    observer.Enter(typeof(IControlBase), enterDelegate, value);
                 }
-                FakesDelegates.Action<Color> action_Fakes = BackColorSetColor;
-                if (action_Fakes != null)
+                FakesDelegates.Action<Color> handler = BackColorSetColor;
+                if (handler != null)
                 {
-                    action_Fakes(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -463,16 +463,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImage();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Image> handler_Fakes;
+                FakesDelegates.Func<Image> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Func<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
-                    observer.Enter(typeof(IControlBase), handler_Fakes);
+                    enterDelegate = (FakesDelegates.Func<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
-                FakesDelegates.Func<Image> action_Fakes = BackgroundImageGet;
-                if (action_Fakes != null)
+                FakesDelegates.Func<Image> handler = BackgroundImageGet;
+                if (handler != null)
                 {
-                    return action_Fakes();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no getter delegate, the behavior decides the result for this reference
@@ -484,16 +484,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImage();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<Image> handler_Fakes;
+                FakesDelegates.Action<Image> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Action<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
-                    observer.Enter(typeof(IControlBase), handler_Fakes, value);
+                    enterDelegate = (FakesDelegates.Action<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
+                    observer.Enter(typeof(IControlBase), enterDelegate, value);
                 }
-                FakesDelegates.Action<Image> action_Fakes = BackgroundImageSetImage;
-                if (action_Fakes != null)
+                FakesDelegates.Action<Image> handler = BackgroundImageSetImage;
+                if (handler != null)
                 {
-                    action_Fakes(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -510,16 +510,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImageAlignment();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<ImageAlignment> handler_Fakes;
+                FakesDelegates.Func<ImageAlignment> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Func<ImageAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
-                    observer.Enter(typeof(IControlBase), handler_Fakes);
+                    enterDelegate = (FakesDelegates.Func<ImageAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
-                FakesDelegates.Func<ImageAlignment> action_Fakes = BackgroundImageAlignmentGet;
-                if (action_Fakes != null)
+                FakesDelegates.Func<ImageAlignment> handler = BackgroundImageAlignmentGet;
+                if (handler != null)
                 {
-                    return action_Fakes();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return behavior.Result<StubIThermometer, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
@@ -528,16 +528,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImageAlignment();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<ImageAlignment> handler_Fakes;
+                FakesDelegates.Action<ImageAlignment> enterDelegate;
                 if (observer != null)
                 {
-                    handler_Fakes = (FakesDelegates.Action<ImageAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
-                    observer.Enter(typeof(IControlBase), handler_Fakes, value);
+                    enterDelegate = (FakesDelegates.Action<ImageAlignment>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
+                    observer.Enter(typeof(IControlBase), enterDelegate, value);
                 }
-                FakesDelegates.Action<ImageAlignment> action_Fakes = BackgroundImageAlignmentSetImageAlignment;
-                if (action_Fakes != null)
+                FakesDelegates.Action<ImageAlignment> handler = BackgroundImageAlignmentSetImageAlignment;
+                if (handler != null)
                 {
-                    action_Fakes(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;

@@ -28,8 +28,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The 'true' flag binds the getter, and the setter below passes 'false'.
                     // Swapping them would make the observer record the wrong accessor.
-                    FakesDelegates.Func<System.Boolean> __a = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 // The delegate field is read on each call, so assigning or clearing it mid-test
                 // takes effect on the next access.
@@ -47,10 +47,10 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<System.Boolean> __value = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
+                    FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
                     // The observer gets the incoming value as well as the bound accessor, so it
                     // can record what was assigned.
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __value, value);
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.CaptionVisibleSetBoolean != null)
                 {
@@ -77,8 +77,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection> __a = (FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>), this, typeof(NationalInstruments.UI.IXYGraph), "Cursors", true, typeof(NationalInstruments.UI.XYCursorCollection));
-                    callback.Enter(typeof(NationalInstruments.UI.IXYGraph), __a);
+                    FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>), this, typeof(NationalInstruments.UI.IXYGraph), "Cursors", true, typeof(NationalInstruments.UI.XYCursorCollection));
+                    callback.Enter(typeof(NationalInstruments.UI.IXYGraph), enterDelegate);
                 }
                 if ((object)this.CursorsGet != null)
                     return this.CursorsGet();
@@ -119,8 +119,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<NationalInstruments.UI.DataOrientation> __a = (FakesDelegates.Func<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", true, typeof(NationalInstruments.UI.DataOrientation));
-                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), __a);
+                    FakesDelegates.Func<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", true, typeof(NationalInstruments.UI.DataOrientation));
+                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate);
                 }
                 if ((object)this.DefaultDataOrientationGet != null)
                     return this.DefaultDataOrientationGet();
@@ -134,8 +134,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<NationalInstruments.UI.DataOrientation> __value = (FakesDelegates.Action<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", false, typeof(NationalInstruments.UI.DataOrientation));
-                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), __value, value);
+                    FakesDelegates.Action<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", false, typeof(NationalInstruments.UI.DataOrientation));
+                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate, value);
                 }
                 // When this delegate is null, the assigned value goes only to the instance
                 // behaviour's VoidResult.
@@ -175,8 +175,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __a = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.EnabledGet != null)
                     return this.EnabledGet();
@@ -189,8 +189,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<System.Boolean> __value = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __value, value);
+                    FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.EnabledSetBoolean != null)
                 {
@@ -213,8 +213,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Font> __a = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Drawing.Font> enterDelegate = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.FontGet != null)
                     return this.FontGet();
@@ -227,8 +227,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<System.Drawing.Font> __value = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __value, value);
+                    FakesDelegates.Action<System.Drawing.Font> enterDelegate = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.FontSetFont != null)
                 {
@@ -252,8 +252,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Color> __a = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Drawing.Color> enterDelegate = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.ForeColorGet != null)
                     return this.ForeColorGet();
@@ -266,8 +266,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<System.Drawing.Color> __value = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __value, value);
+                    FakesDelegates.Action<System.Drawing.Color> enterDelegate = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.ForeColorSetColor != null)
                 {
@@ -291,8 +291,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Int32> __a = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.HeightGet != null)
                     return this.HeightGet();
@@ -305,8 +305,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Action<System.Int32> __value = (FakesDelegates.Action<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __value, value);
+                    FakesDelegates.Action<System.Int32> enterDelegate = (FakesDelegates.Action<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.HeightSetInt32 != null)
                 {
@@ -329,8 +329,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Drawing.Rectangle> __a = (FakesDelegates.Func<System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = (FakesDelegates.Func<System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.InnerBoundsGet != null)
                     return this.InnerBoundsGet();
@@ -350,8 +350,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Int32> __a = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IGraph), "InteractionHistoryCount", true, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IGraph), __a);
+                    FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IGraph), "InteractionHistoryCount", true, typeof(int));
+                    callback.Enter(typeof(NationalInstruments.UI.IGraph), enterDelegate);
                 }
                 if ((object)this.InteractionHistoryCountGet != null)
                     return this.InteractionHistoryCountGet();
@@ -371,8 +371,8 @@ namespace NationalInstruments.UI.Fakes
                 var callback = ((IStubObservable)this).InstanceObserver;
                 if ((object)callback != null)
                 {
-                    FakesDelegates.Func<System.Boolean> __a = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                    FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
+                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.IsDisposedGet != null)
                     return this.IsDisposedGet();
@@ -392,8 +392,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // This delegate points back at this explicit implementation. An observer that
                 // invokes it re-enters the stub and triggers another observer notification.
-                FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> __args = new FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __args, args);
+                FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, args);
             }
             if ((object)this.DrawComponentDrawArgs != null)
             {
@@ -415,10 +415,10 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver callback = ((IStubObservable)this).InstanceObserver;
             if ((object)callback != null)
             {
-                FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType> __args = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
+                FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The filename and image type are reported as given. Nothing is written to disk
                 // unless the delegate or behaviour does it.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __args, filename, type);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
             }
             if ((object)this.ToFileStringImageType != null)
             {
@@ -438,10 +438,10 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver callback = ((IStubObservable)this).InstanceObserver;
             if ((object)callback != null)
             {
-                FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size> __args = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
+                FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The size is passed to the observer as a third argument, after the filename and
                 // type.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __args, filename, type, size);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
             }
             if ((object)this.ToFileStringImageTypeSize != null)
             {
@@ -462,8 +462,8 @@ namespace NationalInstruments.UI.Fakes
             var callback = ((IStubObservable)this).InstanceObserver;
             if ((object)callback != null)
             {
-                FakesDelegates.Func<System.Drawing.Image> __a = new FakesDelegates.Func<System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a);
+                FakesDelegates.Func<System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
             }
             // The image comes back as given by the delegate. The stub neither copies nor disposes
             // it.
@@ -484,10 +484,10 @@ namespace NationalInstruments.UI.Fakes
             var callback = ((IStubObservable)this).InstanceObserver;
             if ((object)callback != null)
             {
-                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> __a = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
+                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
                 // Size is a value type, so the observer receives a copy of the requested
                 // dimensions.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __a, size);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, size);
             }
             if ((object)this.ToImageSize != null)
                 return this.ToImageSize(size);
@@ -504,8 +504,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver callback = ((IStubObservable)this).InstanceObserver;
             if ((object)callback != null)
             {
-                FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> __args = new FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), __args, stream, type);
+                FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
+                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
             }
             if ((object)this.ToStreamStreamImageType != null)
             {

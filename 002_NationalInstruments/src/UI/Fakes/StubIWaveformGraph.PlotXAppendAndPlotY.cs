@@ -16,17 +16,17 @@ namespace NationalInstruments.UI.Fakes
             // use the same instance, even if another thread replaces InstanceObserver while this
             // call runs.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> ___PlotXAppendDouble0;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> enterDelegate;
             if (observer != null)
             {
                 // The delegate is built only when an observer is attached, so calls with no
                 // observer allocate nothing. It points at this explicit interface method, so the
                 // observer can tell which PlotXAppend overload was entered from the delegate's
                 // signature, not from a name.
-                ___PlotXAppendDouble0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
                 // Enter runs before the handler or the default behaviour. The call is recorded
                 // even when the handler or the behaviour throws.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDouble0, xData);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData);
             }
 
             // An assigned handler fully replaces the default behaviour. The behaviour is never
@@ -53,13 +53,13 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppend(double xData, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, double> ___PlotXAppendDoubleDouble1;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, double> enterDelegate;
             if (observer != null)
             {
                 // The two-double delegate type picks this overload out of the PlotXAppend group
                 // when the method group is converted.
-                ___PlotXAppendDoubleDouble1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleDouble1, xData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData, increment);
             }
 
             if (PlotXAppendDoubleDouble != null)
@@ -82,11 +82,11 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             // The delegate type names the array-plus-double signature. A different signature would
             // bind a different PlotXAppend overload.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double> ___PlotXAppendDoubleArrayDouble2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendDoubleArrayDouble2 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleArrayDouble2, xData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData, increment);
             }
 
             if (PlotXAppendDoubleArrayDouble != null)
@@ -109,11 +109,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppend(double[] xData, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.TimeSpan> ___PlotXAppendDoubleArrayTimeSpan3;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendDoubleArrayTimeSpan3 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleArrayTimeSpan3, xData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData, increment);
             }
 
             if (PlotXAppendDoubleArrayTimeSpan != null)
@@ -135,11 +135,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppend(double xData, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, System.TimeSpan> ___PlotXAppendDoubleTimeSpan4;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendDoubleTimeSpan4 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleTimeSpan4, xData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData, increment);
             }
 
             if (PlotXAppendDoubleTimeSpan != null)
@@ -161,14 +161,14 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppend(double[] xData, int startIndex, int length, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double> ___PlotXAppendDoubleArrayInt32Int32Double5;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendDoubleArrayInt32Int32Double5 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
                 // With four arguments the values are packed into an explicit object array, and
                 // each value type is boxed. For example, startIndex 2 and length 5 reach the
                 // observer as two boxed Int32 values, in parameter order.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleArrayInt32Int32Double5, new object[] { (object)xData, (object)startIndex, (object)length, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, (object)startIndex, (object)length, (object)increment });
             }
 
             if (PlotXAppendDoubleArrayInt32Int32Double != null)
@@ -190,13 +190,13 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppend(double[] xData, int startIndex, int length, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.TimeSpan> ___PlotXAppendDoubleArrayInt32Int32TimeSpan6;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendDoubleArrayInt32Int32TimeSpan6 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppend);
                 // Argument order in the array must match the parameter order. The observer sees
                 // xData, startIndex, length, increment at indexes zero to three.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendDoubleArrayInt32Int32TimeSpan6, new object[] { (object)xData, (object)startIndex, (object)length, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, (object)startIndex, (object)length, (object)increment });
             }
 
             if (PlotXAppendDoubleArrayInt32Int32TimeSpan != null)
@@ -219,11 +219,11 @@ namespace NationalInstruments.UI.Fakes
         {
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]> ___PlotXAppendMultipleDoubleMdArray27;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendMultipleDoubleMdArray27 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendMultipleDoubleMdArray27, xData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData);
             }
 
             if (PlotXAppendMultipleDoubleMdArray2 != null)
@@ -246,13 +246,13 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppendMultiple(double[,] xData, global::NationalInstruments.UI.DataOrientation orientation, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double> ___PlotXAppendMultipleDoubleMdArray2DataOrientationDouble8;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendMultipleDoubleMdArray2DataOrientationDouble8 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
                 // Three arguments are passed as an explicit object array rather than as separate
                 // arguments. The observer still receives them in parameter order.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendMultipleDoubleMdArray2DataOrientationDouble8, new object[] { (object)xData, orientation, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, orientation, (object)increment });
             }
 
             if (PlotXAppendMultipleDoubleMdArray2DataOrientationDouble != null)
@@ -272,11 +272,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXAppendMultiple(double[,] xData, global::NationalInstruments.UI.DataOrientation orientation, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.TimeSpan> ___PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpan9;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpan9 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpan9, new object[] { (object)xData, orientation, (object)increment });
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXAppendMultiple);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, orientation, (object)increment });
             }
 
             if (PlotXAppendMultipleDoubleMdArray2DataOrientationTimeSpan != null)
@@ -298,11 +298,11 @@ namespace NationalInstruments.UI.Fakes
         {
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]> ___PlotXMultipleDoubleMdArray210;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]> enterDelegate;
             if (observer != null)
             {
-                ___PlotXMultipleDoubleMdArray210 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXMultipleDoubleMdArray210, xData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, xData);
             }
 
             if (PlotXMultipleDoubleMdArray2 != null)
@@ -323,13 +323,13 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXMultiple(double[,] xData, global::NationalInstruments.UI.DataOrientation orientation, global::System.DateTime start, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.DateTime, global::System.TimeSpan> ___PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan11;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.DateTime, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan11 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
                 // There are four arguments, boxed in declared order: xData, orientation, start,
                 // increment.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan11, new object[] { (object)xData, orientation, (object)start, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, orientation, (object)start, (object)increment });
             }
 
             if (PlotXMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan != null)
@@ -351,11 +351,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotXMultiple(double[,] xData, global::NationalInstruments.UI.DataOrientation orientation, double start, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double, global::System.Double> ___PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble12;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double, global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble12 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble12, new object[] { (object)xData, orientation, (object)start, (object)increment });
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[,], global::NationalInstruments.UI.DataOrientation, global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotXMultiple);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)xData, orientation, (object)start, (object)increment });
             }
 
             if (PlotXMultipleDoubleMdArray2DataOrientationDoubleDouble != null)
@@ -377,11 +377,11 @@ namespace NationalInstruments.UI.Fakes
         {
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> ___PlotYDouble13;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDouble13 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDouble13, yData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData);
             }
 
             if (PlotYDouble != null)
@@ -402,11 +402,11 @@ namespace NationalInstruments.UI.Fakes
         {
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]> ___PlotYDoubleArray14;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDoubleArray14 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDoubleArray14, yData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData);
             }
 
             if (PlotYDoubleArray != null)
@@ -426,11 +426,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotY(double[] yData, global::System.DateTime start, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.DateTime, global::System.TimeSpan> ___PlotYDoubleArrayDateTimeTimeSpan15;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.DateTime, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDoubleArrayDateTimeTimeSpan15 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDoubleArrayDateTimeTimeSpan15, yData, start, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData, start, increment);
             }
 
             if (PlotYDoubleArrayDateTimeTimeSpan != null)
@@ -451,11 +451,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotY(double[] yData, double start, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double, global::System.Double> ___PlotYDoubleArrayDoubleDouble16;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double, global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDoubleArrayDoubleDouble16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDoubleArrayDoubleDouble16, yData, start, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData, start, increment);
             }
 
             if (PlotYDoubleArrayDoubleDouble != null)
@@ -476,12 +476,12 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotY(double[] yData, int startIndex, int length, global::System.DateTime start, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.DateTime, global::System.TimeSpan> ___PlotYDoubleArrayInt32Int32DateTimeTimeSpan17;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.DateTime, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDoubleArrayInt32Int32DateTimeTimeSpan17 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.DateTime, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
                 // Five values are boxed into the object array in declared order.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDoubleArrayInt32Int32DateTimeTimeSpan17, new object[] { (object)yData, (object)startIndex, (object)length, (object)start, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)yData, (object)startIndex, (object)length, (object)start, (object)increment });
             }
 
             if (PlotYDoubleArrayInt32Int32DateTimeTimeSpan != null)
@@ -502,13 +502,13 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotY(double[] yData, int startIndex, int length, double start, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double, global::System.Double> ___PlotYDoubleArrayInt32Int32DoubleDouble18;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double, global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotYDoubleArrayInt32Int32DoubleDouble18 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Int32, int, global::System.Double, global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotY);
                 // Argument order here must match the handler call below, or the observer would
                 // record values under the wrong positions.
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYDoubleArrayInt32Int32DoubleDouble18, new object[] { (object)yData, (object)startIndex, (object)length, (object)start, (object)increment });
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, new object[] { (object)yData, (object)startIndex, (object)length, (object)start, (object)increment });
             }
 
             if (PlotYDoubleArrayInt32Int32DoubleDouble != null)
@@ -529,11 +529,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotYAppend(double yData)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> ___PlotYAppendDouble19;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotYAppendDouble19 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYAppendDouble19, yData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData);
             }
 
             if (PlotYAppendDouble != null)
@@ -555,11 +555,11 @@ namespace NationalInstruments.UI.Fakes
         {
 
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]> ___PlotYAppendDoubleArray20;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]> enterDelegate;
             if (observer != null)
             {
-                ___PlotYAppendDoubleArray20 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYAppendDoubleArray20, yData);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData);
             }
 
             if (PlotYAppendDoubleArray != null)
@@ -580,11 +580,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotYAppend(double[] yData, double increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double> ___PlotYAppendDoubleArrayDouble21;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double> enterDelegate;
             if (observer != null)
             {
-                ___PlotYAppendDoubleArrayDouble21 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYAppendDoubleArrayDouble21, yData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double[], global::System.Double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData, increment);
             }
 
             if (PlotYAppendDoubleArrayDouble != null)
@@ -606,11 +606,11 @@ namespace NationalInstruments.UI.Fakes
         void global::NationalInstruments.UI.IWaveformGraph.PlotYAppend(double yData, global::System.TimeSpan increment)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, global::System.TimeSpan> ___PlotYAppendDoubleTimeSpan22;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, global::System.TimeSpan> enterDelegate;
             if (observer != null)
             {
-                ___PlotYAppendDoubleTimeSpan22 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
-                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), ___PlotYAppendDoubleTimeSpan22, yData, increment);
+                enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Double, global::System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend);
+                observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), enterDelegate, yData, increment);
             }
 
             if (PlotYAppendDoubleTimeSpan != null)

@@ -19,7 +19,7 @@ namespace NationalInstruments.UI.Fakes
 			{
 				// Any attached observer is told of the call before it is answered, so it records
 				// every read, even ones a test delegate answers.
-				var ___observer = ((IStubObservable)this).InstanceObserver; if (___observer != null) ___observer.Enter(typeof(IXYGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Func<YAxisCollection>), this, typeof(IXYGraph), "YAxes", true, typeof(YAxisCollection)));
+				var observer = ((IStubObservable)this).InstanceObserver; if (observer != null) observer.Enter(typeof(IXYGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Func<YAxisCollection>), this, typeof(IXYGraph), "YAxes", true, typeof(YAxisCollection)));
 				// A delegate set by the test takes precedence; only when it is null does the
 				// configured instance behaviour supply the value.
 				if(this.YAxesGet != null) return this.YAxesGet.Invoke();
@@ -72,14 +72,14 @@ namespace NationalInstruments.UI.Fakes
 				// The backing-field hook runs before the observer and delegate, on both get and
 				// set, so its effect is in place whatever answers afterwards.
 				AttachBackingFieldToZoomFactor();
-				var ___observer = ((IStubObservable)this).InstanceObserver; if (___observer != null) ___observer.Enter(typeof(IGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Single>), this, typeof(IGraph), "ZoomFactor", true, typeof(Single)));
+				var observer = ((IStubObservable)this).InstanceObserver; if (observer != null) observer.Enter(typeof(IGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Func<Single>), this, typeof(IGraph), "ZoomFactor", true, typeof(Single)));
 				if(this.ZoomFactorGet != null) return this.ZoomFactorGet.Invoke();
 				return ((IStub)this).InstanceBehavior.Result<StubIWaveformGraph, Single>(this, "NationalInstruments.UI.IGraph.get_ZoomFactor");
 			}
 			set
 			{
 				AttachBackingFieldToZoomFactor();
-				var ___observer = ((IStubObservable)this).InstanceObserver; if (___observer != null) ___observer.Enter(typeof(IGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Single>), this, typeof(IGraph), "ZoomFactor", false, typeof(Single)), value);
+				var observer = ((IStubObservable)this).InstanceObserver; if (observer != null) observer.Enter(typeof(IGraph), StubRuntime.BindProperty(typeof(FakesDelegates.Action<Single>), this, typeof(IGraph), "ZoomFactor", false, typeof(Single)), value);
 				// The setter returns right after a test delegate, so the default behaviour is
 				// never consulted once the delegate is set.
 				if(this.ZoomFactorSetSingle != null) { this.ZoomFactorSetSingle.Invoke(value); return; }

@@ -107,9 +107,9 @@ namespace NationalInstruments.UI.Fakes
                 // calls are recorded even when a delegate handles them.
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    var ___current = (FakesDelegates.Func<bool>)
+                    var enterDelegate = (FakesDelegates.Func<bool>)
                                 StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(System.ComponentModel.Component), ___current);
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
                 var callback = this.CanRaiseEventsGet;
                 if (callback != null) {
@@ -134,8 +134,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 // The observer receives base.Dispose, so invoking it runs the real disposal and
                 // not this override.
-                var ___current = new FakesDelegates.Action<bool>(base.Dispose);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), ___current, disposing);
+                var enterDelegate = new FakesDelegates.Action<bool>(base.Dispose);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), enterDelegate, disposing);
             }
             var callback = this.DisposeBoolean;
             if (callback != null) {
@@ -159,8 +159,8 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(System.Type service) {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                var ___current = new FakesDelegates.Func<System.Type, object>(base.GetService);
-                observer.Enter(typeof(NationalInstruments.UI.ControlEntity), ___current, service);
+                var enterDelegate = new FakesDelegates.Func<System.Type, object>(base.GetService);
+                observer.Enter(typeof(NationalInstruments.UI.ControlEntity), enterDelegate, service);
             }
             var callback = this.GetServiceType;
             if (callback != null) {
@@ -219,8 +219,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 // Unlike Dispose, this hands the observer the virtual method bound to this stub,
                 // so invoking it dispatches back into this override.
-                var ___current = new FakesDelegates.Action<System.EventArgs>(((StubIntensityAxis)this).OnRangeChanged);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), ___current, e);
+                var enterDelegate = new FakesDelegates.Action<System.EventArgs>(((StubIntensityAxis)this).OnRangeChanged);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), enterDelegate, e);
             }
             var callback = this.OnRangeChangedEventArgs;
             if (callback != null) {
@@ -245,9 +245,9 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToSite();
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    var ___current = (FakesDelegates.Func<System.ComponentModel.ISite>)
+                    var enterDelegate = (FakesDelegates.Func<System.ComponentModel.ISite>)
                                 StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), ___current);
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
                 var callback = this.SiteGet;
                 if (callback != null) {
@@ -263,9 +263,9 @@ namespace NationalInstruments.UI.Fakes
                 this.AttachBackingFieldToSite();
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    var ___current = (FakesDelegates.Action<System.ComponentModel.ISite>)
+                    var enterDelegate = (FakesDelegates.Action<System.ComponentModel.ISite>)
                                 StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), ___current, value);
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate, value);
                 }
                 var callback = this.SiteSetISite;
                 if (callback != null) {
@@ -287,8 +287,8 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString() {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                var ___current = new FakesDelegates.Func<string>(((System.ComponentModel.Component)this).ToString);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), ___current);
+                var enterDelegate = new FakesDelegates.Func<string>(((System.ComponentModel.Component)this).ToString);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityAxis), enterDelegate);
             }
             var callback = this.ToString01;
             if (callback != null) {

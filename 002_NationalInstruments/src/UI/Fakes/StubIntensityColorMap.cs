@@ -96,8 +96,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 // This is bound to the virtual GetHashCode of this stub, so invoking it from the
                 // observer returns to this override and not to the base one.
-                var ___current = new FakesDelegates.Func<int>(((StubIntensityColorMap)this).GetHashCode);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), ___current);
+                var enterDelegate = new FakesDelegates.Func<int>(((StubIntensityColorMap)this).GetHashCode);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), enterDelegate);
             }
             var callback = this.GetHashCode01;
             if (callback != null) {
@@ -156,8 +156,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 // This hands the observer the virtual method, so a call through it dispatches back
                 // into this override.
-                var ___current = new FakesDelegates.Action<System.ComponentModel.CollectionChangeEventArgs>(((StubIntensityColorMap)this).OnCollectionChanged);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), ___current, e);
+                var enterDelegate = new FakesDelegates.Action<System.ComponentModel.CollectionChangeEventArgs>(((StubIntensityColorMap)this).OnCollectionChanged);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), enterDelegate, e);
             }
             var callback = this.OnCollectionChangedCollectionChangeEventArgs;
             if (callback != null) {
@@ -184,8 +184,8 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString() {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null) {
-                var ___current = new FakesDelegates.Func<string>(((StubIntensityColorMap)this).ToString);
-                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), ___current);
+                var enterDelegate = new FakesDelegates.Func<string>(((StubIntensityColorMap)this).ToString);
+                observer.Enter(typeof(NationalInstruments.UI.IntensityColorMap), enterDelegate);
             }
             var callback = this.ToString01;
             if (callback != null) {

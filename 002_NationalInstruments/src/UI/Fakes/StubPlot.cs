@@ -70,17 +70,17 @@ namespace NationalInstruments.UI.Fakes
         {
             // Read through the property so that an unset instance behavior falls back to the
             // shared current one.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            global::System.ComponentModel.ISite __value;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            global::System.ComponentModel.ISite value;
             // Attaches only when the test has set neither Site delegate, CallBase is off, and the
             // behavior supplies a stored value. After attaching, both delegates are non-null, so
             // later calls skip this block and never reach base.Site or the behavior.
-            if (SiteGet == null && SiteSetISite == null && !___callBase && __stub.TryGetValue<global::System.ComponentModel.ISite>(this, out __value))
+            if (SiteGet == null && SiteSetISite == null && !___callBase && behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out value))
             {
                 // The holder shares one value between getter and setter, so a value assigned
                 // through Site comes back on the next read. Example: set Site to s, then reading
                 // Site returns s.
-                var h = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(__value);
+                var h = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
                 SiteGet = h.GetGetter();
                 SiteSetISite = h.GetSetter();
             }
@@ -107,17 +107,17 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-                if (__observer != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // A property has no method group to pass, so BindProperty builds a delegate
                     // over Component.CanRaiseEvents; true selects the getter.
-                    __observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)));
+                    observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)));
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __stubDelegate = this.CanRaiseEventsGet;
-                if (__stubDelegate != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
-                    return __stubDelegate();
+                    return handler();
                 }
                 // CallBase is checked only after the delegate, so a delegate still wins when
                 // CallBase is true.
@@ -125,10 +125,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return base.CanRaiseEvents;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Accessor names carry the get_ prefix so the behavior can tell them apart from
                 // methods.
-                return __stub.Result<StubPlot, bool>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubPlot, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -136,18 +136,18 @@ namespace NationalInstruments.UI.Fakes
         /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
         protected override void Dispose(bool disposing)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
                 // The fallback is bound to this override, so an observer that invokes it re-enters
                 // this method, including the Enter call.
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
-                __observer.Enter(typeof(global::NationalInstruments.UI.Plot), __fallback, disposing);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
+                observer.Enter(typeof(global::NationalInstruments.UI.Plot), enterDelegate, disposing);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __stubDelegate = this.DisposeBoolean;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                __stubDelegate(disposing);
+                handler(disposing);
                 return;
             }
             if (___callBase)
@@ -157,24 +157,24 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            __stub.VoidResult<StubPlot>(this, "Dispose");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubPlot>(this, "Dispose");
         }
         
         /// <summary>Draws the legend item for the current plot.</summary>
         /// <param name="args">A <see cref="ComponentDrawArgs" /> that contains all the information about the pen, the brush, and the graphics object use to draw.</param>
         public override void DrawLegendItem(global::NationalInstruments.UI.ComponentDrawArgs args)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(this.DrawLegendItem);
-                __observer.Enter(typeof(global::NationalInstruments.UI.Plot), __fallback, args);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(this.DrawLegendItem);
+                observer.Enter(typeof(global::NationalInstruments.UI.Plot), enterDelegate, args);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> __stubDelegate = this.DrawLegendItemComponentDrawArgs;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> handler = this.DrawLegendItemComponentDrawArgs;
+            if (handler != null)
             {
-                __stubDelegate(args);
+                handler(args);
                 return;
             }
             if (___callBase)
@@ -182,8 +182,8 @@ namespace NationalInstruments.UI.Fakes
                 base.DrawLegendItem(args);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            __stub.VoidResult<StubPlot>(this, "DrawLegendItem");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubPlot>(this, "DrawLegendItem");
         }
         
         /// <summary>Gets the service object of the specified type.</summary>
@@ -193,23 +193,23 @@ namespace NationalInstruments.UI.Fakes
         /// <param name="service">An object that specifies the type of service object to get.</param>
         protected override object GetService(global::System.Type service)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
-                __observer.Enter(typeof(global::NationalInstruments.UI.ControlEntity), __fallback, service);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(global::NationalInstruments.UI.ControlEntity), enterDelegate, service);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __stubDelegate = this.GetServiceType;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if (handler != null)
             {
-                return __stubDelegate(service);
+                return handler(service);
             }
             if (___callBase)
             {
                 return base.GetService(service);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            return __stub.Result<StubPlot, object>(this, "GetService");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubPlot, object>(this, "GetService");
         }
         
         /// <summary>
@@ -253,16 +253,16 @@ namespace NationalInstruments.UI.Fakes
         /// <param name="e">Arguments for the event.</param>
         protected override void OnDataChanged(global::System.EventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnDataChanged);
-                __observer.Enter(typeof(global::NationalInstruments.UI.Plot), __fallback, e);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnDataChanged);
+                observer.Enter(typeof(global::NationalInstruments.UI.Plot), enterDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> __stubDelegate = this.OnDataChangedEventArgs;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnDataChangedEventArgs;
+            if (handler != null)
             {
-                __stubDelegate(e);
+                handler(e);
                 // base.OnDataChanged is not called when a delegate is set, so whatever it does is
                 // skipped.
                 return;
@@ -272,24 +272,24 @@ namespace NationalInstruments.UI.Fakes
                 base.OnDataChanged(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            __stub.VoidResult<StubPlot>(this, "OnDataChanged");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubPlot>(this, "OnDataChanged");
         }
         
         /// <summary>Raises the LegendItemChanged Event.</summary>
         /// <param name="e">Arguments for the Event.</param>
         protected override void OnLegendItemChanged(global::System.EventArgs e)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLegendItemChanged);
-                __observer.Enter(typeof(global::NationalInstruments.UI.Plot), __fallback, e);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLegendItemChanged);
+                observer.Enter(typeof(global::NationalInstruments.UI.Plot), enterDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> __stubDelegate = this.OnLegendItemChangedEventArgs;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnLegendItemChangedEventArgs;
+            if (handler != null)
             {
-                __stubDelegate(e);
+                handler(e);
                 return;
             }
             if (___callBase)
@@ -297,8 +297,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnLegendItemChanged(e);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            __stub.VoidResult<StubPlot>(this, "OnLegendItemChanged");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            behavior.VoidResult<StubPlot>(this, "OnLegendItemChanged");
         }
         
         /// <summary>Gets or sets the <see cref="T:System.ComponentModel.ISite" /> of the <see cref="T:System.ComponentModel.Component" />.</summary>
@@ -312,39 +312,39 @@ namespace NationalInstruments.UI.Fakes
                 // This must run before the delegate check below, so that a Site value held by the
                 // behavior is bound into SiteGet before it is read.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-                if (__observer != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    __observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
+                    observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)));
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> __stubDelegate = this.SiteGet;
-                if (__stubDelegate != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
                 {
-                    return __stubDelegate();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.Site;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-                return __stub.Result<StubPlot, global::System.ComponentModel.ISite>(this, "get_Site");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return behavior.Result<StubPlot, global::System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
                 // The setter attaches first as well, so the assignment goes into the shared holder
                 // instead of to the behavior's VoidResult.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-                if (__observer != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // false selects the setter, and the assigned value is passed on to the
                     // observer as the argument.
-                    __observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
+                    observer.Enter(typeof(System.ComponentModel.Component), global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> __stubDelegate = this.SiteSetISite;
-                if (__stubDelegate != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    __stubDelegate(value);
+                    handler(value);
                     return;
                 }
                 if (___callBase)
@@ -352,10 +352,10 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Without an attached holder or CallBase, this stub does not store the assigned
                 // site; the behavior decides what happens.
-                __stub.VoidResult<StubPlot>(this, "set_Site");
+                behavior.VoidResult<StubPlot>(this, "set_Site");
             }
         }
         
@@ -364,23 +364,23 @@ namespace NationalInstruments.UI.Fakes
         {
             // DebuggerDisplayAttribute gives fixed text, so inspecting the stub in the debugger
             // does not go through this override.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString);
-                __observer.Enter(typeof(global::NationalInstruments.UI.Plot), __fallback);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.UI.Plot), enterDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubDelegate = this.ToString01;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return __stubDelegate();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            return __stub.Result<StubPlot, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubPlot, string>(this, "ToString");
         }
     }
 }

@@ -57,26 +57,26 @@ namespace NationalInstruments.UI.Fakes
         /// <param name="obj">The Object to compare to the current Object.</param>
         public override bool Equals(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, System.Boolean>(this.Equals);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, System.Boolean>(this.Equals);
                 // Equals and GetHashCode are stubbed separately. A test that replaces one should
                 // replace the other so that equal instances still hash alike; otherwise hash-based
                 // collections will misplace the stub.
-                __observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), __fallback, obj);
+                observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), enterDelegate, obj);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> __stubDelegate = this.EqualsObject;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
             {
-                return __stubDelegate(obj);
+                return handler(obj);
             }
             if (___callBase)
             {
                 return base.Equals(obj);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            return __stub.Result<StubPlotArrowDisplayMode, bool>(this, "Equals");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubPlotArrowDisplayMode, bool>(this, "Equals");
         }
         
         /// <summary>
@@ -89,24 +89,24 @@ namespace NationalInstruments.UI.Fakes
         /// <param name="args">The properties of the graph required.</param>
         public override global::NationalInstruments.UI.PlotArrowLocationInfo[] GetArrowLocations(object context, global::NationalInstruments.UI.PlotArrowDisplayModeArgs args)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
                 // Both arguments go to the observer in declaration order, context first and then
                 // args.
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, global::NationalInstruments.UI.PlotArrowDisplayModeArgs, NationalInstruments.UI.PlotArrowLocationInfo[]>(this.GetArrowLocations);
-                __observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), __fallback, context, args);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, global::NationalInstruments.UI.PlotArrowDisplayModeArgs, NationalInstruments.UI.PlotArrowLocationInfo[]>(this.GetArrowLocations);
+                observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), enterDelegate, context, args);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.PlotArrowDisplayModeArgs, global::NationalInstruments.UI.PlotArrowLocationInfo[]> __stubDelegate = this.GetArrowLocationsObjectPlotArrowDisplayModeArgs;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.PlotArrowDisplayModeArgs, global::NationalInstruments.UI.PlotArrowLocationInfo[]> handler = this.GetArrowLocationsObjectPlotArrowDisplayModeArgs;
+            if (handler != null)
             {
                 // The delegate's array is returned as is; this stub neither copies nor checks it.
-                return __stubDelegate(context, args);
+                return handler(context, args);
             }
             // CallBase is never consulted here, so setting it has no effect on this method.
             // Without the delegate, the array always comes from the instance behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            return __stub.Result<StubPlotArrowDisplayMode, global::NationalInstruments.UI.PlotArrowLocationInfo[]>(this, "GetArrowLocations");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubPlotArrowDisplayMode, global::NationalInstruments.UI.PlotArrowLocationInfo[]>(this, "GetArrowLocations");
         }
         
         /// <summary>Serves as a hash function for a particular type.</summary>
@@ -115,25 +115,25 @@ namespace NationalInstruments.UI.Fakes
         /// </returns>
         public override int GetHashCode()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>(this.GetHashCode);
-                __observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), __fallback);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>(this.GetHashCode);
+                observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), enterDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __stubDelegate = this.GetHashCode01;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return __stubDelegate();
+                return handler();
             }
             if (___callBase)
             {
                 return base.GetHashCode();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
             // As in Equals, the behavior decides the hash here, so a stub left on its behavior may
             // not agree with the result of Equals.
-            return __stub.Result<StubPlotArrowDisplayMode, int>(this, "GetHashCode");
+            return behavior.Result<StubPlotArrowDisplayMode, int>(this, "GetHashCode");
         }
         
         /// <summary>
@@ -176,23 +176,23 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             // The debugger shows the fixed DebuggerDisplay text and does not call this override.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __observer = this.InstanceObserver;
-            if (__observer != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if (observer != null)
             {
-                var __fallback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString);
-                __observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), __fallback);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.UI.PlotArrowDisplayMode), enterDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubDelegate = this.ToString01;
-            if (__stubDelegate != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return __stubDelegate();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stub = this.InstanceBehavior;
-            return __stub.Result<StubPlotArrowDisplayMode, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+            return behavior.Result<StubPlotArrowDisplayMode, string>(this, "ToString");
         }
     }
 }

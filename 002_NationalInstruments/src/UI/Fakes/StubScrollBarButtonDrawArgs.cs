@@ -64,25 +64,25 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // This delegate binds to this override, so invoking it runs the whole dispatch
                 // again.
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                ___inst.Enter(typeof (global::NationalInstruments.UI.DrawArgs), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof (global::NationalInstruments.UI.DrawArgs), enterDelegate);
             }
             // The field is read once into a local, so clearing it after the null check cannot
             // cause a null call.
-            var ___fakeDel = this.ToString01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour is keyed by the member name, so the string has to stay "ToString".
-            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarButtonDrawArgs, string>(this, "ToString");
+            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarButtonDrawArgs, string>(this, "ToString");
         }
 
     }

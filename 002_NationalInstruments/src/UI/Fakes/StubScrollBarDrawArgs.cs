@@ -61,22 +61,22 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // The call is reported against DrawArgs, the type that declares this override.
-                ___inst.Enter(typeof (global::NationalInstruments.UI.DrawArgs), ___observerDel);
+                observer.Enter(typeof (global::NationalInstruments.UI.DrawArgs), enterDelegate);
             }
-            var ___fakeDel = this.ToString01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The "ToString" key must match the member name the behaviour expects.
-            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarDrawArgs, string>(this, "ToString");
+            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarDrawArgs, string>(this, "ToString");
         }
 
     }

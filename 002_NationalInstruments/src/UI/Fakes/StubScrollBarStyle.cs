@@ -58,23 +58,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void DrawArrowButton(object context, global::NationalInstruments.UI.ScrollBarButtonDrawArgs args)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarButtonDrawArgs>(this.DrawArrowButton);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarButtonDrawArgs>(this.DrawArrowButton);
                  // The observer sees the context and args before any delegate runs.
-                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+                 observer.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), enterDelegate, context, args);
             }
-            var ___fakeDel = this.DrawArrowButtonObjectScrollBarButtonDrawArgs;
-            if (___fakeDel != null)
+            var handler = this.DrawArrowButtonObjectScrollBarButtonDrawArgs;
+            if (handler != null)
             {
                 // The return is needed so that a handled call does not also reach the behaviour.
-                ___fakeDel(context, args);
+                handler(context, args);
                 return;
             }
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawArrowButton");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawArrowButton");
         }
 
         /// <summary>
@@ -83,21 +83,21 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void DrawThumb(object context, global::NationalInstruments.UI.ScrollBarDrawArgs args)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawThumb);
-                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawThumb);
+                 observer.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), enterDelegate, context, args);
             }
-            var ___fakeDel = this.DrawThumbObjectScrollBarDrawArgs;
-            if (___fakeDel != null)
+            var handler = this.DrawThumbObjectScrollBarDrawArgs;
+            if (handler != null)
             {
-                ___fakeDel(context, args);
+                handler(context, args);
                 return;
             }
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawThumb");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawThumb");
         }
 
         /// <summary>
@@ -106,21 +106,21 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void DrawTrack(object context, global::NationalInstruments.UI.ScrollBarDrawArgs args)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawTrack);
-                 ___inst.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), ___observerDel, context, args);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.ScrollBarDrawArgs>(this.DrawTrack);
+                 observer.Enter(typeof (global::NationalInstruments.UI.ScrollBarStyle), enterDelegate, context, args);
             }
-            var ___fakeDel = this.DrawTrackObjectScrollBarDrawArgs;
-            if (___fakeDel != null)
+            var handler = this.DrawTrackObjectScrollBarDrawArgs;
+            if (handler != null)
             {
-                ___fakeDel(context, args);
+                handler(context, args);
                 return;
             }
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawTrack");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubScrollBarStyle>(this, "DrawTrack");
         }
 
         /// <summary>
@@ -129,23 +129,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override bool Equals(object obj)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean>(this.Equals);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean>(this.Equals);
                 // Equals, GetHashCode, Name and ToString are reported against EnumObject, where
                 // these overrides are declared.
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel, obj);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            var ___fakeDel = this.EqualsObject;
-            if (___fakeDel != null)
-                return ___fakeDel(obj);
+            var handler = this.EqualsObject;
+            if (handler != null)
+                return handler(obj);
             // When CallBase is true, EnumObject's Equals decides, and the behaviour is skipped.
             if (this.___callBase)
                 return base.Equals(obj);
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, bool>(this, "Equals");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (bool)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, bool>(this, "Equals");
         }
 
         /// <summary>
@@ -153,22 +153,22 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override int GetHashCode()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>(this.GetHashCode);
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>(this.GetHashCode);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
             }
-            var ___fakeDel = this.GetHashCode01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.GetHashCode01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.GetHashCode();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The result is cast to int. A behaviour that returns anything else makes the cast
             // throw.
-            return (int)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, int>(this, "GetHashCode");
+            return (int)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, int>(this, "GetHashCode");
         }
 
         private void InitializeStub()
@@ -194,23 +194,23 @@ namespace NationalInstruments.UI.Fakes
         {
             get 
             {
-                var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (___inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property getter cannot be written as a method group, so BindProperty
                     // builds the delegate for the observer.
-                    var ___observerDel = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                     ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                    var enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                     observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                var ___fakeDel = this.NameGet;
-                if (___fakeDel != null)
-                    return ___fakeDel();
+                var handler = this.NameGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.Name;
 
-                var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behaviour key is the getter's CLR name, "get_Name", not "Name".
-                return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "get_Name");
+                return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "get_Name");
             }
         }
 
@@ -219,20 +219,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
             }
-            var ___fakeDel = this.ToString01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "ToString");
         }
 
     }

@@ -50,23 +50,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void Draw(object context, global::NationalInstruments.UI.SelectionStyleDrawArgs args)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.SelectionStyleDrawArgs>(this.Draw);
-                 ___inst.Enter(typeof (global::NationalInstruments.UI.SelectionStyle), ___observerDel, context, args);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object, global::NationalInstruments.UI.SelectionStyleDrawArgs>(this.Draw);
+                 observer.Enter(typeof (global::NationalInstruments.UI.SelectionStyle), enterDelegate, context, args);
             }
-            var ___fakeDel = this.DrawObjectSelectionStyleDrawArgs;
-            if (___fakeDel != null)
+            var handler = this.DrawObjectSelectionStyleDrawArgs;
+            if (handler != null)
             {
-                ___fakeDel(context, args);
+                handler(context, args);
                 // Returning here keeps the behaviour from also running after a delegate has
                 // handled the call.
                 return;
             }
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            ___inst2.VoidResult<global::NationalInstruments.UI.Fakes.StubSelectionStyle>(this, "Draw");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubSelectionStyle>(this, "Draw");
         }
 
         /// <summary>
@@ -74,20 +74,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override bool Equals(object obj)
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean>(this.Equals);
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel, obj);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Boolean>(this.Equals);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            var ___fakeDel = this.EqualsObject;
-            if (___fakeDel != null)
-                return ___fakeDel(obj);
+            var handler = this.EqualsObject;
+            if (handler != null)
+                return handler(obj);
             if (this.___callBase)
                 return base.Equals(obj);
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)___inst2.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, bool>(this, "Equals");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (bool)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, bool>(this, "Equals");
         }
 
         /// <summary>
@@ -95,20 +95,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override int GetHashCode()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>(this.GetHashCode);
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>(this.GetHashCode);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
             }
-            var ___fakeDel = this.GetHashCode01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.GetHashCode01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.GetHashCode();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (int)___inst2.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, int>(this, "GetHashCode");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (int)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, int>(this, "GetHashCode");
         }
 
         private void InitializeStub()
@@ -136,24 +136,24 @@ namespace NationalInstruments.UI.Fakes
         {
             get 
             {
-                var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (___inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty wraps the Name getter as a Func, because C# cannot name a
                     // getter directly.
-                    var ___observerDel = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                     ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                    var enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                     observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                var ___fakeDel = this.NameGet;
-                if (___fakeDel != null)
-                    return ___fakeDel();
+                var handler = this.NameGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.Name;
 
-                var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // "get_Name" is the getter's CLR method name, and the behaviour looks it up under
                 // that name.
-                return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "get_Name");
+                return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "get_Name");
             }
         }
 
@@ -162,20 +162,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                ___inst.Enter(typeof (global::NationalInstruments.EnumObject), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof (global::NationalInstruments.EnumObject), enterDelegate);
             }
-            var ___fakeDel = this.ToString01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "ToString");
         }
 
     }

@@ -56,22 +56,22 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            var ___inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (___inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var ___observerDel = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                ___inst.Enter(typeof (global::NationalInstruments.UI.SelectionStyleDrawArgs), ___observerDel);
+                var enterDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof (global::NationalInstruments.UI.SelectionStyleDrawArgs), enterDelegate);
             }
             // The field is read once, so the null check and the call use the same delegate.
-            var ___fakeDel = this.ToString01;
-            if (___fakeDel != null)
-                return ___fakeDel();
+            var handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
 
-            var ___inst2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour's result is cast to string. A null result comes back as null.
-            return (string)___inst2.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyleDrawArgs, string>(this, "ToString");
+            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyleDrawArgs, string>(this, "ToString");
         }
 
     }

@@ -107,13 +107,13 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public void AttachBackingFieldToSite()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             System.ComponentModel.ISite initialSite;
             // All four conditions must hold. Once the two delegates are filled, the first test
             // fails, so at most one holder is made per instance. A Site delegate assigned by the
             // test, or CallBase being true, leaves Site alone. If the behavior yields no value,
             // nothing is attached and the check runs again on the next access.
-            if (SiteGet == null && SiteSetISite == null && !___callBase && __stubBehavior.TryGetValue<System.ComponentModel.ISite>(this, out initialSite))
+            if (SiteGet == null && SiteSetISite == null && !___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out initialSite))
             {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(initialSite);
                 SiteGet = holder.GetGetter();
@@ -125,27 +125,27 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (__stubObserver != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property getter cannot be passed as a method group, so it is bound by name
                     // through StubRuntime for the observer. The declaring type given to Enter is
                     // Component, not XYCursor.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __stubCall = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    __stubObserver.Enter(typeof(System.ComponentModel.Component), __stubCall);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __stub = this.CanRaiseEventsGet;
-                if (__stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
-                    return __stub();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.CanRaiseEvents;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The string names the member to the behavior, in accessor form for properties.
-                return __stubBehavior.Result<StubXYCursor, bool>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubXYCursor, bool>(this, "get_CanRaiseEvents");
             }
         }
 
@@ -154,25 +154,25 @@ namespace NationalInstruments.UI.Fakes
 
         public override System.Object Clone()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate points at this override, so an observer that invokes the recorded
                 // call goes through this stub's dispatch again, not straight to the base class.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __stub = this.Clone01;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone01;
+            if (handler != null)
             {
-                return __stub();
+                return handler();
             }
             if (___callBase)
             {
                 return base.Clone();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYCursor, object>(this, "Clone");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYCursor, object>(this, "Clone");
         }
 
  /// <summary>Sets a stub of System.Object NationalInstruments.UI.XYCursor.Clone()</summary>
@@ -180,17 +180,17 @@ namespace NationalInstruments.UI.Fakes
 
         protected override void Dispose(System.Boolean disposing)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag is handed to the observer together with the call.
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall, disposing);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __stub = this.DisposeBoolean;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                __stub(disposing);
+                handler(disposing);
                 return;
             }
             if (___callBase)
@@ -198,10 +198,10 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no delegate and CallBase false, base Dispose never runs; whatever happens is up
             // to the behavior.
-            __stubBehavior.VoidResult<StubXYCursor>(this, "Dispose");
+            behavior.VoidResult<StubXYCursor>(this, "Dispose");
         }
 
  /// <summary>Sets the route for calling Dispose(disposing)</summary>
@@ -209,23 +209,23 @@ namespace NationalInstruments.UI.Fakes
 
         protected override System.Object GetService(System.Type service)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
-                __stubObserver.Enter(typeof(ControlEntity), __stubCall, service);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(ControlEntity), enterDelegate, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> __stub = this.GetServiceType;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if (handler != null)
             {
-                return __stub(service);
+                return handler(service);
             }
             if (___callBase)
             {
                 return base.GetService(service);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYCursor, object>(this, "GetService");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYCursor, object>(this, "GetService");
         }
 
  /// <summary>Sets a stub of object GetService(Type service)</summary>
@@ -238,16 +238,16 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         protected override void OnAfterDraw(AfterDrawXYCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs>(this.OnAfterDraw);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs>(this.OnAfterDraw);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs> __stub = this.OnAfterDrawAfterDrawXYCursorEventArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawXYCursorEventArgs> handler = this.OnAfterDrawAfterDrawXYCursorEventArgs;
+            if (handler != null)
             {
-                __stub(e);
+                handler(e);
                 return;
             }
             if (___callBase)
@@ -255,8 +255,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnAfterDraw(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYCursor>(this, "OnAfterDraw");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYCursor>(this, "OnAfterDraw");
         }
 
  /// <summary>Sets the route for calling OnAfterDraw(NationalInstruments.UI.AfterDrawXYCursorEventArgs e)</summary>
@@ -264,16 +264,16 @@ namespace NationalInstruments.UI.Fakes
 
         protected override void OnAfterMove(AfterMoveXYCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs>(this.OnAfterMove);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs>(this.OnAfterMove);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs> __stub = this.OnAfterMoveAfterMoveXYCursorEventArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterMoveXYCursorEventArgs> handler = this.OnAfterMoveAfterMoveXYCursorEventArgs;
+            if (handler != null)
             {
-                __stub(e);
+                handler(e);
                 return;
             }
             if (___callBase)
@@ -281,8 +281,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnAfterMove(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYCursor>(this, "OnAfterMove");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYCursor>(this, "OnAfterMove");
         }
 
  /// <summary>Sets the route for calling OnAfterMove(NationalInstruments.UI.AfterMoveXYCursorEventArgs e)</summary>
@@ -290,16 +290,16 @@ namespace NationalInstruments.UI.Fakes
 
         protected override void OnBeforeDraw(BeforeDrawXYCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs>(this.OnBeforeDraw);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs>(this.OnBeforeDraw);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs> __stub = this.OnBeforeDrawBeforeDrawXYCursorEventArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawXYCursorEventArgs> handler = this.OnBeforeDrawBeforeDrawXYCursorEventArgs;
+            if (handler != null)
             {
-                __stub(e);
+                handler(e);
                 return;
             }
             if (___callBase)
@@ -307,8 +307,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnBeforeDraw(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYCursor>(this, "OnBeforeDraw");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYCursor>(this, "OnBeforeDraw");
         }
 
  /// <summary>Sets the route for calling OnBeforeDraw(NationalInstruments.UI.BeforeDrawXYCursorEventArgs e)</summary>
@@ -316,16 +316,16 @@ namespace NationalInstruments.UI.Fakes
 
         protected override void OnBeforeMove(BeforeMoveXYCursorEventArgs e)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs>(this.OnBeforeMove);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursor), __stubCall, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs>(this.OnBeforeMove);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursor), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs> __stub = this.OnBeforeMoveBeforeMoveXYCursorEventArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeMoveXYCursorEventArgs> handler = this.OnBeforeMoveBeforeMoveXYCursorEventArgs;
+            if (handler != null)
             {
-                __stub(e);
+                handler(e);
                 return;
             }
             if (___callBase)
@@ -333,8 +333,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnBeforeMove(e);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYCursor>(this, "OnBeforeMove");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYCursor>(this, "OnBeforeMove");
         }
 
  /// <summary>Sets the route for calling OnBeforeMove(NationalInstruments.UI.BeforeMoveXYCursorEventArgs e)</summary>
@@ -348,39 +348,39 @@ namespace NationalInstruments.UI.Fakes
                 // already the SiteGet read a few lines below. Because this fills SiteGet, turning
                 // CallBase on afterwards no longer reaches base.Site.
                 AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (__stubObserver != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> __stubCall = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    __stubObserver.Enter(typeof(System.ComponentModel.Component), __stubCall);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> __stub = this.SiteGet;
-                if (__stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
                 {
-                    return __stub();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.Site;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return __stubBehavior.Result<StubXYCursor, System.ComponentModel.ISite>(this, "get_Site");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubXYCursor, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
                 // Same attach step as in the getter, so a value set before any get still goes into
                 // the holder.
                 AttachBackingFieldToSite();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (__stubObserver != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> __stubCall = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    __stubObserver.Enter(typeof(System.ComponentModel.Component), __stubCall, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.Component), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> __stub = this.SiteSetISite;
-                if (__stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    __stub(value);
+                    handler(value);
                     return;
                 }
                 if (___callBase)
@@ -390,8 +390,8 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                __stubBehavior.VoidResult<StubXYCursor>(this, "set_Site");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubXYCursor>(this, "set_Site");
             }
         }
 
@@ -403,24 +403,24 @@ namespace NationalInstruments.UI.Fakes
 
         public override System.String ToString()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // Recorded against Cursor as the declaring type rather than XYCursor.
-                __stubObserver.Enter(typeof(Cursor), __stubCall);
+                observer.Enter(typeof(Cursor), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub = this.ToString01;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return __stub();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYCursor, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYCursor, string>(this, "ToString");
         }
 
  /// <summary>Sets a stub of System.String Cursor.ToString()</summary>

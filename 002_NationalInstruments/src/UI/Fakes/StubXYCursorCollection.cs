@@ -91,24 +91,24 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override System.String ToString()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // The observer records this under XYCursorCollection as the declaring type.
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYCursorCollection), __stubCall);
+                observer.Enter(typeof(NationalInstruments.UI.XYCursorCollection), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub = this.ToString01;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return __stub();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYCursorCollection, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYCursorCollection, string>(this, "ToString");
         }
 
  /// <summary>Sets a stub of System.String NationalInstruments.UI.XYCursorCollection.ToString()</summary>

@@ -76,25 +76,25 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override System.Boolean Equals(System.Object obj)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
                 // Recorded against EnumObject as the declaring type, as are GetHashCode, Name and
                 // ToString.
-                __stubObserver.Enter(typeof(NationalInstruments.EnumObject), __stubCall, obj);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> __stub = this.EqualsObject;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
             {
-                return __stub(obj);
+                return handler(obj);
             }
             if (___callBase)
             {
                 return base.Equals(obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYDataStateManagement, bool>(this, "Equals");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYDataStateManagement, bool>(this, "Equals");
         }
 
  /// <summary>Sets a stub of System.Boolean NationalInstruments.EnumObject.Equals(System.Object obj)</summary>
@@ -102,23 +102,23 @@ namespace NationalInstruments.UI.Fakes
 
         public override System.Int32 GetHashCode()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
-                __stubObserver.Enter(typeof(NationalInstruments.EnumObject), __stubCall);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __stub = this.GetHashCode01;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return __stub();
+                return handler();
             }
             if (___callBase)
             {
                 return base.GetHashCode();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYDataStateManagement, int>(this, "GetHashCode");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYDataStateManagement, int>(this, "GetHashCode");
         }
 
  /// <summary>Sets a stub of System.Int32 NationalInstruments.EnumObject.GetHashCode()</summary>
@@ -130,21 +130,21 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void Load(System.Object context, XYDataStateManagementArgs args)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs>(this.Load);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs>(this.Load);
                 // Both arguments are handed to the observer in declaration order, context first.
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYDataStateManagement), __stubCall, context, args);
+                observer.Enter(typeof(NationalInstruments.UI.XYDataStateManagement), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> __stub = this.LoadObjectXYDataStateManagementArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> handler = this.LoadObjectXYDataStateManagementArgs;
+            if (handler != null)
             {
-                __stub(context, args);
+                handler(context, args);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYDataStateManagement>(this, "Load");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYDataStateManagement>(this, "Load");
         }
 
  /// <summary>Sets the route for calling Load(System.Object context, NationalInstruments.UI.XYDataStateManagementArgs args)</summary>
@@ -158,24 +158,24 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (__stubObserver != null)
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubCall = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    __stubObserver.Enter(typeof(NationalInstruments.EnumObject), __stubCall);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub = this.NameGet;
-                if (__stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.NameGet;
+                if (handler != null)
                 {
-                    return __stub();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.Name;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is asked for get_Name, the accessor form, not Name.
-                return __stubBehavior.Result<StubXYDataStateManagement, string>(this, "get_Name");
+                return behavior.Result<StubXYDataStateManagement, string>(this, "get_Name");
             }
         }
 
@@ -188,20 +188,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void Save(System.Object context, XYDataStateManagementArgs args)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs>(this.Save);
-                __stubObserver.Enter(typeof(NationalInstruments.UI.XYDataStateManagement), __stubCall, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs>(this.Save);
+                observer.Enter(typeof(NationalInstruments.UI.XYDataStateManagement), enterDelegate, context, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> __stub = this.SaveObjectXYDataStateManagementArgs;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, XYDataStateManagementArgs> handler = this.SaveObjectXYDataStateManagementArgs;
+            if (handler != null)
             {
-                __stub(context, args);
+                handler(context, args);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            __stubBehavior.VoidResult<StubXYDataStateManagement>(this, "Save");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubXYDataStateManagement>(this, "Save");
         }
 
  /// <summary>Sets the route for calling Save(System.Object context, NationalInstruments.UI.XYDataStateManagementArgs args)</summary>
@@ -209,23 +209,23 @@ namespace NationalInstruments.UI.Fakes
 
         public override System.String ToString()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver __stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (__stubObserver != null)
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stubCall = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                __stubObserver.Enter(typeof(NationalInstruments.EnumObject), __stubCall);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub = this.ToString01;
-            if (__stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return __stub();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return __stubBehavior.Result<StubXYDataStateManagement, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubXYDataStateManagement, string>(this, "ToString");
         }
 
  /// <summary>Sets a stub of System.String NationalInstruments.EnumObject.ToString()</summary>

@@ -84,7 +84,7 @@ namespace NationalInstruments.UI.Fakes
         
         public void AttachBackingFieldToSite()
         {
-            IStubBehavior stubBehaviorFromBowlVisualWrapperStubSite = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             ISite value;
             // Only adds a backing field when the test has set neither Site delegate, CallBase is
             // off, and the behavior supplies a starting value. If a test has set either delegate,
@@ -92,7 +92,7 @@ namespace NationalInstruments.UI.Fakes
             if ((((this.SiteGet == null) 
                         && (this.SiteSetISite == null)) 
                         && (!this.___callBase 
-                        && stubBehaviorFromBowlVisualWrapperStubSite.TryGetValue(this, out value))))
+                        && behavior.TryGetValue(this, out value))))
             {
                 // The getter and setter share one holder, so a value assigned through Site is
                 // returned by later reads. Once both delegates are set, this check fails on every

@@ -45,15 +45,15 @@ namespace NationalInstruments.UI.Fakes
        }
        /// <summary>Attach delegates to each property setter and getter that inherited from  this object's behavior.</summary>
        public void AttachBackingFieldToSite() {
-           IStubBehavior stub_behavior = ((IStub)this).InstanceBehavior;
-            ISite __site_value;
+           IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ISite value;
             // Seeds the Site delegates from the behavior only when neither delegate is set and
             // CallBase is off. Afterwards both are non-null and this stays false until they are
             // cleared.
-            if (SiteGet == null && SiteSetISite == null &&  !CallBase &&  stub_behavior.TryGetValue(this, out __site_value)) {
+            if (SiteGet == null && SiteSetISite == null &&  !CallBase &&  behavior.TryGetValue(this, out value)) {
                 // One holder backs both delegates, so Site get returns whatever Site set last
                 // stored.
-                StubValueHolder<ISite> valueHolder = new StubValueHolder<ISite>(__site_value);
+                StubValueHolder<ISite> valueHolder = new StubValueHolder<ISite>(value);
                 this.SiteGet = valueHolder.GetGetter();
                 this.SiteSetISite = valueHolder.GetSetter();
             }
@@ -67,8 +67,8 @@ namespace NationalInstruments.UI.Fakes
         get { 
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                Delegate __evtdlgt = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
-                observer.Enter(typeof(Component), __evtdlgt);
+                Delegate enterDelegate = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
+                observer.Enter(typeof(Component), enterDelegate);
             }
 
             // A local copy stops the call from seeing the field reset between the null check and
@@ -92,8 +92,8 @@ namespace NationalInstruments.UI.Fakes
     public override object Clone() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<object> __evtdlgt = new FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(global::NationalInstruments.UI.YAxis), __evtdlgt);
+                FakesDelegates.Func<object> enterDelegate = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NationalInstruments.UI.YAxis), enterDelegate);
             }
             FakesDelegates.Func<object> handler = Clone01;
             if (handler != null) {
@@ -108,10 +108,10 @@ namespace NationalInstruments.UI.Fakes
     protected override void Dispose(bool disposing) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Action<bool> __evtdlgt = new FakesDelegates.Action<bool>(this.Dispose);
+                FakesDelegates.Action<bool> enterDelegate = new FakesDelegates.Action<bool>(this.Dispose);
                 // Dispose is reported to the observer as declared on Scale. Clone and GetService
                 // report YAxis and ToString reports Axis.
-                observer.Enter(typeof(global::NationalInstruments.UI.Scale), __evtdlgt, disposing);
+                observer.Enter(typeof(global::NationalInstruments.UI.Scale), enterDelegate, disposing);
             }
             FakesDelegates.Action<bool> handler = DisposeBoolean;
             if (handler != null) {
@@ -130,8 +130,8 @@ namespace NationalInstruments.UI.Fakes
     protected override object GetService(System.Type service) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<Type, object> __evtdlgt = new FakesDelegates.Func<Type, object>(this.GetService);
-                observer.Enter(typeof(global::NationalInstruments.UI.YAxis), __evtdlgt, service);
+                FakesDelegates.Func<Type, object> enterDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
+                observer.Enter(typeof(global::NationalInstruments.UI.YAxis), enterDelegate, service);
             }
             FakesDelegates.Func<Type, object> handler = GetServiceType;
             if (handler != null) {
@@ -168,8 +168,8 @@ namespace NationalInstruments.UI.Fakes
 
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                Delegate __evtdlgt = (FakesDelegates.Func<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
-                observer.Enter(typeof(Component), __evtdlgt);
+                Delegate enterDelegate = (FakesDelegates.Func<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
+                observer.Enter(typeof(Component), enterDelegate);
             }
 
             FakesDelegates.Func<ISite> handler = SiteGet;
@@ -187,8 +187,8 @@ namespace NationalInstruments.UI.Fakes
 
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                Delegate __evtdlgt = (FakesDelegates.Action<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
-                observer.Enter(typeof(Component), __evtdlgt, value);
+                Delegate enterDelegate = (FakesDelegates.Action<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
+                observer.Enter(typeof(Component), enterDelegate, value);
             }
 
             FakesDelegates.Action<ISite> handler = SiteSetISite;
@@ -208,8 +208,8 @@ namespace NationalInstruments.UI.Fakes
     public override string ToString() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<string> __evtdlgt = new FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(global::NationalInstruments.UI.Axis), __evtdlgt);
+                FakesDelegates.Func<string> enterDelegate = new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.UI.Axis), enterDelegate);
             }
             FakesDelegates.Func<string> handler = ToString01;
             if (handler != null) {

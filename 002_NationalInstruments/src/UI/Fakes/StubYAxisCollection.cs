@@ -99,18 +99,18 @@ namespace NationalInstruments.UI.Fakes
             // The order here is the contract: the observer is told of every call first, then
             // ToString01 takes precedence over CallBase, and CallBase takes precedence over the
             // instance behavior. Once ToString01 is set, CallBase has no effect on this method.
-            IStubObserver stubObserver312 = ((IStubObservable)this).InstanceObserver;
-            if ((object)stubObserver312 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // The observer receives a delegate bound to this override, not to the base method,
                 // so what it records is the stubbed call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callCopy312 = this.ToString;
-                stubObserver312.Enter(typeof(global::NationalInstruments.UI.YAxisCollection), callCopy312);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.YAxisCollection), enterDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> defaultBehavior312 = this.ToString01;
-            if ((object)defaultBehavior312 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((object)handler != null)
             {
-                return defaultBehavior312();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -118,8 +118,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // Reached only when ToString01 is null and CallBase is false, so the behavior alone
             // decides the result.
-            IStubBehavior stubBehavior312 = ((IStub)this).InstanceBehavior;
-            return stubBehavior312.Result<StubYAxisCollection, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubYAxisCollection, string>(this, "ToString");
         }
     }
 }

@@ -84,26 +84,26 @@ namespace NationalInstruments.UI.Fakes
             // Same precedence as the collection stub: observer notification first, then
             // ToString01, then the YAxisEventArgs result when CallBase is set, then the instance
             // behavior.
-            IStubObserver stubObserver671 = ((IStubObservable)this).InstanceObserver;
-            if ((object)stubObserver671 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callCopy671 = this.ToString;
-                stubObserver671.Enter(typeof(global::NationalInstruments.UI.YAxisEventArgs), callCopy671);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.YAxisEventArgs), enterDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> defaultBehavior671 = this.ToString01;
-            if ((object)defaultBehavior671 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((object)handler != null)
             {
                 // The observer has already been notified by this point, even when this delegate
                 // supplies the result.
-                return defaultBehavior671();
+                return handler();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            IStubBehavior stubBehavior671 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The member name passed here identifies the call to the behavior.
-            return stubBehavior671.Result<StubYAxisEventArgs, string>(this, "ToString");
+            return behavior.Result<StubYAxisEventArgs, string>(this, "ToString");
         }
     }
 }

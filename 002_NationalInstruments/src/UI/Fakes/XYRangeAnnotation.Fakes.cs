@@ -63,15 +63,15 @@ namespace NationalInstruments.UI.Fakes
        }
        /// <summary>Attach delegates to each property setter and getter that inherited from  this object's behavior.</summary>
        public void AttachBackingFieldToSite() {
-           IStubBehavior stub_behavior = ((IStub)this).InstanceBehavior;
-            ISite __site_value;
+           IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            ISite value;
             // Seeds the Site delegates from the behavior only when neither delegate is set,
             // CallBase is off and the behavior holds a value. Once seeded, both delegates are
             // non-null, so this check fails on later calls until both are cleared.
-            if (SiteGet == null && SiteSetISite == null &&  !CallBase &&  stub_behavior.TryGetValue(this, out __site_value)) {
+            if (SiteGet == null && SiteSetISite == null &&  !CallBase &&  behavior.TryGetValue(this, out value)) {
                 // Getter and setter share this one holder, so whatever Site set stores is what the
                 // next Site get returns.
-                StubValueHolder<ISite> valueHolder = new StubValueHolder<ISite>(__site_value);
+                StubValueHolder<ISite> valueHolder = new StubValueHolder<ISite>(value);
                 this.SiteGet = valueHolder.GetGetter();
                 this.SiteSetISite = valueHolder.GetSetter();
             }
@@ -87,8 +87,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null){
                 // The observer gets a delegate bound to the Component getter, where true selects
                 // the getter. It is told of the read before any handler runs.
-                Delegate __evtdlgt = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
-                observer.Enter(typeof(Component), __evtdlgt);
+                Delegate enterDelegate = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
+                observer.Enter(typeof(Component), enterDelegate);
             }
 
             // Copied to a local so the null check and the call use the same delegate even if the
@@ -114,8 +114,8 @@ namespace NationalInstruments.UI.Fakes
             // behavior.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<object> __evtdlgt = new FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), __evtdlgt);
+                FakesDelegates.Func<object> enterDelegate = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), enterDelegate);
             }
             FakesDelegates.Func<object> handler = Clone01;
             if (handler != null) {
@@ -130,8 +130,8 @@ namespace NationalInstruments.UI.Fakes
     protected override void Dispose(bool disposing) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Action<bool> __evtdlgt = new FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), __evtdlgt, disposing);
+                FakesDelegates.Action<bool> enterDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), enterDelegate, disposing);
             }
             FakesDelegates.Action<bool> handler = DisposeBoolean;
             if (handler != null) {
@@ -151,10 +151,10 @@ namespace NationalInstruments.UI.Fakes
     protected override object GetService(System.Type service) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<Type, object> __evtdlgt = new FakesDelegates.Func<Type, object>(this.GetService);
+                FakesDelegates.Func<Type, object> enterDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
                 // The observer is told that Annotation declares this member, as for ToString,
                 // while Clone, Dispose and the draw hooks report XYRangeAnnotation.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), __evtdlgt, service);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, service);
             }
             FakesDelegates.Func<Type, object> handler = GetServiceType;
             if (handler != null) {
@@ -187,8 +187,8 @@ namespace NationalInstruments.UI.Fakes
     protected override void OnAfterDraw(global::NationalInstruments.UI.AfterDrawXYRangeAnnotationEventArgs e) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs> __evtdlgt = new FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs>(this.OnAfterDraw);
-                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), __evtdlgt,  e);
+                FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs> enterDelegate = new FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs>(this.OnAfterDraw);
+                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), enterDelegate,  e);
             }
             FakesDelegates.Action<AfterDrawXYRangeAnnotationEventArgs> handler = OnAfterDrawAfterDrawXYRangeAnnotationEventArgs;
             if (handler != null) {
@@ -206,8 +206,8 @@ namespace NationalInstruments.UI.Fakes
     protected override void OnBeforeDraw(global::NationalInstruments.UI.BeforeDrawXYRangeAnnotationEventArgs e) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Action<BeforeDrawXYRangeAnnotationEventArgs> __evtdlgt = new FakesDelegates.Action<BeforeDrawXYRangeAnnotationEventArgs>(this.OnBeforeDraw);
-                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), __evtdlgt,  e);
+                FakesDelegates.Action<BeforeDrawXYRangeAnnotationEventArgs> enterDelegate = new FakesDelegates.Action<BeforeDrawXYRangeAnnotationEventArgs>(this.OnBeforeDraw);
+                observer.Enter(typeof(global::NationalInstruments.UI.XYRangeAnnotation), enterDelegate,  e);
             }
             FakesDelegates.Action<BeforeDrawXYRangeAnnotationEventArgs> handler = OnBeforeDrawBeforeDrawXYRangeAnnotationEventArgs;
             if (handler != null) {
@@ -229,8 +229,8 @@ namespace NationalInstruments.UI.Fakes
 
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                Delegate __evtdlgt = (FakesDelegates.Func<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
-                observer.Enter(typeof(Component), __evtdlgt);
+                Delegate enterDelegate = (FakesDelegates.Func<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
+                observer.Enter(typeof(Component), enterDelegate);
             }
 
             FakesDelegates.Func<ISite> handler = SiteGet;
@@ -252,8 +252,8 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null){
                 // Here false binds the setter, and the assigned value is passed along so the
                 // observer sees it.
-                Delegate __evtdlgt = (FakesDelegates.Action<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
-                observer.Enter(typeof(Component), __evtdlgt, value);
+                Delegate enterDelegate = (FakesDelegates.Action<ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
+                observer.Enter(typeof(Component), enterDelegate, value);
             }
 
             FakesDelegates.Action<ISite> handler = SiteSetISite;
@@ -273,8 +273,8 @@ namespace NationalInstruments.UI.Fakes
     public override string ToString() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null){
-                FakesDelegates.Func<string> __evtdlgt = new FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), __evtdlgt);
+                FakesDelegates.Func<string> enterDelegate = new FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate);
             }
             FakesDelegates.Func<string> handler = ToString01;
             if (handler != null) {
