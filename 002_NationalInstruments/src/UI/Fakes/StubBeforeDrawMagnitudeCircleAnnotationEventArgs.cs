@@ -81,10 +81,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // The single read into a local stops a concurrent reset between the check and the call
             // from throwing.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // A delegate takes priority, so CallBase is ignored while ToString01 is set.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             if (___callBase)
                 return base.ToString();
             else

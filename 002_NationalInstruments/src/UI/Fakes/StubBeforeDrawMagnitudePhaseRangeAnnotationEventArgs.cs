@@ -80,10 +80,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // Copying the field once guards against another thread nulling it between the check
             // and the call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // A test delegate beats CallBase, so with both set the delegate still answers.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             // base.ToString() is the charting library's own implementation, reached only after a
             // test opts in.
             if (___callBase)

@@ -74,10 +74,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.BeforeDrawEventArgs), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             // A single read into a local means a concurrent reset cannot turn the null check into
             // a NullReferenceException.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fh1 = this.ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             // The delegate is consulted before CallBase, so it overrides any CallBase setting.
-            if (fh1 != null)
-                return fh1();
+            if (handler != null)
+                return handler();
             if (___callBase)
                 return base.ToString();
             else

@@ -150,9 +150,9 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // The field is copied to a local so a delegate cleared by another thread between
                 // the null check and the call is never invoked as null.
-                FakesDelegates.Func<System.Boolean> sh = this.CanRaiseEventsGet;
-                if (sh != null)
-                    return sh();
+                FakesDelegates.Func<System.Boolean> handler = this.CanRaiseEventsGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.CanRaiseEvents;
                 IStubBehavior stub = ((IStub)this).InstanceBehavior;
@@ -172,9 +172,9 @@ namespace NationalInstruments.UI.Fakes
                 // Component or Plot for the members inherited from them.
                 observer.Enter(typeof(ComplexPlot), enter);
             }
-            FakesDelegates.Func<System.Object> sh = this.Clone01;
-            if (sh != null)
-                return sh();
+            FakesDelegates.Func<System.Object> handler = this.Clone01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.Clone();
             IStubBehavior stub = ((IStub)this).InstanceBehavior;
@@ -192,10 +192,10 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<System.Boolean> enter = new FakesDelegates.Action<System.Boolean>(this.Dispose);
                 observer.Enter(typeof(ComplexPlot), enter, disposing);
             }
-            FakesDelegates.Action<System.Boolean> sh = this.DisposeBoolean;
-            if (sh != null)
+            FakesDelegates.Action<System.Boolean> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                sh(disposing);
+                handler(disposing);
                 return;
             }
             if (this.___callBase)
@@ -216,9 +216,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<System.Type, System.Object> enter = new FakesDelegates.Func<System.Type, System.Object>(this.GetService);
                 observer.Enter(typeof(ComplexPlot), enter, service);
             }
-            FakesDelegates.Func<System.Type, System.Object> sh = this.GetServiceType;
-            if (sh != null)
-                return sh(service);
+            FakesDelegates.Func<System.Type, System.Object> handler = this.GetServiceType;
+            if (handler != null)
+                return handler(service);
             if (this.___callBase)
                 return base.GetService(service);
             IStubBehavior stub = ((IStub)this).InstanceBehavior;
@@ -273,10 +273,10 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<NationalInstruments.UI.AfterDrawComplexPlotEventArgs> enter = new FakesDelegates.Action<NationalInstruments.UI.AfterDrawComplexPlotEventArgs>(this.OnAfterDraw);
                 observer.Enter(typeof(ComplexPlot), enter, e);
             }
-            FakesDelegates.Action<NationalInstruments.UI.AfterDrawComplexPlotEventArgs> sh = this.OnAfterDrawAfterDrawComplexPlotEventArgs;
-            if (sh != null)
+            FakesDelegates.Action<NationalInstruments.UI.AfterDrawComplexPlotEventArgs> handler = this.OnAfterDrawAfterDrawComplexPlotEventArgs;
+            if (handler != null)
             {
-                sh(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -297,10 +297,10 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Action<NationalInstruments.UI.BeforeDrawComplexPlotEventArgs> enter = new FakesDelegates.Action<NationalInstruments.UI.BeforeDrawComplexPlotEventArgs>(this.OnBeforeDraw);
                 observer.Enter(typeof(ComplexPlot), enter, e);
             }
-            FakesDelegates.Action<NationalInstruments.UI.BeforeDrawComplexPlotEventArgs> sh = this.OnBeforeDrawBeforeDrawComplexPlotEventArgs;
-            if (sh != null)
+            FakesDelegates.Action<NationalInstruments.UI.BeforeDrawComplexPlotEventArgs> handler = this.OnBeforeDrawBeforeDrawComplexPlotEventArgs;
+            if (handler != null)
             {
-                sh(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -326,9 +326,9 @@ namespace NationalInstruments.UI.Fakes
                     FakesDelegates.Func<System.ComponentModel.ISite> enter = (FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), enter);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> sh = this.SiteGet;
-                if (sh != null)
-                    return sh();
+                FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
+                    return handler();
                 if (this.___callBase)
                     return base.Site;
                 IStubBehavior stub = ((IStub)this).InstanceBehavior;
@@ -347,10 +347,10 @@ namespace NationalInstruments.UI.Fakes
                     FakesDelegates.Action<System.ComponentModel.ISite> enter = (FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), enter, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> sh = this.SiteSetISite;
-                if (sh != null)
+                FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    sh(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -373,9 +373,9 @@ namespace NationalInstruments.UI.Fakes
                 // Reported against Plot, the type that declares this override's base member.
                 observer.Enter(typeof(Plot), enter);
             }
-            FakesDelegates.Func<System.String> sh = this.ToString01;
-            if (sh != null)
-                return sh();
+            FakesDelegates.Func<System.String> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
             IStubBehavior stub = ((IStub)this).InstanceBehavior;

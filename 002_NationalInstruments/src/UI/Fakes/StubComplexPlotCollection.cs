@@ -128,9 +128,9 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(ComplexPlotCollection), enter);
             }
             // Copied to a local so a delegate cleared by another thread is never invoked as null.
-            FakesDelegates.Func<System.String> sh = this.ToString01;
-            if (sh != null)
-                return sh();
+            FakesDelegates.Func<System.String> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
             IStubBehavior stub = ((IStub)this).InstanceBehavior;

@@ -99,9 +99,9 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<System.String> enter = new FakesDelegates.Func<System.String>(this.ToString);
                 observer.Enter(typeof(ComplexPlotDataChangedEventArgs), enter);
             }
-            FakesDelegates.Func<System.String> sh = this.ToString01;
-            if (sh != null)
-                return sh();
+            FakesDelegates.Func<System.String> handler = this.ToString01;
+            if (handler != null)
+                return handler();
             if (this.___callBase)
                 return base.ToString();
             IStubBehavior stub = ((IStub)this).InstanceBehavior;

@@ -53,9 +53,9 @@ namespace NationalInstruments.UI.Fakes
             // answers Site.
             if (((SiteGet == null) && (SiteSetISite == null)) && (!this.___callBase && instanceBehavior.TryGetValue<ISite>(this, out backingField)))
             {
-                StubValueHolder<ISite> holder1 = new StubValueHolder<ISite>(backingField);
-                this.SiteGet = holder1.GetGetter();
-                this.SiteSetISite = holder1.GetSetter();
+                StubValueHolder<ISite> holder = new StubValueHolder<ISite>(backingField);
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
 

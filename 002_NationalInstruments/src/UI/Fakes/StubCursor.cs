@@ -48,11 +48,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // One holder backs both delegates, so a value set through Site is the value a
                 // later get returns.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> holder6 = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(_Site);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(_Site);
                 // Once SiteGet is set, the check above fails on every later call, so this wiring
                 // happens at most once per instance unless a test clears both delegates.
-                this.SiteGet = holder6.GetGetter();
-                this.SiteSetISite = holder6.GetSetter();
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
 

@@ -83,10 +83,10 @@ namespace NationalInstruments.UI.Fakes
 
             // The field is copied to a local so that a delegate cleared by another thread after
             // the null check is never invoked as null.
-            var f = DrawLabelObjectDigitalWaveformSampleStyleDrawArgs;
-            if (f != null)
+            var handler = DrawLabelObjectDigitalWaveformSampleStyleDrawArgs;
+            if (handler != null)
             {
-                f(context, args);
+                handler(context, args);
                 return;
             }
 
@@ -117,10 +117,10 @@ namespace NationalInstruments.UI.Fakes
 
             // There is no CallBase branch here, so without a delegate the behavior always handles
             // DrawSample.
-            var f = DrawSampleObjectDigitalWaveformSampleStyleDrawArgs;
-            if (f != null)
+            var handler = DrawSampleObjectDigitalWaveformSampleStyleDrawArgs;
+            if (handler != null)
             {
-                f(context, args);
+                handler(context, args);
                 return;
             }
 
@@ -143,10 +143,10 @@ namespace NationalInstruments.UI.Fakes
 
             // Setting EqualsObject without GetHashCode01 lets equal objects hash differently, and
             // hashed collections then fail to find them.
-            var f = EqualsObject;
-            if (f != null)
+            var handler = EqualsObject;
+            if (handler != null)
             {
-                return f(obj);
+                return handler(obj);
             }
 
             if (___callBase)
@@ -169,10 +169,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
-            var f = GetHashCode01;
-            if (f != null)
+            var handler = GetHashCode01;
+            if (handler != null)
             {
-                return f();
+                return handler();
             }
 
             if (___callBase)
@@ -198,12 +198,12 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(DigitalWaveformSampleStyle), enterDelegate, arguments);
             }
 
-            var f = GetSamplePointsRectangleDigitalWaveformSampleSinglePointFArrayOutPointFArrayOut;
-            if (f != null)
+            var handler = GetSamplePointsRectangleDigitalWaveformSampleSinglePointFArrayOutPointFArrayOut;
+            if (handler != null)
             {
                 // Every path must assign both out arrays before returning. Here the delegate's own
                 // out parameters do that.
-                f(stateBounds, sample, lineWidth, out previousPoints, out nextPoints);
+                handler(stateBounds, sample, lineWidth, out previousPoints, out nextPoints);
                 return;
             }
 
@@ -270,10 +270,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
 
-                var f = NameGet;
-                if (f != null)
+                var handler = NameGet;
+                if (handler != null)
                 {
-                    return f();
+                    return handler();
                 }
 
                 if (___callBase)
@@ -298,10 +298,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
-            var f = ToString01;
-            if (f != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return f();
+                return handler();
             }
 
             if (___callBase)

@@ -89,10 +89,10 @@ namespace NationalInstruments.UI.Fakes
             }
 
             // A set delegate always wins. CallBase is checked only when the delegate is null.
-            var f = ToString01;
-            if (f != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return f();
+                return handler();
             }
 
             if (___callBase)

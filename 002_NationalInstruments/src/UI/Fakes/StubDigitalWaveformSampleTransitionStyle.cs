@@ -73,10 +73,10 @@ namespace NationalInstruments.UI.Fakes
 
             // The local copy ensures that a delegate cleared concurrently after the null check is
             // never invoked as null.
-            var f = DrawObjectDigitalWaveformSampleTransitionStyleDrawArgs;
-            if (f != null)
+            var handler = DrawObjectDigitalWaveformSampleTransitionStyleDrawArgs;
+            if (handler != null)
             {
-                f(context, args);
+                handler(context, args);
                 return;
             }
 
@@ -100,10 +100,10 @@ namespace NationalInstruments.UI.Fakes
 
             // Keep EqualsObject and GetHashCode01 consistent. Objects that compare equal must
             // return the same hash, or hashed collections miss them.
-            var f = EqualsObject;
-            if (f != null)
+            var handler = EqualsObject;
+            if (handler != null)
             {
-                return f(obj);
+                return handler(obj);
             }
 
             // Reached only when no delegate is set. The delegate always wins over CallBase.
@@ -127,10 +127,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
-            var f = GetHashCode01;
-            if (f != null)
+            var handler = GetHashCode01;
+            if (handler != null)
             {
-                return f();
+                return handler();
             }
 
             if (___callBase)
@@ -190,10 +190,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
 
-                var f = NameGet;
-                if (f != null)
+                var handler = NameGet;
+                if (handler != null)
                 {
-                    return f();
+                    return handler();
                 }
 
                 if (___callBase)
@@ -218,10 +218,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
 
-            var f = ToString01;
-            if (f != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return f();
+                return handler();
             }
 
             if (___callBase)
@@ -248,10 +248,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(NationalInstruments.UI.DigitalWaveformSampleTransitionStyle), enterDelegate);
                 }
 
-                var f = TransitionWidthGet;
-                if (f != null)
+                var handler = TransitionWidthGet;
+                if (handler != null)
                 {
-                    return f();
+                    return handler();
                 }
 
                 // Without TransitionWidthGet the behavior supplies the width. CallBase is ignored

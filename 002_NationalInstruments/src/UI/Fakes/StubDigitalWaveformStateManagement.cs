@@ -65,16 +65,16 @@ namespace NationalInstruments.UI.Fakes
             // Every override follows the same order: notify the observer, then try the test
             // delegate, then the base member if CallBase is set, then InstanceBehavior. The
             // observer therefore sees calls that a delegate handles too.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> inval0;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
             // The cast to object makes this a reference null test, so no equality operator
             // overload is involved.
-            if ((object)(observer0) != null)
+            if ((object)(observer) != null)
             {
                 // The observer is passed a delegate bound to this override together with the
                 // arguments. Together they identify the member that was called.
-                inval0 = this.Equals;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0, obj);
+                enterDelegate = this.Equals;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
             // EqualsObject and GetHashCode01 are set independently. A test that sets one should
             // keep the other consistent with it, or hash-based collections can lose or duplicate
@@ -89,19 +89,19 @@ namespace NationalInstruments.UI.Fakes
             }
             // Reached only when no delegate is set and CallBase is false. The string names the
             // member that the behavior supplies a result for.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, bool>(this, "Equals");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, bool>(this, "Equals");
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.GetHashCode;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0);
+                enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((object)(GetHashCode01) != null)
             {
@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.GetHashCode();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, int>(this, "GetHashCode");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, int>(this, "GetHashCode");
         }
 
         /// <summary>Initializes the stub</summary>
@@ -149,12 +149,12 @@ namespace NationalInstruments.UI.Fakes
         /// <summary>Sets the stub of DigitalWaveformStateManagement.Load(Object context, DigitalWaveformStateManagementArgs args)</summary>
         public override void Load(object context, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs args)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.Load;
-                observer0.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), inval0, context, args);
+                enterDelegate = this.Load;
+                observer.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), enterDelegate, context, args);
             }
             // Load has no CallBase branch. Without a delegate it always goes to InstanceBehavior,
             // whatever CallBase holds.
@@ -164,8 +164,8 @@ namespace NationalInstruments.UI.Fakes
                 // Returning here stops the behavior fallback from also running after the delegate.
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            behavior0.VoidResult<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement>(this, "Load");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement>(this, "Load");
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.Name.get()</summary>
@@ -174,14 +174,14 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval1;
-                    if ((object)(observer1) != null)
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+                    if ((object)(observer) != null)
                     {
                         // A property getter cannot be taken as a method group, so the stub runtime
                         // binds a delegate to the Name getter by name for the observer.
-                        inval1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                        observer1.Enter(typeof(global::NationalInstruments.EnumObject), inval1);
+                        enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                        observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                     }
                     if ((object)(NameGet) != null)
                     {
@@ -192,21 +192,21 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return base.Name;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is keyed on "get_Name", the getter's member name, not on "Name".
-                return behavior0.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, string>(this, "get_Name");
+                return behavior.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, string>(this, "get_Name");
             }
         }
 
         /// <summary>Sets the stub of DigitalWaveformStateManagement.Save(Object context, DigitalWaveformStateManagementArgs args)</summary>
         public override void Save(object context, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs args)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.Save;
-                observer0.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), inval0, context, args);
+                enterDelegate = this.Save;
+                observer.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), enterDelegate, context, args);
             }
             // Like Load, Save ignores CallBase. A missing delegate always falls to
             // InstanceBehavior.
@@ -215,19 +215,19 @@ namespace NationalInstruments.UI.Fakes
                 SaveObjectDigitalWaveformStateManagementArgs(context, args);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            behavior0.VoidResult<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement>(this, "Save");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement>(this, "Save");
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.ToString;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((object)(ToString01) != null)
             {
@@ -237,8 +237,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformStateManagement, string>(this, "ToString");
         }
     }
 }

@@ -76,14 +76,14 @@ namespace NationalInstruments.UI.Fakes
         {
             // Order is observer, then ToString01, then base.ToString if CallBase is set, then
             // InstanceBehavior. The observer sees every call.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.ToString;
+                enterDelegate = this.ToString;
                 // The observer is given DrawImageEventArgs as the declaring type of the
                 // intercepted member.
-                observer0.Enter(typeof(global::NationalInstruments.UI.DrawImageEventArgs), inval0);
+                observer.Enter(typeof(global::NationalInstruments.UI.DrawImageEventArgs), enterDelegate);
             }
             if ((object)(ToString01) != null)
             {
@@ -94,8 +94,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             // Reached only when ToString01 is null and CallBase is false.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubDrawImageEventArgs, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubDrawImageEventArgs, string>(this, "ToString");
         }
     }
 }

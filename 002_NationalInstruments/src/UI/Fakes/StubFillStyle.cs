@@ -54,12 +54,12 @@ namespace NationalInstruments.UI.Fakes
         public override global::System.Drawing.Brush CreateBrush(object context, global::NationalInstruments.UI.FillStyleDrawArgs args)
         {
             // Order is observer, then delegate, then InstanceBehavior. There is no base step here.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.FillStyleDrawArgs, global::System.Drawing.Brush> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.FillStyleDrawArgs, global::System.Drawing.Brush> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.CreateBrush;
-                observer0.Enter(typeof(global::NationalInstruments.UI.FillStyle), inval0, context, args);
+                enterDelegate = this.CreateBrush;
+                observer.Enter(typeof(global::NationalInstruments.UI.FillStyle), enterDelegate, context, args);
             }
             // CreateBrush has no CallBase branch. Without a delegate it always goes to
             // InstanceBehavior, even when CallBase is true.
@@ -69,20 +69,20 @@ namespace NationalInstruments.UI.Fakes
                 // nor disposes a brush.
                 return CreateBrushObjectFillStyleDrawArgs(context, args);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior is asked for a Brush result keyed on "CreateBrush".
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, global::System.Drawing.Brush>(this, "CreateBrush");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, global::System.Drawing.Brush>(this, "CreateBrush");
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.Equals(Object obj)</summary>
         public override bool Equals(object obj)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.Equals;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0, obj);
+                enterDelegate = this.Equals;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
             // EqualsObject and GetHashCode01 are set independently. Keep them consistent, or
             // hash-based collections can misplace the stub.
@@ -94,19 +94,19 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.Equals(obj);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, bool>(this, "Equals");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, bool>(this, "Equals");
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.GetHashCode()</summary>
         public override int GetHashCode()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.GetHashCode;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0);
+                enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((object)(GetHashCode01) != null)
             {
@@ -116,8 +116,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.GetHashCode();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, int>(this, "GetHashCode");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, int>(this, "GetHashCode");
         }
 
         /// <summary>Initializes the stub</summary>
@@ -160,14 +160,14 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inval1;
-                    if ((object)(observer1) != null)
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
+                    if ((object)(observer) != null)
                     {
                         // A getter cannot be a method group, so the stub runtime binds a delegate
                         // to the IsContextDependent getter by name for the observer.
-                        inval1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.FillStyle), "IsContextDependent", true, typeof(bool));
-                        observer1.Enter(typeof(global::NationalInstruments.UI.FillStyle), inval1);
+                        enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.FillStyle), "IsContextDependent", true, typeof(bool));
+                        observer.Enter(typeof(global::NationalInstruments.UI.FillStyle), enterDelegate);
                     }
                     if ((object)(IsContextDependentGet) != null)
                     {
@@ -178,10 +178,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return base.IsContextDependent;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is keyed on the getter name "get_IsContextDependent", not on the
                 // property name.
-                return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, bool>(this, "get_IsContextDependent");
+                return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, bool>(this, "get_IsContextDependent");
             }
         }
 
@@ -191,14 +191,14 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval1;
-                    if ((object)(observer1) != null)
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+                    if ((object)(observer) != null)
                     {
                         // The stub runtime binds a delegate to the Name getter by name, because a
                         // getter cannot be passed as a method group.
-                        inval1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                        observer1.Enter(typeof(global::NationalInstruments.EnumObject), inval1);
+                        enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                        observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                     }
                     if ((object)(NameGet) != null)
                     {
@@ -209,21 +209,21 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return base.Name;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is keyed on "get_Name", not "Name".
-                return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, string>(this, "get_Name");
+                return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, string>(this, "get_Name");
             }
         }
 
         /// <summary>Sets the stub of NationalInstruments.EnumObject.ToString()</summary>
         public override string ToString()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval0;
-            if ((object)(observer0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+            if ((object)(observer) != null)
             {
-                inval0 = this.ToString;
-                observer0.Enter(typeof(global::NationalInstruments.EnumObject), inval0);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
             if ((object)(ToString01) != null)
             {
@@ -233,8 +233,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.ToString();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyle, string>(this, "ToString");
         }
     }
 }

@@ -76,13 +76,13 @@ namespace NationalInstruments.UI.Fakes
         {
             // Order is observer, then ToString01, then base.ToString if CallBase is set, then
             // InstanceBehavior. The observer is notified even when the delegate answers.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inval0;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             // The cast to object gives a reference null test that ignores operator overloads.
-            if ((object)(observer0) != null)
+            if ((object)(observer) != null)
             {
-                inval0 = this.ToString;
-                observer0.Enter(typeof(global::NationalInstruments.UI.FillStyleDrawArgs), inval0);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.FillStyleDrawArgs), enterDelegate);
             }
             if ((object)(ToString01) != null)
             {
@@ -93,8 +93,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             // Reached only when ToString01 is null and CallBase is false.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return behavior0.Result<global::NationalInstruments.UI.Fakes.StubFillStyleDrawArgs, string>(this, "ToString");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubFillStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

@@ -28,10 +28,10 @@ namespace NationalInstruments.UI.Fakes
                     // The true argument binds the getter. The setter passes false for the same
                     // property name. The observer receives a delegate to the stub's own accessor,
                     // not to the test's handler.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", true, typeof(System.Drawing.Color))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", true, typeof(System.Drawing.Color))));
                     // The observer is told about the read before any handler runs. It therefore
                     // records the access even when the handler throws or is unset.
-                    observer.Enter(typeof(IControlBase), d);
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
                 // The handler is copied to a local before the null check, so a handler cleared at
                 // the same moment cannot cause a null call.
@@ -44,10 +44,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // This point is reached only when no handler is set. What comes back, whether a
                 // default or an exception, depends on the behavior installed on the stub.
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The string names the interface getter as the behavior sees it. Tests that match
                 // on this name must use this exact spelling.
-                return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
+                return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
             set
             {
@@ -55,10 +55,10 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", false, typeof(System.Drawing.Color))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", false, typeof(System.Drawing.Color))));
                     // The value being assigned goes to the observer along with the setter
                     // delegate, so a recorded call shows what was written.
-                    observer.Enter(typeof(IControlBase), d, value);
+                    observer.Enter(typeof(IControlBase), enterDelegate, value);
                 }
                 // Setter handler names end in the value type, here Color, which tells them apart
                 // from the Get handler of the same property.
@@ -70,10 +70,10 @@ namespace NationalInstruments.UI.Fakes
                     // test handler has taken the assignment.
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // This runs only when no setter handler is set. Whether the write is ignored or
                 // throws depends on the behavior.
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
             }
         }
         
@@ -91,16 +91,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupLineColor", true, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupLineColor", true, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.GroupLineColorGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_GroupLineColor");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_GroupLineColor");
             }
             set
             {
@@ -108,8 +108,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupLineColor", false, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupLineColor", false, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.GroupLineColorSetColor;
                 if ((handler != null))
@@ -117,8 +117,8 @@ namespace NationalInstruments.UI.Fakes
                     handler(value);
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_GroupLineColor");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_GroupLineColor");
             }
         }
         
@@ -135,16 +135,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupNodeColor", true, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupNodeColor", true, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.GroupNodeColorGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_GroupNodeColor");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_GroupNodeColor");
             }
             set
             {
@@ -152,8 +152,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupNodeColor", false, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(IDigitalWaveformGraph), "GroupNodeColor", false, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.GroupNodeColorSetColor;
                 if ((handler != null))
@@ -161,8 +161,8 @@ namespace NationalInstruments.UI.Fakes
                     handler(value);
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_GroupNodeColor");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_GroupNodeColor");
             }
         }
         
@@ -179,16 +179,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int))));
-                    observer.Enter(typeof(IControlBase), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int))));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.HeightGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
             set
             {
@@ -196,8 +196,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int))));
-                    observer.Enter(typeof(IControlBase), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int))));
+                    observer.Enter(typeof(IControlBase), enterDelegate, value);
                 }
                 // The Int32 suffix follows the parameter type, the same way Color does for the
                 // color setters.
@@ -207,8 +207,8 @@ namespace NationalInstruments.UI.Fakes
                     handler(value);
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Height");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.set_Height");
             }
         }
         
@@ -225,16 +225,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollMode", true, typeof(ScrollMode))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollMode", true, typeof(ScrollMode))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> handler = this.HorizontalScrollModeGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, ScrollMode>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_HorizontalScrollMode");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, ScrollMode>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_HorizontalScrollMode");
             }
             set
             {
@@ -242,8 +242,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollMode", false, typeof(ScrollMode))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollMode", false, typeof(ScrollMode))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> handler = this.HorizontalScrollModeSetScrollMode;
                 if ((handler != null))
@@ -251,8 +251,8 @@ namespace NationalInstruments.UI.Fakes
                     handler(value);
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_HorizontalScrollMode");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_HorizontalScrollMode");
             }
         }
         
@@ -265,16 +265,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollPosition", true, typeof(HorizontalScrollPosition))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollPosition", true, typeof(HorizontalScrollPosition))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HorizontalScrollPosition> handler = this.HorizontalScrollPositionGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, HorizontalScrollPosition>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_HorizontalScrollPosition");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, HorizontalScrollPosition>(this, "NationalInstruments.UI.IDigitalWaveformGraph.get_HorizontalScrollPosition");
             }
             set
             {
@@ -282,8 +282,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollPosition", false, typeof(HorizontalScrollPosition))));
-                    observer.Enter(typeof(IDigitalWaveformGraph), d, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HorizontalScrollPosition>), this, typeof(IDigitalWaveformGraph), "HorizontalScrollPosition", false, typeof(HorizontalScrollPosition))));
+                    observer.Enter(typeof(IDigitalWaveformGraph), enterDelegate, value);
                 }
                 // The handler name repeats the property type because the suffix is always the
                 // value type, even when that type matches the property name.
@@ -293,8 +293,8 @@ namespace NationalInstruments.UI.Fakes
                     handler(value);
                     return;
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_HorizontalScrollPosition");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IDigitalWaveformGraph.set_HorizontalScrollPosition");
             }
         }
         
@@ -310,16 +310,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(System.Drawing.Rectangle))));
-                    observer.Enter(typeof(IControlBase), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(System.Drawing.Rectangle))));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> handler = this.InnerBoundsGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
         }
         
@@ -335,16 +335,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IGraph), "InteractionHistoryCount", true, typeof(int))));
-                    observer.Enter(typeof(IGraph), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IGraph), "InteractionHistoryCount", true, typeof(int))));
+                    observer.Enter(typeof(IGraph), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.InteractionHistoryCountGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, int>(this, "NationalInstruments.UI.IGraph.get_InteractionHistoryCount");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, int>(this, "NationalInstruments.UI.IGraph.get_InteractionHistoryCount");
             }
         }
         
@@ -360,16 +360,16 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool))));
-                    observer.Enter(typeof(IControlBase), d);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool))));
+                    observer.Enter(typeof(IControlBase), enterDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDisposedGet;
                 if ((handler != null))
                 {
                     return handler();
                 }
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                return _b.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIDigitalWaveformGraph, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
         }
         
@@ -392,8 +392,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.Draw");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.Draw");
             }
         }
         
@@ -416,11 +416,11 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // Both ToFile overloads pass the same name to the behavior, so a behavior keyed by
                 // name cannot tell them apart. Tests that need to separate them should set the
                 // individual handlers.
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToFile");
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToFile");
             }
         }
         
@@ -441,8 +441,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToFile");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToFile");
             }
         }
         
@@ -465,8 +465,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return handler();
             }
-            IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-            return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         /// <summary>
@@ -486,9 +486,9 @@ namespace NationalInstruments.UI.Fakes
             {
                 return handler(size);
             }
-            IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // The behavior sees the same name as the overload without a size, just as with ToFile.
-            return _b.Result<StubIDigitalWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubIDigitalWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         /// <summary>
@@ -510,8 +510,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior _b = ((IStub)(this)).InstanceBehavior;
-                _b.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToStream");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubIDigitalWaveformGraph>(this, "NationalInstruments.UI.IControlBase.ToStream");
             }
         }
     }

@@ -113,13 +113,13 @@ namespace NationalInstruments.UI.Fakes
                     // while a delegate is present.
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override and no backing field, the behavior decides the result, for
                 // example a default value or an exception. The name must stay in the
                 // interface-qualified form with get_AntiAliased, because this is the name the
                 // behavior receives for the call.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_AntiAliased");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_AntiAliased");
             }
             set
             {
@@ -143,11 +143,11 @@ namespace NationalInstruments.UI.Fakes
                     // override.
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is reached only when there is neither an override nor a backing field. What
                 // happens to the written value is up to the behavior.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AntiAliased");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AntiAliased");
             }
         }
         /// <summary>
@@ -221,11 +221,11 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the fallback when there is neither an override nor a backing field. The
                 // behavior gets the interface-qualified getter name.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_AutoDivisionSpacing");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_AutoDivisionSpacing");
             }
             set
             {
@@ -247,11 +247,11 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the fallback for a write with no setter override and no backing field.
                 // Whether the value is kept or rejected depends on the behavior.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AutoDivisionSpacing");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AutoDivisionSpacing");
             }
         }
         
@@ -314,11 +314,11 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override and no holder, the behavior produces the Color, for example a
                 // default or an exception.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
             }
             set
             {
@@ -339,10 +339,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The behavior receives set_BackColor under IControlBase, the declaring interface.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
             }
         }
         
@@ -402,11 +402,11 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for the read. A null Image is as possible here as
                 // any other value the behavior chooses.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
             }
             set
             {
@@ -427,11 +427,11 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no setter override and no backing field, the write goes to the behavior
                 // under set_BackgroundImage.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
             }
         }
         
@@ -492,11 +492,11 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reads, under the IControlBase-qualified getter
                 // name.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
             }
             set
             {
@@ -516,11 +516,11 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override, the write reaches the behavior; the enum value itself is never
                 // inspected here.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
             }
         }
         
@@ -622,10 +622,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override and no holder, the Border comes from the behavior.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
             }
             set
             {
@@ -646,10 +646,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no setter override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Border");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Border");
             }
         }
         
@@ -709,10 +709,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without an override or holder, the Caption value is whatever the behavior gives.
-                return bb.Result<StubILinearNumericPointer, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+                return behavior.Result<StubILinearNumericPointer, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
             }
             set
             {
@@ -733,10 +733,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // A write with no override and no holder is handed to the behavior.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Caption");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Caption");
             }
         }
         
@@ -795,10 +795,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CaptionBackColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
             set
             {
@@ -819,10 +819,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the write goes to the behavior.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
             }
         }
         
@@ -880,10 +880,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The behavior supplies the Font when no override or holder exists.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
             }
             set
             {
@@ -904,10 +904,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // A write goes to the behavior when neither an override nor a holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
             }
         }
         
@@ -965,10 +965,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CaptionForeColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
             set
             {
@@ -989,10 +989,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
             }
         }
         
@@ -1052,10 +1052,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CaptionPosition.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
             set
             {
@@ -1076,10 +1076,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the behavior receives set_CaptionPosition.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
             }
         }
         
@@ -1137,10 +1137,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CaptionVisible.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
             }
             set
             {
@@ -1161,10 +1161,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
             }
         }
         
@@ -1224,10 +1224,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the behavior supplies the double.
-                return bb.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
+                return behavior.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
             }
             set
             {
@@ -1248,10 +1248,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when neither an override nor a holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
             }
         }
         
@@ -1309,10 +1309,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CoercionIntervalBase.
-                return bb.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
+                return behavior.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
             }
             set
             {
@@ -1333,10 +1333,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
             }
         }
         
@@ -1393,10 +1393,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading CoercionMode.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
             }
             set
             {
@@ -1417,10 +1417,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the behavior receives set_CoercionMode.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
             }
         }
         
@@ -1478,10 +1478,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without CustomDivisionsGet, every read is decided by the behavior.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
             }
         }
         
@@ -1565,10 +1565,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Enabled.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
             }
             set
             {
@@ -1589,10 +1589,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
             }
         }
         /// <summary>
@@ -1650,10 +1650,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading FillBackColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillBackColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillBackColor");
             }
             set
             {
@@ -1674,10 +1674,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillBackColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillBackColor");
             }
         }
         /// <summary>
@@ -1734,10 +1734,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading FillBaseValue.
-                return bb.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillBaseValue");
+                return behavior.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillBaseValue");
             }
             set
             {
@@ -1758,10 +1758,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the behavior receives set_FillBaseValue.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillBaseValue");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillBaseValue");
             }
         }
         
@@ -1818,10 +1818,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading FillColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillColor");
             }
             set
             {
@@ -1842,10 +1842,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillColor");
             }
         }
         
@@ -1902,10 +1902,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading FillMode.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericFillMode>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillMode");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericFillMode>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillMode");
             }
             set
             {
@@ -1926,10 +1926,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillMode");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillMode");
             }
         }
         
@@ -1987,10 +1987,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // With no override or holder, the behavior supplies the FillStyle.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.FillStyle>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillStyle");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.FillStyle>(this, "NationalInstruments.UI.ILinearNumericPointer.get_FillStyle");
             }
             set
             {
@@ -2011,10 +2011,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillStyle");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_FillStyle");
             }
         }
         
@@ -2071,10 +2071,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Font.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
             }
             set
             {
@@ -2095,10 +2095,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Font");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Font");
             }
         }
         
@@ -2155,10 +2155,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ForeColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
             set
             {
@@ -2179,10 +2179,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
             }
         }
         
@@ -2242,10 +2242,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Height.
-                return bb.Result<StubILinearNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
+                return behavior.Result<StubILinearNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
             set
             {
@@ -2266,10 +2266,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when there is no override or holder.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Height");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Height");
             }
         }
         
@@ -2325,10 +2325,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback, under get_InnerBounds.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
         }
         /// <summary>
@@ -2364,10 +2364,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading InvertedScale.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.ILinearNumericPointer.get_InvertedScale");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.ILinearNumericPointer.get_InvertedScale");
             }
             set
             {
@@ -2388,10 +2388,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_InvertedScale");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_InvertedScale");
             }
         }
         /// <summary>
@@ -2446,10 +2446,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without IsDisposedGet, the behavior decides the answer on every read.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
         }
         
@@ -2479,10 +2479,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without MajorDivisionsGet, the behavior supplies the result.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleLabeledDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MajorDivisions");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleLabeledDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MajorDivisions");
             }
         }
         
@@ -2512,10 +2512,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without MinorDivisionsGet, the behavior supplies the result.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MinorDivisions");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MinorDivisions");
             }
         }
         
@@ -2552,10 +2552,10 @@ namespace NationalInstruments.UI.Fakes
                 // Returning here keeps the behavior from also handling the call.
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // With no override, the behavior decides what a Draw call does.
-            bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.Draw");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.Draw");
         }
         
         /// <summary>
@@ -2590,12 +2590,12 @@ namespace NationalInstruments.UI.Fakes
                 inst(filename, type);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // Both ToFile overloads pass this same name. A behavior that goes only by the name
             // cannot tell which overload was called; only the delegate fields and the observer's
             // delegate type tell them apart.
-            bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
         
         /// <summary>
@@ -2626,11 +2626,11 @@ namespace NationalInstruments.UI.Fakes
                 inst(filename, type, size);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // This is the same name as the two-argument ToFile. The Size argument is not visible
             // to the behavior, only to the override and the observer.
-            bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
         
         /// <summary>
@@ -2661,11 +2661,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 return inst();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // Both ToImage overloads report the same name to the behavior. The Size taken by the
             // second one reaches only ToImageSize and the observer.
-            return bb.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         /// <summary>
@@ -2695,10 +2695,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 return inst(size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // The behavior name is the same as the parameterless overload's.
-            return bb.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubILinearNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
         
         /// <summary>
@@ -2730,11 +2730,11 @@ namespace NationalInstruments.UI.Fakes
                 inst(stream, type);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // Both ToStream overloads share this behavior name, so the name alone does not show
             // whether a Size was passed.
-            bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
         
         /// <summary>
@@ -2766,10 +2766,10 @@ namespace NationalInstruments.UI.Fakes
                 inst(stream, type, size);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // The behavior name matches the two-argument overload's.
-            bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
         
         /// <summary>
@@ -2801,10 +2801,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 return inst();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // Without an override, the behavior supplies the bool result.
-            return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericControl.MoveNext");
+            return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericControl.MoveNext");
         }
         
         /// <summary>
@@ -2833,10 +2833,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 return inst();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // This is the behavior fallback for MovePrevious.
-            return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
+            return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
         }
         
         /// <summary>
@@ -2867,10 +2867,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 return inst();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // This is the behavior fallback for GetStyle.
-            return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericPointerStyle>(this, "NationalInstruments.UI.INumericPointer.GetStyle");
+            return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericPointerStyle>(this, "NationalInstruments.UI.INumericPointer.GetStyle");
         }
         
         /// <summary>
@@ -2904,10 +2904,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading OutOfRangeMode.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
             }
             set
             {
@@ -2928,10 +2928,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
             }
         }
         
@@ -2989,10 +2989,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading PointerColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_PointerColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_PointerColor");
             }
             set
             {
@@ -3013,10 +3013,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_PointerColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_PointerColor");
             }
         }
         
@@ -3074,10 +3074,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Range.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
             }
             set
             {
@@ -3098,10 +3098,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Range");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Range");
             }
         }
         
@@ -3157,10 +3157,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // Without RangeFillsGet, the behavior supplies the collection.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleRangeFillCollection>(this, "NationalInstruments.UI.INumericPointer.get_RangeFills");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleRangeFillCollection>(this, "NationalInstruments.UI.INumericPointer.get_RangeFills");
             }
         }
         
@@ -3214,10 +3214,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScaleBaseLineColor.
-                return bb.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineColor");
+                return behavior.Result<StubILinearNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineColor");
             }
             set
             {
@@ -3238,10 +3238,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineColor");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineColor");
             }
         }
         
@@ -3298,10 +3298,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScaleBaseLineVisible.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineVisible");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineVisible");
             }
             set
             {
@@ -3322,10 +3322,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineVisible");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineVisible");
             }
         }
         
@@ -3383,10 +3383,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScaleLogBase.
-                return bb.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericPointer.get_ScaleLogBase");
+                return behavior.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericPointer.get_ScaleLogBase");
             }
             set
             {
@@ -3407,10 +3407,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleLogBase");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleLogBase");
             }
         }
         
@@ -3467,10 +3467,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScalePosition.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericScalePosition>(this, "NationalInstruments.UI.ILinearNumericPointer.get_ScalePosition");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.NumericScalePosition>(this, "NationalInstruments.UI.ILinearNumericPointer.get_ScalePosition");
             }
             set
             {
@@ -3491,10 +3491,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_ScalePosition");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.ILinearNumericPointer.set_ScalePosition");
             }
         }
         
@@ -3551,10 +3551,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScaleType.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleType>(this, "NationalInstruments.UI.INumericPointer.get_ScaleType");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.ScaleType>(this, "NationalInstruments.UI.INumericPointer.get_ScaleType");
             }
             set
             {
@@ -3575,10 +3575,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleType");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleType");
             }
         }
         
@@ -3634,10 +3634,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ScaleVisible.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleVisible");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleVisible");
             }
             set
             {
@@ -3658,10 +3658,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleVisible");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleVisible");
             }
         }
         
@@ -3719,10 +3719,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Site.
-                return bb.Result<StubILinearNumericPointer, System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
+                return behavior.Result<StubILinearNumericPointer, System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
             }
             set
             {
@@ -3743,10 +3743,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "System.ComponentModel.IComponent.set_Site");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "System.ComponentModel.IComponent.set_Site");
             }
         }
         
@@ -3797,12 +3797,12 @@ namespace NationalInstruments.UI.Fakes
                 inst();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // With no override, disposal is reported only to the behavior. DisposedEvent is not
             // raised and IsDisposed does not change. A test that wants either effect has to code
             // it in the Dispose delegate.
-            bb.VoidResult<StubILinearNumericPointer>(this, "System.IDisposable.Dispose");
+            behavior.VoidResult<StubILinearNumericPointer>(this, "System.IDisposable.Dispose");
         }
         
         /// <summary>
@@ -3835,11 +3835,11 @@ namespace NationalInstruments.UI.Fakes
                 // The override alone decides which service, if any, is returned.
                 return inst(serviceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-            bb = this.InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = this.InstanceBehavior;
             // Without an override, the behavior gives the same kind of result for every
             // serviceType.
-            return bb.Result<StubILinearNumericPointer, object>(this, "System.IServiceProvider.GetService");
+            return behavior.Result<StubILinearNumericPointer, object>(this, "System.IServiceProvider.GetService");
         }
         
         /// <summary>
@@ -3879,10 +3879,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ToolTipFormat.
-                return bb.Result<StubILinearNumericPointer, global::NationalInstruments.UI.FormatString>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipFormat");
+                return behavior.Result<StubILinearNumericPointer, global::NationalInstruments.UI.FormatString>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipFormat");
             }
             set
             {
@@ -3903,10 +3903,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipFormat");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipFormat");
             }
         }
         
@@ -3962,10 +3962,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading ToolTipsEnabled.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipsEnabled");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipsEnabled");
             }
             set
             {
@@ -3986,10 +3986,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipsEnabled");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipsEnabled");
             }
         }
         
@@ -4054,10 +4054,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Value.
-                return bb.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_Value");
+                return behavior.Result<StubILinearNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_Value");
             }
             set
             {
@@ -4079,10 +4079,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Value");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Value");
             }
         }
         
@@ -4180,10 +4180,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Visible.
-                return bb.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
+                return behavior.Result<StubILinearNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
             }
             set
             {
@@ -4204,10 +4204,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Visible");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Visible");
             }
         }
         
@@ -4265,10 +4265,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     return inst();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // This is the behavior fallback for reading Width.
-                return bb.Result<StubILinearNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
+                return behavior.Result<StubILinearNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
             }
             set
             {
@@ -4289,10 +4289,10 @@ namespace NationalInstruments.UI.Fakes
                     inst(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bb;
-                bb = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = this.InstanceBehavior;
                 // The write goes to the behavior when no override or holder exists.
-                bb.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Width");
+                behavior.VoidResult<StubILinearNumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Width");
             }
         }
         

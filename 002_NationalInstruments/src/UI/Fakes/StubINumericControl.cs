@@ -165,10 +165,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                     // The behaviour identifies the member by this accessor name, so the string
                     // must match the interface member exactly.
-                    return fallback2.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
+                    return behavior.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
                 }
             }
 
@@ -195,10 +195,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                     // Without a setter delegate, the write is handed to the behaviour and the
                     // value is not stored anywhere by this stub.
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
                 }
             }
         }
@@ -233,8 +233,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    return fallback2.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
                 }
             }
 
@@ -257,8 +257,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
                 }
             }
         }
@@ -290,8 +290,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    return fallback2.Result<StubINumericControl, NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubINumericControl, NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
                 }
             }
 
@@ -314,8 +314,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
                 }
             }
         }
@@ -361,8 +361,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                return fallback2.Result<StubINumericControl, bool>(this, "NationalInstruments.UI.INumericControl.MoveNext");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubINumericControl, bool>(this, "NationalInstruments.UI.INumericControl.MoveNext");
             }
         }
         
@@ -394,8 +394,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                return fallback2.Result<StubINumericControl, bool>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubINumericControl, bool>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
             }
         }
         
@@ -424,8 +424,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    return fallback2.Result<StubINumericControl, NationalInstruments.UI.NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubINumericControl, NationalInstruments.UI.NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
                 }
             }
 
@@ -448,8 +448,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
                 }
             }
         }
@@ -481,8 +481,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    return fallback2.Result<StubINumericControl, NationalInstruments.UI.Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubINumericControl, NationalInstruments.UI.Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
                 }
             }
 
@@ -505,8 +505,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_Range");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_Range");
                 }
             }
         }
@@ -538,8 +538,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                return fallback2.Result<StubINumericControl, System.Object>(this, "System.IServiceProvider.GetService");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubINumericControl, System.Object>(this, "System.IServiceProvider.GetService");
             }
         }
         
@@ -572,8 +572,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    return fallback2.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_Value");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    return behavior.Result<StubINumericControl, double>(this, "NationalInstruments.UI.INumericControl.get_Value");
                 }
             }
 
@@ -598,8 +598,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    IStubBehavior fallback2 = ((IStub)this).InstanceBehavior;
-                    fallback2.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_Value");
+                    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubINumericControl>(this, "NationalInstruments.UI.INumericControl.set_Value");
                 }
             }
         }

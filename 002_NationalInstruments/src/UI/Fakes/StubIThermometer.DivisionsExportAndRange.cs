@@ -28,13 +28,13 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.IControlBase);
+                    System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                     // The flag true binds the getter; setters pass false to BindProperty, so the
                     // observer can tell a read of IsDisposed from a write of the same property.
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, type, "IsDisposed", true, typeof(bool));
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, declaringType, "IsDisposed", true, typeof(bool));
                     // The observer is entered before the stub delegate or the default behaviour
                     // runs, so the call is recorded even if either of those throws.
-                    observer.Enter(type, handler);
+                    observer.Enter(declaringType, handler);
                 }
                 // Copying the field into a local means a test that clears or swaps the delegate on
                 // another thread cannot null it between the check and the call.
@@ -66,9 +66,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, type, "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, declaringType, "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> func = this.MajorDivisionsGet;
                 if ((func != null))
@@ -97,9 +97,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.IThermometer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, type, "MaximumBulbDiameter", true, typeof(float));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.IThermometer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, declaringType, "MaximumBulbDiameter", true, typeof(float));
+                    observer.Enter(declaringType, handler);
                 }
                 // A delegate set by the test takes priority over the instance behaviour; only when
                 // it is null does the behaviour produce the value.
@@ -119,11 +119,11 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.IThermometer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, type, "MaximumBulbDiameter", false, typeof(float));
+                    System.Type declaringType = typeof(NationalInstruments.UI.IThermometer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, declaringType, "MaximumBulbDiameter", false, typeof(float));
                     // The value being assigned is handed to the observer, so a recorded setter
                     // call carries the argument it was given.
-                    observer.Enter(type, handler, value);
+                    observer.Enter(declaringType, handler, value);
                 }
                 // The setter delegate is named after the property plus the parameter type, here
                 // Single for float, rather than after the accessor.
@@ -156,9 +156,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, type, "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, declaringType, "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> func = this.MinorDivisionsGet;
                 if ((func != null))
@@ -181,11 +181,11 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 // For methods the observer receives a delegate to this explicit interface member
                 // itself rather than one built through BindProperty.
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
-                observer.Enter(type, handler, args);
+                observer.Enter(declaringType, handler, args);
             }
             // The stub field carries the method name plus its parameter type names, which keeps
             // overloads apart, for example ToFileStringImageType and ToFileStringImageTypeSize.
@@ -213,9 +213,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type1 = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
-                observer.Enter(type1, handler, filename, type);
+                observer.Enter(declaringType, handler, filename, type);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType> action = this.ToFileStringImageType;
             if ((action != null))
@@ -246,11 +246,11 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type1 = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The size is passed to the observer as a third argument, so recorded calls of the
                 // two overloads differ in argument count.
-                observer.Enter(type1, handler, filename, type, size);
+                observer.Enter(declaringType, handler, filename, type, size);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType, Size> action = this.ToFileStringImageTypeSize;
             if ((action != null))
@@ -274,9 +274,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                observer.Enter(type, handler);
+                observer.Enter(declaringType, handler);
             }
             // The public field ToImage shares its name with the interface method; inside this
             // explicit implementation the name resolves to the field, so assigning the field is
@@ -306,9 +306,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Size, Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                observer.Enter(type, handler, size);
+                observer.Enter(declaringType, handler, size);
             }
             // The sized overload has its own field, ToImageSize, while the default behaviour still
             // sees the name ToImage for both overloads.
@@ -336,9 +336,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type1 = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                observer.Enter(type1, handler, stream, type);
+                observer.Enter(declaringType, handler, stream, type);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType> action = this.ToStreamStreamImageType;
             if ((action != null))
@@ -368,9 +368,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type1 = typeof(NationalInstruments.UI.IControlBase);
+                System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                observer.Enter(type1, handler, stream, type, size);
+                observer.Enter(declaringType, handler, stream, type, size);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType, Size> action = this.ToStreamStreamImageTypeSize;
             if ((action != null))
@@ -390,9 +390,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.INumericControl);
+                System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MoveNext);
-                observer.Enter(type, handler);
+                observer.Enter(declaringType, handler);
             }
             // The public field MoveNext shares its name with the interface method and is read
             // here; leaving it null sends the call to the instance behaviour for its bool result.
@@ -413,9 +413,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.INumericControl);
+                System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MovePrevious);
-                observer.Enter(type, handler);
+                observer.Enter(declaringType, handler);
             }
             // Same pattern as MoveNext, with the public field MovePrevious.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.MovePrevious;
@@ -438,9 +438,9 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                System.Type type = typeof(NationalInstruments.UI.INumericPointer);
+                System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
                 System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericPointerStyle>(((NationalInstruments.UI.INumericPointer)this).GetStyle);
-                observer.Enter(type, handler);
+                observer.Enter(declaringType, handler);
             }
             // The public field GetStyle is the stub delegate; the style it returns goes back to
             // the caller as is.
@@ -471,9 +471,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode>), this, type, "OutOfRangeMode", true, typeof(NumericOutOfRangeMode));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", true, typeof(NumericOutOfRangeMode));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode> func = this.OutOfRangeModeGet;
                 if ((func != null))
@@ -489,9 +489,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericOutOfRangeMode>), this, type, "OutOfRangeMode", false, typeof(NumericOutOfRangeMode));
-                    observer.Enter(type, handler, value);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", false, typeof(NumericOutOfRangeMode));
+                    observer.Enter(declaringType, handler, value);
                 }
                 // The setter field name ends in the enum type name,
                 // OutOfRangeModeSetNumericOutOfRangeMode.
@@ -521,9 +521,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, type, "PointerColor", true, typeof(System.Drawing.Color));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, declaringType, "PointerColor", true, typeof(System.Drawing.Color));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = this.PointerColorGet;
                 if ((func != null))
@@ -539,9 +539,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, type, "PointerColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(type, handler, value);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, declaringType, "PointerColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(declaringType, handler, value);
                 }
                 // A setter delegate here replaces the default behaviour, and the value reaches it
                 // unchanged.
@@ -573,9 +573,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, type, "Range", true, typeof(NationalInstruments.UI.Range));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, declaringType, "Range", true, typeof(NationalInstruments.UI.Range));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> func = this.RangeGet;
                 if ((func != null))
@@ -593,9 +593,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, type, "Range", false, typeof(NationalInstruments.UI.Range));
-                    observer.Enter(type, handler, value);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, declaringType, "Range", false, typeof(NationalInstruments.UI.Range));
+                    observer.Enter(declaringType, handler, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> action = this.RangeSetRange;
                 if ((action != null))
@@ -624,9 +624,9 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Type type = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, type, "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
-                    observer.Enter(type, handler);
+                    System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
+                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, declaringType, "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
+                    observer.Enter(declaringType, handler);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> func = this.RangeFillsGet;
                 if ((func != null))

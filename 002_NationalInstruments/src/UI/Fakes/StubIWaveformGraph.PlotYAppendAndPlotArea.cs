@@ -26,10 +26,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend), (object) yData, (object) increment);
             // The field is read once into a local so that a test clearing it between the null
             // check and the call cannot cause a NullReferenceException.
-            var d = PlotYAppendDoubleDouble;
-            if (d != null)
+            var handler = PlotYAppendDoubleDouble;
+            if (handler != null)
             {
-                d(yData, increment);
+                handler(yData, increment);
                 // Returning here means a set delegate fully replaces the default, and the instance
                 // behaviour is never consulted.
                 return;
@@ -48,10 +48,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[], System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend), (object) yData, (object) increment);
-            var d = PlotYAppendDoubleArrayTimeSpan;
-            if (d != null)
+            var handler = PlotYAppendDoubleArrayTimeSpan;
+            if (handler != null)
             {
-                d(yData, increment);
+                handler(yData, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -64,10 +64,10 @@ namespace NationalInstruments.UI.Fakes
             // arguments are boxed, so the observer holds copies of them.
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[], int, int, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend), new object[] { yData, (object) startIndex, (object) length, (object) increment });
-            var d = PlotYAppendDoubleArrayInt32Int32Double;
-            if (d != null)
+            var handler = PlotYAppendDoubleArrayInt32Int32Double;
+            if (handler != null)
             {
-                d(yData, startIndex, length, increment);
+                handler(yData, startIndex, length, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -78,10 +78,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[], int, int, System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppend), new object[] { yData, (object) startIndex, (object) length, (object) increment });
-            var d = PlotYAppendDoubleArrayInt32Int32TimeSpan;
-            if (d != null)
+            var handler = PlotYAppendDoubleArrayInt32Int32TimeSpan;
+            if (handler != null)
             {
-                d(yData, startIndex, length, increment);
+                handler(yData, startIndex, length, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -94,10 +94,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppendMultiple), (object) yData);
             // Each overload has its own delegate field, so setting this one does not affect the
             // other PlotYAppendMultiple overloads.
-            var d = PlotYAppendMultipleDoubleMdArray2;
-            if (d != null)
+            var handler = PlotYAppendMultipleDoubleMdArray2;
+            if (handler != null)
             {
-                d(yData);
+                handler(yData);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -108,10 +108,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,], DataOrientation, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppendMultiple), (object) yData, (object) orientation, (object) increment);
-            var d = PlotYAppendMultipleDoubleMdArray2DataOrientationDouble;
-            if (d != null)
+            var handler = PlotYAppendMultipleDoubleMdArray2DataOrientationDouble;
+            if (handler != null)
             {
-                d(yData, orientation, increment);
+                handler(yData, orientation, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -122,10 +122,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,], DataOrientation, System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYAppendMultiple), (object) yData, (object) orientation, (object) increment);
-            var d = PlotYAppendMultipleDoubleMdArray2DataOrientationTimeSpan;
-            if (d != null)
+            var handler = PlotYAppendMultipleDoubleMdArray2DataOrientationTimeSpan;
+            if (handler != null)
             {
-                d(yData, orientation, increment);
+                handler(yData, orientation, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -136,10 +136,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,]>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYMultiple), (object) yData);
-            var d = PlotYMultipleDoubleMdArray2;
-            if (d != null)
+            var handler = PlotYMultipleDoubleMdArray2;
+            if (handler != null)
             {
-                d(yData);
+                handler(yData);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -152,10 +152,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,], DataOrientation, System.DateTime, System.TimeSpan>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYMultiple), new object[] { yData, (object) orientation, (object) start, (object) increment });
             // The DateTime start and TimeSpan increment reach the delegate as given. This overload
             // and the double-based one below use separate fields.
-            var d = PlotYMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan;
-            if (d != null)
+            var handler = PlotYMultipleDoubleMdArray2DataOrientationDateTimeTimeSpan;
+            if (handler != null)
             {
-                d(yData, orientation, start, increment);
+                handler(yData, orientation, start, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -166,10 +166,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IWaveformGraph), new FakesDelegates.Action<double[,], DataOrientation, double, double>(((global::NationalInstruments.UI.IWaveformGraph)this).PlotYMultiple), new object[] { yData, (object) orientation, (object) start, (object) increment });
-            var d = PlotYMultipleDoubleMdArray2DataOrientationDoubleDouble;
-            if (d != null)
+            var handler = PlotYMultipleDoubleMdArray2DataOrientationDoubleDouble;
+            if (handler != null)
             {
-                d(yData, orientation, start, increment);
+                handler(yData, orientation, start, increment);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -184,10 +184,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IXYGraph), new FakesDelegates.Action<ComponentDrawArgs>(((global::NationalInstruments.UI.IXYGraph)this).DrawOriginLines), (object) args);
-            var d = DrawOriginLinesComponentDrawArgs;
-            if (d != null)
+            var handler = DrawOriginLinesComponentDrawArgs;
+            if (handler != null)
             {
-                d(args);
+                handler(args);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -200,10 +200,10 @@ namespace NationalInstruments.UI.Fakes
             // reference itself, so the observer sees the same plot object.
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IXYGraph), new FakesDelegates.Action<float, XYPlot, double, double>(((global::NationalInstruments.UI.IXYGraph)this).ZoomAroundPoint), new object[] { (object) zoomFactor, referencePlot, (object) xData, (object) yData });
-            var d = ZoomAroundPointSingleXYPlotDoubleDouble;
-            if (d != null)
+            var handler = ZoomAroundPointSingleXYPlotDoubleDouble;
+            if (handler != null)
             {
-                d(zoomFactor, referencePlot, xData, yData);
+                handler(zoomFactor, referencePlot, xData, yData);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -214,10 +214,10 @@ namespace NationalInstruments.UI.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::NationalInstruments.UI.IXYGraph), new FakesDelegates.Action<XYPlot, double, double, double, double>(((global::NationalInstruments.UI.IXYGraph)this).ZoomXY), new object[] { referencePlot, (object) xData, (object) yData, (object) width, (object) height });
-            var d = ZoomXYXYPlotDoubleDoubleDoubleDouble;
-            if (d != null)
+            var handler = ZoomXYXYPlotDoubleDoubleDoubleDouble;
+            if (handler != null)
             {
-                d(referencePlot, xData, yData, width, height);
+                handler(referencePlot, xData, yData, width, height);
                 return;
             }
             var behavior = ((IStub) this).InstanceBehavior;
@@ -238,9 +238,9 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable) this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Func<Border>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaBorder", true, typeof(Border)));
-                var d = PlotAreaBorderGet;
-                if (d != null)
-                    return d();
+                var handler = PlotAreaBorderGet;
+                if (handler != null)
+                    return handler();
                 var behavior = ((IStub) this).InstanceBehavior;
                 // Accessor names use the get_ and set_ prefixes that the CLR gives property
                 // methods, so a behaviour keyed by name must use those forms.
@@ -254,10 +254,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Action<Border>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaBorder", false, typeof(Border)), (object) value);
                 // The setter has its own delegate field, separate from PlotAreaBorderGet. Setting
                 // one does not change what the other returns.
-                var d = PlotAreaBorderSetBorder;
-                if (d != null)
+                var handler = PlotAreaBorderSetBorder;
+                if (handler != null)
                 {
-                    d(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub) this).InstanceBehavior;
@@ -276,9 +276,9 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable) this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Func<Rectangle>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaBounds", true, typeof(Rectangle)));
-                var d = PlotAreaBoundsGet;
-                if (d != null)
-                    return d();
+                var handler = PlotAreaBoundsGet;
+                if (handler != null)
+                    return handler();
                 var behavior = ((IStub) this).InstanceBehavior;
                 // With no delegate set, the Rectangle returned is whatever the instance behaviour
                 // produces for this accessor name.
@@ -295,9 +295,9 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable) this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Func<Color>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaColor", true, typeof(Color)));
-                var d = PlotAreaColorGet;
-                if (d != null)
-                    return d();
+                var handler = PlotAreaColorGet;
+                if (handler != null)
+                    return handler();
                 var behavior = ((IStub) this).InstanceBehavior;
                 return behavior.Result<StubIWaveformGraph, global::System.Drawing.Color>(this, "NationalInstruments.UI.IGraph.get_PlotAreaColor");
             }
@@ -307,10 +307,10 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable) this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Action<Color>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaColor", false, typeof(Color)), (object) value);
-                var d = PlotAreaColorSetColor;
-                if (d != null)
+                var handler = PlotAreaColorSetColor;
+                if (handler != null)
                 {
-                    d(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub) this).InstanceBehavior;
@@ -327,9 +327,9 @@ namespace NationalInstruments.UI.Fakes
                 var observer = ((IStubObservable) this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Func<Image>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaImage", true, typeof(Image)));
-                var d = PlotAreaImageGet;
-                if (d != null)
-                    return d();
+                var handler = PlotAreaImageGet;
+                if (handler != null)
+                    return handler();
                 var behavior = ((IStub) this).InstanceBehavior;
                 return behavior.Result<StubIWaveformGraph, global::System.Drawing.Image>(this, "NationalInstruments.UI.IGraph.get_PlotAreaImage");
             }
@@ -341,10 +341,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.IGraph), (FakesDelegates.Action<Image>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(global::NationalInstruments.UI.IGraph), "PlotAreaImage", false, typeof(Image)), (object) value);
                 // A setter delegate receives the Image reference as given, so a test that stores
                 // it shares the object with the caller.
-                var d = PlotAreaImageSetImage;
-                if (d != null)
+                var handler = PlotAreaImageSetImage;
+                if (handler != null)
                 {
-                    d(value);
+                    handler(value);
                     return;
                 }
                 var behavior = ((IStub) this).InstanceBehavior;

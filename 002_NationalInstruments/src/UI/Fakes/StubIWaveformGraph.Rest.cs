@@ -306,8 +306,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYAnnotationCollection>), this, typeof(IXYGraph), "Annotations", true, typeof(XYAnnotationCollection));
-					instanceObserver.Enter(typeof(IXYGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYAnnotationCollection>), this, typeof(IXYGraph), "Annotations", true, typeof(XYAnnotationCollection));
+					instanceObserver.Enter(typeof(IXYGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<XYAnnotationCollection> func = AnnotationsGet;
 				if (func != null)
@@ -591,8 +591,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = BackColorGet;
 				if (func != null)
@@ -607,8 +607,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = BackColorSetColor;
 				if (action != null)
@@ -630,8 +630,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Image> func = BackgroundImageGet;
 				if (func != null)
@@ -646,8 +646,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Image> action = BackgroundImageSetImage;
 				if (action != null)
@@ -669,8 +669,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<ImageAlignment> func = BackgroundImageAlignmentGet;
 				if (func != null)
@@ -685,8 +685,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<ImageAlignment> action = BackgroundImageAlignmentSetImageAlignment;
 				if (action != null)

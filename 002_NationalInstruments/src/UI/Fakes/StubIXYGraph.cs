@@ -353,8 +353,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYAnnotationCollection>), this, typeof(IXYGraph), "Annotations", true, typeof(XYAnnotationCollection));
-					instanceObserver.Enter(typeof(IXYGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYAnnotationCollection>), this, typeof(IXYGraph), "Annotations", true, typeof(XYAnnotationCollection));
+					instanceObserver.Enter(typeof(IXYGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<XYAnnotationCollection> func = AnnotationsGet;
 				if (func != null)
@@ -701,8 +701,8 @@ namespace NationalInstruments.UI.Fakes
 					// BindProperty builds a delegate for this stub's BackColor accessor: true
 					// marks the getter, and the last argument is the property type. The observer
 					// records the accessor, not the test's delegate.
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "BackColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				// The field is copied to a local so the null check and the call use one delegate,
 				// even if another thread reassigns the field between them.
@@ -724,10 +724,10 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "BackColor", false, typeof(Color));
 					// false marks the setter. The value goes to the observer as an object, so
 					// value types such as Color are boxed here.
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = BackColorSetColor;
 				if (action != null)
@@ -752,8 +752,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(Image));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Image> func = BackgroundImageGet;
 				if (func != null)
@@ -768,8 +768,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IControlBase), "BackgroundImage", false, typeof(Image));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Image> action = BackgroundImageSetImage;
 				if (action != null)
@@ -791,8 +791,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", true, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<ImageAlignment> func = BackgroundImageAlignmentGet;
 				if (func != null)
@@ -807,8 +807,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<ImageAlignment> action = BackgroundImageAlignmentSetImageAlignment;
 				if (action != null)
@@ -906,8 +906,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IControlBase), "Border", true, typeof(Border));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IControlBase), "Border", true, typeof(Border));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Border> func = BorderGet;
 				if (func != null)
@@ -922,8 +922,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IControlBase), "Border", false, typeof(Border));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IControlBase), "Border", false, typeof(Border));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Border> action = BorderSetBorder;
 				if (action != null)
@@ -945,8 +945,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<string> func = CaptionGet;
 				if (func != null)
@@ -961,8 +961,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<string> action = CaptionSetString;
 				if (action != null)
@@ -984,8 +984,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = CaptionBackColorGet;
 				if (func != null)
@@ -1000,8 +1000,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = CaptionBackColorSetColor;
 				if (action != null)
@@ -1023,8 +1023,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(Font));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(Font));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Font> func = CaptionFontGet;
 				if (func != null)
@@ -1039,8 +1039,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(Font));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(Font));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Font> action = CaptionFontSetFont;
 				if (action != null)
@@ -1062,8 +1062,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = CaptionForeColorGet;
 				if (func != null)
@@ -1078,8 +1078,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = CaptionForeColorSetColor;
 				if (action != null)
@@ -1101,8 +1101,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(CaptionPosition));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(CaptionPosition));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<CaptionPosition> func = CaptionPositionGet;
 				if (func != null)
@@ -1117,8 +1117,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(CaptionPosition));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(CaptionPosition));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<CaptionPosition> action = CaptionPositionSetCaptionPosition;
 				if (action != null)
@@ -1140,8 +1140,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<bool> func = CaptionVisibleGet;
 				if (func != null)
@@ -1156,8 +1156,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<bool> action = CaptionVisibleSetBoolean;
 				if (action != null)
@@ -1182,8 +1182,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYCursorCollection>), this, typeof(IXYGraph), "Cursors", true, typeof(XYCursorCollection));
-					instanceObserver.Enter(typeof(IXYGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XYCursorCollection>), this, typeof(IXYGraph), "Cursors", true, typeof(XYCursorCollection));
+					instanceObserver.Enter(typeof(IXYGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<XYCursorCollection> func = CursorsGet;
 				if (func != null)
@@ -1229,8 +1229,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<bool> func = EnabledGet;
 				if (func != null)
@@ -1245,8 +1245,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				// Same ordering rule as every settable property: attach, observe, then delegate or
 				// VoidResult.
@@ -1270,8 +1270,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "Font", true, typeof(Font));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(IControlBase), "Font", true, typeof(Font));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Font> func = FontGet;
 				if (func != null)
@@ -1286,8 +1286,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "Font", false, typeof(Font));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(IControlBase), "Font", false, typeof(Font));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Font> action = FontSetFont;
 				if (action != null)
@@ -1309,8 +1309,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "ForeColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IControlBase), "ForeColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = ForeColorGet;
 				if (func != null)
@@ -1325,8 +1325,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "ForeColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IControlBase), "ForeColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = ForeColorSetColor;
 				if (action != null)
@@ -1348,8 +1348,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<int> func = HeightGet;
 				if (func != null)
@@ -1364,8 +1364,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<int> action = HeightSetInt32;
 				if (action != null)
@@ -1390,8 +1390,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(Rectangle));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(Rectangle));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Rectangle> func = InnerBoundsGet;
 				if (func != null)
@@ -1415,8 +1415,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IGraph), "InteractionHistoryCount", true, typeof(int));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IGraph), "InteractionHistoryCount", true, typeof(int));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<int> func = InteractionHistoryCountGet;
 				if (func != null)
@@ -1436,8 +1436,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<bool> func = IsDisposedGet;
 				if (func != null)
@@ -2040,8 +2040,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IGraph), "PlotAreaBorder", true, typeof(Border));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Border>), this, typeof(IGraph), "PlotAreaBorder", true, typeof(Border));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Border> func = PlotAreaBorderGet;
 				if (func != null)
@@ -2056,8 +2056,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IGraph), "PlotAreaBorder", false, typeof(Border));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Border>), this, typeof(IGraph), "PlotAreaBorder", false, typeof(Border));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				// A test that set only PlotAreaBorderGet gets no holder, so this falls to
 				// VoidResult and the getter keeps returning its own value.
@@ -2084,8 +2084,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(IGraph), "PlotAreaBounds", true, typeof(Rectangle));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Rectangle>), this, typeof(IGraph), "PlotAreaBounds", true, typeof(Rectangle));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Rectangle> func = PlotAreaBoundsGet;
 				if (func != null)
@@ -2104,8 +2104,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IGraph), "PlotAreaColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IGraph), "PlotAreaColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = PlotAreaColorGet;
 				if (func != null)
@@ -2120,8 +2120,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IGraph), "PlotAreaColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IGraph), "PlotAreaColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = PlotAreaColorSetColor;
 				if (action != null)
@@ -2143,8 +2143,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IGraph), "PlotAreaImage", true, typeof(Image));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(IGraph), "PlotAreaImage", true, typeof(Image));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Image> func = PlotAreaImageGet;
 				if (func != null)
@@ -2159,8 +2159,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IGraph), "PlotAreaImage", false, typeof(Image));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(IGraph), "PlotAreaImage", false, typeof(Image));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Image> action = PlotAreaImageSetImage;
 				if (action != null)
@@ -2182,8 +2182,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IGraph), "PlotAreaImageAlignment", true, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageAlignment>), this, typeof(IGraph), "PlotAreaImageAlignment", true, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<ImageAlignment> func = PlotAreaImageAlignmentGet;
 				if (func != null)
@@ -2198,8 +2198,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IGraph), "PlotAreaImageAlignment", false, typeof(ImageAlignment));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageAlignment>), this, typeof(IGraph), "PlotAreaImageAlignment", false, typeof(ImageAlignment));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<ImageAlignment> action = PlotAreaImageAlignmentSetImageAlignment;
 				if (action != null)
@@ -2249,8 +2249,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IGraph), "SelectionColor", true, typeof(Color));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(IGraph), "SelectionColor", true, typeof(Color));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<Color> func = SelectionColorGet;
 				if (func != null)
@@ -2265,8 +2265,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IGraph), "SelectionColor", false, typeof(Color));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(IGraph), "SelectionColor", false, typeof(Color));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<Color> action = SelectionColorSetColor;
 				if (action != null)
@@ -2290,8 +2290,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(IComponent), "Site", true, typeof(ISite));
-					instanceObserver.Enter(typeof(IComponent), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(IComponent), "Site", true, typeof(ISite));
+					instanceObserver.Enter(typeof(IComponent), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<ISite> func = SiteGet;
 				if (func != null)
@@ -2308,8 +2308,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(IComponent), "Site", false, typeof(ISite));
-					instanceObserver.Enter(typeof(IComponent), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(IComponent), "Site", false, typeof(ISite));
+					instanceObserver.Enter(typeof(IComponent), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<ISite> action = SiteSetISite;
 				if (action != null)
@@ -2379,8 +2379,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Visible", true, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IControlBase), "Visible", true, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<bool> func = VisibleGet;
 				if (func != null)
@@ -2395,8 +2395,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Visible", false, typeof(bool));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IControlBase), "Visible", false, typeof(bool));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<bool> action = VisibleSetBoolean;
 				if (action != null)
@@ -2418,8 +2418,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<int> func = WidthGet;
 				if (func != null)
@@ -2434,8 +2434,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
-					instanceObserver.Enter(typeof(IControlBase), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
+					instanceObserver.Enter(typeof(IControlBase), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<int> action = WidthSetInt32;
 				if (action != null)
@@ -2460,8 +2460,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XAxisCollection>), this, typeof(IXYGraph), "XAxes", true, typeof(XAxisCollection));
-					instanceObserver.Enter(typeof(IXYGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<XAxisCollection>), this, typeof(IXYGraph), "XAxes", true, typeof(XAxisCollection));
+					instanceObserver.Enter(typeof(IXYGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<XAxisCollection> func = XAxesGet;
 				if (func != null)
@@ -2507,8 +2507,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<YAxisCollection>), this, typeof(IXYGraph), "YAxes", true, typeof(YAxisCollection));
-					instanceObserver.Enter(typeof(IXYGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<YAxisCollection>), this, typeof(IXYGraph), "YAxes", true, typeof(YAxisCollection));
+					instanceObserver.Enter(typeof(IXYGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<YAxisCollection> func = YAxesGet;
 				if (func != null)
@@ -2566,8 +2566,8 @@ namespace NationalInstruments.UI.Fakes
 				IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
 				if (instanceObserver != null)
 				{
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(IGraph), "ZoomFactor", true, typeof(float));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(IGraph), "ZoomFactor", true, typeof(float));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate);
 				}
 				FakesDelegates.Func<float> func = ZoomFactorGet;
 				if (func != null)
@@ -2586,8 +2586,8 @@ namespace NationalInstruments.UI.Fakes
 				{
 					// Setter of ZoomFactor: the attach step has already run, so a first assignment
 					// is kept in the holder when the test supplied no delegates.
-					object obj = StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(IGraph), "ZoomFactor", false, typeof(float));
-					instanceObserver.Enter(typeof(IGraph), (Delegate)obj, (object)value);
+					object enterDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(IGraph), "ZoomFactor", false, typeof(float));
+					instanceObserver.Enter(typeof(IGraph), (Delegate)enterDelegate, (object)value);
 				}
 				FakesDelegates.Action<float> action = ZoomFactorSetSingle;
 				if (action != null)

@@ -43,8 +43,8 @@ namespace NationalInstruments.UI.Fakes {
         public void AttachBackingFieldToSite() {
             // Gives Site a plain stored value so that a value set through the property is returned
             // by the next get, without the test wiring both delegates by hand.
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            System.ComponentModel.ISite v;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            System.ComponentModel.ISite value;
             // Runs only while neither Site delegate is set and CallBase is off. Once it has run,
             // SiteGet is no longer null, so later calls return here at once. A test that assigns
             // its own delegate or turns CallBase on first keeps its choice.
@@ -54,12 +54,12 @@ namespace NationalInstruments.UI.Fakes {
                 // The instance behavior may supply the starting value. If it supplies none,
                 // nothing is attached and Site keeps falling through to the behavior on every
                 // access.
-                if (b.TryGetValue(this, out v)) {
+                if (behavior.TryGetValue(this, out value)) {
                     // Getter and setter share this one holder. Setting Site to X makes the next
                     // get return X.
-                    StubValueHolder<System.ComponentModel.ISite> h = new StubValueHolder<System.ComponentModel.ISite>(v);
-                    this.SiteGet = h.GetGetter();
-                    this.SiteSetISite = h.GetSetter();
+                    StubValueHolder<System.ComponentModel.ISite> holder = new StubValueHolder<System.ComponentModel.ISite>(value);
+                    this.SiteGet = holder.GetGetter();
+                    this.SiteSetISite = holder.GetSetter();
                 }
             }
         }
@@ -108,26 +108,26 @@ namespace NationalInstruments.UI.Fakes {
                 // Every member follows the same order. The observer is told first, so a call is
                 // recorded even when a delegate or the base handles it. Then the delegate runs,
                 // then the base if CallBase is set, and last the instance behavior.
-                IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-                if ((b != null)) {
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // A property accessor cannot be taken as a method group, so the getter is
                     // bound by name. It is reported under Component.
-                    FakesDelegates.Func<Boolean> d = ((FakesDelegates.Func<Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(Component), "CanRaiseEvents", true, typeof(Boolean))));
-                    b.Enter(typeof(Component), d);
+                    FakesDelegates.Func<Boolean> enterDelegate = ((FakesDelegates.Func<Boolean>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(Component), "CanRaiseEvents", true, typeof(Boolean))));
+                    observer.Enter(typeof(Component), enterDelegate);
                 }
-                FakesDelegates.Func<Boolean> h = this.CanRaiseEventsGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<Boolean> handler = this.CanRaiseEventsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // CallBase is consulted only when no delegate is set, so a delegate always wins
                 // over the base.
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
                 }
-                IStubBehavior j = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The behavior is asked under the accessor name "get_CanRaiseEvents", not the
                 // property name.
-                return j.Result<StubIntensityCursor, Boolean>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubIntensityCursor, Boolean>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -136,22 +136,22 @@ namespace NationalInstruments.UI.Fakes {
         
         /// <summary>Create an identical copy of the object.</summary>
         public override object Clone() {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // This delegate points back at this override. Invoking it from the observer runs
                 // the whole dispatch again, not the base.
-                FakesDelegates.Func<Object> d = new FakesDelegates.Func<Object>(this.Clone);
-                b.Enter(typeof(IntensityCursor), d);
+                FakesDelegates.Func<Object> enterDelegate = new FakesDelegates.Func<Object>(this.Clone);
+                observer.Enter(typeof(IntensityCursor), enterDelegate);
             }
-            FakesDelegates.Func<Object> h = this.Clone01;
-            if ((h != null)) {
-                return h();
+            FakesDelegates.Func<Object> handler = this.Clone01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.Clone();
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            return j.Result<StubIntensityCursor, Object>(this, "Clone");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubIntensityCursor, Object>(this, "Clone");
         }
         
         /// <summary>Sets the stub of Cursor.Dispose(Boolean disposing)</summary>
@@ -160,16 +160,16 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Releases the unmanaged resources used by the NationalInstruments.UI.ControlEntity and optionally releases the managed resources.</summary>
         /// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
         protected override void Dispose(bool disposing) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Action<Boolean> d = new FakesDelegates.Action<Boolean>(this.Dispose);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<Boolean> enterDelegate = new FakesDelegates.Action<Boolean>(this.Dispose);
                 // The disposing flag is passed on so the observer records the argument as well as
                 // the call.
-                b.Enter(typeof(IntensityCursor), d, disposing);
+                observer.Enter(typeof(IntensityCursor), enterDelegate, disposing);
             }
-            FakesDelegates.Action<Boolean> h = this.DisposeBoolean;
-            if ((h != null)) {
-                h(disposing);
+            FakesDelegates.Action<Boolean> handler = this.DisposeBoolean;
+            if ((handler != null)) {
+                handler(disposing);
                 return;
             }
             if (this.___callBase) {
@@ -178,8 +178,8 @@ namespace NationalInstruments.UI.Fakes {
             }
             // With no delegate and CallBase off, base.Dispose is not run, and whatever the base
             // would release stays held.
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            j.VoidResult<StubIntensityCursor>(this, "Dispose");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubIntensityCursor>(this, "Dispose");
         }
         
         /// <summary>Sets the stub of Cursor.GetService(Type type)</summary>
@@ -189,23 +189,23 @@ namespace NationalInstruments.UI.Fakes {
         /// <param name="service">The desired service type.</param>
         /// <returns>If successful, the requested service. Otherwise, a null value.</returns>
         protected override object GetService(Type service) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Func<Type, Object> d = new FakesDelegates.Func<Type, Object>(this.GetService);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<Type, Object> enterDelegate = new FakesDelegates.Func<Type, Object>(this.GetService);
                 // This call is reported under ControlEntity, while Clone and the event members are
                 // reported under IntensityCursor.
-                b.Enter(typeof(ControlEntity), d, service);
+                observer.Enter(typeof(ControlEntity), enterDelegate, service);
             }
-            FakesDelegates.Func<Type, Object> h = this.GetServiceType;
-            if ((h != null)) {
+            FakesDelegates.Func<Type, Object> handler = this.GetServiceType;
+            if ((handler != null)) {
                 // The service type is handed to the delegate or the base as given, null included.
-                return h(service);
+                return handler(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            return j.Result<StubIntensityCursor, Object>(this, "GetService");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubIntensityCursor, Object>(this, "GetService");
         }
         
         /// <summary>Initializes the stubs.</summary>
@@ -218,14 +218,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Raises the System.EventHandler`1 event.</summary>
         /// <param name="e">A NationalInstruments.UI.AfterDrawIntensityCursorEventArgs containing the event data.</param>
         protected override void OnAfterDraw(AfterDrawIntensityCursorEventArgs e) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Action<AfterDrawIntensityCursorEventArgs> d = new FakesDelegates.Action<AfterDrawIntensityCursorEventArgs>(this.OnAfterDraw);
-                b.Enter(typeof(IntensityCursor), d, e);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<AfterDrawIntensityCursorEventArgs> enterDelegate = new FakesDelegates.Action<AfterDrawIntensityCursorEventArgs>(this.OnAfterDraw);
+                observer.Enter(typeof(IntensityCursor), enterDelegate, e);
             }
-            FakesDelegates.Action<AfterDrawIntensityCursorEventArgs> h = this.OnAfterDrawAfterDrawIntensityCursorEventArgs;
-            if ((h != null)) {
-                h(e);
+            FakesDelegates.Action<AfterDrawIntensityCursorEventArgs> handler = this.OnAfterDrawAfterDrawIntensityCursorEventArgs;
+            if ((handler != null)) {
+                handler(e);
                 return;
             }
             // Unless CallBase is set, the base OnAfterDraw never runs on this path, so nothing it
@@ -234,8 +234,8 @@ namespace NationalInstruments.UI.Fakes {
                 base.OnAfterDraw(e);
                 return;
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            j.VoidResult<StubIntensityCursor>(this, "OnAfterDraw");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubIntensityCursor>(this, "OnAfterDraw");
         }
         
         /// <summary>Sets the stub of IntensityCursor.OnAfterMove(AfterMoveIntensityCursorEventArgs e)</summary>
@@ -244,14 +244,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Raises the IntensityCursor.AfterMove event.</summary>
         /// <param name="e">A NationalInstruments.UI.AfterMoveIntensityCursorEventArgs containing the event data.</param>
         protected override void OnAfterMove(AfterMoveIntensityCursorEventArgs e) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Action<AfterMoveIntensityCursorEventArgs> d = new FakesDelegates.Action<AfterMoveIntensityCursorEventArgs>(this.OnAfterMove);
-                b.Enter(typeof(IntensityCursor), d, e);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<AfterMoveIntensityCursorEventArgs> enterDelegate = new FakesDelegates.Action<AfterMoveIntensityCursorEventArgs>(this.OnAfterMove);
+                observer.Enter(typeof(IntensityCursor), enterDelegate, e);
             }
-            FakesDelegates.Action<AfterMoveIntensityCursorEventArgs> h = this.OnAfterMoveAfterMoveIntensityCursorEventArgs;
-            if ((h != null)) {
-                h(e);
+            FakesDelegates.Action<AfterMoveIntensityCursorEventArgs> handler = this.OnAfterMoveAfterMoveIntensityCursorEventArgs;
+            if ((handler != null)) {
+                handler(e);
                 return;
             }
             // Without a delegate or CallBase, the base OnAfterMove is skipped, so its event logic
@@ -260,8 +260,8 @@ namespace NationalInstruments.UI.Fakes {
                 base.OnAfterMove(e);
                 return;
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            j.VoidResult<StubIntensityCursor>(this, "OnAfterMove");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubIntensityCursor>(this, "OnAfterMove");
         }
         
         /// <summary>Sets the stub of IntensityCursor.OnBeforeDraw(BeforeDrawIntensityCursorEventArgs e)</summary>
@@ -270,22 +270,22 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Raises the System.EventHandler`1 event.</summary>
         /// <param name="e">A NationalInstruments.UI.BeforeDrawIntensityCursorEventArgs containing the event data.</param>
         protected override void OnBeforeDraw(BeforeDrawIntensityCursorEventArgs e) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs> d = new FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs>(this.OnBeforeDraw);
-                b.Enter(typeof(IntensityCursor), d, e);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs> enterDelegate = new FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs>(this.OnBeforeDraw);
+                observer.Enter(typeof(IntensityCursor), enterDelegate, e);
             }
-            FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs> h = this.OnBeforeDrawBeforeDrawIntensityCursorEventArgs;
-            if ((h != null)) {
-                h(e);
+            FakesDelegates.Action<BeforeDrawIntensityCursorEventArgs> handler = this.OnBeforeDrawBeforeDrawIntensityCursorEventArgs;
+            if ((handler != null)) {
+                handler(e);
                 return;
             }
             if (this.___callBase) {
                 base.OnBeforeDraw(e);
                 return;
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            j.VoidResult<StubIntensityCursor>(this, "OnBeforeDraw");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubIntensityCursor>(this, "OnBeforeDraw");
         }
         
         /// <summary>Sets the stub of IntensityCursor.OnBeforeMove(BeforeMoveIntensityCursorEventArgs e)</summary>
@@ -294,14 +294,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Raises the IntensityCursor.BeforeMove event.</summary>
         /// <param name="e">A NationalInstruments.UI.BeforeMoveIntensityCursorEventArgs containing the event data.</param>
         protected override void OnBeforeMove(BeforeMoveIntensityCursorEventArgs e) {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs> d = new FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs>(this.OnBeforeMove);
-                b.Enter(typeof(IntensityCursor), d, e);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs> enterDelegate = new FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs>(this.OnBeforeMove);
+                observer.Enter(typeof(IntensityCursor), enterDelegate, e);
             }
-            FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs> h = this.OnBeforeMoveBeforeMoveIntensityCursorEventArgs;
-            if ((h != null)) {
-                h(e);
+            FakesDelegates.Action<BeforeMoveIntensityCursorEventArgs> handler = this.OnBeforeMoveBeforeMoveIntensityCursorEventArgs;
+            if ((handler != null)) {
+                handler(e);
                 return;
             }
             // Likewise, the base OnBeforeMove runs only with CallBase set.
@@ -309,8 +309,8 @@ namespace NationalInstruments.UI.Fakes {
                 base.OnBeforeMove(e);
                 return;
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            j.VoidResult<StubIntensityCursor>(this, "OnBeforeMove");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubIntensityCursor>(this, "OnBeforeMove");
         }
         
         /// <summary>Sets the stub of IntensityCursor.OnLegendItemChanged(System.EventArgs e)</summary>
@@ -334,21 +334,21 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Returns a string representation of this object.</summary>
         /// <returns>String that represents this object.</returns>
         public override string ToString() {
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Func<String> d = new FakesDelegates.Func<String>(this.ToString);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<String> enterDelegate = new FakesDelegates.Func<String>(this.ToString);
                 // Reported under Cursor, although the delegate is named for IntensityCursor.
-                b.Enter(typeof(NationalInstruments.UI.Cursor), d);
+                observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate);
             }
-            FakesDelegates.Func<String> h = this.ToString01;
-            if ((h != null)) {
-                return h();
+            FakesDelegates.Func<String> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.ToString();
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-            return j.Result<StubIntensityCursor, String>(this, "ToString");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubIntensityCursor, String>(this, "ToString");
         }
         
         /// <summary>Sets the stub of IntensityCursor.Site()</summary>
@@ -363,45 +363,45 @@ namespace NationalInstruments.UI.Fakes {
                 // This runs on every get. The first access wires up the stored value, and the
                 // delegates it attaches take priority over CallBase from then on.
                 this.AttachBackingFieldToSite();
-                IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-                if ((b != null)) {
-                    FakesDelegates.Func<System.ComponentModel.ISite> d = ((FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(System.ComponentModel.ISite))));
-                    b.Enter(typeof(Component), d);
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = ((FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(Component), enterDelegate);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> h = this.SiteGet;
-                if ((h != null)) {
-                    return h();
+                FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // This is reached only if no Site delegate exists. That includes the case where
                 // the backing field was not attached because the behavior had no value.
                 if (this.___callBase) {
                     return base.Site;
                 }
-                IStubBehavior j = ((IStub)(this)).InstanceBehavior;
-                return j.Result<StubIntensityCursor, System.ComponentModel.ISite>(this, "get_Site");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubIntensityCursor, System.ComponentModel.ISite>(this, "get_Site");
             }
             set {
                 // The setter also attaches first, so a set that comes before any get is kept in
                 // the holder.
                 this.AttachBackingFieldToSite();
-                IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-                if ((b != null)) {
-                    FakesDelegates.Action<System.ComponentModel.ISite> d = ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(System.ComponentModel.ISite))));
-                    b.Enter(typeof(Component), d, value);
+                IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(Component), enterDelegate, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> h = this.SiteSetISite;
-                if ((h != null)) {
-                    h(value);
+                FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
                     base.Site = value;
                     return;
                 }
-                IStubBehavior j = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // This is reported to the behavior as "set_Site". The value is not stored anywhere
                 // on this path.
-                j.VoidResult<StubIntensityCursor>(this, "set_Site");
+                behavior.VoidResult<StubIntensityCursor>(this, "set_Site");
             }
         }
     }

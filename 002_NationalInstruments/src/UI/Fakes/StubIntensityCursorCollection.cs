@@ -94,25 +94,25 @@ namespace NationalInstruments.UI.Fakes {
         public override string ToString() {
             // The observer is told before the delegate or the base runs, so the call is recorded
             // whichever path answers it.
-            IStubObserver b = ((IStubObservable)(this)).InstanceObserver;
-            if ((b != null)) {
-                FakesDelegates.Func<String> d = new FakesDelegates.Func<String>(this.ToString);
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<String> enterDelegate = new FakesDelegates.Func<String>(this.ToString);
                 // Reported under IntensityCursorCollection, unlike the cursor stub, which reports
                 // ToString under Cursor.
-                b.Enter(typeof(IntensityCursorCollection), d);
+                observer.Enter(typeof(IntensityCursorCollection), enterDelegate);
             }
-            FakesDelegates.Func<String> h = this.ToString01;
-            if ((h != null)) {
-                return h();
+            FakesDelegates.Func<String> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             // Only used when ToString01 is null. A set delegate always takes priority over the
             // base.
             if (this.___callBase) {
                 return base.ToString();
             }
-            IStubBehavior j = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // The behavior decides the result under the name "ToString".
-            return j.Result<StubIntensityCursorCollection, String>(this, "ToString");
+            return behavior.Result<StubIntensityCursorCollection, String>(this, "ToString");
         }
     }
 }

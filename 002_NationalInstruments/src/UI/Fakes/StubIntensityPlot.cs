@@ -108,13 +108,13 @@ namespace NationalInstruments.UI.Fakes
             // the base member if CallBase is set, and only then the instance behavior. The
             // observer sees the call even when a delegate or the base handles it.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> enterDelegate = null;
             if (observer != null)
             {
                 // The delegate is built only when an observer exists. It binds to this override,
                 // so the observer gets the stub's own entry point.
-                action0 = this.Dispose;
-                observer.Enter(typeof(IntensityPlot), action0, disposing);
+                enterDelegate = this.Dispose;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, disposing);
             }
             if (DisposeBoolean != null)
             {
@@ -140,11 +140,11 @@ namespace NationalInstruments.UI.Fakes
         public override void DrawLegendItem(ComponentDrawArgs args)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs> enterDelegate = null;
             if (observer != null)
             {
-                action0 = this.DrawLegendItem;
-                observer.Enter(typeof(IntensityPlot), action0, args);
+                enterDelegate = this.DrawLegendItem;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, args);
             }
             if (DrawLegendItemComponentDrawArgs != null)
             {
@@ -165,13 +165,13 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(global::System.Type service)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> func0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> enterDelegate = null;
             if (observer != null)
             {
-                func0 = this.GetService;
+                enterDelegate = this.GetService;
                 // Reported under ControlEntity, the type that declares GetService, rather than
                 // under IntensityPlot.
-                observer.Enter(typeof(ControlEntity), func0, service);
+                observer.Enter(typeof(ControlEntity), enterDelegate, service);
             }
             if (GetServiceType != null)
             {
@@ -191,11 +191,11 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnAfterDraw(AfterDrawIntensityPlotEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawIntensityPlotEventArgs> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawIntensityPlotEventArgs> enterDelegate = null;
             if (observer != null)
             {
-                action0 = this.OnAfterDraw;
-                observer.Enter(typeof(IntensityPlot), action0, e);
+                enterDelegate = this.OnAfterDraw;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, e);
             }
             if (OnAfterDrawAfterDrawIntensityPlotEventArgs != null)
             {
@@ -216,11 +216,11 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnBeforeDraw(BeforeDrawIntensityPlotEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawIntensityPlotEventArgs> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawIntensityPlotEventArgs> enterDelegate = null;
             if (observer != null)
             {
-                action0 = this.OnBeforeDraw;
-                observer.Enter(typeof(IntensityPlot), action0, e);
+                enterDelegate = this.OnBeforeDraw;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, e);
             }
             if (OnBeforeDrawBeforeDrawIntensityPlotEventArgs != null)
             {
@@ -241,11 +241,11 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnDataChanged(global::System.EventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = null;
             if (observer != null)
             {
-                action0 = this.OnDataChanged;
-                observer.Enter(typeof(IntensityPlot), action0, e);
+                enterDelegate = this.OnDataChanged;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, e);
             }
             if (OnDataChangedEventArgs != null)
             {
@@ -266,11 +266,11 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnLegendItemChanged(global::System.EventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> action0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = null;
             if (observer != null)
             {
-                action0 = this.OnLegendItemChanged;
-                observer.Enter(typeof(IntensityPlot), action0, e);
+                enterDelegate = this.OnLegendItemChanged;
+                observer.Enter(typeof(IntensityPlot), enterDelegate, e);
             }
             if (OnLegendItemChangedEventArgs != null)
             {
@@ -291,11 +291,11 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if (observer != null)
             {
-                func0 = this.ToString;
-                observer.Enter(typeof(IntensityPlot), func0);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(IntensityPlot), enterDelegate);
             }
             if (ToString01 != null)
             {
@@ -346,13 +346,13 @@ namespace NationalInstruments.UI.Fakes
                 // field and is then served by it.
                 AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> func0 = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = null;
                 if (observer != null)
                 {
                     // The true flag binds the getter of Component.Site for the observer; the
                     // setter below passes false.
-                    func0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), func0);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 if (SiteGet != null)
                 {
@@ -371,11 +371,11 @@ namespace NationalInstruments.UI.Fakes
                 // in the holder.
                 AttachBackingFieldToSite();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> action0 = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = null;
                 if (observer != null)
                 {
-                    action0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), action0, value);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate, value);
                 }
                 if (SiteSetISite != null)
                 {
@@ -402,11 +402,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> func0 = null;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> enterDelegate = null;
                 if (observer != null)
                 {
-                    func0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), func0);
+                    enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 if (CanRaiseEventsGet != null)
                 {
@@ -426,11 +426,11 @@ namespace NationalInstruments.UI.Fakes
         public override object Clone()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = null;
             if (observer != null)
             {
-                func0 = this.Clone;
-                observer.Enter(typeof(IntensityPlot), func0);
+                enterDelegate = this.Clone;
+                observer.Enter(typeof(IntensityPlot), enterDelegate);
             }
             if (Clone01 != null)
             {

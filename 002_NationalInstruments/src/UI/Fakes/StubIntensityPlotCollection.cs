@@ -99,12 +99,12 @@ namespace NationalInstruments.UI.Fakes
             // Same order as the other stubs: observer first, then ToString01, then base.ToString
             // when CallBase is set, and the instance behavior last.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if (observer != null)
             {
-                func0 = this.ToString;
+                enterDelegate = this.ToString;
                 // Reported under IntensityPlotCollection, the type named in the stub attribute.
-                observer.Enter(typeof(IntensityPlotCollection), func0);
+                observer.Enter(typeof(IntensityPlotCollection), enterDelegate);
             }
             if (ToString01 != null)
             {

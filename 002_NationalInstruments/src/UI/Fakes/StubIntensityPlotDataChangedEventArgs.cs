@@ -74,11 +74,11 @@ namespace NationalInstruments.UI.Fakes
             // Order: observer first, then ToString01, then base.ToString when CallBase is set, and
             // the instance behavior last.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = null;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if (observer != null)
             {
-                func0 = this.ToString;
-                observer.Enter(typeof(IntensityPlotDataChangedEventArgs), func0);
+                enterDelegate = this.ToString;
+                observer.Enter(typeof(IntensityPlotDataChangedEventArgs), enterDelegate);
             }
             if (ToString01 != null)
             {

@@ -105,13 +105,13 @@ namespace NationalInstruments.UI.Fakes
                 // this same dispatch again rather than going straight to the base class.
                 observer.Enter(typeof(IntensityXAxisCollection), attached);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
             // The field is read into a local once, so the null check and the call use the same
             // delegate even if the field is reassigned in between.
-            d = ToString01;
-            if ((d != null))
+            handler = ToString01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -91,13 +91,13 @@ namespace NationalInstruments.UI.Fakes
                 // repeats the whole dispatch.
                 observer.Enter(typeof(IntensityXAxisEventArgs), attached);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
             // A single read into a local keeps the null check and the invocation on the same
             // delegate.
-            d = ToString01;
-            if ((d != null))
+            handler = ToString01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {

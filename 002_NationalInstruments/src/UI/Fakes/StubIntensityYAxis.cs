@@ -113,11 +113,11 @@ namespace NationalInstruments.UI.Fakes
                     attached = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), attached);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d;
-                d = CanRaiseEventsGet;
-                if ((d != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return d();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -165,10 +165,10 @@ namespace NationalInstruments.UI.Fakes
                     attached = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), attached);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> d;
-                d = SiteGet;
-                if ((d != null)) {
-                    return d();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler;
+                handler = SiteGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (this.___callBase) {
                     return base.Site;
@@ -190,10 +190,10 @@ namespace NationalInstruments.UI.Fakes
                     attached = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), attached, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> d;
-                d = SiteSetISite;
-                if ((d != null)) {
-                    d(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler;
+                handler = SiteSetISite;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -220,11 +220,11 @@ namespace NationalInstruments.UI.Fakes
                 // service type is passed as the argument.
                 observer.Enter(typeof(global::NationalInstruments.UI.ControlEntity), attached, service);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> d;
-            d = this.GetServiceType;
-            if ((d != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler;
+            handler = this.GetServiceType;
+            if ((handler != null))
             {
-                return d(service);
+                return handler(service);
             }
             if (this.___callBase)
             {
@@ -245,11 +245,11 @@ namespace NationalInstruments.UI.Fakes
                 attached = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
                 observer.Enter(typeof(global::NationalInstruments.UI.IntensityYAxis), attached);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d;
-            d = Clone01;
-            if ((d != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler;
+            handler = Clone01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -274,12 +274,12 @@ namespace NationalInstruments.UI.Fakes
                 attached = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(global::NationalInstruments.UI.IntensityAxis), attached, disposing);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d;
-            d = DisposeBoolean;
-            if ((d != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+            handler = DisposeBoolean;
+            if ((handler != null)) {
                 // The disposing flag is forwarded to the delegate unchanged, so tests can tell a
                 // Dispose() call from finalizer-style cleanup.
-                d(disposing);
+                handler(disposing);
                 return;
             }
             if (this.___callBase) {
@@ -303,10 +303,10 @@ namespace NationalInstruments.UI.Fakes
                 // The observer records this call against IntensityAxis, as Dispose does.
                 observer.Enter(typeof(global::NationalInstruments.UI.IntensityAxis), attached);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
-            d = ToString01;
-            if ((d != null)) {
-                return d();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
+            handler = ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if (this.___callBase) {
                 return base.ToString();

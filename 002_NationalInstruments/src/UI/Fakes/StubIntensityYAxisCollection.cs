@@ -103,13 +103,13 @@ namespace NationalInstruments.UI.Fakes
                 // through this dispatch again.
                 observer.Enter(typeof(IntensityYAxisCollection), attached);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
             // The delegate is read once into a local so the check and the call cannot see
             // different values.
-            d = ToString01;
-            if ((d != null))
+            handler = ToString01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {

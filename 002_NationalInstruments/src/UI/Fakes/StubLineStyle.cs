@@ -48,8 +48,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The method group binds to this override, so the observer receives the stub's own
                 // entry point rather than the test's delegate.
-                FakesDelegates.Func<object, LineStyleDrawArgs, System.Drawing.Pen> d = CreatePen;
-                observer.Enter(typeof(LineStyle), d, context, args);
+                FakesDelegates.Func<object, LineStyleDrawArgs, System.Drawing.Pen> enterDelegate = CreatePen;
+                observer.Enter(typeof(LineStyle), enterDelegate, context, args);
             }
             FakesDelegates.Func<object, LineStyleDrawArgs, System.Drawing.Pen> callDelegate = CreatePenObjectLineStyleDrawArgs;
             if (callDelegate != null)
@@ -65,11 +65,11 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<object, bool> d = Equals;
+                FakesDelegates.Func<object, bool> enterDelegate = Equals;
                 // Equals, GetHashCode, Name and ToString report EnumObject as the declaring type,
                 // while CreatePen and IsContextDependent report LineStyle. An observer filtering
                 // by type has to allow for both.
-                observer.Enter(typeof(EnumObject), d, obj);
+                observer.Enter(typeof(EnumObject), enterDelegate, obj);
             }
             // Precedence is the test's delegate first, then the base implementation when CallBase
             // is set, and otherwise InstanceBehavior.
@@ -87,8 +87,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<int> d = GetHashCode;
-                observer.Enter(typeof(EnumObject), d);
+                FakesDelegates.Func<int> enterDelegate = GetHashCode;
+                observer.Enter(typeof(EnumObject), enterDelegate);
             }
             // This is replaced independently of EqualsObject. If a test changes equality, it
             // should change hashing to match, or dictionary and set lookups will disagree.
@@ -166,8 +166,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string> d = ToString;
-                observer.Enter(typeof(EnumObject), d);
+                FakesDelegates.Func<string> enterDelegate = ToString;
+                observer.Enter(typeof(EnumObject), enterDelegate);
             }
             FakesDelegates.Func<string> callDelegate = ToString01;
             if (callDelegate != null)

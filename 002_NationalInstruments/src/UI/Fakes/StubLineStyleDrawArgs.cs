@@ -60,10 +60,10 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string> d = ToString;
+                FakesDelegates.Func<string> enterDelegate = ToString;
                 // The observer is notified before the delegate or the base method runs. Calls are
                 // reported with LineStyleDrawArgs as the declaring type.
-                observer.Enter(typeof(LineStyleDrawArgs), d);
+                observer.Enter(typeof(LineStyleDrawArgs), enterDelegate);
             }
             FakesDelegates.Func<string> callDelegate = ToString01;
             if (callDelegate != null)

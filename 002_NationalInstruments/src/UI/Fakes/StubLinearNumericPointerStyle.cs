@@ -76,25 +76,25 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override void DrawFillArea(global::NationalInstruments.UI.ILinearNumericPointer context, global::NationalInstruments.UI.LinearNumericPointerStyleDrawArgs args, double value)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<global::NationalInstruments.UI.ILinearNumericPointer, global::NationalInstruments.UI.LinearNumericPointerStyleDrawArgs, double> d = this.DrawFillArea;
-                o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d, context, args, value);
+                FakesDelegates.Action<global::NationalInstruments.UI.ILinearNumericPointer, global::NationalInstruments.UI.LinearNumericPointerStyleDrawArgs, double> enterDelegate = this.DrawFillArea;
+                observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate, context, args, value);
             }
             // Copying the field to a local means the null test and the call use the same delegate,
             // even if the field is reassigned in between.
-            var f = this.DrawFillAreaILinearNumericPointerLinearNumericPointerStyleDrawArgsDouble;
-            if ((f != null))
+            var handler = this.DrawFillAreaILinearNumericPointerLinearNumericPointerStyleDrawArgsDouble;
+            if ((handler != null))
             {
-                f(context, args, value);
+                handler(context, args, value);
                 // Returning here keeps the behavior from also acting once the delegate has handled
                 // the call.
                 return;
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The configured behavior decides what an unconfigured void call does.
-            b.VoidResult<StubLinearNumericPointerStyle>(this, "DrawFillArea");
+            behavior.VoidResult<StubLinearNumericPointerStyle>(this, "DrawFillArea");
         }
         
         /// <summary>
@@ -104,26 +104,26 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override bool Equals(object obj)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<object, bool> d = this.Equals;
-                o.Enter(typeof(NationalInstruments.EnumObject), d, obj);
+                FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            FakesDelegates.Func<object, bool> c = this.EqualsObject;
-            if (c != null)
+            FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
             {
-                return c.Invoke(obj);
+                return handler.Invoke(obj);
             }
             // The base Equals runs only when no delegate is set and CallBase is true.
             if (this.___callBase)
             {
                 return base.Equals(obj);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With neither a delegate nor CallBase, the behavior supplies the bool. The string
             // "Equals" identifies the member to it.
-            return b.Result<StubLinearNumericPointerStyle, bool>(this, "Equals");
+            return behavior.Result<StubLinearNumericPointerStyle, bool>(this, "Equals");
         }
         
         /// <summary>
@@ -132,23 +132,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override global::System.Drawing.Rectangle GetBorderBounds(global::NationalInstruments.UI.ILinearNumericPointer context, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> d = this.GetBorderBounds;
-                o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d, context, graphics, bounds);
+                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> enterDelegate = this.GetBorderBounds;
+                observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate, context, graphics, bounds);
             }
-            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> c = this.GetBorderBoundsILinearNumericPointerGraphicsRectangle;
-            if (c != null)
+            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.GetBorderBoundsILinearNumericPointerGraphicsRectangle;
+            if (handler != null)
             {
-                return c.Invoke(context, graphics, bounds);
+                return handler.Invoke(context, graphics, bounds);
             }
             if (this.___callBase)
             {
                 return base.GetBorderBounds(context, graphics, bounds);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetBorderBounds");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetBorderBounds");
         }
         
         /// <summary>
@@ -157,23 +157,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override global::System.Drawing.Rectangle GetFillAreaBounds(global::NationalInstruments.UI.ILinearNumericPointer context, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> d = this.GetFillAreaBounds;
-                o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d, context, graphics, bounds);
+                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> enterDelegate = this.GetFillAreaBounds;
+                observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate, context, graphics, bounds);
             }
-            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> c = this.GetFillAreaBoundsILinearNumericPointerGraphicsRectangle;
-            if (c != null)
+            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.GetFillAreaBoundsILinearNumericPointerGraphicsRectangle;
+            if (handler != null)
             {
-                return c.Invoke(context, graphics, bounds);
+                return handler.Invoke(context, graphics, bounds);
             }
             if (this.___callBase)
             {
                 return base.GetFillAreaBounds(context, graphics, bounds);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetFillAreaBounds");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetFillAreaBounds");
         }
         
         /// <summary>
@@ -182,23 +182,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override int GetHashCode()
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<int> d = this.GetHashCode;
-                o.Enter(typeof(NationalInstruments.EnumObject), d);
+                FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
-            FakesDelegates.Func<int> c = this.GetHashCode01;
-            if (c != null)
+            FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return c.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
                 return base.GetHashCode();
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, int>(this, "GetHashCode");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, int>(this, "GetHashCode");
         }
         
         /// <summary>
@@ -206,23 +206,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override global::System.Drawing.Rectangle GetScaleReferenceBounds(global::NationalInstruments.UI.ILinearNumericPointer context, global::System.Drawing.Graphics graphics, global::System.Drawing.Rectangle bounds)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> d = this.GetScaleReferenceBounds;
-                o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d, context, graphics, bounds);
+                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> enterDelegate = this.GetScaleReferenceBounds;
+                observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate, context, graphics, bounds);
             }
-            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> c = this.GetScaleReferenceBoundsILinearNumericPointerGraphicsRectangle;
-            if (c != null)
+            FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle> handler = this.GetScaleReferenceBoundsILinearNumericPointerGraphicsRectangle;
+            if (handler != null)
             {
-                return c.Invoke(context, graphics, bounds);
+                return handler.Invoke(context, graphics, bounds);
             }
             if (this.___callBase)
             {
                 return base.GetScaleReferenceBounds(context, graphics, bounds);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetScaleReferenceBounds");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, global::System.Drawing.Rectangle>(this, "GetScaleReferenceBounds");
         }
         
         /// <summary>
@@ -231,25 +231,25 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override global::NationalInstruments.UI.LinearNumericPointerHitTestInfo HitTest(global::NationalInstruments.UI.ILinearNumericPointer context, global::System.Drawing.Rectangle bounds, int x, int y)
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Rectangle, int, int, global::NationalInstruments.UI.LinearNumericPointerHitTestInfo> d = this.HitTest;
+                FakesDelegates.Func<global::NationalInstruments.UI.ILinearNumericPointer, global::System.Drawing.Rectangle, int, int, global::NationalInstruments.UI.LinearNumericPointerHitTestInfo> enterDelegate = this.HitTest;
                 // The four arguments go to the observer as one object array, with bounds, x and y
                 // boxed.
-                o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d, new object[] {
+                observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate, new object[] {
                             context,
                             bounds,
                             x,
                             y});
             }
-            var f = this.HitTestILinearNumericPointerRectangleInt32Int32;
-            if ((f != null))
+            var handler = this.HitTestILinearNumericPointerRectangleInt32Int32;
+            if ((handler != null))
             {
-                return f(context, bounds, x, y);
+                return handler(context, bounds, x, y);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, global::NationalInstruments.UI.LinearNumericPointerHitTestInfo>(this, "HitTest");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, global::NationalInstruments.UI.LinearNumericPointerHitTestInfo>(this, "HitTest");
         }
         
         /// <summary>
@@ -295,28 +295,28 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                IStubObserver o = ((IStubObservable)this).InstanceObserver;
-                if (o != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property getter cannot be taken as a method group, so BindProperty builds
                     // the delegate handed to the observer. NumericPointerStyle is reported as the
                     // declaring type.
-                    FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool))));
-                    o.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), d);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), enterDelegate);
                 }
-                FakesDelegates.Func<bool> c = this.Is3DGet;
-                if (c != null)
+                FakesDelegates.Func<bool> handler = this.Is3DGet;
+                if (handler != null)
                 {
-                    return c.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
                     return base.Is3D;
                 }
-                IStubBehavior b = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Getters are identified to the behavior by accessor name, as in "get_Is3D", not
                 // by property name.
-                return b.Result<StubLinearNumericPointerStyle, bool>(this, "get_Is3D");
+                return behavior.Result<StubLinearNumericPointerStyle, bool>(this, "get_Is3D");
             }
         }
         
@@ -324,25 +324,25 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                IStubObserver o = ((IStubObservable)this).InstanceObserver;
-                if (o != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The Name getter is bound and reported under EnumObject, not under a
                     // pointer-style type.
-                    FakesDelegates.Func<string> d = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                    o.Enter(typeof(NationalInstruments.EnumObject), d);
+                    FakesDelegates.Func<string> enterDelegate = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
-                FakesDelegates.Func<string> c = this.NameGet;
-                if (c != null)
+                FakesDelegates.Func<string> handler = this.NameGet;
+                if (handler != null)
                 {
-                    return c.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
                     return base.Name;
                 }
-                IStubBehavior b = ((IStub)this).InstanceBehavior;
-                return b.Result<StubLinearNumericPointerStyle, string>(this, "get_Name");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLinearNumericPointerStyle, string>(this, "get_Name");
             }
         }
         
@@ -350,48 +350,48 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                IStubObserver o = ((IStubObservable)this).InstanceObserver;
-                if (o != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // This getter is bound and reported under LinearNumericPointerStyle.
-                    FakesDelegates.Func<bool> d = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), "SupportsCustomBounds", true, typeof(bool))));
-                    o.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), d);
+                    FakesDelegates.Func<bool> enterDelegate = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), "SupportsCustomBounds", true, typeof(bool))));
+                    observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate);
                 }
-                FakesDelegates.Func<bool> c = this.SupportsCustomBoundsGet;
-                if (c != null)
+                FakesDelegates.Func<bool> handler = this.SupportsCustomBoundsGet;
+                if (handler != null)
                 {
-                    return c.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
                     return base.SupportsCustomBounds;
                 }
-                IStubBehavior b = ((IStub)this).InstanceBehavior;
-                return b.Result<StubLinearNumericPointerStyle, bool>(this, "get_SupportsCustomBounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLinearNumericPointerStyle, bool>(this, "get_SupportsCustomBounds");
             }
         }
         
         public override string ToString()
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string> d = this.ToString;
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
                 // The observer is told that EnumObject declares ToString. The delegate here is
                 // ToString01.
-                o.Enter(typeof(NationalInstruments.EnumObject), d);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
-            FakesDelegates.Func<string> c = this.ToString01;
-            if (c != null)
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return c.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyle, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyle, string>(this, "ToString");
         }
         
         /// <summary>
@@ -402,19 +402,19 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                IStubObserver o = ((IStubObservable)this).InstanceObserver;
-                if (o != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<System.Type> d = ((FakesDelegates.Func<System.Type>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(NationalInstruments.EnumObject), "UnderlyingType", true, typeof(System.Type))));
-                    o.Enter(typeof(NationalInstruments.EnumObject), d);
+                    FakesDelegates.Func<System.Type> enterDelegate = ((FakesDelegates.Func<System.Type>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Type>), this, typeof(NationalInstruments.EnumObject), "UnderlyingType", true, typeof(System.Type))));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
-                FakesDelegates.Func<System.Type> c = this.UnderlyingTypeGet;
-                if (c != null)
+                FakesDelegates.Func<System.Type> handler = this.UnderlyingTypeGet;
+                if (handler != null)
                 {
-                    return c.Invoke();
+                    return handler.Invoke();
                 }
-                IStubBehavior b = ((IStub)this).InstanceBehavior;
-                return b.Result<StubLinearNumericPointerStyle, System.Type>(this, "get_UnderlyingType");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubLinearNumericPointerStyle, System.Type>(this, "get_UnderlyingType");
             }
         }
     }

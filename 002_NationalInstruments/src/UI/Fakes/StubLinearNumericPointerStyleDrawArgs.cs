@@ -80,23 +80,23 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         public override string ToString()
         {
-            IStubObserver o = ((IStubObservable)this).InstanceObserver;
-            if (o != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string> d = this.ToString;
-                o.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyleDrawArgs), d);
+                FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyleDrawArgs), enterDelegate);
             }
-            FakesDelegates.Func<string> c = this.ToString01;
-            if (c != null)
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return c.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubLinearNumericPointerStyleDrawArgs, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLinearNumericPointerStyleDrawArgs, string>(this, "ToString");
         }
     }
 }

@@ -150,9 +150,9 @@ namespace NationalInstruments.UI.Fakes {
                 // Every member checks in the same order: observer first, then the test delegate,
                 // then CallBase, then the instance behavior. A set delegate wins even when
                 // CallBase is true.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f = this.CanRaiseEventsGet;
-                if ((f != null)) {
-                    return f();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 // CallBase is false until a test sets it, so by default a member with no delegate
                 // is answered by the instance behavior, not by the real annotation.
@@ -179,9 +179,9 @@ namespace NationalInstruments.UI.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> f = this.SiteGet;
-                if ((f != null)) {
-                    return f();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 if (___callBase) {
                     return base.Site;
@@ -198,9 +198,9 @@ namespace NationalInstruments.UI.Fakes {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> f = this.SiteSetISite;
-                if ((f != null)) {
-                    f(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 if (___callBase) {
@@ -228,9 +228,9 @@ namespace NationalInstruments.UI.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
                 observer.Enter(typeof(MagnitudeCircleAnnotation), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f = this.Clone01;
-            if ((f != null)) {
-                return f();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null)) {
+                return handler();
             }
             if (___callBase) {
                 // Only with CallBase set does the real annotation make the copy. Otherwise the
@@ -251,11 +251,11 @@ namespace NationalInstruments.UI.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(MagnitudeCircleAnnotation), callback, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f = this.DisposeBoolean;
-            if ((f != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null)) {
                 // Returns at once, so a test delegate fully replaces disposal and the base
                 // Component cleanup does not run as well.
-                f(disposing);
+                handler(disposing);
                 return;
             }
             if (___callBase) {
@@ -278,9 +278,9 @@ namespace NationalInstruments.UI.Fakes {
                 // declared.
                 observer.Enter(typeof(Annotation), callback, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> f = this.GetServiceType;
-            if ((f != null)) {
-                return f(service);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if ((handler != null)) {
+                return handler(service);
             }
             if (___callBase) {
                 return base.GetService(service);
@@ -301,11 +301,11 @@ namespace NationalInstruments.UI.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudeCircleAnnotationEventArgs> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudeCircleAnnotationEventArgs>(this.OnAfterDraw);
                 observer.Enter(typeof(MagnitudeCircleAnnotation), callback, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudeCircleAnnotationEventArgs> f = this.OnAfterDrawAfterDrawMagnitudeCircleAnnotationEventArgs;
-            if ((f != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudeCircleAnnotationEventArgs> handler = this.OnAfterDrawAfterDrawMagnitudeCircleAnnotationEventArgs;
+            if ((handler != null)) {
                 // Returns after the delegate so the base after-draw logic and its event do not run
                 // as well.
-                f(e);
+                handler(e);
                 return;
             }
             if (___callBase) {
@@ -329,11 +329,11 @@ namespace NationalInstruments.UI.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudeCircleAnnotationEventArgs> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudeCircleAnnotationEventArgs>(this.OnBeforeDraw);
                 observer.Enter(typeof(MagnitudeCircleAnnotation), callback, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudeCircleAnnotationEventArgs> f = this.OnBeforeDrawBeforeDrawMagnitudeCircleAnnotationEventArgs;
-            if ((f != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudeCircleAnnotationEventArgs> handler = this.OnBeforeDrawBeforeDrawMagnitudeCircleAnnotationEventArgs;
+            if ((handler != null)) {
                 // Returns after the delegate so the base before-draw logic and its event do not
                 // run as well.
-                f(e);
+                handler(e);
                 return;
             }
             if (___callBase) {
@@ -366,9 +366,9 @@ namespace NationalInstruments.UI.Fakes {
                 // stands in for.
                 observer.Enter(typeof(Annotation), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> f = this.ToString01;
-            if ((f != null)) {
-                return f();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null)) {
+                return handler();
             }
             if (___callBase) {
                 // With CallBase set the real annotation's text is used. Without a delegate or

@@ -61,21 +61,21 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> f;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
                     // A property accessor cannot be used as a method group, so BindProperty builds
                     // the delegate for the observer. True selects the getter of
                     // Component.CanRaiseEvents.
-                    f = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
                     // The call is recorded before any stub logic runs, so it is logged even if the
                     // delegate throws or the behavior answers.
-                    observer.Enter(typeof(global::System.ComponentModel.Component), f);
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
                 // The field is read once into a local, so clearing it from another thread between
                 // the null check and the invoke cannot cause a null call.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> g = this.CanRaiseEventsGet;
-                if ((g != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return g.Invoke();
+                    return handler.Invoke();
                 }
                 // CallBase is consulted only when no delegate is assigned. A delegate always
                 // overrides the base getter.
@@ -95,18 +95,18 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
                 // The delegate binds to this override, so invoking the recorded delegate goes
                 // through the whole stub dispatch again, including the observer.
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
                 // This call is recorded under MagnitudePhaseRangeAnnotation, so an observer
                 // filtering by declaring type must match that type.
-                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), f);
+                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> g = this.Clone01;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
             {
-                return g.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
@@ -123,18 +123,18 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
                 // The bound delegate takes the disposing flag, and the flag is passed to Enter so
                 // the observer sees which path was requested.
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
-                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), f, disposing);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), enterDelegate, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> g = this.DisposeBoolean;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
                 // The delegate receives disposing unchanged. The return below keeps both the base
                 // disposal and the behavior from running afterwards.
-                g.Invoke(disposing);
+                handler.Invoke(disposing);
                 return;
             }
             if (this.___callBase)
@@ -155,18 +155,18 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(this.GetService);
                 // GetService is recorded under Annotation, not under Component, which the delegate
                 // and summary name.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, service);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> g = this.GetServiceType;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> handler = this.GetServiceType;
+            if ((handler != null))
             {
                 // Whatever the delegate returns, null included, goes back to the caller with no
                 // type check against service.
-                return g.Invoke(service);
+                return handler.Invoke(service);
             }
             if (this.___callBase)
             {
@@ -210,15 +210,15 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> f;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate;
                     // True selects the getter of Component.Site.
-                    f = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), f);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> g = this.SiteGet;
-                if ((g != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return g.Invoke();
+                    return handler.Invoke();
                 }
                 if (this.___callBase)
                 {
@@ -235,15 +235,15 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> f;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate;
                     // False selects the setter, and the new value is passed to Enter below.
-                    f = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), f, value);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> g = this.SiteSetISite;
-                if ((g != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    g.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 if (this.___callBase)
@@ -265,16 +265,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // ToString is recorded under Annotation. The delegate field is named ToString01 to
                 // avoid clashing with the method itself.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> g = this.ToString01;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return g.Invoke();
+                return handler.Invoke();
             }
             if (this.___callBase)
             {
@@ -289,17 +289,17 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs>(this.OnAfterDragCaption);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs>(this.OnAfterDragCaption);
                 // All On... overrides in this class share one rule. With no delegate and CallBase
                 // false, the base On... method does not run, so anything it would do for that
                 // notification is skipped.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, args);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs> g = this.OnAfterDragCaptionAfterDragComplexAnnotationCaptionEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDragComplexAnnotationCaptionEventArgs> handler = this.OnAfterDragCaptionAfterDragComplexAnnotationCaptionEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(args);
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase)
@@ -318,16 +318,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs>(this.OnAfterDraw);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs>(this.OnAfterDraw);
                 // OnAfterDraw and OnBeforeDraw are recorded under MagnitudePhaseRangeAnnotation.
                 // The caption-drag and change notifications are recorded under Annotation.
-                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), f, e);
+                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs> g = this.OnAfterDrawAfterDrawMagnitudePhaseRangeAnnotationEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<AfterDrawMagnitudePhaseRangeAnnotationEventArgs> handler = this.OnAfterDrawAfterDrawMagnitudePhaseRangeAnnotationEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(e);
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase)
@@ -344,14 +344,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs>(this.OnBeforeDragCaption);
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs>(this.OnBeforeDragCaption);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, args);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs> g = this.OnBeforeDragCaptionBeforeDragComplexAnnotationCaptionEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDragComplexAnnotationCaptionEventArgs> handler = this.OnBeforeDragCaptionBeforeDragComplexAnnotationCaptionEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(args);
+                handler.Invoke(args);
                 return;
             }
             if (this.___callBase)
@@ -368,14 +368,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs>(this.OnBeforeDraw);
-                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), f, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs>(this.OnBeforeDraw);
+                observer.Enter(typeof(global::NationalInstruments.UI.MagnitudePhaseRangeAnnotation), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs> g = this.OnBeforeDrawBeforeDrawMagnitudePhaseRangeAnnotationEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BeforeDrawMagnitudePhaseRangeAnnotationEventArgs> handler = this.OnBeforeDrawBeforeDrawMagnitudePhaseRangeAnnotationEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(e);
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase)
@@ -392,14 +392,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnOwnerChanged);
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnOwnerChanged);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> g = this.OnOwnerChangedEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnOwnerChangedEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(e);
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase)
@@ -416,16 +416,16 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs>(this.OnPropertyChanged);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs>(this.OnPropertyChanged);
                 // The observer sees the same PropertyChangedEventArgs instance the delegate or
                 // base method receives.
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, e);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> g = this.OnPropertyChangedPropertyChangedEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> handler = this.OnPropertyChangedPropertyChangedEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(e);
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase)
@@ -442,14 +442,14 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> f;
-                f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnSynchronizingObjectChanged);
-                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), f, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate;
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnSynchronizingObjectChanged);
+                observer.Enter(typeof(global::NationalInstruments.UI.Annotation), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> g = this.OnSynchronizingObjectChangedEventArgs;
-            if ((g != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> handler = this.OnSynchronizingObjectChangedEventArgs;
+            if ((handler != null))
             {
-                g.Invoke(e);
+                handler.Invoke(e);
                 return;
             }
             if (this.___callBase)

@@ -80,9 +80,9 @@ namespace NationalInstruments.UI.Fakes
                 // The holder shares one value between getter and setter, so a value assigned
                 // through Site comes back on the next read. Example: set Site to s, then reading
                 // Site returns s.
-                var h = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
-                SiteGet = h.GetGetter();
-                SiteSetISite = h.GetSetter();
+                var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
+                SiteGet = holder.GetGetter();
+                SiteSetISite = holder.GetSetter();
             }
         }
         

@@ -66,18 +66,18 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             // This delegate is bound to this override, not to the delegate field, and tells the
             // observer which member was called. It is built even when no observer is attached.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.SwitchStyleDrawArgs> referenceUsage0 = this.Draw;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.SwitchStyleDrawArgs> enterDelegate = this.Draw;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.UI.SwitchStyle), referenceUsage0, context, args);
+                observer.Enter(typeof(global::NationalInstruments.UI.SwitchStyle), enterDelegate, context, args);
             }
 
             // The field is copied to a local so that the null check and the call see the same
             // delegate, even if a test clears or swaps the field in between.
-            var sh = this.DrawObjectSwitchStyleDrawArgs;
-            if (sh != null)
+            var handler = this.DrawObjectSwitchStyleDrawArgs;
+            if (handler != null)
             {
-                sh(context,args);
+                handler(context,args);
                 return;
             }
             // Draw has no CallBase branch. Without a delegate it always ends here, even when
@@ -90,18 +90,18 @@ namespace NationalInstruments.UI.Fakes
         public override bool Equals(object obj)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> referenceUsage0 = this.Equals;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0, obj);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
 
             // Precedence is the delegate first, then base when CallBase is set, then the
             // behaviour. A delegate always wins over CallBase.
-            var sh = this.EqualsObject;
-            if (sh != null)
+            var handler = this.EqualsObject;
+            if (handler != null)
             {
-                return sh(obj);
+                return handler(obj);
             }
             if (this.___callBase)
             {
@@ -115,19 +115,19 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> referenceUsage0 = this.GetHashCode;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
 
             // Replace this together with EqualsObject. If only one of them is stubbed, two
             // instances that Equals calls equal can hash differently and go missing in
             // dictionaries or hash sets.
-            var sh = this.GetHashCode01;
-            if (sh != null)
+            var handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return sh();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -187,10 +187,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.SwitchStyle), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.SwitchStyle), "Is3D", true, typeof(bool)));
                 }
 
-                var sh = this.Is3DGet;
-                if (sh != null)
+                var handler = this.Is3DGet;
+                if (handler != null)
                 {
-                    return sh();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -214,10 +214,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.EnumObject), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string)));
                 }
 
-                var sh = this.NameGet;
-                if (sh != null)
+                var handler = this.NameGet;
+                if (handler != null)
                 {
-                    return sh();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -232,16 +232,16 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referenceUsage0 = this.ToString;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
 
-            var sh = this.ToString01;
-            if (sh != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return sh();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -80,18 +80,18 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referenceUsage0 = this.ToString;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
             if (observer != null)
             {
                 // The call is reported under BooleanStyleDrawArgs, the type that declares
                 // ToString, not under this stub or SwitchStyleDrawArgs.
-                observer.Enter(typeof(global::NationalInstruments.UI.BooleanStyleDrawArgs), referenceUsage0);
+                observer.Enter(typeof(global::NationalInstruments.UI.BooleanStyleDrawArgs), enterDelegate);
             }
 
-            var sh = this.ToString01;
-            if (sh != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return sh();
+                return handler();
             }
             if (this.___callBase)
             {

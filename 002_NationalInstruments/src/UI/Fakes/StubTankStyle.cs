@@ -101,18 +101,18 @@ namespace NationalInstruments.UI.Fakes
             // The observer is fetched on every call, so a change to InstanceObserver between calls
             // takes effect at once.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> referenceUsage0 = this.Equals;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = this.Equals;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0, obj);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
 
             // The delegate is read once into a local so that the null check and the call use the
             // same delegate, even if a test swaps the field concurrently.
-            var sh = this.EqualsObject;
-            if (sh != null)
+            var handler = this.EqualsObject;
+            if (handler != null)
             {
-                return sh(obj);
+                return handler(obj);
             }
             if (this.___callBase)
             {
@@ -128,18 +128,18 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> referenceUsage0 = this.GetHashCode;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = this.GetHashCode;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
 
             // Keep this consistent with EqualsObject. Objects that Equals calls equal must hash
             // alike, or dictionaries and hash sets keyed on this style will miss them.
-            var sh = this.GetHashCode01;
-            if (sh != null)
+            var handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return sh();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -199,10 +199,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool)));
                 }
 
-                var sh = this.Is3DGet;
-                if (sh != null)
+                var handler = this.Is3DGet;
+                if (handler != null)
                 {
-                    return sh();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -227,10 +227,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.EnumObject), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string)));
                 }
 
-                var sh = this.NameGet;
-                if (sh != null)
+                var handler = this.NameGet;
+                if (handler != null)
                 {
-                    return sh();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -256,10 +256,10 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), "SupportsCustomBounds", true, typeof(bool)));
                 }
 
-                var sh = this.SupportsCustomBoundsGet;
-                if (sh != null)
+                var handler = this.SupportsCustomBoundsGet;
+                if (handler != null)
                 {
-                    return sh();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -276,17 +276,17 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referenceUsage0 = this.ToString;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
             if (observer != null)
             {
-                observer.Enter(typeof(global::NationalInstruments.EnumObject), referenceUsage0);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
 
             // Precedence is the delegate, then base when CallBase is true, then the behaviour.
-            var sh = this.ToString01;
-            if (sh != null)
+            var handler = this.ToString01;
+            if (handler != null)
             {
-                return sh();
+                return handler();
             }
             if (this.___callBase)
             {

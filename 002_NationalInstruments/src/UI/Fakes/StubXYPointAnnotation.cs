@@ -128,17 +128,17 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // A delegate takes priority over CallBase. Setting both means the base getter is
                 // never reached.
-                FakesDelegates.Func<bool> d = this.CanRaiseEventsGet;
-                if ((d != null))
+                FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if ((handler != null))
                 {
-                    return d();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.CanRaiseEvents;
                 }
-                IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-                return c.Result<StubXYPointAnnotation, bool>(this, "get_CanRaiseEvents");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubXYPointAnnotation, bool>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -149,17 +149,17 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(XYPointAnnotation), new FakesDelegates.Func<object>(this.Clone));
             }
-            FakesDelegates.Func<object> d = this.Clone01;
-            if ((d != null))
+            FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {
                 return base.Clone();
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-            return c.Result<StubXYPointAnnotation, object>(this, "Clone");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubXYPointAnnotation, object>(this, "Clone");
         }
         
         protected override void Dispose(bool disposing)
@@ -169,10 +169,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(XYPointAnnotation), new FakesDelegates.Action<bool>(this.Dispose), disposing);
             }
-            FakesDelegates.Action<bool> d = this.DisposeBoolean;
-            if ((d != null))
+            FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if ((handler != null))
             {
-                d(disposing);
+                handler(disposing);
                 return;
             }
             // With no delegate and CallBase off, the base Dispose never runs, so whatever the real
@@ -182,10 +182,10 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // Void members only report the call to the behavior. Any result the behavior would
             // pick is discarded.
-            c.VoidResult<StubXYPointAnnotation>(this, "Dispose");
+            behavior.VoidResult<StubXYPointAnnotation>(this, "Dispose");
         }
         
         protected override object GetService(Type service)
@@ -195,17 +195,17 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(Annotation), new FakesDelegates.Func<System.Type, object>(this.GetService), service);
             }
-            FakesDelegates.Func<Type, object> d = this.GetServiceType;
-            if ((d != null))
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if ((handler != null))
             {
-                return d(service);
+                return handler(service);
             }
             if (this.___callBase)
             {
                 return base.GetService(service);
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-            return c.Result<StubXYPointAnnotation, object>(this, "GetService");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubXYPointAnnotation, object>(this, "GetService");
         }
         
         private void InitializeStub()
@@ -247,10 +247,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(XYPointAnnotation), new FakesDelegates.Action<AfterDrawXYPointAnnotationEventArgs>(this.OnAfterDraw), e);
             }
-            FakesDelegates.Action<AfterDrawXYPointAnnotationEventArgs> d = this.OnAfterDrawAfterDrawXYPointAnnotationEventArgs;
-            if ((d != null))
+            FakesDelegates.Action<AfterDrawXYPointAnnotationEventArgs> handler = this.OnAfterDrawAfterDrawXYPointAnnotationEventArgs;
+            if ((handler != null))
             {
-                d(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -261,8 +261,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnAfterDraw(e);
                 return;
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-            c.VoidResult<StubXYPointAnnotation>(this, "OnAfterDraw");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubXYPointAnnotation>(this, "OnAfterDraw");
         }
         
         protected override void OnBeforeDraw(BeforeDrawXYPointAnnotationEventArgs e)
@@ -272,10 +272,10 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(XYPointAnnotation), new FakesDelegates.Action<BeforeDrawXYPointAnnotationEventArgs>(this.OnBeforeDraw), e);
             }
-            FakesDelegates.Action<BeforeDrawXYPointAnnotationEventArgs> d = this.OnBeforeDrawBeforeDrawXYPointAnnotationEventArgs;
-            if ((d != null))
+            FakesDelegates.Action<BeforeDrawXYPointAnnotationEventArgs> handler = this.OnBeforeDrawBeforeDrawXYPointAnnotationEventArgs;
+            if ((handler != null))
             {
-                d(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -283,8 +283,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnBeforeDraw(e);
                 return;
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-            c.VoidResult<StubXYPointAnnotation>(this, "OnBeforeDraw");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubXYPointAnnotation>(this, "OnBeforeDraw");
         }
         
         public override ISite Site
@@ -299,17 +299,17 @@ namespace NationalInstruments.UI.Fakes
                 {
                     observer.Enter(typeof(Component), ((FakesDelegates.Func<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(ISite)))));
                 }
-                FakesDelegates.Func<ISite> d = this.SiteGet;
-                if ((d != null))
+                FakesDelegates.Func<ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return d();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
                     return base.Site;
                 }
-                IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-                return c.Result<StubXYPointAnnotation, ISite>(this, "get_Site");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubXYPointAnnotation, ISite>(this, "get_Site");
             }
             set
             {
@@ -321,10 +321,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     observer.Enter(typeof(Component), ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(ISite)))), value);
                 }
-                FakesDelegates.Action<ISite> d = this.SiteSetISite;
-                if ((d != null))
+                FakesDelegates.Action<ISite> handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    d(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -332,8 +332,8 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-                c.VoidResult<StubXYPointAnnotation>(this, "set_Site");
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubXYPointAnnotation>(this, "set_Site");
             }
         }
         
@@ -344,17 +344,17 @@ namespace NationalInstruments.UI.Fakes
             {
                 observer.Enter(typeof(Annotation), new FakesDelegates.Func<string>(this.ToString));
             }
-            FakesDelegates.Func<string> d = this.ToString01;
-            if ((d != null))
+            FakesDelegates.Func<string> handler = this.ToString01;
+            if ((handler != null))
             {
-                return d();
+                return handler();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            IStubBehavior c = ((IStub)(this)).InstanceBehavior;
-            return c.Result<StubXYPointAnnotation, string>(this, "ToString");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubXYPointAnnotation, string>(this, "ToString");
         }
     }
 }
