@@ -97,10 +97,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // CanRaiseEvents is declared on Component, so the observer records it against
                     // Component rather than ComplexCursor.
-                    FakesDelegates.Func<bool> handler = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
+                    FakesDelegates.Func<bool> enterDelegate = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
                     // Recorded before any delegate runs, so the call is observed even if the
                     // delegate throws.
-                    instanceObserver.Enter(typeof(Component), handler);
+                    instanceObserver.Enter(typeof(Component), enterDelegate);
                 }
                 if (this.CanRaiseEventsGet != null)
                 {
@@ -121,8 +121,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<object> handler = new FakesDelegates.Func<object>(this.Clone);
-                instanceObserver.Enter(typeof(ComplexCursor), handler);
+                FakesDelegates.Func<object> enterDelegate = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate);
             }
             if (this.Clone01 != null)
             {
@@ -141,8 +141,8 @@ namespace NationalInstruments.UI.Fakes
             if (instanceObserver != null)
             {
                 // The observer receives the disposing flag as the call's argument.
-                FakesDelegates.Action<bool> handler = new FakesDelegates.Action<bool>(this.Dispose);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, disposing);
+                FakesDelegates.Action<bool> enterDelegate = new FakesDelegates.Action<bool>(this.Dispose);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, disposing);
             }
             if (this.DisposeBoolean != null)
             {
@@ -163,8 +163,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Type, object> handler = new FakesDelegates.Func<Type, object>(this.GetService);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, service);
+                FakesDelegates.Func<Type, object> enterDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, service);
             }
             if (this.GetServiceType != null)
             {
@@ -210,8 +210,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<AfterDrawComplexCursorEventArgs> handler = new FakesDelegates.Action<AfterDrawComplexCursorEventArgs>(this.OnAfterDraw);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, e);
+                FakesDelegates.Action<AfterDrawComplexCursorEventArgs> enterDelegate = new FakesDelegates.Action<AfterDrawComplexCursorEventArgs>(this.OnAfterDraw);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, e);
             }
             if (this.OnAfterDrawAfterDrawComplexCursorEventArgs != null)
             {
@@ -232,8 +232,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<AfterMoveComplexCursorEventArgs> handler = new FakesDelegates.Action<AfterMoveComplexCursorEventArgs>(this.OnAfterMove);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, e);
+                FakesDelegates.Action<AfterMoveComplexCursorEventArgs> enterDelegate = new FakesDelegates.Action<AfterMoveComplexCursorEventArgs>(this.OnAfterMove);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, e);
             }
             if (this.OnAfterMoveAfterMoveComplexCursorEventArgs != null)
             {
@@ -254,8 +254,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<BeforeDrawComplexCursorEventArgs> handler = new FakesDelegates.Action<BeforeDrawComplexCursorEventArgs>(this.OnBeforeDraw);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, e);
+                FakesDelegates.Action<BeforeDrawComplexCursorEventArgs> enterDelegate = new FakesDelegates.Action<BeforeDrawComplexCursorEventArgs>(this.OnBeforeDraw);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, e);
             }
             if (this.OnBeforeDrawBeforeDrawComplexCursorEventArgs != null)
             {
@@ -276,8 +276,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<BeforeMoveComplexCursorEventArgs> handler = new FakesDelegates.Action<BeforeMoveComplexCursorEventArgs>(this.OnBeforeMove);
-                instanceObserver.Enter(typeof(ComplexCursor), handler, e);
+                FakesDelegates.Action<BeforeMoveComplexCursorEventArgs> enterDelegate = new FakesDelegates.Action<BeforeMoveComplexCursorEventArgs>(this.OnBeforeMove);
+                instanceObserver.Enter(typeof(ComplexCursor), enterDelegate, e);
             }
             if (this.OnBeforeMoveBeforeMoveComplexCursorEventArgs != null)
             {
@@ -303,8 +303,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<ISite> handler = (FakesDelegates.Func<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
-                    instanceObserver.Enter(typeof(Component), handler);
+                    FakesDelegates.Func<ISite> enterDelegate = (FakesDelegates.Func<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
+                    instanceObserver.Enter(typeof(Component), enterDelegate);
                 }
                 if (this.SiteGet != null)
                 {
@@ -324,8 +324,8 @@ namespace NationalInstruments.UI.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<ISite> handler = (FakesDelegates.Action<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
-                    instanceObserver.Enter(typeof(Component), handler, value);
+                    FakesDelegates.Action<ISite> enterDelegate = (FakesDelegates.Action<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
+                    instanceObserver.Enter(typeof(Component), enterDelegate, value);
                 }
                 if (this.SiteSetISite != null)
                 {
@@ -347,10 +347,10 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<string> handler = new FakesDelegates.Func<string>(this.ToString);
+                FakesDelegates.Func<string> enterDelegate = new FakesDelegates.Func<string>(this.ToString);
                 // The observer is given Cursor, not ComplexCursor, as the declaring type for
                 // ToString.
-                instanceObserver.Enter(typeof(Cursor), handler);
+                instanceObserver.Enter(typeof(Cursor), enterDelegate);
             }
             if (this.ToString01 != null)
             {

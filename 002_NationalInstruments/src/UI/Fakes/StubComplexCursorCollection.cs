@@ -83,8 +83,8 @@ namespace NationalInstruments.UI.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<string> handler = new FakesDelegates.Func<string>(this.ToString);
-                instanceObserver.Enter(typeof(ComplexCursorCollection), handler);
+                FakesDelegates.Func<string> enterDelegate = new FakesDelegates.Func<string>(this.ToString);
+                instanceObserver.Enter(typeof(ComplexCursorCollection), enterDelegate);
             }
             if (this.ToString01 != null)
             {

@@ -107,9 +107,9 @@ namespace NationalInstruments.UI.Fakes
             // Site becomes a plain stored value only when nothing else already decides it: no
             // getter or setter delegate, CallBase off, and the behavior supplies an initial value.
             // After attaching, SiteGet is non-null, so later calls leave the pair in place.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             System.ComponentModel.ISite backingField;
-            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.___callBase && stub.TryGetValue<System.ComponentModel.ISite>(this, out backingField))
+            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.___callBase && behavior.TryGetValue<System.ComponentModel.ISite>(this, out backingField))
             {
                 // Getter and setter share one holder, so a value assigned through Site is the
                 // value read back later.
@@ -155,10 +155,10 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
                 if (this.___callBase)
                     return base.CanRaiseEvents;
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The behavior is keyed by the accessor name get_CanRaiseEvents, not by the
                 // property name.
-                return stub.Result<StubComplexPlot, System.Boolean>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubComplexPlot, System.Boolean>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -177,8 +177,8 @@ namespace NationalInstruments.UI.Fakes
                 return handler();
             if (this.___callBase)
                 return base.Clone();
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubComplexPlot, System.Object>(this, "Clone");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubComplexPlot, System.Object>(this, "Clone");
         }
         
         /// <summary>
@@ -203,9 +203,9 @@ namespace NationalInstruments.UI.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Only the member name reaches the behavior; the disposing flag is not passed on.
-            stub.VoidResult<StubComplexPlot>(this, "Dispose");
+            behavior.VoidResult<StubComplexPlot>(this, "Dispose");
         }
         
         protected override System.Object GetService(System.Type service)
@@ -221,10 +221,10 @@ namespace NationalInstruments.UI.Fakes
                 return handler(service);
             if (this.___callBase)
                 return base.GetService(service);
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The requested service type is not passed to the behavior, so a default behavior
             // cannot tell different service requests apart.
-            return stub.Result<StubComplexPlot, System.Object>(this, "GetService");
+            return behavior.Result<StubComplexPlot, System.Object>(this, "GetService");
         }
         
         private void InitializeStub()
@@ -284,9 +284,9 @@ namespace NationalInstruments.UI.Fakes
                 base.OnAfterDraw(e);
                 return;
             }
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The event argument is not passed to the behavior, only the member name.
-            stub.VoidResult<StubComplexPlot>(this, "OnAfterDraw");
+            behavior.VoidResult<StubComplexPlot>(this, "OnAfterDraw");
         }
         
         protected override void OnBeforeDraw(NationalInstruments.UI.BeforeDrawComplexPlotEventArgs e)
@@ -308,8 +308,8 @@ namespace NationalInstruments.UI.Fakes
                 base.OnBeforeDraw(e);
                 return;
             }
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            stub.VoidResult<StubComplexPlot>(this, "OnBeforeDraw");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubComplexPlot>(this, "OnBeforeDraw");
         }
         
         
@@ -331,8 +331,8 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
                 if (this.___callBase)
                     return base.Site;
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
-                return stub.Result<StubComplexPlot, System.ComponentModel.ISite>(this, "get_Site");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubComplexPlot, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -358,9 +358,9 @@ namespace NationalInstruments.UI.Fakes
                     base.Site = value;
                     return;
                 }
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Keyed as set_Site; the assigned value is not passed to the behavior.
-                stub.VoidResult<StubComplexPlot>(this, "set_Site");
+                behavior.VoidResult<StubComplexPlot>(this, "set_Site");
             }
         }
         
@@ -378,8 +378,8 @@ namespace NationalInstruments.UI.Fakes
                 return handler();
             if (this.___callBase)
                 return base.ToString();
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubComplexPlot, System.String>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubComplexPlot, System.String>(this, "ToString");
         }
     }
 }

@@ -133,9 +133,9 @@ namespace NationalInstruments.UI.Fakes
                 return handler();
             if (this.___callBase)
                 return base.ToString();
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The behavior is keyed by the name ToString.
-            return stub.Result<StubComplexPlotCollection, System.String>(this, "ToString");
+            return behavior.Result<StubComplexPlotCollection, System.String>(this, "ToString");
         }
     }
 }

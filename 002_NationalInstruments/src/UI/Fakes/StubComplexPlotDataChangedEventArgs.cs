@@ -104,8 +104,8 @@ namespace NationalInstruments.UI.Fakes
                 return handler();
             if (this.___callBase)
                 return base.ToString();
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
-            return stub.Result<StubComplexPlotDataChangedEventArgs, System.String>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubComplexPlotDataChangedEventArgs, System.String>(this, "ToString");
         }
     }
 }

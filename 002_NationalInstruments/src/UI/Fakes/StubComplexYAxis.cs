@@ -50,12 +50,12 @@ namespace NationalInstruments.UI.Fakes
         {
             // This reads through the property, so an unset instance behavior is replaced by the
             // current default before it is asked for a starting Site value.
-            var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             System.ComponentModel.ISite SiteValue;
             // Attach only when no Site delegate is set, CallBase is off, and the behavior supplies
             // an initial value. Once attached, SiteGet is non-null, so later calls leave the first
             // holder in place.
-            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.CallBase && instanceValues.TryGetValue(this, out SiteValue))
+            if ((this.SiteGet == null) && (this.SiteSetISite == null) && !this.CallBase && behavior.TryGetValue(this, out SiteValue))
             {
                 // The getter and setter share one holder, so a value assigned through Site is what
                 // the next get returns.
@@ -133,10 +133,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // The behavior is asked by the accessor name "get_CanRaiseEvents", not by the
                     // property name.
-                    return instanceValues.Result<StubComplexYAxis, System.Boolean>(this, "get_CanRaiseEvents");
+                    return behavior.Result<StubComplexYAxis, System.Boolean>(this, "get_CanRaiseEvents");
                 }
             }
         }
@@ -161,8 +161,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instanceValues.Result<StubComplexYAxis, System.Object>(this, "Clone");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubComplexYAxis, System.Object>(this, "Clone");
             }
         }
 
@@ -188,10 +188,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Only this instance and the name "Dispose" reach the behavior; the disposing flag
                 // does not.
-                instanceValues.VoidResult(this, "Dispose");
+                behavior.VoidResult(this, "Dispose");
             }
         }
 
@@ -216,10 +216,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The requested type is not passed to the behavior, so the fallback cannot answer
                 // differently per service type.
-                return instanceValues.Result<StubComplexYAxis, System.Object>(this, "GetService");
+                return behavior.Result<StubComplexYAxis, System.Object>(this, "GetService");
             }
         }
         
@@ -245,8 +245,8 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return instanceValues.Result<StubComplexYAxis, System.ComponentModel.ISite>(this, "get_Site");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubComplexYAxis, System.ComponentModel.ISite>(this, "get_Site");
                 }
             }
             set
@@ -270,10 +270,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 else
                 {
-                    var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // The assigned value is not handed to the behavior; only the name "set_Site"
                     // is.
-                    instanceValues.VoidResult(this, "set_Site");
+                    behavior.VoidResult(this, "set_Site");
                 }
             }
         }
@@ -296,8 +296,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instanceValues.Result<StubComplexYAxis, System.String>(this, "ToString");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubComplexYAxis, System.String>(this, "ToString");
             }
         }
 

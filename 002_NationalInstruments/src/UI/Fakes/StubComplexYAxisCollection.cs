@@ -110,8 +110,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instanceValues.Result<StubComplexYAxisCollection, System.String>(this, "ToString");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubComplexYAxisCollection, System.String>(this, "ToString");
             }
         }
 

@@ -87,8 +87,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // With no delegate and CallBase off, the text is not built from the event
                 // arguments; the instance behavior answers for "ToString".
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instanceValues.Result<StubComplexYAxisEventArgs, System.String>(this, "ToString");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<StubComplexYAxisEventArgs, System.String>(this, "ToString");
             }
         }
 

@@ -78,10 +78,10 @@ namespace NationalInstruments.UI.Fakes
             }
             else
             {
-                var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With neither a delegate nor CallBase, the behavior answers for "ToString" and
                 // never sees the graphics or bounds.
-                return instanceValues.Result<StubComponentDrawArgs, System.String>(this, "ToString");
+                return behavior.Result<StubComponentDrawArgs, System.String>(this, "ToString");
             }
         }
 

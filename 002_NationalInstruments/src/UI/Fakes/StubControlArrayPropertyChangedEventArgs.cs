@@ -83,8 +83,8 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // With no delegate and CallBase false, the name given to the constructor is
                     // not returned; the behavior answers for "get_PropertyName" instead.
-                    var instanceValues = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    return instanceValues.Result<StubControlArrayPropertyChangedEventArgs<TControl>, System.String>(this, "get_PropertyName");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    return behavior.Result<StubControlArrayPropertyChangedEventArgs<TControl>, System.String>(this, "get_PropertyName");
                 }
             }
         }

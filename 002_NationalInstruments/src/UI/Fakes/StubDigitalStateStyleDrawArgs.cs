@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes
             else {
                 // No hook and CallBase false: the instance behaviour supplies the result, keyed by
                 // the name "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateStyleDrawArgs, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateStyleDrawArgs, string>(this, "ToString");
             }
         }
     }

@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // There is no CallBase branch here. Without a hook the call always goes to the
             // instance behaviour, even with CallBase true.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            stub.VoidResult<StubDigitalStateTransitionStyle>(this, "Draw");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubDigitalStateTransitionStyle>(this, "Draw");
         }
         
         /// <summary>Determines whether the specified object is equal to the current object.</summary>
@@ -137,8 +137,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateTransitionStyle, bool>(this, "Equals");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateTransitionStyle, bool>(this, "Equals");
             }
         }
         
@@ -161,8 +161,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateTransitionStyle, int>(this, "GetHashCode");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateTransitionStyle, int>(this, "GetHashCode");
             }
         }
         
@@ -187,10 +187,10 @@ namespace NationalInstruments.UI.Fakes
                     return base.Name;
                 }
                 else {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The behaviour is keyed by the accessor name "get_Name", not by the property
                     // name.
-                    return stub.Result<StubDigitalStateTransitionStyle, string>(this, "get_Name");
+                    return behavior.Result<StubDigitalStateTransitionStyle, string>(this, "get_Name");
                 }
             }
         }
@@ -215,8 +215,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateTransitionStyle, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateTransitionStyle, string>(this, "ToString");
             }
         }
         
@@ -240,8 +240,8 @@ namespace NationalInstruments.UI.Fakes
                 // No CallBase branch: the base getter is never read, so an unhooked read always
                 // asks the instance behaviour, keyed as "get_TransitionWidth". Per the summary, a
                 // hook returning 0 means a vertical line.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateTransitionStyle, int>(this, "get_TransitionWidth");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateTransitionStyle, int>(this, "get_TransitionWidth");
             }
         }
     }

@@ -113,8 +113,8 @@ namespace NationalInstruments.UI.Fakes
             else {
                 // With no hook and CallBase false, the instance behaviour supplies the string,
                 // keyed as "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStateTransitionStyleDrawArgs, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStateTransitionStyleDrawArgs, string>(this, "ToString");
             }
         }
     }

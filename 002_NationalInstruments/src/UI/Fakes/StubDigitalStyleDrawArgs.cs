@@ -103,8 +103,8 @@ namespace NationalInstruments.UI.Fakes
             else {
                 // Fallback when there is no hook and CallBase is false; keyed by the method name
                 // "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalStyleDrawArgs, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalStyleDrawArgs, string>(this, "ToString");
             }
         }
     }

@@ -108,8 +108,8 @@ namespace NationalInstruments.UI.Fakes
             }
             else {
                 // Otherwise the instance behaviour decides, keyed as "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalTransitionStyleDrawArgs, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalTransitionStyleDrawArgs, string>(this, "ToString");
             }
         }
     }

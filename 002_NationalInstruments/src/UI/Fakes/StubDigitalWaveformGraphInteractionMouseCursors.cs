@@ -100,8 +100,8 @@ namespace NationalInstruments.UI.Fakes
             }
             // Default path: the instance behaviour handles the call, keyed as "OnPropertyChanged",
             // and the base is not called.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            stub.VoidResult<StubDigitalWaveformGraphInteractionMouseCursors>(this, "OnPropertyChanged");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubDigitalWaveformGraphInteractionMouseCursors>(this, "OnPropertyChanged");
         }
         
         /// <summary>Returns a string that represents the current object.</summary>
@@ -127,8 +127,8 @@ namespace NationalInstruments.UI.Fakes
             else {
                 // No hook and CallBase false: the instance behaviour supplies the string, keyed as
                 // "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalWaveformGraphInteractionMouseCursors, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalWaveformGraphInteractionMouseCursors, string>(this, "ToString");
             }
         }
     }

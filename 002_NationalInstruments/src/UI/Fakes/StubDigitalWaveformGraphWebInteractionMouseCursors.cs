@@ -96,8 +96,8 @@ namespace NationalInstruments.UI.Fakes
             else {
                 // No hook and CallBase false: the instance behaviour decides, keyed by the name
                 // "ToString".
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub.Result<StubDigitalWaveformGraphWebInteractionMouseCursors, string>(this, "ToString");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubDigitalWaveformGraphWebInteractionMouseCursors, string>(this, "ToString");
             }
         }
     }

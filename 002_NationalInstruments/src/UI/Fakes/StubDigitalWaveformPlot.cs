@@ -145,19 +145,19 @@ namespace NationalInstruments.UI.Fakes
             // a set delegate, then the base when CallBase is true, else the instance behavior.
             // Only the first of the last three that applies runs.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate;
             if (stubObserver != null)
             {
                 // The method group binds virtually to this override, so replaying an observed call
                 // goes through the stub dispatch again.
-                baseBehavior = this.Dispose;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior, disposing);
+                enterDelegate = this.Dispose;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate, disposing);
             }
             // A set delegate is used even when CallBase is true.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fallbackBehavior = this.DisposeBoolean;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.DisposeBoolean;
+            if (handler != null)
             {
-                fallbackBehavior(disposing);
+                handler(disposing);
                 return;
             }
             if (this.___callBase)
@@ -182,10 +182,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.ComponentModel.Component), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fallbackBehavior = this.CanRaiseEventsGet;
-                if (fallbackBehavior != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CanRaiseEventsGet;
+                if (handler != null)
                 {
-                    return fallbackBehavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -201,17 +201,17 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(global::System.Type service)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.GetService;
+                enterDelegate = this.GetService;
                 // Observed under DigitalPlot rather than DigitalWaveformPlot, unlike Dispose.
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalPlot), baseBehavior, service);
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalPlot), enterDelegate, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> fallbackBehavior = this.GetServiceType;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
+            if (handler != null)
             {
-                return fallbackBehavior(service);
+                return handler(service);
             }
             if (this.___callBase)
             {
@@ -226,18 +226,18 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnAfterCollapse(global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.OnAfterCollapse;
+                enterDelegate = this.OnAfterCollapse;
                 // A delegate replaces the base body entirely, so the base is not also run. The
                 // same holds for the other collapse and expand hooks.
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior, e);
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> fallbackBehavior = this.OnAfterCollapseAfterDigitalWaveformPlotEventArgs;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> handler = this.OnAfterCollapseAfterDigitalWaveformPlotEventArgs;
+            if (handler != null)
             {
-                fallbackBehavior(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -253,16 +253,16 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnAfterExpand(global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.OnAfterExpand;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior, e);
+                enterDelegate = this.OnAfterExpand;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> fallbackBehavior = this.OnAfterExpandAfterDigitalWaveformPlotEventArgs;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.AfterDigitalWaveformPlotEventArgs> handler = this.OnAfterExpandAfterDigitalWaveformPlotEventArgs;
+            if (handler != null)
             {
-                fallbackBehavior(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -278,16 +278,16 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnBeforeCollapse(global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.OnBeforeCollapse;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior, e);
+                enterDelegate = this.OnBeforeCollapse;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> fallbackBehavior = this.OnBeforeCollapseBeforeDigitalWaveformPlotEventArgs;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> handler = this.OnBeforeCollapseBeforeDigitalWaveformPlotEventArgs;
+            if (handler != null)
             {
-                fallbackBehavior(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -303,16 +303,16 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnBeforeExpand(global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.OnBeforeExpand;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior, e);
+                enterDelegate = this.OnBeforeExpand;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate, e);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> fallbackBehavior = this.OnBeforeExpandBeforeDigitalWaveformPlotEventArgs;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.BeforeDigitalWaveformPlotEventArgs> handler = this.OnBeforeExpandBeforeDigitalWaveformPlotEventArgs;
+            if (handler != null)
             {
-                fallbackBehavior(e);
+                handler(e);
                 return;
             }
             if (this.___callBase)
@@ -338,10 +338,10 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // Once attached, this is the holder's getter, so neither CallBase nor the behavior
                 // is reached again for Site.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> fallbackBehavior = this.SiteGet;
-                if (fallbackBehavior != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
                 {
-                    return fallbackBehavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {
@@ -359,10 +359,10 @@ namespace NationalInstruments.UI.Fakes
                 {
                     ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver.Enter(typeof(global::System.ComponentModel.Component), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> fallbackBehavior = this.SiteSetISite;
-                if (fallbackBehavior != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    fallbackBehavior(value);
+                    handler(value);
                     return;
                 }
                 if (this.___callBase)
@@ -379,20 +379,20 @@ namespace NationalInstruments.UI.Fakes
         public override object Clone()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate;
             if (stubObserver != null)
             {
                 // Replaying this observed delegate re-enters this override, so it may call Clone01
                 // again.
-                baseBehavior = this.Clone;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), baseBehavior);
+                enterDelegate = this.Clone;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlot), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fallbackBehavior = this.Clone01;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.Clone01;
+            if (handler != null)
             {
                 // Whatever Clone01 returns is passed through unchecked, including null or an
                 // object of another type.
-                return fallbackBehavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -406,17 +406,17 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.ToString;
+                enterDelegate = this.ToString;
                 // Reported under DigitalPlot, the type whose ToString this overrides.
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalPlot), baseBehavior);
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalPlot), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fallbackBehavior = this.ToString01;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return fallbackBehavior();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -85,16 +85,16 @@ namespace NationalInstruments.UI.Fakes
             // Same order as the other stubs: observer, then ToString01, then the base when
             // CallBase is true, else the instance behavior.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.ToString;
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlotCollection), baseBehavior);
+                enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformPlotCollection), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fallbackBehavior = this.ToString01;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return fallbackBehavior();
+                return handler();
             }
             if (this.___callBase)
             {

@@ -83,19 +83,19 @@ namespace NationalInstruments.UI.Fakes
             // FormatSample has no CallBase branch. Without a delegate it always goes to the
             // instance behavior, even when CallBase is true.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.DigitalWaveformSample, string> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.DigitalWaveformSample, string> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.FormatSample;
+                enterDelegate = this.FormatSample;
                 // Both arguments reach the observer exactly as received, including a null context.
-                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformSampleFormat), baseBehavior, context, sample);
+                stubObserver.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformSampleFormat), enterDelegate, context, sample);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.DigitalWaveformSample, string> fallbackBehavior = this.FormatSampleObjectDigitalWaveformSample;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.DigitalWaveformSample, string> handler = this.FormatSampleObjectDigitalWaveformSample;
+            if (handler != null)
             {
                 // The delegate receives context and sample unchanged, and its result is returned
                 // as is, null included.
-                return fallbackBehavior(context, sample);
+                return handler(context, sample);
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return behavior.Result<global::NationalInstruments.UI.Fakes.StubDigitalWaveformSampleFormat, string>(this, "FormatSample");
@@ -107,17 +107,17 @@ namespace NationalInstruments.UI.Fakes
             // GetHashCode and Equals are stubbed separately. Replace both together, or stubs that
             // compare equal may hash differently and break dictionary and set lookups.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.GetHashCode;
+                enterDelegate = this.GetHashCode;
                 // Reported under EnumObject, the type that declares the overridden member.
-                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), baseBehavior);
+                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fallbackBehavior = this.GetHashCode01;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GetHashCode01;
+            if (handler != null)
             {
-                return fallbackBehavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -132,16 +132,16 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.ToString;
-                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), baseBehavior);
+                enterDelegate = this.ToString;
+                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fallbackBehavior = this.ToString01;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
+            if (handler != null)
             {
-                return fallbackBehavior();
+                return handler();
             }
             if (this.___callBase)
             {
@@ -155,18 +155,18 @@ namespace NationalInstruments.UI.Fakes
         public override bool Equals(object obj)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> baseBehavior;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
             if (stubObserver != null)
             {
-                baseBehavior = this.Equals;
-                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), baseBehavior, obj);
+                enterDelegate = this.Equals;
+                stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> fallbackBehavior = this.EqualsObject;
-            if (fallbackBehavior != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = this.EqualsObject;
+            if (handler != null)
             {
                 // The delegate sees obj as passed, null included. Base Equals is used only when
                 // CallBase is true and no delegate is set.
-                return fallbackBehavior(obj);
+                return handler(obj);
             }
             if (this.___callBase)
             {
@@ -185,18 +185,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Name is read-only, so only a getter is stubbed.
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> baseBehavior;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
                 if (stubObserver != null)
                 {
                     // A property cannot be a method group, so the observer gets a delegate bound
                     // by name to the Name getter on EnumObject.
-                    baseBehavior = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), baseBehavior);
+                    enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    stubObserver.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fallbackBehavior = this.NameGet;
-                if (fallbackBehavior != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.NameGet;
+                if (handler != null)
                 {
-                    return fallbackBehavior();
+                    return handler();
                 }
                 if (this.___callBase)
                 {

@@ -198,7 +198,7 @@ namespace NationalInstruments.UI.Fakes
       // Called at the start of both accessors, so the attach happens on first use, not at
       // construction. It attaches at most once: after it succeeds both delegates are non-null and
       // the condition below is false from then on.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       // Both delegates must be null. If a test has set either one, no holder is created. Setting
       // only BackColorGet therefore leaves the setter falling through to the behaviour, and values
@@ -206,7 +206,7 @@ namespace NationalInstruments.UI.Fakes
       // no property name, so every Color property of this stub is seeded by the same kind of call.
       if (BackColorSetColor == null &&
           BackColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         // One holder serves both delegates, so a value written through the setter is what the
         // getter returns next. Example: set BackColor to Color.Red, and the next read returns
@@ -263,11 +263,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToBackgroundImage() {
       // Same attach-once rule as BackColor, seeded by a TryGetValue for Image, the same request
       // that PlotAreaImage makes.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Image stackedValue;
       if (BackgroundImageSetImage == null &&
           BackgroundImageGet == null &&
-          stub.TryGetValue<System.Drawing.Image>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Image>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Image>(stackedValue);
         BackgroundImageGet = backingValue.GetGetter();
@@ -312,11 +312,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToBackgroundImageAlignment() {
       // Seeded by a TryGetValue for ImageAlignment, the same request PlotAreaImageAlignment makes,
       // but the two keep separate holders.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       global::NationalInstruments.UI.ImageAlignment stackedValue;
       if (BackgroundImageAlignmentSetImageAlignment == null &&
           BackgroundImageAlignmentGet == null &&
-          stub.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out stackedValue))
+          behavior.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(stackedValue);
         BackgroundImageAlignmentGet = backingValue.GetGetter();
@@ -472,11 +472,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToBorder() {
       // Seeded by a TryGetValue for Border, the same request PlotAreaBorder makes. The holders
       // stay separate, so setting one border leaves the other alone.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       global::NationalInstruments.UI.Border stackedValue;
       if (BorderSetBorder == null &&
           BorderGet == null &&
-          stub.TryGetValue<global::NationalInstruments.UI.Border>(this, out stackedValue))
+          behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<global::NationalInstruments.UI.Border>(stackedValue);
         BorderGet = backingValue.GetGetter();
@@ -517,11 +517,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToCaption() {
       // The attach depends only on TryGetValue returning true, not on the string it yields. A null
       // or empty seed still creates the holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       string stackedValue;
       if (CaptionSetString == null &&
           CaptionGet == null &&
-          stub.TryGetValue<string>(this, out stackedValue))
+          behavior.TryGetValue<string>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<string>(stackedValue);
         CaptionGet = backingValue.GetGetter();
@@ -565,11 +565,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field CaptionBackColor</summary>
     public void AttachBackingFieldToCaptionBackColor() {
       // Same attach-once rule as BackColor, with its own holder for CaptionBackColor.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       if (CaptionBackColorSetColor == null &&
           CaptionBackColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Color>(stackedValue);
         CaptionBackColorGet = backingValue.GetGetter();
@@ -610,11 +610,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToCaptionFont() {
       // Seeded by a TryGetValue for Font, the same request the Font property makes. Each keeps its
       // own holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Font stackedValue;
       if (CaptionFontSetFont == null &&
           CaptionFontGet == null &&
-          stub.TryGetValue<System.Drawing.Font>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Font>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Font>(stackedValue);
         CaptionFontGet = backingValue.GetGetter();
@@ -654,11 +654,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field CaptionForeColor</summary>
     public void AttachBackingFieldToCaptionForeColor() {
       // Same attach-once rule as BackColor, with its own holder for CaptionForeColor.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       if (CaptionForeColorSetColor == null &&
           CaptionForeColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Color>(stackedValue);
         CaptionForeColorGet = backingValue.GetGetter();
@@ -698,11 +698,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field CaptionPosition</summary>
     public void AttachBackingFieldToCaptionPosition() {
       // Same attach-once rule, seeded by a TryGetValue for CaptionPosition.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       global::NationalInstruments.UI.CaptionPosition stackedValue;
       if (CaptionPositionSetCaptionPosition == null &&
           CaptionPositionGet == null &&
-          stub.TryGetValue<global::NationalInstruments.UI.CaptionPosition>(this, out stackedValue))
+          behavior.TryGetValue<global::NationalInstruments.UI.CaptionPosition>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<global::NationalInstruments.UI.CaptionPosition>(stackedValue);
         CaptionPositionGet = backingValue.GetGetter();
@@ -743,11 +743,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToCaptionVisible() {
       // Seeded by a TryGetValue for bool, the same request Enabled and Visible make. After attach,
       // each of the three keeps its own value.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       bool stackedValue;
       if (CaptionVisibleSetBoolean == null &&
           CaptionVisibleGet == null &&
-          stub.TryGetValue<bool>(this, out stackedValue))
+          behavior.TryGetValue<bool>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<bool>(stackedValue);
         CaptionVisibleGet = backingValue.GetGetter();
@@ -906,11 +906,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToEnabled() {
       // Seeded by a TryGetValue for bool, as CaptionVisible and Visible are, with a separate
       // holder once attached.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       bool stackedValue;
       if (EnabledSetBoolean == null &&
           EnabledGet == null &&
-          stub.TryGetValue<bool>(this, out stackedValue))
+          behavior.TryGetValue<bool>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<bool>(stackedValue);
         EnabledGet = backingValue.GetGetter();
@@ -954,11 +954,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field Font</summary>
     public void AttachBackingFieldToFont() {
       // Same seed request as CaptionFont, separate holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Font stackedValue;
       if (FontSetFont == null &&
           FontGet == null &&
-          stub.TryGetValue<System.Drawing.Font>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Font>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Font>(stackedValue);
         FontGet = backingValue.GetGetter();
@@ -998,11 +998,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field ForeColor</summary>
     public void AttachBackingFieldToForeColor() {
       // Same attach-once rule as BackColor, with its own holder for ForeColor.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       if (ForeColorSetColor == null &&
           ForeColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Color>(stackedValue);
         ForeColorGet = backingValue.GetGetter();
@@ -1043,11 +1043,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToHeight() {
       // Seeded by a TryGetValue for int, the same request Width makes. After attach the two are
       // independent, so setting Height leaves Width as it was.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       int stackedValue;
       if (HeightSetInt32 == null &&
           HeightGet == null &&
-          stub.TryGetValue<int>(this, out stackedValue))
+          behavior.TryGetValue<int>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<int>(stackedValue);
         HeightGet = backingValue.GetGetter();
@@ -1809,11 +1809,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field PlotAreaBorder</summary>
     public void AttachBackingFieldToPlotAreaBorder() {
       // Same seed request as Border, separate holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       global::NationalInstruments.UI.Border stackedValue;
       if (PlotAreaBorderSetBorder == null &&
           PlotAreaBorderGet == null &&
-          stub.TryGetValue<global::NationalInstruments.UI.Border>(this, out stackedValue))
+          behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<global::NationalInstruments.UI.Border>(stackedValue);
         PlotAreaBorderGet = backingValue.GetGetter();
@@ -1873,11 +1873,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field PlotAreaColor</summary>
     public void AttachBackingFieldToPlotAreaColor() {
       // Same attach-once rule as BackColor, with its own holder for PlotAreaColor.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       if (PlotAreaColorSetColor == null &&
           PlotAreaColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Color>(stackedValue);
         PlotAreaColorGet = backingValue.GetGetter();
@@ -1917,11 +1917,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field PlotAreaImage</summary>
     public void AttachBackingFieldToPlotAreaImage() {
       // Same seed request as BackgroundImage, separate holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Image stackedValue;
       if (PlotAreaImageSetImage == null &&
           PlotAreaImageGet == null &&
-          stub.TryGetValue<System.Drawing.Image>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Image>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Image>(stackedValue);
         PlotAreaImageGet = backingValue.GetGetter();
@@ -1961,11 +1961,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field PlotAreaImageAlignment</summary>
     public void AttachBackingFieldToPlotAreaImageAlignment() {
       // Same seed request as BackgroundImageAlignment, separate holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       global::NationalInstruments.UI.ImageAlignment stackedValue;
       if (PlotAreaImageAlignmentSetImageAlignment == null &&
           PlotAreaImageAlignmentGet == null &&
-          stub.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out stackedValue))
+          behavior.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(stackedValue);
         PlotAreaImageAlignmentGet = backingValue.GetGetter();
@@ -2063,11 +2063,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field SelectionColor</summary>
     public void AttachBackingFieldToSelectionColor() {
       // Same attach-once rule as BackColor, with its own holder for SelectionColor.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.Drawing.Color stackedValue;
       if (SelectionColorSetColor == null &&
           SelectionColorGet == null &&
-          stub.TryGetValue<System.Drawing.Color>(this, out stackedValue))
+          behavior.TryGetValue<System.Drawing.Color>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.Drawing.Color>(stackedValue);
         SelectionColorGet = backingValue.GetGetter();
@@ -2108,11 +2108,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToSite() {
       // Seeded by a TryGetValue for ISite. A null site stored after attach is returned by the next
       // get like any other value.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       System.ComponentModel.ISite stackedValue;
       if (SiteSetISite == null &&
           SiteGet == null &&
-          stub.TryGetValue<System.ComponentModel.ISite>(this, out stackedValue))
+          behavior.TryGetValue<System.ComponentModel.ISite>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<System.ComponentModel.ISite>(stackedValue);
         SiteGet = backingValue.GetGetter();
@@ -2194,11 +2194,11 @@ namespace NationalInstruments.UI.Fakes
     /// <summary>Sets value of backing field Visible</summary>
     public void AttachBackingFieldToVisible() {
       // Same bool seed request as Enabled and CaptionVisible, separate holder.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       bool stackedValue;
       if (VisibleSetBoolean == null &&
           VisibleGet == null &&
-          stub.TryGetValue<bool>(this, out stackedValue))
+          behavior.TryGetValue<bool>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<bool>(stackedValue);
         VisibleGet = backingValue.GetGetter();
@@ -2242,11 +2242,11 @@ namespace NationalInstruments.UI.Fakes
     public void AttachBackingFieldToWidth() {
       // Same int seed request as Height, separate holder, so writing Width leaves Height as it
       // was.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       int stackedValue;
       if (WidthSetInt32 == null &&
           WidthGet == null &&
-          stub.TryGetValue<int>(this, out stackedValue))
+          behavior.TryGetValue<int>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<int>(stackedValue);
         WidthGet = backingValue.GetGetter();
@@ -2422,11 +2422,11 @@ namespace NationalInstruments.UI.Fakes
       // Seeded by a TryGetValue for float. The holder is not updated by the zoomFactor arguments
       // passed to ZoomAroundPoint. Example: set ZoomFactor to 2, call ZoomAroundPoint(4), and
       // ZoomFactor still reads 2.
-      IStubBehavior stub = ((IStub)this).InstanceBehavior;
+      IStubBehavior behavior = ((IStub)this).InstanceBehavior;
       float stackedValue;
       if (ZoomFactorSetSingle == null &&
           ZoomFactorGet == null &&
-          stub.TryGetValue<float>(this, out stackedValue))
+          behavior.TryGetValue<float>(this, out stackedValue))
       {
         var backingValue = new StubValueHolder<float>(stackedValue);
         ZoomFactorGet = backingValue.GetGetter();

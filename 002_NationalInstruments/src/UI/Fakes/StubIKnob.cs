@@ -107,14 +107,14 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToAntiAliased() {
-            // The local named value holds the stub's instance behavior, not a property value. It
+            // The local named behavior holds the stub's instance behavior, not a property value. It
             // is used only to ask for the starting value.
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
             // The holder is attached only when neither delegate is set and the behavior hands back
             // a starting value through TryGetValue. After that both delegates are non-null, so
             // this test fails on every later call and the same holder keeps the stored value.
-            if (this.AntiAliasedSetBoolean == null && this.AntiAliasedGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.AntiAliasedSetBoolean == null && this.AntiAliasedGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             // One holder backs both delegates, which is what lets a later read return the last
             // write. Example: with a holder attached, setting AntiAliased to true and then reading
             // it gives true.
@@ -166,11 +166,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToAutoDivisionSpacing() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
             // A test that sets either AutoDivisionSpacing delegate opts out of the holder for both
             // accessors of this property.
-            if (this.AutoDivisionSpacingSetBoolean == null && this.AutoDivisionSpacingGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.AutoDivisionSpacingSetBoolean == null && this.AutoDivisionSpacingGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.AutoDivisionSpacingGet = holder.GetGetter();
                 this.AutoDivisionSpacingSetBoolean = holder.GetSetter();
@@ -217,9 +217,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToBackColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.BackColorSetColor == null && this.BackColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.BackColorSetColor == null && this.BackColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             // Color is a struct, so the holder starts from a copy of the behavior's value. Later
             // changes to a caller's local Color variable do not reach it.
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
@@ -276,9 +276,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToBackgroundImage() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Image valueToGiveBack;
-            if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && value.TryGetValue<System.Drawing.Image>(this, out valueToGiveBack)) {
+            if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && behavior.TryGetValue<System.Drawing.Image>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Image>(valueToGiveBack);
                 this.BackgroundImageGet = holder.GetGetter();
                 this.BackgroundImageSetImage = holder.GetSetter();
@@ -365,11 +365,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToBackgroundImageAlignment() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.ImageAlignment valueToGiveBack;
             // This attach method sits in a later region but follows the same rule as the others,
             // and both BackgroundImageAlignment accessors call it first.
-            if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && value.TryGetValue<NationalInstruments.UI.ImageAlignment>(this, out valueToGiveBack)) {
+            if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && behavior.TryGetValue<NationalInstruments.UI.ImageAlignment>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.ImageAlignment>(valueToGiveBack);
                 this.BackgroundImageAlignmentGet = holder.GetGetter();
                 this.BackgroundImageAlignmentSetImageAlignment = holder.GetSetter();
@@ -416,11 +416,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToBorder() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.Border valueToGiveBack;
             // Border gets a holder only if the behavior can supply a starting Border; otherwise
             // every read and write keeps going to the behavior.
-            if (this.BorderSetBorder == null && this.BorderGet == null && value.TryGetValue<NationalInstruments.UI.Border>(this, out valueToGiveBack)) {
+            if (this.BorderSetBorder == null && this.BorderGet == null && behavior.TryGetValue<NationalInstruments.UI.Border>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Border>(valueToGiveBack);
                 this.BorderGet = holder.GetGetter();
                 this.BorderSetBorder = holder.GetSetter();
@@ -469,9 +469,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaption() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.String valueToGiveBack;
-            if (this.CaptionSetString == null && this.CaptionGet == null && value.TryGetValue<System.String>(this, out valueToGiveBack)) {
+            if (this.CaptionSetString == null && this.CaptionGet == null && behavior.TryGetValue<System.String>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.String>(valueToGiveBack);
                 this.CaptionGet = holder.GetGetter();
                 this.CaptionSetString = holder.GetSetter();
@@ -517,11 +517,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaptionBackColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
             // The caption background is seeded from the behavior at first use. Setting
             // CaptionBackColorGet or CaptionBackColorSetColor beforehand prevents that.
-            if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.CaptionBackColorGet = holder.GetGetter();
                 this.CaptionBackColorSetColor = holder.GetSetter();
@@ -568,11 +568,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaptionFont() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Font valueToGiveBack;
             // The caption font held here is whatever the behavior supplied or a later write put
             // in; Font never feeds it.
-            if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && value.TryGetValue<System.Drawing.Font>(this, out valueToGiveBack)) {
+            if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && behavior.TryGetValue<System.Drawing.Font>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(valueToGiveBack);
                 this.CaptionFontGet = holder.GetGetter();
                 this.CaptionFontSetFont = holder.GetSetter();
@@ -619,9 +619,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaptionForeColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.CaptionForeColorGet = holder.GetGetter();
                 this.CaptionForeColorSetColor = holder.GetSetter();
@@ -668,9 +668,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaptionPosition() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.CaptionPosition valueToGiveBack;
-            if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && value.TryGetValue<NationalInstruments.UI.CaptionPosition>(this, out valueToGiveBack)) {
+            if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && behavior.TryGetValue<NationalInstruments.UI.CaptionPosition>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.CaptionPosition>(valueToGiveBack);
                 this.CaptionPositionGet = holder.GetGetter();
                 this.CaptionPositionSetCaptionPosition = holder.GetSetter();
@@ -717,9 +717,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCaptionVisible() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
-            if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.CaptionVisibleGet = holder.GetGetter();
                 this.CaptionVisibleSetBoolean = holder.GetSetter();
@@ -766,11 +766,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCoercionInterval() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Double valueToGiveBack;
             // Any double, including zero or a negative one, is kept as the starting
             // CoercionInterval if the behavior supplies it.
-            if (this.CoercionIntervalSetDouble == null && this.CoercionIntervalGet == null && value.TryGetValue<System.Double>(this, out valueToGiveBack)) {
+            if (this.CoercionIntervalSetDouble == null && this.CoercionIntervalGet == null && behavior.TryGetValue<System.Double>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Double>(valueToGiveBack);
                 this.CoercionIntervalGet = holder.GetGetter();
                 this.CoercionIntervalSetDouble = holder.GetSetter();
@@ -817,9 +817,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCoercionIntervalBase() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Double valueToGiveBack;
-            if (this.CoercionIntervalBaseSetDouble == null && this.CoercionIntervalBaseGet == null && value.TryGetValue<System.Double>(this, out valueToGiveBack)) {
+            if (this.CoercionIntervalBaseSetDouble == null && this.CoercionIntervalBaseGet == null && behavior.TryGetValue<System.Double>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Double>(valueToGiveBack);
                 this.CoercionIntervalBaseGet = holder.GetGetter();
                 this.CoercionIntervalBaseSetDouble = holder.GetSetter();
@@ -866,9 +866,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToCoercionMode() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.NumericCoercionMode valueToGiveBack;
-            if (this.CoercionModeSetNumericCoercionMode == null && this.CoercionModeGet == null && value.TryGetValue<NationalInstruments.UI.NumericCoercionMode>(this, out valueToGiveBack)) {
+            if (this.CoercionModeSetNumericCoercionMode == null && this.CoercionModeGet == null && behavior.TryGetValue<NationalInstruments.UI.NumericCoercionMode>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.NumericCoercionMode>(valueToGiveBack);
                 this.CoercionModeGet = holder.GetGetter();
                 this.CoercionModeSetNumericCoercionMode = holder.GetSetter();
@@ -956,9 +956,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToDialColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.DialColorSetColor == null && this.DialColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.DialColorSetColor == null && this.DialColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.DialColorGet = holder.GetGetter();
                 this.DialColorSetColor = holder.GetSetter();
@@ -1027,11 +1027,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToEnabled() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
             // Enabled seeds its holder from the behavior like every other settable bool; a stored
             // false stays false until written again.
-            if (this.EnabledSetBoolean == null && this.EnabledGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.EnabledSetBoolean == null && this.EnabledGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.EnabledGet = holder.GetGetter();
                 this.EnabledSetBoolean = holder.GetSetter();
@@ -1077,9 +1077,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToFont() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Font valueToGiveBack;
-            if (this.FontSetFont == null && this.FontGet == null && value.TryGetValue<System.Drawing.Font>(this, out valueToGiveBack)) {
+            if (this.FontSetFont == null && this.FontGet == null && behavior.TryGetValue<System.Drawing.Font>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(valueToGiveBack);
                 this.FontGet = holder.GetGetter();
                 this.FontSetFont = holder.GetSetter();
@@ -1125,9 +1125,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToForeColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.ForeColorSetColor == null && this.ForeColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.ForeColorSetColor == null && this.ForeColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.ForeColorGet = holder.GetGetter();
                 this.ForeColorSetColor = holder.GetSetter();
@@ -1174,9 +1174,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToHeight() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Int32 valueToGiveBack;
-            if (this.HeightSetInt32 == null && this.HeightGet == null && value.TryGetValue<System.Int32>(this, out valueToGiveBack)) {
+            if (this.HeightSetInt32 == null && this.HeightGet == null && behavior.TryGetValue<System.Int32>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Int32>(valueToGiveBack);
                 this.HeightGet = holder.GetGetter();
                 this.HeightSetInt32 = holder.GetSetter();
@@ -1269,10 +1269,10 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToKnobStyle() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.KnobStyle valueToGiveBack;
             // A KnobStyle set before any read is kept, because the setter attaches the holder too.
-            if (this.KnobStyleSetKnobStyle == null && this.KnobStyleGet == null && value.TryGetValue<NationalInstruments.UI.KnobStyle>(this, out valueToGiveBack)) {
+            if (this.KnobStyleSetKnobStyle == null && this.KnobStyleGet == null && behavior.TryGetValue<NationalInstruments.UI.KnobStyle>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.KnobStyle>(valueToGiveBack);
                 this.KnobStyleGet = holder.GetGetter();
                 this.KnobStyleSetKnobStyle = holder.GetSetter();
@@ -1593,9 +1593,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToOutOfRangeMode() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.NumericOutOfRangeMode valueToGiveBack;
-            if (this.OutOfRangeModeSetNumericOutOfRangeMode == null && this.OutOfRangeModeGet == null && value.TryGetValue<NationalInstruments.UI.NumericOutOfRangeMode>(this, out valueToGiveBack)) {
+            if (this.OutOfRangeModeSetNumericOutOfRangeMode == null && this.OutOfRangeModeGet == null && behavior.TryGetValue<NationalInstruments.UI.NumericOutOfRangeMode>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.NumericOutOfRangeMode>(valueToGiveBack);
                 this.OutOfRangeModeGet = holder.GetGetter();
                 this.OutOfRangeModeSetNumericOutOfRangeMode = holder.GetSetter();
@@ -1641,9 +1641,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToPointerColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.PointerColorSetColor == null && this.PointerColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.PointerColorSetColor == null && this.PointerColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.PointerColorGet = holder.GetGetter();
                 this.PointerColorSetColor = holder.GetSetter();
@@ -1690,11 +1690,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToRange() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.Range valueToGiveBack;
             // The first Range a test sees comes from the behavior when it can supply one.
             // Replacing the Range afterwards only changes what this holder returns.
-            if (this.RangeSetRange == null && this.RangeGet == null && value.TryGetValue<NationalInstruments.UI.Range>(this, out valueToGiveBack)) {
+            if (this.RangeSetRange == null && this.RangeGet == null && behavior.TryGetValue<NationalInstruments.UI.Range>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Range>(valueToGiveBack);
                 this.RangeGet = holder.GetGetter();
                 this.RangeSetRange = holder.GetSetter();
@@ -1781,9 +1781,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleArc() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.Arc valueToGiveBack;
-            if (this.ScaleArcSetArc == null && this.ScaleArcGet == null && value.TryGetValue<NationalInstruments.UI.Arc>(this, out valueToGiveBack)) {
+            if (this.ScaleArcSetArc == null && this.ScaleArcGet == null && behavior.TryGetValue<NationalInstruments.UI.Arc>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.Arc>(valueToGiveBack);
                 this.ScaleArcGet = holder.GetGetter();
                 this.ScaleArcSetArc = holder.GetSetter();
@@ -1829,9 +1829,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleBaseLineColor() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Drawing.Color valueToGiveBack;
-            if (this.ScaleBaseLineColorSetColor == null && this.ScaleBaseLineColorGet == null && value.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
+            if (this.ScaleBaseLineColorSetColor == null && this.ScaleBaseLineColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(valueToGiveBack);
                 this.ScaleBaseLineColorGet = holder.GetGetter();
                 this.ScaleBaseLineColorSetColor = holder.GetSetter();
@@ -1878,9 +1878,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleBaseLineVisible() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
-            if (this.ScaleBaseLineVisibleSetBoolean == null && this.ScaleBaseLineVisibleGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.ScaleBaseLineVisibleSetBoolean == null && this.ScaleBaseLineVisibleGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.ScaleBaseLineVisibleGet = holder.GetGetter();
                 this.ScaleBaseLineVisibleSetBoolean = holder.GetSetter();
@@ -1927,9 +1927,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleLogBase() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Double valueToGiveBack;
-            if (this.ScaleLogBaseSetDouble == null && this.ScaleLogBaseGet == null && value.TryGetValue<System.Double>(this, out valueToGiveBack)) {
+            if (this.ScaleLogBaseSetDouble == null && this.ScaleLogBaseGet == null && behavior.TryGetValue<System.Double>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Double>(valueToGiveBack);
                 this.ScaleLogBaseGet = holder.GetGetter();
                 this.ScaleLogBaseSetDouble = holder.GetSetter();
@@ -1975,9 +1975,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleType() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.ScaleType valueToGiveBack;
-            if (this.ScaleTypeSetScaleType == null && this.ScaleTypeGet == null && value.TryGetValue<NationalInstruments.UI.ScaleType>(this, out valueToGiveBack)) {
+            if (this.ScaleTypeSetScaleType == null && this.ScaleTypeGet == null && behavior.TryGetValue<NationalInstruments.UI.ScaleType>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.ScaleType>(valueToGiveBack);
                 this.ScaleTypeGet = holder.GetGetter();
                 this.ScaleTypeSetScaleType = holder.GetSetter();
@@ -2023,9 +2023,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToScaleVisible() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
-            if (this.ScaleVisibleSetBoolean == null && this.ScaleVisibleGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.ScaleVisibleSetBoolean == null && this.ScaleVisibleGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.ScaleVisibleGet = holder.GetGetter();
                 this.ScaleVisibleSetBoolean = holder.GetSetter();
@@ -2072,11 +2072,11 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToSite() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.ComponentModel.ISite valueToGiveBack;
             // A null Site from the behavior still attaches a holder if TryGetValue reports
             // success; the check looks at that result, not at the value.
-            if (this.SiteSetISite == null && this.SiteGet == null && value.TryGetValue<System.ComponentModel.ISite>(this, out valueToGiveBack)) {
+            if (this.SiteSetISite == null && this.SiteGet == null && behavior.TryGetValue<System.ComponentModel.ISite>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(valueToGiveBack);
                 this.SiteGet = holder.GetGetter();
                 this.SiteSetISite = holder.GetSetter();
@@ -2122,9 +2122,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToToolTipFormat() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             NationalInstruments.UI.FormatString valueToGiveBack;
-            if (this.ToolTipFormatSetFormatString == null && this.ToolTipFormatGet == null && value.TryGetValue<NationalInstruments.UI.FormatString>(this, out valueToGiveBack)) {
+            if (this.ToolTipFormatSetFormatString == null && this.ToolTipFormatGet == null && behavior.TryGetValue<NationalInstruments.UI.FormatString>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<NationalInstruments.UI.FormatString>(valueToGiveBack);
                 this.ToolTipFormatGet = holder.GetGetter();
                 this.ToolTipFormatSetFormatString = holder.GetSetter();
@@ -2170,9 +2170,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToToolTipsEnabled() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
-            if (this.ToolTipsEnabledSetBoolean == null && this.ToolTipsEnabledGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.ToolTipsEnabledSetBoolean == null && this.ToolTipsEnabledGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.ToolTipsEnabledGet = holder.GetGetter();
                 this.ToolTipsEnabledSetBoolean = holder.GetSetter();
@@ -2229,12 +2229,12 @@ namespace NationalInstruments.UI.Fakes
             // Because this method is public, a test can call it up front to force the holder in.
             // Replacing only ValueGet afterwards leaves the holder's setter in place, so writes
             // are still stored even though nothing reads them back.
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Double valueToGiveBack;
             // If a test assigns only ValueGet, this condition fails and no holder is made. Reads
             // then keep calling ValueGet while writes fall through to the behavior. Example: with
             // ValueGet returning 7, setting Value to 2.5 still reads back 7.
-            if (this.ValueSetDouble == null && this.ValueGet == null && value.TryGetValue<System.Double>(this, out valueToGiveBack)) {
+            if (this.ValueSetDouble == null && this.ValueGet == null && behavior.TryGetValue<System.Double>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Double>(valueToGiveBack);
                 // Setting just one of the two delegates back to null later does not re-run this
                 // branch. Only when both are null is a fresh holder made, seeded again from the
@@ -2326,9 +2326,9 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToVisible() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Boolean valueToGiveBack;
-            if (this.VisibleSetBoolean == null && this.VisibleGet == null && value.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
+            if (this.VisibleSetBoolean == null && this.VisibleGet == null && behavior.TryGetValue<System.Boolean>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(valueToGiveBack);
                 this.VisibleGet = holder.GetGetter();
                 this.VisibleSetBoolean = holder.GetSetter();
@@ -2375,10 +2375,10 @@ namespace NationalInstruments.UI.Fakes
 
         /// <summary>Attaches default implementation to the Stub</summary>
         public void AttachBackingFieldToWidth() {
-            var value = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             System.Int32 valueToGiveBack;
             // An int written to Width is kept exactly; no minimum or maximum applies.
-            if (this.WidthSetInt32 == null && this.WidthGet == null && value.TryGetValue<System.Int32>(this, out valueToGiveBack)) {
+            if (this.WidthSetInt32 == null && this.WidthGet == null && behavior.TryGetValue<System.Int32>(this, out valueToGiveBack)) {
             var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Int32>(valueToGiveBack);
                 this.WidthGet = holder.GetGetter();
                 this.WidthSetInt32 = holder.GetSetter();

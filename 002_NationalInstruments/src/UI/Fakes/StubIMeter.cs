@@ -123,12 +123,12 @@ namespace NationalInstruments.UI.Fakes {
                     // The getter and setter come from one shared holder, which is what makes an
                     // assigned value readable afterwards. The holder starts at the value
                     // InstanceBehavior returned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
                     // Once these fields are non-null, the null test above fails on every later
                     // call. The holder stays in place even if InstanceBehavior is replaced. Only
                     // setting both fields back to null lets this code attach again.
-                    this.AntiAliasedGet = func.GetGetter();
-                    this.AntiAliasedSetBoolean = func.GetSetter();
+                    this.AntiAliasedGet = valueHolder.GetGetter();
+                    this.AntiAliasedSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -206,9 +206,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.AutoDivisionSpacingSetBoolean == null) 
                         && (this.AutoDivisionSpacingGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.AutoDivisionSpacingGet = func.GetGetter();
-                    this.AutoDivisionSpacingSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.AutoDivisionSpacingGet = valueHolder.GetGetter();
+                    this.AutoDivisionSpacingSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -318,9 +318,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.BackColorSetColor == null) 
                         && (this.BackColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.BackColorGet = func.GetGetter();
-                    this.BackColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.BackColorGet = valueHolder.GetGetter();
+                    this.BackColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -391,9 +391,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.BackgroundImageSetImage == null) 
                         && (this.BackgroundImageGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Image>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Image> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Image>(backingValue);
-                    this.BackgroundImageGet = func.GetGetter();
-                    this.BackgroundImageSetImage = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Image> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Image>(backingValue);
+                    this.BackgroundImageGet = valueHolder.GetGetter();
+                    this.BackgroundImageSetImage = valueHolder.GetSetter();
                 }
             }
         }
@@ -460,9 +460,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.BackgroundImageAlignmentSetImageAlignment == null) 
                         && (this.BackgroundImageAlignmentGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.ImageAlignment>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(backingValue);
-                    this.BackgroundImageAlignmentGet = func.GetGetter();
-                    this.BackgroundImageAlignmentSetImageAlignment = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ImageAlignment>(backingValue);
+                    this.BackgroundImageAlignmentGet = valueHolder.GetGetter();
+                    this.BackgroundImageAlignmentSetImageAlignment = valueHolder.GetSetter();
                 }
             }
         }
@@ -562,9 +562,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.BorderSetBorder == null) 
                         && (this.BorderGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.Border>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(backingValue);
-                    this.BorderGet = func.GetGetter();
-                    this.BorderSetBorder = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Border>(backingValue);
+                    this.BorderGet = valueHolder.GetGetter();
+                    this.BorderSetBorder = valueHolder.GetSetter();
                 }
             }
         }
@@ -634,9 +634,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionSetString == null) 
                         && (this.CaptionGet == null))) {
                 if (behavior.TryGetValue<string>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingValue);
-                    this.CaptionGet = func.GetGetter();
-                    this.CaptionSetString = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingValue);
+                    this.CaptionGet = valueHolder.GetGetter();
+                    this.CaptionSetString = valueHolder.GetSetter();
                 }
             }
         }
@@ -703,9 +703,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionBackColorSetColor == null) 
                         && (this.CaptionBackColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.CaptionBackColorGet = func.GetGetter();
-                    this.CaptionBackColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.CaptionBackColorGet = valueHolder.GetGetter();
+                    this.CaptionBackColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -771,9 +771,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionFontSetFont == null) 
                         && (this.CaptionFontGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Font>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(backingValue);
-                    this.CaptionFontGet = func.GetGetter();
-                    this.CaptionFontSetFont = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(backingValue);
+                    this.CaptionFontGet = valueHolder.GetGetter();
+                    this.CaptionFontSetFont = valueHolder.GetSetter();
                 }
             }
         }
@@ -839,9 +839,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionForeColorSetColor == null) 
                         && (this.CaptionForeColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.CaptionForeColorGet = func.GetGetter();
-                    this.CaptionForeColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.CaptionForeColorGet = valueHolder.GetGetter();
+                    this.CaptionForeColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -906,9 +906,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionPositionSetCaptionPosition == null) 
                         && (this.CaptionPositionGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.CaptionPosition>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition>(backingValue);
-                    this.CaptionPositionGet = func.GetGetter();
-                    this.CaptionPositionSetCaptionPosition = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.CaptionPosition>(backingValue);
+                    this.CaptionPositionGet = valueHolder.GetGetter();
+                    this.CaptionPositionSetCaptionPosition = valueHolder.GetSetter();
                 }
             }
         }
@@ -975,9 +975,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CaptionVisibleSetBoolean == null) 
                         && (this.CaptionVisibleGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.CaptionVisibleGet = func.GetGetter();
-                    this.CaptionVisibleSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.CaptionVisibleGet = valueHolder.GetGetter();
+                    this.CaptionVisibleSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -1044,9 +1044,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CoercionIntervalSetDouble == null) 
                         && (this.CoercionIntervalGet == null))) {
                 if (behavior.TryGetValue<double>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
-                    this.CoercionIntervalGet = func.GetGetter();
-                    this.CoercionIntervalSetDouble = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
+                    this.CoercionIntervalGet = valueHolder.GetGetter();
+                    this.CoercionIntervalSetDouble = valueHolder.GetSetter();
                 }
             }
         }
@@ -1112,9 +1112,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CoercionIntervalBaseSetDouble == null) 
                         && (this.CoercionIntervalBaseGet == null))) {
                 if (behavior.TryGetValue<double>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
-                    this.CoercionIntervalBaseGet = func.GetGetter();
-                    this.CoercionIntervalBaseSetDouble = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
+                    this.CoercionIntervalBaseGet = valueHolder.GetGetter();
+                    this.CoercionIntervalBaseSetDouble = valueHolder.GetSetter();
                 }
             }
         }
@@ -1180,9 +1180,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.CoercionModeSetNumericCoercionMode == null) 
                         && (this.CoercionModeGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.NumericCoercionMode>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericCoercionMode> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericCoercionMode>(backingValue);
-                    this.CoercionModeGet = func.GetGetter();
-                    this.CoercionModeSetNumericCoercionMode = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericCoercionMode> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericCoercionMode>(backingValue);
+                    this.CoercionModeGet = valueHolder.GetGetter();
+                    this.CoercionModeSetNumericCoercionMode = valueHolder.GetSetter();
                 }
             }
         }
@@ -1300,9 +1300,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.DialColorSetColor == null) 
                         && (this.DialColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.DialColorGet = func.GetGetter();
-                    this.DialColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.DialColorGet = valueHolder.GetGetter();
+                    this.DialColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -1384,9 +1384,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.EnabledSetBoolean == null) 
                         && (this.EnabledGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.EnabledGet = func.GetGetter();
-                    this.EnabledSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.EnabledGet = valueHolder.GetGetter();
+                    this.EnabledSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -1451,9 +1451,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.FontSetFont == null) 
                         && (this.FontGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Font>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(backingValue);
-                    this.FontGet = func.GetGetter();
-                    this.FontSetFont = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Font>(backingValue);
+                    this.FontGet = valueHolder.GetGetter();
+                    this.FontSetFont = valueHolder.GetSetter();
                 }
             }
         }
@@ -1519,9 +1519,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ForeColorSetColor == null) 
                         && (this.ForeColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.ForeColorGet = func.GetGetter();
-                    this.ForeColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.ForeColorGet = valueHolder.GetGetter();
+                    this.ForeColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -1588,9 +1588,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.HeightSetInt32 == null) 
                         && (this.HeightGet == null))) {
                 if (behavior.TryGetValue<int>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingValue);
-                    this.HeightGet = func.GetGetter();
-                    this.HeightSetInt32 = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingValue);
+                    this.HeightGet = valueHolder.GetGetter();
+                    this.HeightSetInt32 = valueHolder.GetSetter();
                 }
             }
         }
@@ -1746,9 +1746,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.MeterStyleSetMeterStyle == null) 
                         && (this.MeterStyleGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.MeterStyle>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.MeterStyle> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.MeterStyle>(backingValue);
-                    this.MeterStyleGet = func.GetGetter();
-                    this.MeterStyleSetMeterStyle = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.MeterStyle> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.MeterStyle>(backingValue);
+                    this.MeterStyleGet = valueHolder.GetGetter();
+                    this.MeterStyleSetMeterStyle = valueHolder.GetSetter();
                 }
             }
         }
@@ -2103,9 +2103,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.OutOfRangeModeSetNumericOutOfRangeMode == null) 
                         && (this.OutOfRangeModeGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.NumericOutOfRangeMode>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericOutOfRangeMode> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericOutOfRangeMode>(backingValue);
-                    this.OutOfRangeModeGet = func.GetGetter();
-                    this.OutOfRangeModeSetNumericOutOfRangeMode = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericOutOfRangeMode> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.NumericOutOfRangeMode>(backingValue);
+                    this.OutOfRangeModeGet = valueHolder.GetGetter();
+                    this.OutOfRangeModeSetNumericOutOfRangeMode = valueHolder.GetSetter();
                 }
             }
         }
@@ -2170,9 +2170,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.PointerColorSetColor == null) 
                         && (this.PointerColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.PointerColorGet = func.GetGetter();
-                    this.PointerColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.PointerColorGet = valueHolder.GetGetter();
+                    this.PointerColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -2238,9 +2238,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.RangeSetRange == null) 
                         && (this.RangeGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.Range>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Range> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Range>(backingValue);
-                    this.RangeGet = func.GetGetter();
-                    this.RangeSetRange = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Range> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Range>(backingValue);
+                    this.RangeGet = valueHolder.GetGetter();
+                    this.RangeSetRange = valueHolder.GetSetter();
                 }
             }
         }
@@ -2347,9 +2347,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleArcSetArc == null) 
                         && (this.ScaleArcGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.Arc>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Arc> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Arc>(backingValue);
-                    this.ScaleArcGet = func.GetGetter();
-                    this.ScaleArcSetArc = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Arc> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.Arc>(backingValue);
+                    this.ScaleArcGet = valueHolder.GetGetter();
+                    this.ScaleArcSetArc = valueHolder.GetSetter();
                 }
             }
         }
@@ -2415,9 +2415,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleBaseLineColorSetColor == null) 
                         && (this.ScaleBaseLineColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.ScaleBaseLineColorGet = func.GetGetter();
-                    this.ScaleBaseLineColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.ScaleBaseLineColorGet = valueHolder.GetGetter();
+                    this.ScaleBaseLineColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -2483,9 +2483,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleBaseLineVisibleSetBoolean == null) 
                         && (this.ScaleBaseLineVisibleGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.ScaleBaseLineVisibleGet = func.GetGetter();
-                    this.ScaleBaseLineVisibleSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.ScaleBaseLineVisibleGet = valueHolder.GetGetter();
+                    this.ScaleBaseLineVisibleSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -2552,9 +2552,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleLogBaseSetDouble == null) 
                         && (this.ScaleLogBaseGet == null))) {
                 if (behavior.TryGetValue<double>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
-                    this.ScaleLogBaseGet = func.GetGetter();
-                    this.ScaleLogBaseSetDouble = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
+                    this.ScaleLogBaseGet = valueHolder.GetGetter();
+                    this.ScaleLogBaseSetDouble = valueHolder.GetSetter();
                 }
             }
         }
@@ -2619,9 +2619,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleTypeSetScaleType == null) 
                         && (this.ScaleTypeGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.ScaleType>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ScaleType> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ScaleType>(backingValue);
-                    this.ScaleTypeGet = func.GetGetter();
-                    this.ScaleTypeSetScaleType = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ScaleType> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.ScaleType>(backingValue);
+                    this.ScaleTypeGet = valueHolder.GetGetter();
+                    this.ScaleTypeSetScaleType = valueHolder.GetSetter();
                 }
             }
         }
@@ -2686,9 +2686,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ScaleVisibleSetBoolean == null) 
                         && (this.ScaleVisibleGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.ScaleVisibleGet = func.GetGetter();
-                    this.ScaleVisibleSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.ScaleVisibleGet = valueHolder.GetGetter();
+                    this.ScaleVisibleSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -2755,9 +2755,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.SiteSetISite == null) 
                         && (this.SiteGet == null))) {
                 if (behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(backingValue);
-                    this.SiteGet = func.GetGetter();
-                    this.SiteSetISite = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(backingValue);
+                    this.SiteGet = valueHolder.GetGetter();
+                    this.SiteSetISite = valueHolder.GetSetter();
                 }
             }
         }
@@ -2823,9 +2823,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.SpindleColorSetColor == null) 
                         && (this.SpindleColorGet == null))) {
                 if (behavior.TryGetValue<System.Drawing.Color>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
-                    this.SpindleColorGet = func.GetGetter();
-                    this.SpindleColorSetColor = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Drawing.Color>(backingValue);
+                    this.SpindleColorGet = valueHolder.GetGetter();
+                    this.SpindleColorSetColor = valueHolder.GetSetter();
                 }
             }
         }
@@ -2890,9 +2890,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.SpindleVisibleSetBoolean == null) 
                         && (this.SpindleVisibleGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.SpindleVisibleGet = func.GetGetter();
-                    this.SpindleVisibleSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.SpindleVisibleGet = valueHolder.GetGetter();
+                    this.SpindleVisibleSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -3020,9 +3020,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ToolTipFormatSetFormatString == null) 
                         && (this.ToolTipFormatGet == null))) {
                 if (behavior.TryGetValue<global::NationalInstruments.UI.FormatString>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.FormatString> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.FormatString>(backingValue);
-                    this.ToolTipFormatGet = func.GetGetter();
-                    this.ToolTipFormatSetFormatString = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.FormatString> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NationalInstruments.UI.FormatString>(backingValue);
+                    this.ToolTipFormatGet = valueHolder.GetGetter();
+                    this.ToolTipFormatSetFormatString = valueHolder.GetSetter();
                 }
             }
         }
@@ -3087,9 +3087,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ToolTipsEnabledSetBoolean == null) 
                         && (this.ToolTipsEnabledGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.ToolTipsEnabledGet = func.GetGetter();
-                    this.ToolTipsEnabledSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.ToolTipsEnabledGet = valueHolder.GetGetter();
+                    this.ToolTipsEnabledSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -3178,9 +3178,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.ValueSetDouble == null) 
                         && (this.ValueGet == null))) {
                 if (behavior.TryGetValue<double>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
-                    this.ValueGet = func.GetGetter();
-                    this.ValueSetDouble = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingValue);
+                    this.ValueGet = valueHolder.GetGetter();
+                    this.ValueSetDouble = valueHolder.GetSetter();
                 }
             }
         }
@@ -3263,9 +3263,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.VisibleSetBoolean == null) 
                         && (this.VisibleGet == null))) {
                 if (behavior.TryGetValue<bool>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
-                    this.VisibleGet = func.GetGetter();
-                    this.VisibleSetBoolean = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingValue);
+                    this.VisibleGet = valueHolder.GetGetter();
+                    this.VisibleSetBoolean = valueHolder.GetSetter();
                 }
             }
         }
@@ -3331,9 +3331,9 @@ namespace NationalInstruments.UI.Fakes {
             if (((this.WidthSetInt32 == null) 
                         && (this.WidthGet == null))) {
                 if (behavior.TryGetValue<int>(this, out backingValue)) {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> func = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingValue);
-                    this.WidthGet = func.GetGetter();
-                    this.WidthSetInt32 = func.GetSetter();
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingValue);
+                    this.WidthGet = valueHolder.GetGetter();
+                    this.WidthSetInt32 = valueHolder.GetSetter();
                 }
             }
         }

@@ -145,23 +145,23 @@ namespace NationalInstruments.UI.Fakes
                 // holder's getter and not the behaviour's Result.
                 this.AttachBackingFieldToCoercionInterval();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Double> enterDelegate = null;
                 // The observer is told about the call before the delegate runs, so the call is
                 // recorded even if the test's delegate throws. The true argument binds the getter
                 // of the property, not the setter.
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionInterval", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<double> inValue = this.CoercionIntervalGet;
+                FakesDelegates.Func<double> handler = this.CoercionIntervalGet;
                 // The test's delegate takes priority; the behaviour is used only when no delegate
                 // is set.
-                if ((object)inValue != null)
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -178,20 +178,20 @@ namespace NationalInstruments.UI.Fakes
                 // later read returns it.
                 this.AttachBackingFieldToCoercionInterval();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     // The false argument binds the setter, and the observer receives the assigned
                     // value as the call argument.
                     enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionInterval", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
-                FakesDelegates.Action<double> inValue = this.CoercionIntervalSetDouble;
-                if ((object)inValue != null)
+                FakesDelegates.Action<double> handler = this.CoercionIntervalSetDouble;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -218,18 +218,18 @@ namespace NationalInstruments.UI.Fakes
                 // the observer, then use the delegate or the behaviour.
                 this.AttachBackingFieldToCoercionIntervalBase();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Double> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<double> inValue = this.CoercionIntervalBaseGet;
-                if ((object)inValue != null)
+                FakesDelegates.Func<double> handler = this.CoercionIntervalBaseGet;
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -242,18 +242,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCoercionIntervalBase();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
-                FakesDelegates.Action<double> inValue = this.CoercionIntervalBaseSetDouble;
-                if ((object)inValue != null)
+                FakesDelegates.Action<double> handler = this.CoercionIntervalBaseSetDouble;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -275,18 +275,18 @@ namespace NationalInstruments.UI.Fakes
                 // delegate or the behaviour.
                 this.AttachBackingFieldToCoercionMode();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<NumericCoercionMode> inValue = this.CoercionModeGet;
-                if ((object)inValue != null)
+                FakesDelegates.Func<NumericCoercionMode> handler = this.CoercionModeGet;
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -299,18 +299,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCoercionMode();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
-                FakesDelegates.Action<NumericCoercionMode> inValue = this.CoercionModeSetNumericCoercionMode;
-                if ((object)inValue != null)
+                FakesDelegates.Action<NumericCoercionMode> handler = this.CoercionModeSetNumericCoercionMode;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -343,21 +343,21 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         bool INumericControl.MoveNext()
         {
-            IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Boolean> enterDelegate = null;
-            if ((object)fallback != null)
+            if ((object)observer != null)
             {
                 // The cast to the interface is needed because the bare name MoveNext here means
                 // the public delegate field, not this method.
                 enterDelegate = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MoveNext);
-                fallback.Enter(typeof(INumericControl), enterDelegate);
+                observer.Enter(typeof(INumericControl), enterDelegate);
             }
          
             // This reads the public field of the same name, not the interface method.
-            FakesDelegates.Func<bool> inValue = this.MoveNext;
-            if ((object)inValue != null)
+            FakesDelegates.Func<bool> handler = this.MoveNext;
+            if ((object)handler != null)
             {
-                return inValue();
+                return handler();
             }
             else
             {
@@ -378,19 +378,19 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         bool INumericControl.MovePrevious()
         {
-            IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Boolean> enterDelegate = null;
-            if ((object)fallback != null)
+            if ((object)observer != null)
             {
                 // The interface cast picks the method rather than the field named MovePrevious.
                 enterDelegate = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MovePrevious);
-                fallback.Enter(typeof(INumericControl), enterDelegate);
+                observer.Enter(typeof(INumericControl), enterDelegate);
             }
          
-            FakesDelegates.Func<bool> inValue = this.MovePrevious;
-            if ((object)inValue != null)
+            FakesDelegates.Func<bool> handler = this.MovePrevious;
+            if ((object)handler != null)
             {
-                return inValue();
+                return handler();
             }
             else
             {
@@ -409,18 +409,18 @@ namespace NationalInstruments.UI.Fakes
                 // the observer, then use the delegate or the behaviour.
                 this.AttachBackingFieldToOutOfRangeMode();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<NumericOutOfRangeMode> inValue = this.OutOfRangeModeGet;
-                if ((object)inValue != null)
+                FakesDelegates.Func<NumericOutOfRangeMode> handler = this.OutOfRangeModeGet;
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -433,18 +433,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToOutOfRangeMode();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
-                FakesDelegates.Action<NumericOutOfRangeMode> inValue = this.OutOfRangeModeSetNumericOutOfRangeMode;
-                if ((object)inValue != null)
+                FakesDelegates.Action<NumericOutOfRangeMode> handler = this.OutOfRangeModeSetNumericOutOfRangeMode;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -466,18 +466,18 @@ namespace NationalInstruments.UI.Fakes
                 // or the behaviour.
                 this.AttachBackingFieldToRange();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.Range> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<Range> inValue = this.RangeGet;
-                if ((object)inValue != null)
+                FakesDelegates.Func<Range> handler = this.RangeGet;
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -490,18 +490,18 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToRange();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.Range> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
-                FakesDelegates.Action<Range> inValue = this.RangeSetRange;
-                if ((object)inValue != null)
+                FakesDelegates.Action<Range> handler = this.RangeSetRange;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {
@@ -521,20 +521,20 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         object IServiceProvider.GetService(Type serviceType)
         {
-            IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Type, System.Object> enterDelegate = null;
-            if ((object)fallback != null)
+            if ((object)observer != null)
             {
                 enterDelegate = new FakesDelegates.Func<System.Type, System.Object>(((IServiceProvider)this).GetService);
                 // The observer is registered under IServiceProvider, not INumericControl, because
                 // this member belongs to that interface.
-                fallback.Enter(typeof(IServiceProvider), enterDelegate, serviceType);
+                observer.Enter(typeof(IServiceProvider), enterDelegate, serviceType);
             }
          
-            FakesDelegates.Func<Type, object> inValue = this.GetServiceType;
-            if ((object)inValue != null)
+            FakesDelegates.Func<Type, object> handler = this.GetServiceType;
+            if ((object)handler != null)
             {
-                return inValue(serviceType);
+                return handler(serviceType);
             }
             else
             {
@@ -557,18 +557,18 @@ namespace NationalInstruments.UI.Fakes
                 // or the behaviour.
                 this.AttachBackingFieldToValue();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Double> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "Value", true, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate);
+                    observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
-                FakesDelegates.Func<double> inValue = this.ValueGet;
-                if ((object)inValue != null)
+                FakesDelegates.Func<double> handler = this.ValueGet;
+                if ((object)handler != null)
                 {
-                    return inValue();
+                    return handler();
                 }
                 else
                 {
@@ -581,20 +581,20 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToValue();
              
-                IStubObserver fallback = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)fallback != null)
+                if ((object)observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "Value", false, typeof(System.Double));
-                    fallback.Enter(typeof(INumericControl), enterDelegate, value);
+                    observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 // When the holder is attached, this stores the value; change events are not raised
                 // by setting it.
-                FakesDelegates.Action<double> inValue = this.ValueSetDouble;
-                if ((object)inValue != null)
+                FakesDelegates.Action<double> handler = this.ValueSetDouble;
+                if ((object)handler != null)
                 {
-                    inValue(value);
+                    handler(value);
                 }
                 else
                 {

@@ -94,11 +94,11 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 					// The name is the CLR accessor name, get_ plus the property, qualified by the
 					// interface. It is the only thing that tells the behavior which accessor it is
 					// answering.
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_AntiAliased");
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_AntiAliased");
 				}
 			}
 
@@ -125,10 +125,10 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 					// With no setter delegate, the written value is kept nowhere in this class.
 					// VoidResult receives only the accessor name, not the value.
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AntiAliased");
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AntiAliased");
 				}
 			}
 		}
@@ -138,14 +138,14 @@ namespace NationalInstruments.UI.Fakes
 		{
 			// The behavior is fetched fresh each time, so replacing InstanceBehavior before the
 			// first access changes which value gets attached.
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
 			// Attach only when the test has set neither delegate and the behavior reports a stored
 			// value. Setting just one of the pair blocks this, so the other accessor keeps falling
 			// through to the behavior. For example, with only AntiAliasedGet set, writes go to
 			// VoidResult and reads ignore them.
-			if (this.AntiAliasedSetBoolean == null && this.AntiAliasedGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.AntiAliasedSetBoolean == null && this.AntiAliasedGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				// Getter and setter are drawn from one holder, so a write through the interface is
 				// what the next read returns. For example, if the behavior yields false and the
@@ -185,8 +185,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_AutoDivisionSpacing");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_AutoDivisionSpacing");
 				}
 			}
 
@@ -207,8 +207,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AutoDivisionSpacing");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_AutoDivisionSpacing");
 				}
 			}
 		}
@@ -216,10 +216,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.AutoDivisionSpacing property with a simple backing field.</summary>
 		public void AttachBackingFieldToAutoDivisionSpacing()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
-			if (this.AutoDivisionSpacingSetBoolean == null && this.AutoDivisionSpacingGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.AutoDivisionSpacingSetBoolean == null && this.AutoDivisionSpacingGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.AutoDivisionSpacingGet = stubValue.GetGetter();
@@ -256,8 +256,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
 				}
 			}
 
@@ -278,8 +278,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
 				}
 			}
 		}
@@ -287,10 +287,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.BackColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToBackColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.BackColorSetColor == null && this.BackColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.BackColorSetColor == null && this.BackColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.BackColorGet = stubValue.GetGetter();
@@ -327,8 +327,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
 				}
 			}
 
@@ -349,8 +349,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
 				}
 			}
 		}
@@ -358,10 +358,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.BackgroundImage property with a simple backing field.</summary>
 		public void AttachBackingFieldToBackgroundImage()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Image value;
-			if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && stub.TryGetValue<System.Drawing.Image>(this, out value))
+			if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && behavior.TryGetValue<System.Drawing.Image>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Image>(value);
 				this.BackgroundImageGet = stubValue.GetGetter();
@@ -397,8 +397,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
 				}
 			}
 
@@ -419,8 +419,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
 				}
 			}
 		}
@@ -428,10 +428,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.BackgroundImageAlignment property with a simple backing field.</summary>
 		public void AttachBackingFieldToBackgroundImageAlignment()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			ImageAlignment value;
-			if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && stub.TryGetValue<ImageAlignment>(this, out value))
+			if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && behavior.TryGetValue<ImageAlignment>(this, out value))
 			{
 				var stubValue = new StubValueHolder<ImageAlignment>(value);
 				this.BackgroundImageAlignmentGet = stubValue.GetGetter();
@@ -507,8 +507,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
 				}
 			}
 
@@ -529,8 +529,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Border");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Border");
 				}
 			}
 		}
@@ -538,10 +538,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Border property with a simple backing field.</summary>
 		public void AttachBackingFieldToBorder()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Border value;
-			if (this.BorderSetBorder == null && this.BorderGet == null && stub.TryGetValue<Border>(this, out value))
+			if (this.BorderSetBorder == null && this.BorderGet == null && behavior.TryGetValue<Border>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Border>(value);
 				this.BorderGet = stubValue.GetGetter();
@@ -578,8 +578,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, String>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, String>(this, "NationalInstruments.UI.IControlBase.get_Caption");
 				}
 			}
 
@@ -600,8 +600,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Caption");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Caption");
 				}
 			}
 		}
@@ -609,12 +609,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Caption property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaption()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			String value;
 			// Caption is attached only when both of its delegates are null and the behavior
 			// reports a string.
-			if (this.CaptionSetString == null && this.CaptionGet == null && stub.TryGetValue<String>(this, out value))
+			if (this.CaptionSetString == null && this.CaptionGet == null && behavior.TryGetValue<String>(this, out value))
 			{
 				var stubValue = new StubValueHolder<String>(value);
 				this.CaptionGet = stubValue.GetGetter();
@@ -650,8 +650,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
 				}
 			}
 
@@ -672,8 +672,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
 				}
 			}
 		}
@@ -681,10 +681,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.CaptionBackColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaptionBackColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.CaptionBackColorGet = stubValue.GetGetter();
@@ -721,8 +721,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
 				}
 			}
 
@@ -743,8 +743,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
 				}
 			}
 		}
@@ -752,10 +752,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.CaptionFont property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaptionFont()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Font value;
-			if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && stub.TryGetValue<System.Drawing.Font>(this, out value))
+			if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && behavior.TryGetValue<System.Drawing.Font>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Font>(value);
 				this.CaptionFontGet = stubValue.GetGetter();
@@ -791,8 +791,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
 				}
 			}
 
@@ -813,8 +813,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
 				}
 			}
 		}
@@ -822,10 +822,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.CaptionForeColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaptionForeColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.CaptionForeColorGet = stubValue.GetGetter();
@@ -861,8 +861,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
 				}
 			}
 
@@ -883,8 +883,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
 				}
 			}
 		}
@@ -892,10 +892,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.CaptionPosition property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaptionPosition()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			CaptionPosition value;
-			if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && stub.TryGetValue<CaptionPosition>(this, out value))
+			if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && behavior.TryGetValue<CaptionPosition>(this, out value))
 			{
 				var stubValue = new StubValueHolder<CaptionPosition>(value);
 				this.CaptionPositionGet = stubValue.GetGetter();
@@ -931,8 +931,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
 				}
 			}
 
@@ -953,8 +953,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
 				}
 			}
 		}
@@ -962,10 +962,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.CaptionVisible property with a simple backing field.</summary>
 		public void AttachBackingFieldToCaptionVisible()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
-			if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.CaptionVisibleGet = stubValue.GetGetter();
@@ -1001,8 +1001,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
 				}
 			}
 
@@ -1023,8 +1023,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionInterval");
 				}
 			}
 		}
@@ -1032,10 +1032,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.CoercionInterval property with a simple backing field.</summary>
 		public void AttachBackingFieldToCoercionInterval()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Double value;
-			if (this.CoercionIntervalSetDouble == null && this.CoercionIntervalGet == null && stub.TryGetValue<Double>(this, out value))
+			if (this.CoercionIntervalSetDouble == null && this.CoercionIntervalGet == null && behavior.TryGetValue<Double>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Double>(value);
 				this.CoercionIntervalGet = stubValue.GetGetter();
@@ -1072,8 +1072,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
 				}
 			}
 
@@ -1094,8 +1094,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionIntervalBase");
 				}
 			}
 		}
@@ -1103,12 +1103,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.CoercionIntervalBase property with a simple backing field.</summary>
 		public void AttachBackingFieldToCoercionIntervalBase()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Double value;
 			// Attached only while both CoercionIntervalBase delegates are null. Once set, a later
 			// behavior change is not seen by this property.
-			if (this.CoercionIntervalBaseSetDouble == null && this.CoercionIntervalBaseGet == null && stub.TryGetValue<Double>(this, out value))
+			if (this.CoercionIntervalBaseSetDouble == null && this.CoercionIntervalBaseGet == null && behavior.TryGetValue<Double>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Double>(value);
 				this.CoercionIntervalBaseGet = stubValue.GetGetter();
@@ -1144,8 +1144,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
 				}
 			}
 
@@ -1166,8 +1166,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_CoercionMode");
 				}
 			}
 		}
@@ -1175,12 +1175,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.CoercionMode property with a simple backing field.</summary>
 		public void AttachBackingFieldToCoercionMode()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			NumericCoercionMode value;
 			// After the first access, a stored mode stays in its holder even if InstanceBehavior
 			// is replaced.
-			if (this.CoercionModeSetNumericCoercionMode == null && this.CoercionModeGet == null && stub.TryGetValue<NumericCoercionMode>(this, out value))
+			if (this.CoercionModeSetNumericCoercionMode == null && this.CoercionModeGet == null && behavior.TryGetValue<NumericCoercionMode>(this, out value))
 			{
 				var stubValue = new StubValueHolder<NumericCoercionMode>(value);
 				this.CoercionModeGet = stubValue.GetGetter();
@@ -1212,11 +1212,11 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 					// A behavior that builds a new collection on each call will return a different
 					// ScaleCustomDivisionCollection on each read, because nothing here keeps the
 					// first one.
-					return stub.Result<StubINumericPointer, ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
+					return behavior.Result<StubINumericPointer, ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
 				}
 			}
 		}
@@ -1290,8 +1290,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
 				}
 			}
 
@@ -1312,8 +1312,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
 				}
 			}
 		}
@@ -1321,10 +1321,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Enabled property with a simple backing field.</summary>
 		public void AttachBackingFieldToEnabled()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
-			if (this.EnabledSetBoolean == null && this.EnabledGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.EnabledSetBoolean == null && this.EnabledGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.EnabledGet = stubValue.GetGetter();
@@ -1360,8 +1360,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
 				}
 			}
 
@@ -1382,8 +1382,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Font");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Font");
 				}
 			}
 		}
@@ -1391,10 +1391,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Font property with a simple backing field.</summary>
 		public void AttachBackingFieldToFont()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Font value;
-			if (this.FontSetFont == null && this.FontGet == null && stub.TryGetValue<System.Drawing.Font>(this, out value))
+			if (this.FontSetFont == null && this.FontGet == null && behavior.TryGetValue<System.Drawing.Font>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Font>(value);
 				this.FontGet = stubValue.GetGetter();
@@ -1427,8 +1427,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
 				}
 			}
 
@@ -1449,8 +1449,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
 				}
 			}
 		}
@@ -1458,10 +1458,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.ForeColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToForeColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.ForeColorSetColor == null && this.ForeColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.ForeColorSetColor == null && this.ForeColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.ForeColorGet = stubValue.GetGetter();
@@ -1498,8 +1498,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Int32>(this, "NationalInstruments.UI.IControlBase.get_Height");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Int32>(this, "NationalInstruments.UI.IControlBase.get_Height");
 				}
 			}
 
@@ -1520,8 +1520,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Height");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Height");
 				}
 			}
 		}
@@ -1529,12 +1529,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Height property with a simple backing field.</summary>
 		public void AttachBackingFieldToHeight()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Int32 value;
 			// With a stored value, Height and Width each get their own holder, so setting one
 			// never changes the other.
-			if (this.HeightSetInt32 == null && this.HeightGet == null && stub.TryGetValue<Int32>(this, out value))
+			if (this.HeightSetInt32 == null && this.HeightGet == null && behavior.TryGetValue<Int32>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Int32>(value);
 				this.HeightGet = stubValue.GetGetter();
@@ -1566,8 +1566,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
 				}
 			}
 		}
@@ -1596,8 +1596,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
 				}
 			}
 		}
@@ -1626,8 +1626,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, ScaleLabeledDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MajorDivisions");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, ScaleLabeledDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MajorDivisions");
 				}
 			}
 		}
@@ -1656,8 +1656,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, ScaleDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MinorDivisions");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, ScaleDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MinorDivisions");
 				}
 			}
 		}
@@ -1686,9 +1686,9 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// The behavior gets only the member name. The args object is not passed to it.
-				stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.Draw");
+				behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.Draw");
 			}
 		}
 
@@ -1714,12 +1714,12 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// Both ToFile overloads report the same member name to the behavior, so the
 				// behavior cannot tell the two-argument call from the three-argument one. The
 				// observer can tell them apart, because it gets each overload's own delegate and
 				// arguments.
-				stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
+				behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
 			}
 		}
 
@@ -1741,10 +1741,10 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// This is the same name the two-argument ToFile passes. The Size argument reaches
 				// the observer and ToFileStringImageTypeSize, but never the behavior.
-				stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
+				behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToFile");
 			}
 		}
 
@@ -1773,10 +1773,10 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// The behavior sees the same name for ToImage() and ToImage(Size). Anything it
 				// returns here is also what the sized overload returns when ToImageSize is null.
-				return stub.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+				return behavior.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
 			}
 		}
 
@@ -1798,11 +1798,11 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// The size does not reach the behavior, and the name matches the parameterless
 				// overload. A behavior therefore answers ToImage(new Size(10, 10)) and ToImage()
 				// the same way.
-				return stub.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+				return behavior.Result<StubINumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
 			}
 		}
 
@@ -1827,10 +1827,10 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// The behavior gets no stream and no image type, only this name, which the sized
 				// overload shares.
-				stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
+				behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
 			}
 		}
 
@@ -1852,10 +1852,10 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// This name is shared with the two-argument ToStream. Only the observer and
 				// ToStreamStreamImageTypeSize receive the stream, the type and the size.
-				stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
+				behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.ToStream");
 			}
 		}
 
@@ -1890,8 +1890,8 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
-				return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericControl.MoveNext");
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+				return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericControl.MoveNext");
 			}
 		}
 
@@ -1920,8 +1920,8 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
-				return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+				return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericControl.MovePrevious");
 			}
 		}
 
@@ -1950,8 +1950,8 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
-				return stub.Result<StubINumericPointer, NumericPointerStyle>(this, "NationalInstruments.UI.INumericPointer.GetStyle");
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+				return behavior.Result<StubINumericPointer, NumericPointerStyle>(this, "NationalInstruments.UI.INumericPointer.GetStyle");
 			}
 		}
 
@@ -1984,8 +1984,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
 				}
 			}
 
@@ -2006,8 +2006,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_OutOfRangeMode");
 				}
 			}
 		}
@@ -2015,12 +2015,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.OutOfRangeMode property with a simple backing field.</summary>
 		public void AttachBackingFieldToOutOfRangeMode()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			NumericOutOfRangeMode value;
 			// This is the same rule as the other attach methods: once attached, the holder
 			// supersedes the behavior for both accessors.
-			if (this.OutOfRangeModeSetNumericOutOfRangeMode == null && this.OutOfRangeModeGet == null && stub.TryGetValue<NumericOutOfRangeMode>(this, out value))
+			if (this.OutOfRangeModeSetNumericOutOfRangeMode == null && this.OutOfRangeModeGet == null && behavior.TryGetValue<NumericOutOfRangeMode>(this, out value))
 			{
 				var stubValue = new StubValueHolder<NumericOutOfRangeMode>(value);
 				this.OutOfRangeModeGet = stubValue.GetGetter();
@@ -2056,8 +2056,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_PointerColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_PointerColor");
 				}
 			}
 
@@ -2078,8 +2078,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_PointerColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_PointerColor");
 				}
 			}
 		}
@@ -2087,10 +2087,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.PointerColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToPointerColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.PointerColorSetColor == null && this.PointerColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.PointerColorSetColor == null && this.PointerColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.PointerColorGet = stubValue.GetGetter();
@@ -2127,8 +2127,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
 				}
 			}
 
@@ -2149,8 +2149,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Range");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Range");
 				}
 			}
 		}
@@ -2158,12 +2158,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.Range property with a simple backing field.</summary>
 		public void AttachBackingFieldToRange()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Range value;
 			// As with every attach method, a stored Range is used only when both RangeGet and
 			// RangeSetRange are still null.
-			if (this.RangeSetRange == null && this.RangeGet == null && stub.TryGetValue<Range>(this, out value))
+			if (this.RangeSetRange == null && this.RangeGet == null && behavior.TryGetValue<Range>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Range>(value);
 				this.RangeGet = stubValue.GetGetter();
@@ -2195,8 +2195,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, ScaleRangeFillCollection>(this, "NationalInstruments.UI.INumericPointer.get_RangeFills");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, ScaleRangeFillCollection>(this, "NationalInstruments.UI.INumericPointer.get_RangeFills");
 				}
 			}
 		}
@@ -2249,8 +2249,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineColor");
 				}
 			}
 
@@ -2271,8 +2271,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineColor");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineColor");
 				}
 			}
 		}
@@ -2280,10 +2280,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ScaleBaseLineColor property with a simple backing field.</summary>
 		public void AttachBackingFieldToScaleBaseLineColor()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.Drawing.Color value;
-			if (this.ScaleBaseLineColorSetColor == null && this.ScaleBaseLineColorGet == null && stub.TryGetValue<System.Drawing.Color>(this, out value))
+			if (this.ScaleBaseLineColorSetColor == null && this.ScaleBaseLineColorGet == null && behavior.TryGetValue<System.Drawing.Color>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.Drawing.Color>(value);
 				this.ScaleBaseLineColorGet = stubValue.GetGetter();
@@ -2320,8 +2320,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineVisible");
 				}
 			}
 
@@ -2342,8 +2342,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleBaseLineVisible");
 				}
 			}
 		}
@@ -2351,10 +2351,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ScaleBaseLineVisible property with a simple backing field.</summary>
 		public void AttachBackingFieldToScaleBaseLineVisible()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
-			if (this.ScaleBaseLineVisibleSetBoolean == null && this.ScaleBaseLineVisibleGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.ScaleBaseLineVisibleSetBoolean == null && this.ScaleBaseLineVisibleGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.ScaleBaseLineVisibleGet = stubValue.GetGetter();
@@ -2391,8 +2391,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericPointer.get_ScaleLogBase");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericPointer.get_ScaleLogBase");
 				}
 			}
 
@@ -2413,8 +2413,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleLogBase");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleLogBase");
 				}
 			}
 		}
@@ -2422,12 +2422,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ScaleLogBase property with a simple backing field.</summary>
 		public void AttachBackingFieldToScaleLogBase()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Double value;
 			// The log base is attached only when both ScaleLogBase delegates are null, the same
 			// rule every property uses.
-			if (this.ScaleLogBaseSetDouble == null && this.ScaleLogBaseGet == null && stub.TryGetValue<Double>(this, out value))
+			if (this.ScaleLogBaseSetDouble == null && this.ScaleLogBaseGet == null && behavior.TryGetValue<Double>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Double>(value);
 				this.ScaleLogBaseGet = stubValue.GetGetter();
@@ -2463,8 +2463,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, ScaleType>(this, "NationalInstruments.UI.INumericPointer.get_ScaleType");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, ScaleType>(this, "NationalInstruments.UI.INumericPointer.get_ScaleType");
 				}
 			}
 
@@ -2485,8 +2485,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleType");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleType");
 				}
 			}
 		}
@@ -2494,10 +2494,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ScaleType property with a simple backing field.</summary>
 		public void AttachBackingFieldToScaleType()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			ScaleType value;
-			if (this.ScaleTypeSetScaleType == null && this.ScaleTypeGet == null && stub.TryGetValue<ScaleType>(this, out value))
+			if (this.ScaleTypeSetScaleType == null && this.ScaleTypeGet == null && behavior.TryGetValue<ScaleType>(this, out value))
 			{
 				var stubValue = new StubValueHolder<ScaleType>(value);
 				this.ScaleTypeGet = stubValue.GetGetter();
@@ -2534,8 +2534,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ScaleVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ScaleVisible");
 				}
 			}
 
@@ -2556,8 +2556,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleVisible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ScaleVisible");
 				}
 			}
 		}
@@ -2565,10 +2565,10 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ScaleVisible property with a simple backing field.</summary>
 		public void AttachBackingFieldToScaleVisible()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
-			if (this.ScaleVisibleSetBoolean == null && this.ScaleVisibleGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.ScaleVisibleSetBoolean == null && this.ScaleVisibleGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.ScaleVisibleGet = stubValue.GetGetter();
@@ -2605,10 +2605,10 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 					// A behavior keyed on member names sees this accessor as
 					// System.ComponentModel.IComponent.get_Site.
-					return stub.Result<StubINumericPointer, System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
+					return behavior.Result<StubINumericPointer, System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
 				}
 			}
 
@@ -2629,8 +2629,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "System.ComponentModel.IComponent.set_Site");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "System.ComponentModel.IComponent.set_Site");
 				}
 			}
 		}
@@ -2638,12 +2638,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IComponent.Site property with a simple backing field.</summary>
 		public void AttachBackingFieldToSite()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			System.ComponentModel.ISite value;
 			// Site is attached only when both Site delegates are null. A null ISite from the
 			// behavior is still attached as the stored value.
-			if (this.SiteSetISite == null && this.SiteGet == null && stub.TryGetValue<System.ComponentModel.ISite>(this, out value))
+			if (this.SiteSetISite == null && this.SiteGet == null && behavior.TryGetValue<System.ComponentModel.ISite>(this, out value))
 			{
 				var stubValue = new StubValueHolder<System.ComponentModel.ISite>(value);
 				this.SiteGet = stubValue.GetGetter();
@@ -2679,8 +2679,8 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
-				stub.VoidResult<StubINumericPointer>(this, "System.IDisposable.Dispose");
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+				behavior.VoidResult<StubINumericPointer>(this, "System.IDisposable.Dispose");
 			}
 		}
 
@@ -2708,10 +2708,10 @@ namespace NationalInstruments.UI.Fakes
 			}
 			else
 			{
-				IStubBehavior stub = ((IStub)this).InstanceBehavior;
+				IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 				// Only the member name reaches the behavior, so serviceType cannot influence its
 				// answer. A test that must answer by service type has to set GetServiceType.
-				return stub.Result<StubINumericPointer, Object>(this, "System.IServiceProvider.GetService");
+				return behavior.Result<StubINumericPointer, Object>(this, "System.IServiceProvider.GetService");
 			}
 		}
 
@@ -2744,8 +2744,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, FormatString>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipFormat");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, FormatString>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipFormat");
 				}
 			}
 
@@ -2766,8 +2766,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipFormat");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipFormat");
 				}
 			}
 		}
@@ -2775,12 +2775,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ToolTipFormat property with a simple backing field.</summary>
 		public void AttachBackingFieldToToolTipFormat()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			FormatString value;
 			// The stored FormatString stays in its holder, and replacing the behavior later does
 			// not refresh it.
-			if (this.ToolTipFormatSetFormatString == null && this.ToolTipFormatGet == null && stub.TryGetValue<FormatString>(this, out value))
+			if (this.ToolTipFormatSetFormatString == null && this.ToolTipFormatGet == null && behavior.TryGetValue<FormatString>(this, out value))
 			{
 				var stubValue = new StubValueHolder<FormatString>(value);
 				this.ToolTipFormatGet = stubValue.GetGetter();
@@ -2817,8 +2817,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipsEnabled");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipsEnabled");
 				}
 			}
 
@@ -2839,8 +2839,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipsEnabled");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericPointer.set_ToolTipsEnabled");
 				}
 			}
 		}
@@ -2848,11 +2848,11 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericPointer.ToolTipsEnabled property with a simple backing field.</summary>
 		public void AttachBackingFieldToToolTipsEnabled()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
 			// Attached only if neither ToolTipsEnabled delegate was set by the test.
-			if (this.ToolTipsEnabledSetBoolean == null && this.ToolTipsEnabledGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.ToolTipsEnabledSetBoolean == null && this.ToolTipsEnabledGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.ToolTipsEnabledGet = stubValue.GetGetter();
@@ -2890,8 +2890,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_Value");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Double>(this, "NationalInstruments.UI.INumericControl.get_Value");
 				}
 			}
 
@@ -2914,8 +2914,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Value");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.INumericControl.set_Value");
 				}
 			}
 		}
@@ -2923,12 +2923,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate INumericControl.Value property with a simple backing field.</summary>
 		public void AttachBackingFieldToValue()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Double value;
 			// Value is stored apart from Range, CoercionInterval and CoercionMode. Changing any of
 			// those later leaves the stored Value as it is.
-			if (this.ValueSetDouble == null && this.ValueGet == null && stub.TryGetValue<Double>(this, out value))
+			if (this.ValueSetDouble == null && this.ValueGet == null && behavior.TryGetValue<Double>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Double>(value);
 				this.ValueGet = stubValue.GetGetter();
@@ -3005,8 +3005,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_Visible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Boolean>(this, "NationalInstruments.UI.IControlBase.get_Visible");
 				}
 			}
 
@@ -3027,8 +3027,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Visible");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Visible");
 				}
 			}
 		}
@@ -3036,12 +3036,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Visible property with a simple backing field.</summary>
 		public void AttachBackingFieldToVisible()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Boolean value;
 			// Once attached, Visible reads and writes go through the holder and no longer reach
 			// the behavior.
-			if (this.VisibleSetBoolean == null && this.VisibleGet == null && stub.TryGetValue<Boolean>(this, out value))
+			if (this.VisibleSetBoolean == null && this.VisibleGet == null && behavior.TryGetValue<Boolean>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Boolean>(value);
 				this.VisibleGet = stubValue.GetGetter();
@@ -3078,8 +3078,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					return stub.Result<StubINumericPointer, Int32>(this, "NationalInstruments.UI.IControlBase.get_Width");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					return behavior.Result<StubINumericPointer, Int32>(this, "NationalInstruments.UI.IControlBase.get_Width");
 				}
 			}
 
@@ -3100,8 +3100,8 @@ namespace NationalInstruments.UI.Fakes
 				}
 				else
 				{
-					IStubBehavior stub = ((IStub)this).InstanceBehavior;
-					stub.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Width");
+					IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+					behavior.VoidResult<StubINumericPointer>(this, "NationalInstruments.UI.IControlBase.set_Width");
 				}
 			}
 		}
@@ -3109,12 +3109,12 @@ namespace NationalInstruments.UI.Fakes
 		/// <summary>Attaches delegates to emulate IControlBase.Width property with a simple backing field.</summary>
 		public void AttachBackingFieldToWidth()
 		{
-			IStubBehavior stub = ((IStub)this).InstanceBehavior;
+			IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 
 			Int32 value;
 			// Width attaches independently of Height, so one may be stored while the other still
 			// reaches the behavior.
-			if (this.WidthSetInt32 == null && this.WidthGet == null && stub.TryGetValue<Int32>(this, out value))
+			if (this.WidthSetInt32 == null && this.WidthGet == null && behavior.TryGetValue<Int32>(this, out value))
 			{
 				var stubValue = new StubValueHolder<Int32>(value);
 				this.WidthGet = stubValue.GetGetter();

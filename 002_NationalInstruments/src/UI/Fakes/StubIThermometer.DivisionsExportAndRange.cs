@@ -31,10 +31,10 @@ namespace NationalInstruments.UI.Fakes
                     System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                     // The flag true binds the getter; setters pass false to BindProperty, so the
                     // observer can tell a read of IsDisposed from a write of the same property.
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, declaringType, "IsDisposed", true, typeof(bool));
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, declaringType, "IsDisposed", true, typeof(bool));
                     // The observer is entered before the stub delegate or the default behaviour
                     // runs, so the call is recorded even if either of those throws.
-                    observer.Enter(declaringType, handler);
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 // Copying the field into a local means a test that clears or swaps the delegate on
                 // another thread cannot null it between the check and the call.
@@ -67,8 +67,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, declaringType, "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, declaringType, "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> func = this.MajorDivisionsGet;
                 if ((func != null))
@@ -98,8 +98,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.IThermometer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, declaringType, "MaximumBulbDiameter", true, typeof(float));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, declaringType, "MaximumBulbDiameter", true, typeof(float));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 // A delegate set by the test takes priority over the instance behaviour; only when
                 // it is null does the behaviour produce the value.
@@ -120,10 +120,10 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.IThermometer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, declaringType, "MaximumBulbDiameter", false, typeof(float));
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, declaringType, "MaximumBulbDiameter", false, typeof(float));
                     // The value being assigned is handed to the observer, so a recorded setter
                     // call carries the argument it was given.
-                    observer.Enter(declaringType, handler, value);
+                    observer.Enter(declaringType, enterDelegate, value);
                 }
                 // The setter delegate is named after the property plus the parameter type, here
                 // Single for float, rather than after the accessor.
@@ -157,8 +157,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, declaringType, "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, declaringType, "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> func = this.MinorDivisionsGet;
                 if ((func != null))
@@ -184,8 +184,8 @@ namespace NationalInstruments.UI.Fakes
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
                 // For methods the observer receives a delegate to this explicit interface member
                 // itself rather than one built through BindProperty.
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
-                observer.Enter(declaringType, handler, args);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
+                observer.Enter(declaringType, enterDelegate, args);
             }
             // The stub field carries the method name plus its parameter type names, which keeps
             // overloads apart, for example ToFileStringImageType and ToFileStringImageTypeSize.
@@ -214,8 +214,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
-                observer.Enter(declaringType, handler, filename, type);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
+                observer.Enter(declaringType, enterDelegate, filename, type);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType> action = this.ToFileStringImageType;
             if ((action != null))
@@ -247,10 +247,10 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The size is passed to the observer as a third argument, so recorded calls of the
                 // two overloads differ in argument count.
-                observer.Enter(declaringType, handler, filename, type, size);
+                observer.Enter(declaringType, enterDelegate, filename, type, size);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, ImageType, Size> action = this.ToFileStringImageTypeSize;
             if ((action != null))
@@ -275,8 +275,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                observer.Enter(declaringType, handler);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
+                observer.Enter(declaringType, enterDelegate);
             }
             // The public field ToImage shares its name with the interface method; inside this
             // explicit implementation the name resolves to the field, so assigning the field is
@@ -307,8 +307,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Size, Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                observer.Enter(declaringType, handler, size);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Size, Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
+                observer.Enter(declaringType, enterDelegate, size);
             }
             // The sized overload has its own field, ToImageSize, while the default behaviour still
             // sees the name ToImage for both overloads.
@@ -337,8 +337,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                observer.Enter(declaringType, handler, stream, type);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
+                observer.Enter(declaringType, enterDelegate, stream, type);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType> action = this.ToStreamStreamImageType;
             if ((action != null))
@@ -369,8 +369,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.IControlBase);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                observer.Enter(declaringType, handler, stream, type, size);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType, Size>(((NationalInstruments.UI.IControlBase)this).ToStream);
+                observer.Enter(declaringType, enterDelegate, stream, type, size);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Stream, ImageType, Size> action = this.ToStreamStreamImageTypeSize;
             if ((action != null))
@@ -391,8 +391,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MoveNext);
-                observer.Enter(declaringType, handler);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MoveNext);
+                observer.Enter(declaringType, enterDelegate);
             }
             // The public field MoveNext shares its name with the interface method and is read
             // here; leaving it null sends the call to the instance behaviour for its bool result.
@@ -414,8 +414,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MovePrevious);
-                observer.Enter(declaringType, handler);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((NationalInstruments.UI.INumericControl)this).MovePrevious);
+                observer.Enter(declaringType, enterDelegate);
             }
             // Same pattern as MoveNext, with the public field MovePrevious.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.MovePrevious;
@@ -439,8 +439,8 @@ namespace NationalInstruments.UI.Fakes
             if ((observer != null))
             {
                 System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                System.Delegate handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericPointerStyle>(((NationalInstruments.UI.INumericPointer)this).GetStyle);
-                observer.Enter(declaringType, handler);
+                System.Delegate enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericPointerStyle>(((NationalInstruments.UI.INumericPointer)this).GetStyle);
+                observer.Enter(declaringType, enterDelegate);
             }
             // The public field GetStyle is the stub delegate; the style it returns goes back to
             // the caller as is.
@@ -472,8 +472,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", true, typeof(NumericOutOfRangeMode));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", true, typeof(NumericOutOfRangeMode));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericOutOfRangeMode> func = this.OutOfRangeModeGet;
                 if ((func != null))
@@ -490,8 +490,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", false, typeof(NumericOutOfRangeMode));
-                    observer.Enter(declaringType, handler, value);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NumericOutOfRangeMode>), this, declaringType, "OutOfRangeMode", false, typeof(NumericOutOfRangeMode));
+                    observer.Enter(declaringType, enterDelegate, value);
                 }
                 // The setter field name ends in the enum type name,
                 // OutOfRangeModeSetNumericOutOfRangeMode.
@@ -522,8 +522,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, declaringType, "PointerColor", true, typeof(System.Drawing.Color));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, declaringType, "PointerColor", true, typeof(System.Drawing.Color));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> func = this.PointerColorGet;
                 if ((func != null))
@@ -540,8 +540,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, declaringType, "PointerColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(declaringType, handler, value);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, declaringType, "PointerColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(declaringType, enterDelegate, value);
                 }
                 // A setter delegate here replaces the default behaviour, and the value reaches it
                 // unchanged.
@@ -574,8 +574,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, declaringType, "Range", true, typeof(NationalInstruments.UI.Range));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, declaringType, "Range", true, typeof(NationalInstruments.UI.Range));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> func = this.RangeGet;
                 if ((func != null))
@@ -594,8 +594,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericControl);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, declaringType, "Range", false, typeof(NationalInstruments.UI.Range));
-                    observer.Enter(declaringType, handler, value);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, declaringType, "Range", false, typeof(NationalInstruments.UI.Range));
+                    observer.Enter(declaringType, enterDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> action = this.RangeSetRange;
                 if ((action != null))
@@ -625,8 +625,8 @@ namespace NationalInstruments.UI.Fakes
                 if ((observer != null))
                 {
                     System.Type declaringType = typeof(NationalInstruments.UI.INumericPointer);
-                    System.Delegate handler = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, declaringType, "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
-                    observer.Enter(declaringType, handler);
+                    System.Delegate enterDelegate = StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, declaringType, "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
+                    observer.Enter(declaringType, enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> func = this.RangeFillsGet;
                 if ((func != null))

@@ -23,13 +23,13 @@ namespace NationalInstruments.UI.Fakes
                 // Runs on every get, before the observer and the delegate, so its effect applies
                 // whether or not a delegate is set.
                 this.AttachBackingFieldToCaptionVisible();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     // The 'true' flag binds the getter, and the setter below passes 'false'.
                     // Swapping them would make the observer record the wrong accessor.
                     FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 // The delegate field is read on each call, so assigning or clearing it mid-test
                 // takes effect on the next access.
@@ -44,13 +44,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Runs on every set, even when the setter delegate then handles the value.
                 this.AttachBackingFieldToCaptionVisible();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
                     // The observer gets the incoming value as well as the bound accessor, so it
                     // can record what was assigned.
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.CaptionVisibleSetBoolean != null)
                 {
@@ -74,11 +74,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // No backing-field attach step here, unlike the settable properties. The observer
                 // is the first thing touched.
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>), this, typeof(NationalInstruments.UI.IXYGraph), "Cursors", true, typeof(NationalInstruments.UI.XYCursorCollection));
-                    callback.Enter(typeof(NationalInstruments.UI.IXYGraph), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IXYGraph), enterDelegate);
                 }
                 if ((object)this.CursorsGet != null)
                     return this.CursorsGet();
@@ -116,11 +116,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 this.AttachBackingFieldToDefaultDataOrientation();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", true, typeof(NationalInstruments.UI.DataOrientation));
-                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate);
                 }
                 if ((object)this.DefaultDataOrientationGet != null)
                     return this.DefaultDataOrientationGet();
@@ -131,11 +131,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // As with the getter, this runs before the observer is told of the assignment.
                 this.AttachBackingFieldToDefaultDataOrientation();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", false, typeof(NationalInstruments.UI.DataOrientation));
-                    callback.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate, value);
                 }
                 // When this delegate is null, the assigned value goes only to the instance
                 // behaviour's VoidResult.
@@ -172,11 +172,11 @@ namespace NationalInstruments.UI.Fakes
                 // Same ordering as the other settable properties: attach, observe, delegate, then
                 // fallback.
                 this.AttachBackingFieldToEnabled();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.EnabledGet != null)
                     return this.EnabledGet();
@@ -186,11 +186,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 this.AttachBackingFieldToEnabled();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.EnabledSetBoolean != null)
                 {
@@ -210,11 +210,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 this.AttachBackingFieldToFont();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Font> enterDelegate = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.FontGet != null)
                     return this.FontGet();
@@ -224,11 +224,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 this.AttachBackingFieldToFont();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<System.Drawing.Font> enterDelegate = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.FontSetFont != null)
                 {
@@ -249,11 +249,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 this.AttachBackingFieldToForeColor();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Color> enterDelegate = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.ForeColorGet != null)
                     return this.ForeColorGet();
@@ -263,11 +263,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 this.AttachBackingFieldToForeColor();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<System.Drawing.Color> enterDelegate = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.ForeColorSetColor != null)
                 {
@@ -288,11 +288,11 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 this.AttachBackingFieldToHeight();
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.HeightGet != null)
                     return this.HeightGet();
@@ -302,11 +302,11 @@ namespace NationalInstruments.UI.Fakes
             set
             {
                 this.AttachBackingFieldToHeight();
-                IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Action<System.Int32> enterDelegate = (FakesDelegates.Action<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
                 if ((object)this.HeightSetInt32 != null)
                 {
@@ -326,11 +326,11 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = (FakesDelegates.Func<System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.InnerBoundsGet != null)
                     return this.InnerBoundsGet();
@@ -347,11 +347,11 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IGraph), "InteractionHistoryCount", true, typeof(int));
-                    callback.Enter(typeof(NationalInstruments.UI.IGraph), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IGraph), enterDelegate);
                 }
                 if ((object)this.InteractionHistoryCountGet != null)
                     return this.InteractionHistoryCountGet();
@@ -368,11 +368,11 @@ namespace NationalInstruments.UI.Fakes
         {
             get
             {
-                var callback = ((IStubObservable)this).InstanceObserver;
-                if ((object)callback != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null)
                 {
                     FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
-                    callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 if ((object)this.IsDisposedGet != null)
                     return this.IsDisposedGet();
@@ -387,13 +387,13 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         void NationalInstruments.UI.IControlBase.Draw(NationalInstruments.UI.ComponentDrawArgs args)
         {
-            IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 // This delegate points back at this explicit implementation. An observer that
                 // invokes it re-enters the stub and triggers another observer notification.
                 FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, args);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, args);
             }
             if ((object)this.DrawComponentDrawArgs != null)
             {
@@ -412,13 +412,13 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type)
         {
-            IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The filename and image type are reported as given. Nothing is written to disk
                 // unless the delegate or behaviour does it.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
             }
             if ((object)this.ToFileStringImageType != null)
             {
@@ -435,13 +435,13 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type, System.Drawing.Size size)
         {
-            IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The size is passed to the observer as a third argument, after the filename and
                 // type.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
             }
             if ((object)this.ToFileStringImageTypeSize != null)
             {
@@ -459,11 +459,11 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage()
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 FakesDelegates.Func<System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
             }
             // The image comes back as given by the delegate. The stub neither copies nor disposes
             // it.
@@ -481,13 +481,13 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage(System.Drawing.Size size)
         {
-            var callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
                 // Size is a value type, so the observer receives a copy of the requested
                 // dimensions.
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, size);
             }
             if ((object)this.ToImageSize != null)
                 return this.ToImageSize(size);
@@ -501,11 +501,11 @@ namespace NationalInstruments.UI.Fakes
         /// </summary>
         void NationalInstruments.UI.IControlBase.ToStream(System.IO.Stream stream, NationalInstruments.UI.ImageType type)
         {
-            IStubObserver callback = ((IStubObservable)this).InstanceObserver;
-            if ((object)callback != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
             {
                 FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
-                callback.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
             }
             if ((object)this.ToStreamStreamImageType != null)
             {

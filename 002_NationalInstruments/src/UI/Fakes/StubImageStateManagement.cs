@@ -34,12 +34,12 @@ namespace NationalInstruments.UI.Fakes {
         [DebuggerHidden()]
         public override bool Equals(object obj) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
                 // The observer files Equals under EnumObject, not ImageStateManagement, so
                 // anything filtering observed calls by type must ask for EnumObject.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call, obj);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
             if ((hook != null)) {
@@ -48,19 +48,19 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.Equals(obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageStateManagement, bool>(this, "Equals");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageStateManagement, bool>(this, "Equals");
         }
         
         /// <summary>Sets the stub of Object.GetHashCode()</summary>
         [DebuggerHidden()]
         public override int GetHashCode() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
                 // GetHashCode is also reported under EnumObject.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
             if ((hook != null)) {
@@ -69,20 +69,20 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.GetHashCode();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageStateManagement, int>(this, "GetHashCode");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageStateManagement, int>(this, "GetHashCode");
         }
 
         /// <summary>Sets the stub of ImageStateManagement.Save(Object context, ImageStateManagementArgs args)</summary>
         [DebuggerHidden()]
         public override string Save(object context, NationalInstruments.UI.ImageStateManagementArgs args) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.ImageStateManagementArgs, string> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.ImageStateManagementArgs, string> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.ImageStateManagementArgs, string>(this.Save);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.ImageStateManagementArgs, string>(this.Save);
                 // Save is reported under ImageStateManagement, and both arguments are passed to
                 // the observer as given, including nulls.
-                observer.Enter(typeof(ImageStateManagement), cached_observer_call, context, args);
+                observer.Enter(typeof(ImageStateManagement), enterDelegate, context, args);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.ImageStateManagementArgs, string> hook = this.SaveObjectImageStateManagementArgs;
             if ((hook != null)) {
@@ -90,19 +90,19 @@ namespace NationalInstruments.UI.Fakes {
             }
             // There is no CallBase branch. Without a hook, Save always returns the behaviour's
             // result, even when CallBase is true.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageStateManagement, string>(this, "Save");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageStateManagement, string>(this, "Save");
         }
         
         /// <summary>Sets the stub of Object.ToString()</summary>
         [DebuggerHidden()]
         public override string ToString() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // ToString is reported under EnumObject, the same as Equals and GetHashCode.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
             if ((hook != null)) {
@@ -111,8 +111,8 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageStateManagement, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageStateManagement, string>(this, "ToString");
         }
         
         /// <summary>Sets the stub of EnumObject.get_Name()</summary>
@@ -120,12 +120,12 @@ namespace NationalInstruments.UI.Fakes {
         public override string Name {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
                 if ((observer != null)) {
                     // A property getter cannot be taken as a method group, so StubRuntime binds it
                     // by name to give the observer a callable delegate.
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                    observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
                 if ((hook != null)) {
@@ -134,10 +134,10 @@ namespace NationalInstruments.UI.Fakes {
                 if (this.___callBase) {
                     return base.Name;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The behaviour is asked by the getter's method name "get_Name", not by "Name"; a
                 // configured default must use that key.
-                return expectation.Result<StubImageStateManagement, string>(this, "get_Name");
+                return behavior.Result<StubImageStateManagement, string>(this, "get_Name");
             }
         }
         
@@ -146,12 +146,12 @@ namespace NationalInstruments.UI.Fakes {
         public override System.Type UnderlyingType {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type> enterDelegate = null;
                 if ((observer != null)) {
                     // Unlike Name, this getter is bound and reported under ImageStateManagement
                     // rather than EnumObject.
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type>), this, typeof(ImageStateManagement), "UnderlyingType", true, typeof(System.Type))));
-                    observer.Enter(typeof(ImageStateManagement), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type>), this, typeof(ImageStateManagement), "UnderlyingType", true, typeof(System.Type))));
+                    observer.Enter(typeof(ImageStateManagement), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type> hook = this.UnderlyingTypeGet;
                 if ((hook != null)) {
@@ -160,9 +160,9 @@ namespace NationalInstruments.UI.Fakes {
                 if (this.___callBase) {
                     return base.UnderlyingType;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The behaviour is asked by the key "get_UnderlyingType".
-                return expectation.Result<StubImageStateManagement, System.Type>(this, "get_UnderlyingType");
+                return behavior.Result<StubImageStateManagement, System.Type>(this, "get_UnderlyingType");
             }
         }
 

@@ -41,12 +41,12 @@ namespace NationalInstruments.UI.Fakes {
         public override string ContentType {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
                 if ((observer != null)) {
                     // A getter cannot be taken as a method group, so StubRuntime binds it by name
                     // under ImageType to give the observer a delegate.
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ImageType), "ContentType", true, typeof(string))));
-                    observer.Enter(typeof(ImageType), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ImageType), "ContentType", true, typeof(string))));
+                    observer.Enter(typeof(ImageType), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ContentTypeGet;
                 if ((hook != null)) {
@@ -55,10 +55,10 @@ namespace NationalInstruments.UI.Fakes {
                 if (this.___callBase) {
                     return base.ContentType;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The behaviour is keyed by the getter's method name "get_ContentType"; defaults
                 // configured under "ContentType" would not match.
-                return expectation.Result<StubImageType, string>(this, "get_ContentType");
+                return behavior.Result<StubImageType, string>(this, "get_ContentType");
             }
         }
 
@@ -66,12 +66,12 @@ namespace NationalInstruments.UI.Fakes {
         [DebuggerHidden()]
         public override bool Equals(object obj) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(this.Equals);
                 // Equals is reported under EnumObject, not ImageType, so filters on observed calls
                 // must use EnumObject.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call, obj);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate, obj);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
             if ((hook != null)) {
@@ -80,8 +80,8 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.Equals(obj);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageType, bool>(this, "Equals");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageType, bool>(this, "Equals");
         }
         
         /// <summary>Sets the stub of ImageType.get_Extension()</summary>
@@ -89,10 +89,10 @@ namespace NationalInstruments.UI.Fakes {
         public override string Extension {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
                 if ((observer != null)) {
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ImageType), "Extension", true, typeof(string))));
-                    observer.Enter(typeof(ImageType), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ImageType), "Extension", true, typeof(string))));
+                    observer.Enter(typeof(ImageType), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ExtensionGet;
                 if ((hook != null)) {
@@ -101,9 +101,9 @@ namespace NationalInstruments.UI.Fakes {
                 if (this.___callBase) {
                     return base.Extension;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Keyed by "get_Extension".
-                return expectation.Result<StubImageType, string>(this, "get_Extension");
+                return behavior.Result<StubImageType, string>(this, "get_Extension");
             }
         }
         
@@ -111,11 +111,11 @@ namespace NationalInstruments.UI.Fakes {
         [DebuggerHidden()]
         public override int GetHashCode() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
                 // GetHashCode is reported under EnumObject as well.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
             if ((hook != null)) {
@@ -124,8 +124,8 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.GetHashCode();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageType, int>(this, "GetHashCode");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageType, int>(this, "GetHashCode");
         }
         
         /// <summary>Sets the stub of ImageType.get_ImageFormat()</summary>
@@ -133,10 +133,10 @@ namespace NationalInstruments.UI.Fakes {
         public override System.Drawing.Imaging.ImageFormat ImageFormat {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat> enterDelegate = null;
                 if ((observer != null)) {
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat>), this, typeof(ImageType), "ImageFormat", true, typeof(System.Drawing.Imaging.ImageFormat))));
-                    observer.Enter(typeof(ImageType), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat>), this, typeof(ImageType), "ImageFormat", true, typeof(System.Drawing.Imaging.ImageFormat))));
+                    observer.Enter(typeof(ImageType), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Imaging.ImageFormat> hook = this.ImageFormatGet;
                 if ((hook != null)) {
@@ -144,8 +144,8 @@ namespace NationalInstruments.UI.Fakes {
                 }
                 // No CallBase check here: with no hook set, ImageFormat always comes from the
                 // behaviour, whatever CallBase says.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-                return expectation.Result<StubImageType, System.Drawing.Imaging.ImageFormat>(this, "get_ImageFormat");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubImageType, System.Drawing.Imaging.ImageFormat>(this, "get_ImageFormat");
             }
         }
         
@@ -154,12 +154,12 @@ namespace NationalInstruments.UI.Fakes {
         public override string Name {
             get {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
                 if ((observer != null)) {
                     // Name is bound and reported under EnumObject, while ContentType, Extension
                     // and ImageFormat use ImageType.
-                    cached_observer_call = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                    observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                    enterDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.EnumObject), "Name", true, typeof(string))));
+                    observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
                 if ((hook != null)) {
@@ -168,8 +168,8 @@ namespace NationalInstruments.UI.Fakes {
                 if (this.___callBase) {
                     return base.Name;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-                return expectation.Result<StubImageType, string>(this, "get_Name");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubImageType, string>(this, "get_Name");
             }
         }
         
@@ -177,12 +177,12 @@ namespace NationalInstruments.UI.Fakes {
         [DebuggerHidden()]
         public override void Save(System.Drawing.Image image, System.IO.Stream stream) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image, System.IO.Stream> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image, System.IO.Stream> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image, System.IO.Stream>(this.Save);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image, System.IO.Stream>(this.Save);
                 // The image and stream go to the observer before any hook runs, so a hook that
                 // disposes them cannot affect what is recorded.
-                observer.Enter(typeof(ImageType), cached_observer_call, image, stream);
+                observer.Enter(typeof(ImageType), enterDelegate, image, stream);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image, System.IO.Stream> hook = this.SaveImageStream;
             if ((hook != null)) {
@@ -194,21 +194,21 @@ namespace NationalInstruments.UI.Fakes {
                 base.Save(image, stream);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Save returns nothing, so the behaviour is consulted through VoidResult; it may still
             // act on the call, for example by throwing.
-            expectation.VoidResult<StubImageType>(this, "Save");
+            behavior.VoidResult<StubImageType>(this, "Save");
         }
         
         /// <summary>Sets the stub of Object.ToString()</summary>
         [DebuggerHidden()]
         public override string ToString() {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // ToString is reported under EnumObject.
-                observer.Enter(typeof(NationalInstruments.EnumObject), cached_observer_call);
+                observer.Enter(typeof(NationalInstruments.EnumObject), enterDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
             if ((hook != null)) {
@@ -217,8 +217,8 @@ namespace NationalInstruments.UI.Fakes {
             if (this.___callBase) {
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubImageType, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubImageType, string>(this, "ToString");
         }
 
 

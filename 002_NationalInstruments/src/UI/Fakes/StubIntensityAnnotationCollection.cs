@@ -44,10 +44,10 @@ namespace NationalInstruments.UI.Fakes {
             // The observer hears of the call before any hook, base or default answers it, so it
             // records every call whichever path replies.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> cached_observer_call = null;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = null;
             if ((observer != null)) {
-                cached_observer_call = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(IntensityAnnotationCollection), cached_observer_call);
+                enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(IntensityAnnotationCollection), enterDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
             if ((hook != null)) {
@@ -60,8 +60,8 @@ namespace NationalInstruments.UI.Fakes {
             }
             // Last step: the instance behaviour supplies the result, looked up by the name
             // "ToString".
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior expectation = ((IStub)this).InstanceBehavior;
-            return expectation.Result<StubIntensityAnnotationCollection, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubIntensityAnnotationCollection, string>(this, "ToString");
         }
 
 

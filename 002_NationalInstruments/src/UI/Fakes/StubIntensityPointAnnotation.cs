@@ -98,11 +98,11 @@ namespace NationalInstruments.UI.Fakes
             {
                 // One holder backs both the getter and the setter, so a site written through the
                 // property is what the next read returns.
-                StubValueHolder<global::System.ComponentModel.ISite> partialBase=new StubValueHolder<global::System.ComponentModel.ISite>(result);
+                StubValueHolder<global::System.ComponentModel.ISite> valueHolder=new StubValueHolder<global::System.ComponentModel.ISite>(result);
                 // After this assignment SiteGet is no longer null, so later calls skip the attach
                 // step and never replace a value the test has already written.
-                this.SiteGet = partialBase.GetGetter();
-                this.SiteSetISite = partialBase.GetSetter();
+                this.SiteGet = valueHolder.GetGetter();
+                this.SiteSetISite = valueHolder.GetSetter();
             }
         }
         /// <summary>Gets the stub property of <see cref="global::System.ComponentModel.Component.CanRaiseEvents"/>.</summary>

@@ -118,14 +118,14 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
     {
         // Reporting always comes first, before the delegate, CallBase or behavior step. The
         // observer therefore records the call even when a delegate or the base class handles it.
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             // The method group binds to this override. If the observer invokes the delegate, it
             // re-enters this same dispatch rather than calling Object.Equals directly.
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> observedDelegate = this.Equals;
             // The call is reported against EnumObject, with obj as its single argument.
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate, obj);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate, obj);
         }
         // Copied to a local before the null test. A delegate cleared by another thread between the
         // check and the call then cannot raise a NullReferenceException.
@@ -140,10 +140,10 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
         {
             return base.Equals(obj);
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // The behavior is keyed by this stub type and the plain name "Equals". Which value comes
         // back, or whether it throws, depends on the behavior in effect.
-        return stub.Result<StubKnobStyle, bool>(this, "Equals");
+        return behavior.Result<StubKnobStyle, bool>(this, "Equals");
 
     }
     /// <summary>Sets the stub of Object.GetHashCode()</summary>
@@ -153,11 +153,11 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override int GetHashCode()
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = this.GetHashCode;
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
         }
         // This is stubbed separately from Equals. Setting only one of EqualsObject and
         // GetHashCode01 can leave two instances that compare equal but hash differently, which
@@ -171,10 +171,10 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
         {
             return base.GetHashCode();
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // With no delegate and CallBase false, the hash code comes from the behavior, not from
         // object identity.
-        return stub.Result<StubKnobStyle, int>(this, "GetHashCode");
+        return behavior.Result<StubKnobStyle, int>(this, "GetHashCode");
 
     }
 
@@ -197,8 +197,8 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         get
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((testValue != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // A property getter cannot be named as a method group in C#, so the getter is
                 // bound at run time by the name string "Is3D" and the bool return type. That
@@ -206,7 +206,7 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool))));
                 // Reported against NumericPointerStyle, the type named for Is3D, not against
                 // KnobStyle.
-                testValue.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), observedDelegate);
+                observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isGet = this.Is3DGet;
             if ((isGet != null))
@@ -219,9 +219,9 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
                 // for a knob is used.
                 return base.Is3D;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behavior key is the accessor name "get_Is3D", not the property name "Is3D".
-            return stub.Result<StubKnobStyle, bool>(this, "get_Is3D");
+            return behavior.Result<StubKnobStyle, bool>(this, "get_Is3D");
         }
     }
     /// <summary>Sets the stub of Object.ToString()</summary>
@@ -231,11 +231,11 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override string ToString()
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = this.ToString;
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
         }
         // Only affects explicit ToString calls. The debugger shows the fixed DebuggerDisplay text
         // for this class either way.
@@ -248,10 +248,10 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
         {
             return base.ToString();
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // With no delegate and CallBase false, the text comes from the behavior rather than from
         // the base implementation.
-        return stub.Result<StubKnobStyle, string>(this, "ToString");
+        return behavior.Result<StubKnobStyle, string>(this, "ToString");
 
     }
     /// <summary>Gets the unique name of the object that is used for identifying the object at design time.</summary>
@@ -264,13 +264,13 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         get
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((testValue != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // Same run-time binding as Is3D, here for Name as declared on EnumObject, with a
                 // string return type.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getName = this.NameGet;
             if ((getName != null))
@@ -282,9 +282,9 @@ public class StubKnobStyle : global::NationalInstruments.UI.KnobStyle, Microsoft
                 // Only reached when NameGet is null and CallBase is true.
                 return base.Name;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Keyed as "get_Name", the accessor name, not "Name".
-            return stub.Result<StubKnobStyle, string>(this, "get_Name");
+            return behavior.Result<StubKnobStyle, string>(this, "get_Name");
         }
     }
 }

@@ -80,12 +80,12 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
     {
         // Reported before the delegate runs, so the observer sees every Draw call, including those
         // a test delegate handles.
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.LedStyleDrawArgs> observedDelegate = this.Draw;
             // Reports context and args in call order, against LedStyle.
-            testValue.Enter(typeof(global::NationalInstruments.UI.LedStyle), observedDelegate, context, args);
+            observer.Enter(typeof(global::NationalInstruments.UI.LedStyle), observedDelegate, context, args);
         }
         // Read once into a local so the null test and the call use the same delegate, even if
         // another thread clears the field in between.
@@ -99,9 +99,9 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         }
         // Draw has no CallBase step. With DrawObjectLedStyleDrawArgs unset, the call always goes
         // to the behavior, whatever CallBase is.
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // VoidResult because Draw returns nothing. The behavior in effect may still throw here.
-        stub.VoidResult<StubLedStyle>(this, "Draw");
+        behavior.VoidResult<StubLedStyle>(this, "Draw");
     }
 
     /// <summary>Sets the stub of Object.Equals(Object obj)</summary>
@@ -111,12 +111,12 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override bool Equals(object obj)
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> observedDelegate = this.Equals;
             // Reported against EnumObject, with obj as the only argument.
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate, obj);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate, obj);
         }
         Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> equals = this.EqualsObject;
         if ((equals != null))
@@ -128,9 +128,9 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         {
             return base.Equals(obj);
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // Keyed by StubLedStyle and the name "Equals".
-        return stub.Result<StubLedStyle, bool>(this, "Equals");
+        return behavior.Result<StubLedStyle, bool>(this, "Equals");
 
     }
     /// <summary>Sets the stub of Object.GetHashCode()</summary>
@@ -140,11 +140,11 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override int GetHashCode()
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observedDelegate = this.GetHashCode;
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
         }
         // Independent of EqualsObject. Set both together so that equal instances keep equal hash
         // codes.
@@ -157,10 +157,10 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         {
             return base.GetHashCode();
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // With no delegate and CallBase false, the hash code comes from the behavior, not from
         // object identity.
-        return stub.Result<StubLedStyle, int>(this, "GetHashCode");
+        return behavior.Result<StubLedStyle, int>(this, "GetHashCode");
 
     }
 
@@ -183,13 +183,13 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         get
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((testValue != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // The getter cannot be taken as a method group in C#, so it is bound at run time
                 // by the name "Is3D". Here it is reported against LedStyle.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LedStyle), "Is3D", true, typeof(bool))));
-                testValue.Enter(typeof(global::NationalInstruments.UI.LedStyle), observedDelegate);
+                observer.Enter(typeof(global::NationalInstruments.UI.LedStyle), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> isGet = this.Is3DGet;
             if ((isGet != null))
@@ -201,9 +201,9 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
                 // Only reached when Is3DGet is null and CallBase is true.
                 return base.Is3D;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Keyed by the accessor name "get_Is3D".
-            return stub.Result<StubLedStyle, bool>(this, "get_Is3D");
+            return behavior.Result<StubLedStyle, bool>(this, "get_Is3D");
         }
     }
     /// <summary>Sets the stub of Object.ToString()</summary>
@@ -213,11 +213,11 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override string ToString()
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = this.ToString;
-            testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+            observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
         }
         // Only affects explicit ToString calls. The debugger keeps showing the fixed
         // DebuggerDisplay text.
@@ -230,9 +230,9 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         {
             return base.ToString();
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // Reached when ToString01 is null and CallBase is false.
-        return stub.Result<StubLedStyle, string>(this, "ToString");
+        return behavior.Result<StubLedStyle, string>(this, "ToString");
 
     }
     /// <summary>Gets the unique name of the object that is used for identifying the object at design time.</summary>
@@ -245,13 +245,13 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         get
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((testValue != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
             {
                 // Bound at run time by the name "Name" as declared on EnumObject, since a getter
                 // has no method group.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string))));
-                testValue.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
+                observer.Enter(typeof(global::NationalInstruments.EnumObject), observedDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getName = this.NameGet;
             if ((getName != null))
@@ -263,9 +263,9 @@ public class StubLedStyle : global::NationalInstruments.UI.LedStyle, Microsoft.Q
                 // Only reached when NameGet is null and CallBase is true.
                 return base.Name;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Keyed as "get_Name", not "Name".
-            return stub.Result<StubLedStyle, string>(this, "get_Name");
+            return behavior.Result<StubLedStyle, string>(this, "get_Name");
         }
     }
 }

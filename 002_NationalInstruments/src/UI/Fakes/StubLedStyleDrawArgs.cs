@@ -65,13 +65,13 @@ public class StubLedStyleDrawArgs : global::NationalInstruments.UI.LedStyleDrawA
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.QualityTools.Testing.Fakes.Stubs.StubGeneratorCore", "15.0.0.0")]
     public override string ToString()
     {
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        if ((testValue != null))
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        if ((observer != null))
         {
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observedDelegate = this.ToString;
             // Reported against BooleanStyleDrawArgs, the type named for ToString, not
             // LedStyleDrawArgs.
-            testValue.Enter(typeof(global::NationalInstruments.UI.BooleanStyleDrawArgs), observedDelegate);
+            observer.Enter(typeof(global::NationalInstruments.UI.BooleanStyleDrawArgs), observedDelegate);
         }
         // ToString01 is the only delegate on this class. Every other member of the args object
         // keeps its base implementation.
@@ -86,9 +86,9 @@ public class StubLedStyleDrawArgs : global::NationalInstruments.UI.LedStyleDrawA
         {
             return base.ToString();
         }
-        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // Keyed by StubLedStyleDrawArgs and the name "ToString".
-        return stub.Result<StubLedStyleDrawArgs, string>(this, "ToString");
+        return behavior.Result<StubLedStyleDrawArgs, string>(this, "ToString");
 
     }
 }

@@ -82,18 +82,18 @@ namespace NationalInstruments.UI.Fakes
             }
             // The field is read once into a local, so a delegate cleared between the null check
             // and the call cannot lead to a null invocation.
-            var original = ToString01;
-            if (original != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only when ToString01 is null and CallBase is false.
-            return stub.Result<StubMeterStyleDrawArgs, global::System.String>(this, "ToString");
+            return behavior.Result<StubMeterStyleDrawArgs, global::System.String>(this, "ToString");
         }
     }
 }

@@ -65,15 +65,15 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericCoercionMode), caller, context, args);
             }
             // The field is copied to a local so the null check and the call see the same delegate.
-            var original = CoerceValueINumericControlNumericCoercionModeArgs;
-            if (original != null)
+            var handler = CoerceValueINumericControlNumericCoercionModeArgs;
+            if (handler != null)
             {
-                return original(context, args);
+                return handler(context, args);
             }
             // There is no CallBase branch here. With no delegate set, the result comes from the
             // behavior even when CallBase is true.
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, System.Double>(this, "CoerceValue");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, System.Double>(this, "CoerceValue");
         }
         /// <summary>Sets the stub of EnumObject.Equals(Object obj)</summary>
         public override global::System.Boolean Equals(object obj)
@@ -87,10 +87,10 @@ namespace NationalInstruments.UI.Fakes
             }
             // Equals and GetHashCode are stubbed separately. When the stub serves as a hash key,
             // set both delegates or neither, so that equal objects keep equal hash codes.
-            var original = EqualsObject;
-            if (original != null)
+            var handler = EqualsObject;
+            if (handler != null)
             {
-                return original(obj);
+                return handler(obj);
             }
             // Only the EnumObject members (Equals, GetHashCode, Name and ToString) can fall back
             // to base code in this class.
@@ -98,8 +98,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 return base.Equals(obj);
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, System.Boolean>(this, "Equals");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, System.Boolean>(this, "Equals");
         }
         /// <summary>Sets the stub of EnumObject.GetHashCode()</summary>
         public override global::System.Int32 GetHashCode()
@@ -113,17 +113,17 @@ namespace NationalInstruments.UI.Fakes
             }
             // This delegate takes precedence over CallBase, so setting both still uses the
             // delegate.
-            var original = GetHashCode01;
-            if (original != null)
+            var handler = GetHashCode01;
+            if (handler != null)
             {
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.GetHashCode();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, System.Int32>(this, "GetHashCode");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, System.Int32>(this, "GetHashCode");
         }
         /// <summary>Sets the stub of NumericCoercionMode.GetNextValue(INumericControl context, NumericCoercionModeArgs args)</summary>
         public override global::System.Double GetNextValue(global::NationalInstruments.UI.INumericControl context, global::NationalInstruments.UI.NumericCoercionModeArgs args)
@@ -137,13 +137,13 @@ namespace NationalInstruments.UI.Fakes
             }
             // As in CoerceValue, CallBase is ignored; an unset delegate always leads to the
             // behavior.
-            var original = GetNextValueINumericControlNumericCoercionModeArgs;
-            if (original != null)
+            var handler = GetNextValueINumericControlNumericCoercionModeArgs;
+            if (handler != null)
             {
-                return original(context, args);
+                return handler(context, args);
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, System.Double>(this, "GetNextValue");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, System.Double>(this, "GetNextValue");
         }
         /// <summary>Sets the stub of NumericCoercionMode.GetPreviousValue(INumericControl context, NumericCoercionModeArgs args)</summary>
         public override global::System.Double GetPreviousValue(global::NationalInstruments.UI.INumericControl context, global::NationalInstruments.UI.NumericCoercionModeArgs args)
@@ -157,13 +157,13 @@ namespace NationalInstruments.UI.Fakes
             }
             // As in CoerceValue, CallBase is ignored; an unset delegate always leads to the
             // behavior.
-            var original = GetPreviousValueINumericControlNumericCoercionModeArgs;
-            if (original != null)
+            var handler = GetPreviousValueINumericControlNumericCoercionModeArgs;
+            if (handler != null)
             {
-                return original(context, args);
+                return handler(context, args);
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, System.Double>(this, "GetPreviousValue");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, System.Double>(this, "GetPreviousValue");
         }
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", MessageId = "rootType", Justification = "This is code to facilitate generic handling of various types.  It's not needed for this particular type.")]
         private void InitializeStub(global::System.Type rootType = default(global::System.Type))
@@ -212,18 +212,18 @@ namespace NationalInstruments.UI.Fakes
                     caller = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(global::System.String));
                     observer.Enter(typeof(global::NationalInstruments.EnumObject), caller);
                 }
-                var original = NameGet;
-                if (original != null)
+                var handler = NameGet;
+                if (handler != null)
                 {
-                    return original();
+                    return handler();
                 }
                 if (___callBase)
                 {
                     return base.Name;
                 }
-                var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior sees the getter under its compiled name get_Name, not under Name.
-                return stub.Result<StubNumericCoercionMode, global::System.String>(this, "get_Name");
+                return behavior.Result<StubNumericCoercionMode, global::System.String>(this, "get_Name");
             }
         }
         /// <summary>Sets the stub of EnumObject.ToString()</summary>
@@ -236,17 +236,17 @@ namespace NationalInstruments.UI.Fakes
                 caller = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), caller);
             }
-            var original = ToString01;
-            if (original != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return stub.Result<StubNumericCoercionMode, global::System.String>(this, "ToString");
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubNumericCoercionMode, global::System.String>(this, "ToString");
         }
     }
 }

@@ -90,18 +90,18 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericEditChangeArgs), caller);
             }
             // The field is copied to a local so the null check and the call see the same delegate.
-            var original = ToString01;
-            if (original != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only when ToString01 is null and CallBase is false.
-            return stub.Result<StubNumericEditChangeArgs, global::System.String>(this, "ToString");
+            return behavior.Result<StubNumericEditChangeArgs, global::System.String>(this, "ToString");
         }
     }
 }

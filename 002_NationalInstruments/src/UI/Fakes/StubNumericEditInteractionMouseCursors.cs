@@ -78,10 +78,10 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericEditInteractionMouseCursors), caller, e);
             }
             // The field is copied to a local so the null check and the call see the same delegate.
-            var original = OnPropertyChangedPropertyChangedEventArgs;
-            if (original != null)
+            var handler = OnPropertyChangedPropertyChangedEventArgs;
+            if (handler != null)
             {
-                original(e);
+                handler(e);
                 // Returns at once, so the base method does not also run. A test that needs the
                 // base handling must leave the delegate unset and set CallBase.
                 return;
@@ -92,10 +92,10 @@ namespace NationalInstruments.UI.Fakes
                 // Return here so the behavior is not also asked after the base has run.
                 return;
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // A void member asks the behavior for no value. Whether this does nothing or throws
             // depends on the behavior in force.
-            stub.VoidResult<StubNumericEditInteractionMouseCursors>(this, "OnPropertyChanged");
+            behavior.VoidResult<StubNumericEditInteractionMouseCursors>(this, "OnPropertyChanged");
         }
         /// <summary>Sets the stub of NumericEditInteractionMouseCursors.ToString()</summary>
         public override global::System.String ToString()
@@ -107,18 +107,18 @@ namespace NationalInstruments.UI.Fakes
                 caller = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericEditInteractionMouseCursors), caller);
             }
-            var original = ToString01;
-            if (original != null)
+            var handler = ToString01;
+            if (handler != null)
             {
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only when ToString01 is null and CallBase is false.
-            return stub.Result<StubNumericEditInteractionMouseCursors, global::System.String>(this, "ToString");
+            return behavior.Result<StubNumericEditInteractionMouseCursors, global::System.String>(this, "ToString");
         }
     }
 }

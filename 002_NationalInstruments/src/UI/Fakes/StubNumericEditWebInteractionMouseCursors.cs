@@ -77,20 +77,20 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericEditWebInteractionMouseCursors), caller);
             }
             // The field is copied to a local so the null check and the call see the same delegate.
-            var original = ToString01;
-            if (original != null)
+            var handler = ToString01;
+            if (handler != null)
             {
                 // A set delegate wins over CallBase, so the base ToString is skipped even when the
                 // flag is true.
-                return original();
+                return handler();
             }
             if (___callBase)
             {
                 return base.ToString();
             }
-            var stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Reached only when ToString01 is null and CallBase is false.
-            return stub.Result<StubNumericEditWebInteractionMouseCursors, global::System.String>(this, "ToString");
+            return behavior.Result<StubNumericEditWebInteractionMouseCursors, global::System.String>(this, "ToString");
         }
     }
 }

@@ -66,8 +66,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The typed local turns the method group into a delegate, which the observer
                 // receives to identify which member was called.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NumericFormatModeArgs, string> _argDelegate = this.FormatValue;
-                observer.Enter(typeof(NumericFormatMode), _argDelegate, context, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NumericFormatModeArgs, string> enterDelegate = this.FormatValue;
+                observer.Enter(typeof(NumericFormatMode), enterDelegate, context, args);
             }
             // A delegate set by the test takes precedence over every fallback.
             if ((FormatValueObjectNumericFormatModeArgs != null))
@@ -125,8 +125,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericEditChangeArgs, bool> _argDelegate = this.IsValidChange;
-                observer.Enter(typeof(NumericFormatMode), _argDelegate, changeArgs);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NumericEditChangeArgs, bool> enterDelegate = this.IsValidChange;
+                observer.Enter(typeof(NumericFormatMode), enterDelegate, changeArgs);
             }
             if ((IsValidChangeNumericEditChangeArgs != null))
             {
@@ -148,8 +148,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> _argDelegate = this.ToString;
-                observer.Enter(typeof(NumericFormatMode), _argDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(NumericFormatMode), enterDelegate);
             }
             if ((ToString01 != null))
             {
@@ -175,10 +175,10 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, double, bool> _argDelegate = this.TryParse;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, double, bool> enterDelegate = this.TryParse;
                 // null is recorded for the out parameter, which has no value when the call is
                 // entered.
-                observer.Enter(typeof(NumericFormatMode), _argDelegate, s, null);
+                observer.Enter(typeof(NumericFormatMode), enterDelegate, s, null);
             }
             if ((TryParseStringDoubleOut != null))
             {

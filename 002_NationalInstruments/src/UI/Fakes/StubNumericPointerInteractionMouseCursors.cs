@@ -88,8 +88,8 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The typed local converts the protected method group into a delegate the observer
                 // can record.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> _argDelegate = this.OnPropertyChanged;
-                observer.Enter(typeof(NumericPointerInteractionMouseCursors), _argDelegate, e);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.PropertyChangedEventArgs> enterDelegate = this.OnPropertyChanged;
+                observer.Enter(typeof(NumericPointerInteractionMouseCursors), enterDelegate, e);
             }
             // A test delegate replaces the handler completely, so neither the base handler nor the
             // behavior runs.
@@ -121,8 +121,8 @@ namespace NationalInstruments.UI.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> _argDelegate = this.ToString;
-                observer.Enter(typeof(NumericPointerInteractionMouseCursors), _argDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
+                observer.Enter(typeof(NumericPointerInteractionMouseCursors), enterDelegate);
             }
             if ((ToString01 != null))
             {

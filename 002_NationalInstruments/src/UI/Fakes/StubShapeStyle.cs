@@ -65,9 +65,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // Read once into a local so the null test and the call use the same delegate, even if
             // a test swaps the field on another thread.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> ShimEquals = EqualsObject;
-            if (ShimEquals != null) {
-                return ShimEquals(obj);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = EqualsObject;
+            if (handler != null) {
+                return handler(obj);
             }
             if (___callBase) {
                 return base.Equals(obj);
@@ -85,9 +85,9 @@ namespace NationalInstruments.UI.Fakes
             // GetHashCode01 and EqualsObject are set independently. Stubs that the Equals delegate
             // calls equal must also get equal hashes, or dictionaries and hash sets holding them
             // will misbehave.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ShimGetHashCode = GetHashCode01;
-            if (ShimGetHashCode != null) {
-                return ShimGetHashCode();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = GetHashCode01;
+            if (handler != null) {
+                return handler();
             }
             if (___callBase) {
                 return base.GetHashCode();
@@ -102,9 +102,9 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 observer.Enter(typeof(global::NationalInstruments.UI.ShapeStyle), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF[]>(this.GetPoints), shapePoint, shapeSize);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF[]> ShimGetPoints = GetPointsPointFSize;
-            if (ShimGetPoints != null) {
-                return ShimGetPoints(shapePoint, shapeSize);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.PointF, global::System.Drawing.Size, global::System.Drawing.PointF[]> handler = GetPointsPointFSize;
+            if (handler != null) {
+                return handler(shapePoint, shapeSize);
             }
             // CallBase is not consulted here. Without a GetPointsPointFSize delegate, the instance
             // behavior always supplies the points array.
@@ -155,12 +155,12 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null) {
                     // A property getter cannot be used as a method group, so StubRuntime binds the
                     // Name getter by name to give the observer a callable delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterName = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterName);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimName = NameGet;
-                if (ShimName != null) {
-                    return ShimName();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = NameGet;
+                if (handler != null) {
+                    return handler();
                 }
                 if (___callBase) {
                     return base.Name;
@@ -178,9 +178,9 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimToString = ToString01;
-            if (ShimToString != null) {
-                return ShimToString();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ToString01;
+            if (handler != null) {
+                return handler();
             }
             if (___callBase) {
                 return base.ToString();

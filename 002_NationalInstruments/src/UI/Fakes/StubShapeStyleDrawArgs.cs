@@ -78,9 +78,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // Only ToString is overridden. Every other member of the args runs the real
             // implementation, unaffected by CallBase or the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimToString = ToString01;
-            if (ShimToString != null) {
-                return ShimToString();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ToString01;
+            if (handler != null) {
+                return handler();
             }
             // This is checked only after the delegate, so a ToString01 that is set wins even when
             // CallBase is true.

@@ -103,9 +103,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // Copied to a local so a concurrent reset of EqualsObject to null cannot fall between
             // the test and the call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> ShimEquals = EqualsObject;
-            if (ShimEquals != null) {
-                return ShimEquals(obj);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> handler = EqualsObject;
+            if (handler != null) {
+                return handler(obj);
             }
             if (___callBase) {
                 return base.Equals(obj);
@@ -124,9 +124,9 @@ namespace NationalInstruments.UI.Fakes
             }
             // Keep GetHashCode01 consistent with EqualsObject: stubs the Equals delegate treats as
             // equal need equal hash codes, or hash-based collections will not find them.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ShimGetHashCode = GetHashCode01;
-            if (ShimGetHashCode != null) {
-                return ShimGetHashCode();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = GetHashCode01;
+            if (handler != null) {
+                return handler();
             }
             if (___callBase) {
                 return base.GetHashCode();
@@ -186,12 +186,12 @@ namespace NationalInstruments.UI.Fakes
                     // Property getters are not method groups, so the getter is bound through
                     // StubRuntime to hand the observer a Func<bool> it can invoke.
                     // NumericPointerStyle is named as the declaring type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterIs3D = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), enterIs3D);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.NumericPointerStyle), "Is3D", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), enterDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShimIs3D = Is3DGet;
-                if (ShimIs3D != null) {
-                    return ShimIs3D();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = Is3DGet;
+                if (handler != null) {
+                    return handler();
                 }
                 if (___callBase) {
                     return base.Is3D;
@@ -211,12 +211,12 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null) {
                     // Bound the same way as Is3D; this extra work runs only while an observer is
                     // attached.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterName = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterName);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimName = NameGet;
-                if (ShimName != null) {
-                    return ShimName();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = NameGet;
+                if (handler != null) {
+                    return handler();
                 }
                 if (___callBase) {
                     return base.Name;
@@ -235,12 +235,12 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null) {
                     // The property is declared on LinearNumericPointerStyle, so that type, not
                     // SlideStyle, is reported to the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterSupportsCustomBounds = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), "SupportsCustomBounds", true, typeof(bool));
-                    observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterSupportsCustomBounds);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), "SupportsCustomBounds", true, typeof(bool));
+                    observer.Enter(typeof(global::NationalInstruments.UI.LinearNumericPointerStyle), enterDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShimSupportsCustomBounds = SupportsCustomBoundsGet;
-                if (ShimSupportsCustomBounds != null) {
-                    return ShimSupportsCustomBounds();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = SupportsCustomBoundsGet;
+                if (handler != null) {
+                    return handler();
                 }
                 // With CallBase set and no delegate, the answer comes from the SlideStyle
                 // implementation.
@@ -258,11 +258,11 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null) {
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShimToString = ToString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = ToString01;
             // Setting ToString01 also changes what string concatenation and formatting produce for
             // this stub, since both call ToString.
-            if (ShimToString != null) {
-                return ShimToString();
+            if (handler != null) {
+                return handler();
             }
             if (___callBase) {
                 return base.ToString();
