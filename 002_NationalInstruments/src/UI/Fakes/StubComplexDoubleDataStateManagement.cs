@@ -64,7 +64,7 @@ namespace NationalInstruments.UI.Fakes {
             // The observer is told about the call before any dispatch. The call is therefore
             // recorded even when the delegate, the base method or the behavior then throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 // Binding the method group to this override lets the observer record the stub's
                 // own method. EnumObject is reported as the declaring type.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callee = this.Equals;
@@ -73,7 +73,7 @@ namespace NationalInstruments.UI.Fakes {
             // Dispatch order is fixed: the test delegate wins, then the base method if CallBase is
             // true, and only then InstanceBehavior.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> stub = this.EqualsObject;
-            if ((object)stub != null) {
+            if (stub != null) {
                 return stub(obj);
             }
             else if (this.___callBase) {
@@ -90,12 +90,12 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of Object.GetHashCode()</summary>
         public override int GetHashCode() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callee = this.GetHashCode;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), callee);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.GetHashCode01;
-            if ((object)stub != null) {
+            if (stub != null) {
                 return stub();
             }
             else if (this.___callBase) {
@@ -138,7 +138,7 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of ComplexDoubleDataStateManagement.Load(Object context, ComplexDoubleDataStateManagementArgs args)</summary>
         public override void Load(object context, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs args) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs> callee = this.Load;
                 // Passing context and args lets the observer record the actual arguments of the
                 // call.
@@ -147,7 +147,7 @@ namespace NationalInstruments.UI.Fakes {
             // Load has no CallBase branch. Without a delegate it always goes to InstanceBehavior,
             // whatever CallBase holds.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs> stub = this.LoadObjectComplexDoubleDataStateManagementArgs;
-            if ((object)stub != null) {
+            if (stub != null) {
                 stub(context, args);
             }
             else {
@@ -162,14 +162,14 @@ namespace NationalInstruments.UI.Fakes {
         public override string Name {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     // A property getter cannot be taken as a method group. BindProperty therefore
                     // builds the Func<string> that the observer records for the Name getter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callee = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
                     observer.Enter(typeof(global::NationalInstruments.EnumObject), callee);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.NameGet;
-                if ((object)stub != null) {
+                if (stub != null) {
                     return stub();
                 }
                 else if (this.___callBase) {
@@ -187,14 +187,14 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of ComplexDoubleDataStateManagement.Save(Object context, ComplexDoubleDataStateManagementArgs args)</summary>
         public override void Save(object context, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs args) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs> callee = this.Save;
                 observer.Enter(typeof(global::NationalInstruments.UI.ComplexDoubleDataStateManagement), callee, context, args);
             }
             // Save has no CallBase branch either. Without a delegate it always reaches
             // InstanceBehavior.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.ComplexDoubleDataStateManagementArgs> stub = this.SaveObjectComplexDoubleDataStateManagementArgs;
-            if ((object)stub != null) {
+            if (stub != null) {
                 stub(context, args);
             }
             else {
@@ -207,12 +207,12 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of Object.ToString()</summary>
         public override string ToString() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callee = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), callee);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.ToString01;
-            if ((object)stub != null) {
+            if (stub != null) {
                 return stub();
             }
             else if (this.___callBase) {

@@ -38,7 +38,7 @@ namespace NationalInstruments.UI.Fakes {
         /// <summary>Sets the stub of ComplexErrorDataMode.GetErrorData(ComplexErrorDataArgs args, Double[]&amp; highErrorData, Double[]&amp; lowErrorData)</summary>
         public override void GetErrorData(global::NationalInstruments.UI.ComplexErrorDataArgs args, out double[] highErrorData, out double[] lowErrorData) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::NationalInstruments.UI.ComplexErrorDataArgs, double[], double[]> callee = this.GetErrorData;
                 // Out parameters are unassigned on entry, so the observer receives
                 // default(double[]), which is null, in place of both arrays.
@@ -46,7 +46,7 @@ namespace NationalInstruments.UI.Fakes {
             }
             // When a delegate is set, it alone must assign both highErrorData and lowErrorData.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::NationalInstruments.UI.ComplexErrorDataArgs, double[], double[]> stub = this.GetErrorDataComplexErrorDataArgsDoubleArrayOutDoubleArrayOut;
-            if ((object)stub != null) {
+            if (stub != null) {
                 stub(args, out highErrorData, out lowErrorData);
             }
             else {

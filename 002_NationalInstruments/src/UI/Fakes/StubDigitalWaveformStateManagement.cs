@@ -67,9 +67,7 @@ namespace NationalInstruments.UI.Fakes
             // observer therefore sees calls that a delegate handles too.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
-            // The cast to object makes this a reference null test, so no equality operator
-            // overload is involved.
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 // The observer is passed a delegate bound to this override together with the
                 // arguments. Together they identify the member that was called.
@@ -79,7 +77,7 @@ namespace NationalInstruments.UI.Fakes
             // EqualsObject and GetHashCode01 are set independently. A test that sets one should
             // keep the other consistent with it, or hash-based collections can lose or duplicate
             // the stub.
-            if ((object)(EqualsObject) != null)
+            if (EqualsObject != null)
             {
                 return EqualsObject(obj);
             }
@@ -98,12 +96,12 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.GetHashCode;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            if ((object)(GetHashCode01) != null)
+            if (GetHashCode01 != null)
             {
                 return GetHashCode01();
             }
@@ -151,14 +149,14 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.Load;
                 observer.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), enterDelegate, context, args);
             }
             // Load has no CallBase branch. Without a delegate it always goes to InstanceBehavior,
             // whatever CallBase holds.
-            if ((object)(LoadObjectDigitalWaveformStateManagementArgs) != null)
+            if (LoadObjectDigitalWaveformStateManagementArgs != null)
             {
                 LoadObjectDigitalWaveformStateManagementArgs(context, args);
                 // Returning here stops the behavior fallback from also running after the delegate.
@@ -176,14 +174,14 @@ namespace NationalInstruments.UI.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-                    if ((object)(observer) != null)
+                    if (observer != null)
                     {
                         // A property getter cannot be taken as a method group, so the stub runtime
                         // binds a delegate to the Name getter by name for the observer.
                         enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
                         observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                     }
-                    if ((object)(NameGet) != null)
+                    if (NameGet != null)
                     {
                         return NameGet();
                     }
@@ -203,14 +201,14 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NationalInstruments.UI.DigitalWaveformStateManagementArgs> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.Save;
                 observer.Enter(typeof(global::NationalInstruments.UI.DigitalWaveformStateManagement), enterDelegate, context, args);
             }
             // Like Load, Save ignores CallBase. A missing delegate always falls to
             // InstanceBehavior.
-            if ((object)(SaveObjectDigitalWaveformStateManagementArgs) != null)
+            if (SaveObjectDigitalWaveformStateManagementArgs != null)
             {
                 SaveObjectDigitalWaveformStateManagementArgs(context, args);
                 return;
@@ -224,12 +222,12 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            if ((object)(ToString01) != null)
+            if (ToString01 != null)
             {
                 return ToString01();
             }

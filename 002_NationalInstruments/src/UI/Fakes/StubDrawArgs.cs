@@ -78,13 +78,12 @@ namespace NationalInstruments.UI.Fakes
             // InstanceBehavior. The observer is notified even when the delegate answers.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-            // The cast to object gives a reference null test that ignores operator overloads.
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.DrawArgs), enterDelegate);
             }
-            if ((object)(ToString01) != null)
+            if (ToString01 != null)
             {
                 return ToString01();
             }

@@ -78,14 +78,14 @@ namespace NationalInstruments.UI.Fakes
             // InstanceBehavior. The observer sees every call.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.ToString;
                 // The observer is given DrawImageEventArgs as the declaring type of the
                 // intercepted member.
                 observer.Enter(typeof(global::NationalInstruments.UI.DrawImageEventArgs), enterDelegate);
             }
-            if ((object)(ToString01) != null)
+            if (ToString01 != null)
             {
                 return ToString01();
             }

@@ -56,14 +56,14 @@ namespace NationalInstruments.UI.Fakes
             // Order is observer, then delegate, then InstanceBehavior. There is no base step here.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NationalInstruments.UI.FillStyleDrawArgs, global::System.Drawing.Brush> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.CreateBrush;
                 observer.Enter(typeof(global::NationalInstruments.UI.FillStyle), enterDelegate, context, args);
             }
             // CreateBrush has no CallBase branch. Without a delegate it always goes to
             // InstanceBehavior, even when CallBase is true.
-            if ((object)(CreateBrushObjectFillStyleDrawArgs) != null)
+            if (CreateBrushObjectFillStyleDrawArgs != null)
             {
                 // The brush the delegate returns is handed back as is. This stub neither creates
                 // nor disposes a brush.
@@ -79,14 +79,14 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.Equals;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate, obj);
             }
             // EqualsObject and GetHashCode01 are set independently. Keep them consistent, or
             // hash-based collections can misplace the stub.
-            if ((object)(EqualsObject) != null)
+            if (EqualsObject != null)
             {
                 return EqualsObject(obj);
             }
@@ -103,12 +103,12 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.GetHashCode;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            if ((object)(GetHashCode01) != null)
+            if (GetHashCode01 != null)
             {
                 return GetHashCode01();
             }
@@ -162,14 +162,14 @@ namespace NationalInstruments.UI.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate;
-                    if ((object)(observer) != null)
+                    if (observer != null)
                     {
                         // A getter cannot be a method group, so the stub runtime binds a delegate
                         // to the IsContextDependent getter by name for the observer.
                         enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.FillStyle), "IsContextDependent", true, typeof(bool));
                         observer.Enter(typeof(global::NationalInstruments.UI.FillStyle), enterDelegate);
                     }
-                    if ((object)(IsContextDependentGet) != null)
+                    if (IsContextDependentGet != null)
                     {
                         return IsContextDependentGet();
                     }
@@ -193,14 +193,14 @@ namespace NationalInstruments.UI.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-                    if ((object)(observer) != null)
+                    if (observer != null)
                     {
                         // The stub runtime binds a delegate to the Name getter by name, because a
                         // getter cannot be passed as a method group.
                         enterDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.EnumObject), "Name", true, typeof(string));
                         observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
                     }
-                    if ((object)(NameGet) != null)
+                    if (NameGet != null)
                     {
                         return NameGet();
                     }
@@ -220,12 +220,12 @@ namespace NationalInstruments.UI.Fakes
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate;
-            if ((object)(observer) != null)
+            if (observer != null)
             {
                 enterDelegate = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), enterDelegate);
             }
-            if ((object)(ToString01) != null)
+            if (ToString01 != null)
             {
                 return ToString01();
             }

@@ -95,7 +95,7 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> action = this.ToString;
                 // The observer is told before the hook runs, so the call is recorded even when a
@@ -103,7 +103,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.FixedSetColorGenerator), action);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }

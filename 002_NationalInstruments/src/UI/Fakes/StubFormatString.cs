@@ -66,9 +66,7 @@ namespace NationalInstruments.UI.Fakes
         public override bool Equals(object obj)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            // The (object) cast forces a reference comparison, so no overloaded equality operator
-            // on the observer type runs.
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> action = this.Equals;
                 // The type passed is the one that declares the member, FormatString here, not the
@@ -78,7 +76,7 @@ namespace NationalInstruments.UI.Fakes
             // The hook is copied to a local before the null check, so a field cleared by another
             // thread between the check and the call cannot cause a null invocation.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook(obj);
             }
@@ -97,7 +95,7 @@ namespace NationalInstruments.UI.Fakes
         public override string FormatDouble(double value)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 // The method-group conversion binds virtually to this override. A call made
                 // through this delegate re-enters the stub, hook and observer included.
@@ -105,7 +103,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.FormatString), action, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, string> hook = this.FormatDoubleDouble;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 // The hook receives the value exactly as given, NaN and infinities included. No
                 // range check happens here.
@@ -126,7 +124,7 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> action = this.GetHashCode;
                 observer.Enter(typeof(global::NationalInstruments.UI.FormatString), action);
@@ -134,7 +132,7 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
             // If this returns a value that differs between calls, the stub cannot be found again
             // in a hashed collection it was added to.
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }
@@ -192,13 +190,13 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> action = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.FormatString), action);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }

@@ -74,7 +74,7 @@ namespace NationalInstruments.UI.Fakes
             // The observer is entered with both arguments before the hook or the behavior runs, so
             // the recorded call shows what the caller passed, nulls included.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IGauge, global::NationalInstruments.UI.RadialNumericPointerStyleDrawArgs> action = this.DrawSpindle;
                 observer.Enter(typeof(global::NationalInstruments.UI.GaugeStyle), action, context, args);
@@ -82,7 +82,7 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.IGauge, global::NationalInstruments.UI.RadialNumericPointerStyleDrawArgs> hook = this.DrawSpindleIGaugeRadialNumericPointerStyleDrawArgs;
             // The hook replaces the whole method. Context and args reach it unchanged, with no
             // null check.
-            if ((object) hook != null)
+            if (hook != null)
             {
                 hook(context, args);
                 // Returning here keeps the behavior from also running after the hook.
@@ -99,7 +99,7 @@ namespace NationalInstruments.UI.Fakes
         public override bool Equals(object obj)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> action = this.Equals;
                 // EnumObject is recorded as the declaring type of Equals in this hierarchy, not
@@ -107,7 +107,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), action, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.EqualsObject;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook(obj);
             }
@@ -126,7 +126,7 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> action = this.GetHashCode;
                 // EnumObject is again the declaring type, so observers filtering on GaugeStyle
@@ -134,7 +134,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), action);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.GetHashCode01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }
@@ -191,7 +191,7 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object) observer != null)
+                if (observer != null)
                 {
                     // A property getter cannot be made into a delegate by method-group conversion,
                     // so BindProperty builds a Func<bool> over the Is3D getter declared on
@@ -200,7 +200,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyle), action);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.Is3DGet;
-                if ((object)hook != null)
+                if (hook != null)
                 {
                     // Is3DGet answers ahead of CallBase, so a test can force 3D or flat drawing
                     // regardless of the base class.
@@ -223,7 +223,7 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object) observer != null)
+                if (observer != null)
                 {
                     // BindProperty builds the getter delegate for Name, declared on EnumObject,
                     // because a property cannot be converted like a method group.
@@ -231,7 +231,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(global::NationalInstruments.EnumObject), action);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.NameGet;
-                if ((object)hook != null)
+                if (hook != null)
                 {
                     return hook();
                 }
@@ -251,14 +251,14 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> action = this.ToString;
                 // EnumObject is recorded as the declaring type for ToString in this hierarchy.
                 observer.Enter(typeof(global::NationalInstruments.EnumObject), action);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }

@@ -87,14 +87,14 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> action = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.NumericPointerStyleDrawArgs), action);
             }
             // When set, the hook answers ToString ahead of CallBase and the behavior.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 return hook();
             }

@@ -90,7 +90,7 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnPropertyChanged(global::System.ComponentModel.PropertyChangedEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 // Binding the protected override is allowed from inside the class. The delegate
                 // dispatches virtually back into this stub.
@@ -99,7 +99,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.GraphInteractionMouseCursors), action, e);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.PropertyChangedEventArgs> hook = this.OnPropertyChangedPropertyChangedEventArgs;
-            if ((object) hook != null)
+            if (hook != null)
             {
                 hook(e);
                 // Returning here keeps CallBase and the behavior from also running after the hook.
@@ -123,13 +123,13 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object) observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> action = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.GraphInteractionMouseCursors), action);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
-            if ((object)hook != null)
+            if (hook != null)
             {
                 // The ToString hook wins over both CallBase and the behavior.
                 return hook();

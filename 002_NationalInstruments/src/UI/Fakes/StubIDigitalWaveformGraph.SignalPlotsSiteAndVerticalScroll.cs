@@ -33,9 +33,7 @@ namespace NationalInstruments.UI.Fakes
                 // The delegate field is copied to a local first, so a test that clears it from
                 // another thread cannot cause a null call between the check and the invocation.
                 FakesDelegates.Func<ScrollBarStyle> handler = this.ScrollBarStyleGet;
-                // The cast to object makes this a plain reference check against null, not a
-                // delegate equality comparison.
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 // Only reached when no getter delegate is set; the instance behaviour decides the
@@ -60,7 +58,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<ScrollBarStyle> handler = this.ScrollBarStyleSetScrollBarStyle;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     // The return skips the behaviour fallback, so a set delegate fully replaces
@@ -92,7 +90,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<Color> handler = this.SelectionColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -110,7 +108,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<Color> handler = this.SelectionColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -138,7 +136,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<bool> handler = this.ShowGroupLinesGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -155,7 +153,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<bool> handler = this.ShowGroupLinesSetBoolean;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -181,7 +179,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<int> handler = this.SignalPlotPaddingGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -199,7 +197,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<int> handler = this.SignalPlotPaddingSetInt32;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -226,7 +224,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<DigitalSignalPlot> handler = this.SignalPlotTemplateGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -252,7 +250,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IComponent),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<ISite> handler = this.SiteGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -271,7 +269,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IComponent),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<ISite> handler = this.SiteSetISite;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -297,7 +295,7 @@ namespace NationalInstruments.UI.Fakes
             // This reads the Dispose field, which can share the name of the method only because
             // the method is an explicit interface implementation.
             FakesDelegates.Action handler = this.Dispose;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler();
                 // Returning here means a set Dispose delegate replaces the behaviour fallback for
@@ -326,7 +324,7 @@ namespace NationalInstruments.UI.Fakes
             FakesDelegates.Func<Type, object> handler = this.GetServiceType;
             // The test delegate receives serviceType unchanged and its result is returned as is,
             // null included.
-            if ((object)handler != null)
+            if (handler != null)
                 return handler(serviceType);
 
             var behavior = ((IStub)this).InstanceBehavior;
@@ -350,7 +348,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<ScrollMode> handler = this.VerticalScrollModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -367,7 +365,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<ScrollMode> handler = this.VerticalScrollModeSetScrollMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -395,7 +393,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<VerticalScrollPosition> handler = this.VerticalScrollPositionGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -412,7 +410,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IDigitalWaveformGraph),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<VerticalScrollPosition> handler = this.VerticalScrollPositionSetVerticalScrollPosition;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -440,7 +438,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IControlBase),  (Delegate)enterDelegate);
                 }
                 FakesDelegates.Func<bool> handler = this.VisibleGet;
-                if ((object)handler != null)
+                if (handler != null)
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
@@ -458,7 +456,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter( (Type)typeof(IControlBase),  (Delegate)enterDelegate,  (object)value);
                 }
                 FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;

@@ -105,9 +105,7 @@ namespace NationalInstruments.UI.Fakes
                 // The observer is told about the read before the delegate or behaviour runs. The
                 // read is therefore recorded even if either of them then throws.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                // Casting to object forces a reference comparison, bypassing any == operator the
-                // observer's type might overload.
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Passing true selects the getter. The bound delegate lets the observer record
                     // the read as IControlBase.BackColor rather than as a call on this stub type.
@@ -117,7 +115,7 @@ namespace NationalInstruments.UI.Fakes
                 // The field is read once into a local. A delegate cleared by another thread
                 // between the null check and the call therefore cannot be invoked as null.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.BackColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -133,7 +131,7 @@ namespace NationalInstruments.UI.Fakes
                 // holder.
                 AttachBackingFieldToBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Passing false selects the setter. The value goes to the observer along with
                     // the bound delegate, so the recorded call carries the color being set.
@@ -141,7 +139,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.BackColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // When a setter delegate exists, the behaviour is never consulted. The value
                     // reaches only the delegate, whether it is a holder setter or one the test
@@ -190,13 +188,13 @@ namespace NationalInstruments.UI.Fakes
                 // with each other.
                 AttachBackingFieldToBackgroundImage();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(IControlBase), "BackgroundImage", true, typeof(global::System.Drawing.Image));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.BackgroundImageGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -210,7 +208,7 @@ namespace NationalInstruments.UI.Fakes
                 // behaviour unchanged. Nothing here checks it.
                 AttachBackingFieldToBackgroundImage();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // The observer records the Image argument by reference, so a test that later
                     // disposes that image leaves the recorded call pointing at a disposed object.
@@ -218,7 +216,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Image> handler = this.BackgroundImageSetImage;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -255,7 +253,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImageAlignment();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reads are reported under IControlBase, the interface that declares
                     // BackgroundImageAlignment, not under ILegend.
@@ -263,7 +261,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ImageAlignment> handler = this.BackgroundImageAlignmentGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -273,13 +271,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBackgroundImageAlignment();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ImageAlignment>), this, typeof(IControlBase), "BackgroundImageAlignment", false, typeof(ImageAlignment));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The enum value is stored or forwarded as given. For example, a cast integer
                     // with no named member still reaches the setter unchanged.
@@ -353,13 +351,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBorder();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler = this.BorderGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -371,13 +369,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToBorder();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(IControlBase), "Border", false, typeof(global::NationalInstruments.UI.Border));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler = this.BorderSetBorder;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A null Border passed to the set is forwarded unchanged. Nothing here checks
                     // it.
@@ -416,14 +414,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaption();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reads are reported under IControlBase, where Caption is declared.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(IControlBase), "Caption", true, typeof(string));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.CaptionGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -435,13 +433,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaption();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(IControlBase), "Caption", false, typeof(string));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.CaptionSetString;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A null or empty caption reaches the holder or delegate as given. Nothing
                     // here checks it.
@@ -481,13 +479,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionBackColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionBackColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A getter delegate set by the test wins over any holder. The attach above is
                     // skipped whenever either delegate is already non-null.
@@ -499,13 +497,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionBackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionBackColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The return that follows keeps a set handled by the delegate from also
                     // reaching the behaviour.
@@ -545,13 +543,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionFont();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(IControlBase), "CaptionFont", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.CaptionFontGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -563,13 +561,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionFont();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(IControlBase), "CaptionFont", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.CaptionFontSetFont;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A null font is forwarded like any other value.
                     handler(value);
@@ -605,13 +603,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionForeColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // With CaptionForeColorGet set by the test, the holder is never created. Sets
                     // then go to CaptionForeColorSetColor or, if that is null, to the behaviour.
@@ -623,13 +621,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "CaptionForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionForeColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -664,13 +662,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionPosition();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // Once the holder is attached, reads no longer reach the behaviour, so later
                     // changes to the behaviour do not affect this value.
@@ -682,13 +680,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionPosition();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>), this, typeof(IControlBase), "CaptionPosition", false, typeof(global::NationalInstruments.UI.CaptionPosition));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The value is forwarded unchecked, including a value outside the enum's named
                     // members.
@@ -727,13 +725,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "CaptionVisible", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -745,13 +743,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToCaptionVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "CaptionVisible", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -786,7 +784,7 @@ namespace NationalInstruments.UI.Fakes
             // Draw has no backing field. Each call is reported to the observer and then either
             // handled by DrawComponentDrawArgs or passed to the behaviour.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The self delegate is the explicit IControlBase.Draw, so the recorded call names
                 // the interface method. The argument list is the same args object given to the
@@ -797,7 +795,7 @@ namespace NationalInstruments.UI.Fakes
             // args is forwarded unchanged, null included. The stub itself draws nothing and raises
             // none of the draw events.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawComponentDrawArgs;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler(args);
                 // Returning here keeps a strict behaviour from seeing a Draw call that the test's
@@ -831,13 +829,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToEnabled();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "Enabled", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.EnabledGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A getter supplied through EnabledGet takes precedence over the behaviour on
                     // every read, since no holder is attached once it is set.
@@ -849,13 +847,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToEnabled();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "Enabled", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The bool reaches the setter as given. Nothing here raises any change event
                     // when Enabled changes.
@@ -892,13 +890,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToFont();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(IControlBase), "Font", true, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font> handler = this.FontGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The delegate result is returned as is, null included. The stub does not copy
                     // fonts.
@@ -910,13 +908,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToFont();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(IControlBase), "Font", false, typeof(global::System.Drawing.Font));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font> handler = this.FontSetFont;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -951,13 +949,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ForeColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // With ForeColorGet set, reads ignore any behaviour start value, because the
                     // attach above is skipped.
@@ -969,13 +967,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(IControlBase), "ForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ForeColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -993,7 +991,7 @@ namespace NationalInstruments.UI.Fakes
             // GetService has no backing field. Each request is reported and then handled by
             // GetServiceType or by the behaviour, with no caching between calls.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The self delegate names IServiceProvider.GetService, so the observer records the
                 // call against that interface together with the requested type.
@@ -1001,7 +999,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::System.IServiceProvider), self, serviceType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> handler = this.GetServiceType;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // Whatever the delegate returns is handed back unchecked. A result of the wrong
                 // type, or null, reaches the caller as is.
@@ -1038,13 +1036,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToHeight();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Height", true, typeof(int));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.HeightGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The getter's int is returned unchecked. A negative height is possible if the
                     // test's delegate or holder supplies one.
@@ -1056,13 +1054,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToHeight();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Height", false, typeof(int));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.HeightSetInt32;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // No range check is made. Setting Height to -5 passes -5 to the setter, and a
                     // holder then reads it back.
@@ -1100,7 +1098,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToHorizontalScrollMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Unlike the IControlBase properties, this one is reported under ILegend, the
                     // interface that declares it.
@@ -1108,7 +1106,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> handler = this.HorizontalScrollModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1118,13 +1116,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToHorizontalScrollMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(ILegend), "HorizontalScrollMode", false, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> handler = this.HorizontalScrollModeSetScrollMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The mode is forwarded unchanged. Nothing here validates it or affects the
                     // scroll bar properties.
@@ -1147,13 +1145,13 @@ namespace NationalInstruments.UI.Fakes
                 // without InnerBoundsGet goes to the behaviour, and nothing else a test does on
                 // the stub changes the rectangle returned.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle>), this, typeof(IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1171,13 +1169,13 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "IsDisposed", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDisposedGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1209,14 +1207,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToItemLayoutMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reported under ILegend, since the legend interface declares the layout mode.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemLayoutMode>), this, typeof(ILegend), "ItemLayoutMode", true, typeof(global::NationalInstruments.UI.LegendItemLayoutMode));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemLayoutMode> handler = this.ItemLayoutModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1226,13 +1224,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToItemLayoutMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LegendItemLayoutMode>), this, typeof(ILegend), "ItemLayoutMode", false, typeof(global::NationalInstruments.UI.LegendItemLayoutMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.LegendItemLayoutMode> handler = this.ItemLayoutModeSetLegendItemLayoutMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The value is forwarded without validation, including numeric values with no
                     // named member.
@@ -1271,13 +1269,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToItemSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size>), this, typeof(ILegend), "ItemSize", true, typeof(global::System.Drawing.Size));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size> handler = this.ItemSizeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The Size is returned by value. Changing the returned copy does not change
                     // what the next read gives.
@@ -1289,13 +1287,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToItemSize();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size>), this, typeof(ILegend), "ItemSize", false, typeof(global::System.Drawing.Size));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Size> handler = this.ItemSizeSetSize;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // No check is made on the width or height of the size. A size such as -1×-1
                     // reaches the setter as given.
@@ -1336,13 +1334,13 @@ namespace NationalInstruments.UI.Fakes
                 // Nothing here caches a collection. Whether two reads of Items return the same
                 // instance depends entirely on ItemsGet or on the behaviour.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemCollection>), this, typeof(ILegend), "Items", true, typeof(global::NationalInstruments.UI.LegendItemCollection));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.LegendItemCollection> handler = this.ItemsGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1357,7 +1355,7 @@ namespace NationalInstruments.UI.Fakes
             // Dispose can be called any number of times. Each call is reported to the observer and
             // forwarded again, since nothing here records that disposal already happened.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The cast makes this name the interface method, so the observer records a call to
                 // IDisposable.Dispose. The plain this.Dispose read two lines below is the public
@@ -1370,7 +1368,7 @@ namespace NationalInstruments.UI.Fakes
             // returns. A test that needs either effect must produce it inside this delegate, for
             // example by invoking DisposedEvent from it.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Dispose;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler();
                 return;
@@ -1403,7 +1401,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reported under ILegend, because the scroll bar colors belong to the legend
                     // interface.
@@ -1411,7 +1409,7 @@ namespace NationalInstruments.UI.Fakes
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ScrollBarBackColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1421,13 +1419,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarBackColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarBackColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ScrollBarBackColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -1462,14 +1460,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reported under ILegend, like the other scroll bar members.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarForeColor", true, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color> handler = this.ScrollBarForeColorGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1479,13 +1477,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(ILegend), "ScrollBarForeColor", false, typeof(global::System.Drawing.Color));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> handler = this.ScrollBarForeColorSetColor;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -1520,14 +1518,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarStyle();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reported under ILegend, the declaring interface.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScrollBarStyle>), this, typeof(ILegend), "ScrollBarStyle", true, typeof(global::NationalInstruments.UI.ScrollBarStyle));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScrollBarStyle> handler = this.ScrollBarStyleGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1537,13 +1535,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToScrollBarStyle();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScrollBarStyle>), this, typeof(ILegend), "ScrollBarStyle", false, typeof(global::NationalInstruments.UI.ScrollBarStyle));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScrollBarStyle> handler = this.ScrollBarStyleSetScrollBarStyle;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -1580,14 +1578,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Site is reported under IComponent, not under either legend interface.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", true, typeof(global::System.ComponentModel.ISite));
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1599,13 +1597,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", false, typeof(global::System.ComponentModel.ISite));
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // A null site is forwarded unchanged. That is how code under test normally
                     // detaches a component.
@@ -1623,7 +1621,7 @@ namespace NationalInstruments.UI.Fakes
         void IControlBase.ToFile(string filename, global::NationalInstruments.UI.ImageType type)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The delegate type on the left picks the two-argument ToFile overload out of the
                 // method group. With the three-argument type it would bind the other overload.
@@ -1634,7 +1632,7 @@ namespace NationalInstruments.UI.Fakes
             // delegate fields tell the two calls apart: ToFileStringImageType here,
             // ToFileStringImageTypeSize in the other overload.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> handler = this.ToFileStringImageType;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // filename and type are forwarded unchecked. The stub writes no file, so a test
                 // must check any expected output through this delegate.
@@ -1647,7 +1645,7 @@ namespace NationalInstruments.UI.Fakes
         void IControlBase.ToFile(string filename, global::NationalInstruments.UI.ImageType type, global::System.Drawing.Size size)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The three-argument delegate type binds the ToFile overload that takes a Size.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> self = ((IControlBase)this).ToFile;
@@ -1656,7 +1654,7 @@ namespace NationalInstruments.UI.Fakes
             // This overload reports the same behaviour name as the two-argument one. Only
             // ToFileStringImageTypeSize is specific to it.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToFileStringImageTypeSize;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler(filename, type, size);
                 return;
@@ -1671,7 +1669,7 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.Image IControlBase.ToImage()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The cast names the parameterless ToImage. The plain this.ToImage read below is
                 // the public delegate field that shares the name.
@@ -1679,7 +1677,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(IControlBase), self);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Image> handler = this.ToImage;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // The returned image comes straight from the test's delegate. The stub keeps no
                 // reference to it, and disposing it is up to the caller.
@@ -1693,14 +1691,14 @@ namespace NationalInstruments.UI.Fakes
         global::System.Drawing.Image IControlBase.ToImage(global::System.Drawing.Size size)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The Size-taking delegate type picks the ToImage overload with a size parameter.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> self = ((IControlBase)this).ToImage;
                 observer.Enter(typeof(IControlBase), self, size);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Image> handler = this.ToImageSize;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // size is forwarded unchecked. A zero or negative size reaches the delegate as
                 // given.
@@ -1716,14 +1714,14 @@ namespace NationalInstruments.UI.Fakes
         void IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.UI.ImageType type)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The delegate type picks the two-argument ToStream overload.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> self = ((IControlBase)this).ToStream;
                 observer.Enter(typeof(IControlBase), self, stream, type);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType> handler = this.ToStreamStreamImageType;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // The stub never reads, writes, seeks or closes the stream. Stream ownership stays
                 // with the caller, and any expected output must come from this delegate.
@@ -1736,7 +1734,7 @@ namespace NationalInstruments.UI.Fakes
         void IControlBase.ToStream(global::System.IO.Stream stream, global::NationalInstruments.UI.ImageType type, global::System.Drawing.Size size)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The Size-taking delegate type picks the three-argument ToStream overload.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> self = ((IControlBase)this).ToStream;
@@ -1745,7 +1743,7 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.Stream, global::NationalInstruments.UI.ImageType, global::System.Drawing.Size> handler = this.ToStreamStreamImageTypeSize;
             // This overload shares its behaviour name with the two-argument ToStream. Only
             // ToStreamStreamImageTypeSize separates the two.
-            if ((object)handler != null)
+            if (handler != null)
             {
                 handler(stream, type, size);
                 return;
@@ -1779,14 +1777,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToVerticalScrollMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // Reported under ILegend, like HorizontalScrollMode.
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode>), this, typeof(ILegend), "VerticalScrollMode", true, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ScrollMode> handler = this.VerticalScrollModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1796,13 +1794,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToVerticalScrollMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode>), this, typeof(ILegend), "VerticalScrollMode", false, typeof(ScrollMode));
                     observer.Enter(typeof(ILegend), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ScrollMode> handler = this.VerticalScrollModeSetScrollMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                     return;
@@ -1837,13 +1835,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IControlBase), "Visible", true, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1855,13 +1853,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(IControlBase), "Visible", false, typeof(bool));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // The value is forwarded without raising any visibility event.
                     handler(value);
@@ -1897,13 +1895,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToWidth();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(IControlBase), "Width", true, typeof(int));
                     observer.Enter(typeof(IControlBase), bound);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.WidthGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -1913,13 +1911,13 @@ namespace NationalInstruments.UI.Fakes
             {
                 AttachBackingFieldToWidth();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     global::System.Delegate bound = (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(IControlBase), "Width", false, typeof(int));
                     observer.Enter(typeof(IControlBase), bound, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.WidthSetInt32;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     // No range check is made. Zero or negative widths reach the setter, and a
                     // holder returns them unchanged.

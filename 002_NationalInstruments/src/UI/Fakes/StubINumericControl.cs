@@ -150,7 +150,7 @@ namespace NationalInstruments.UI.Fakes
                 // The observer is told about the call before the delegate runs, so the call is
                 // recorded even if the test's delegate throws. The true argument binds the getter
                 // of the property, not the setter.
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionInterval", true, typeof(System.Double));
                     observer.Enter(typeof(INumericControl), enterDelegate);
@@ -159,7 +159,7 @@ namespace NationalInstruments.UI.Fakes
                 FakesDelegates.Func<double> handler = this.CoercionIntervalGet;
                 // The test's delegate takes priority; the behaviour is used only when no delegate
                 // is set.
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -180,7 +180,7 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // The false argument binds the setter, and the observer receives the assigned
                     // value as the call argument.
@@ -189,7 +189,7 @@ namespace NationalInstruments.UI.Fakes
                 }
              
                 FakesDelegates.Action<double> handler = this.CoercionIntervalSetDouble;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }
@@ -220,14 +220,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Double> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", true, typeof(System.Double));
                     observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<double> handler = this.CoercionIntervalBaseGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -244,14 +244,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "CoercionIntervalBase", false, typeof(System.Double));
                     observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<double> handler = this.CoercionIntervalBaseSetDouble;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }
@@ -277,14 +277,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
                     observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<NumericCoercionMode> handler = this.CoercionModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -301,14 +301,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
                     observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<NumericCoercionMode> handler = this.CoercionModeSetNumericCoercionMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }
@@ -345,7 +345,7 @@ namespace NationalInstruments.UI.Fakes
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Boolean> enterDelegate = null;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The cast to the interface is needed because the bare name MoveNext here means
                 // the public delegate field, not this method.
@@ -355,7 +355,7 @@ namespace NationalInstruments.UI.Fakes
          
             // This reads the public field of the same name, not the interface method.
             FakesDelegates.Func<bool> handler = this.MoveNext;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 return handler();
             }
@@ -380,7 +380,7 @@ namespace NationalInstruments.UI.Fakes
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Boolean> enterDelegate = null;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The interface cast picks the method rather than the field named MovePrevious.
                 enterDelegate = new FakesDelegates.Func<System.Boolean>(((INumericControl)this).MovePrevious);
@@ -388,7 +388,7 @@ namespace NationalInstruments.UI.Fakes
             }
          
             FakesDelegates.Func<bool> handler = this.MovePrevious;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 return handler();
             }
@@ -411,14 +411,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
                     observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<NumericOutOfRangeMode> handler = this.OutOfRangeModeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -435,14 +435,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
                     observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<NumericOutOfRangeMode> handler = this.OutOfRangeModeSetNumericOutOfRangeMode;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }
@@ -468,14 +468,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<NationalInstruments.UI.Range> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
                     observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<Range> handler = this.RangeGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -492,14 +492,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<NationalInstruments.UI.Range> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.Range>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
                     observer.Enter(typeof(INumericControl), enterDelegate, value);
                 }
              
                 FakesDelegates.Action<Range> handler = this.RangeSetRange;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }
@@ -523,7 +523,7 @@ namespace NationalInstruments.UI.Fakes
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             FakesDelegates.Func<System.Type, System.Object> enterDelegate = null;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 enterDelegate = new FakesDelegates.Func<System.Type, System.Object>(((IServiceProvider)this).GetService);
                 // The observer is registered under IServiceProvider, not INumericControl, because
@@ -532,7 +532,7 @@ namespace NationalInstruments.UI.Fakes
             }
          
             FakesDelegates.Func<Type, object> handler = this.GetServiceType;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 return handler(serviceType);
             }
@@ -559,14 +559,14 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Func<System.Double> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Func<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Double>), this, typeof(INumericControl), "Value", true, typeof(System.Double));
                     observer.Enter(typeof(INumericControl), enterDelegate);
                 }
              
                 FakesDelegates.Func<double> handler = this.ValueGet;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     return handler();
                 }
@@ -583,7 +583,7 @@ namespace NationalInstruments.UI.Fakes
              
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 FakesDelegates.Action<System.Double> enterDelegate = null;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     enterDelegate = (FakesDelegates.Action<System.Double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Double>), this, typeof(INumericControl), "Value", false, typeof(System.Double));
                     observer.Enter(typeof(INumericControl), enterDelegate, value);
@@ -592,7 +592,7 @@ namespace NationalInstruments.UI.Fakes
                 // When the holder is attached, this stores the value; change events are not raised
                 // by setting it.
                 FakesDelegates.Action<double> handler = this.ValueSetDouble;
-                if ((object)handler != null)
+                if (handler != null)
                 {
                     handler(value);
                 }

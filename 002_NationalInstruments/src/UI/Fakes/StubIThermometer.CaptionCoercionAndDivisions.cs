@@ -20,12 +20,10 @@ namespace NationalInstruments.UI.Fakes
                 // This runs before the observer and the delegate check, so it happens on every
                 // read, even when BorderGet is set.
                 this.AttachBackingFieldToBorder();
-                // Casting to object before the null test compares the reference directly, so an
-                // overloaded equality operator on the observer type cannot affect the check.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 // The observer is told about the call before any delegate runs. A call is
                 // therefore recorded even if BorderGet throws.
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border))));
                 // A delegate set by the test takes priority. When one is present, InstanceBehavior
                 // is never consulted for this read.
@@ -46,7 +44,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 // The true or false flag passed to BindProperty selects the getter or the setter.
                 // Unlike the getter, the assigned value is passed on to the observer.
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", false, typeof(global::NationalInstruments.UI.Border))), value);
                 // The setter delegate is named after the value type it takes (Border), which keeps
                 // it apart from BorderGet.
@@ -75,7 +73,7 @@ namespace NationalInstruments.UI.Fakes
                 // backing field.
                 this.AttachBackingFieldToCaption();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", true, typeof(string))));
                 // When CaptionGet is set, its result is returned as is, including null.
                 if (CaptionGet != null)
@@ -90,7 +88,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaption();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", false, typeof(string))), value);
                 // The delegate name carries the parameter type, String, following the naming used
                 // for every setter in this stub.
@@ -114,7 +112,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCaptionBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(global::System.Drawing.Color))));
                 if (CaptionBackColorGet != null)
                     return CaptionBackColorGet();
@@ -126,7 +124,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaptionBackColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(global::System.Drawing.Color))), value);
                 // When a delegate is set, the value is handed to it only, and the default behavior
                 // is bypassed.
@@ -151,7 +149,7 @@ namespace NationalInstruments.UI.Fakes
                 // properties.
                 this.AttachBackingFieldToCaptionFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(global::System.Drawing.Font))));
                 if (CaptionFontGet != null)
                     return CaptionFontGet();
@@ -163,7 +161,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaptionFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(global::System.Drawing.Font))), value);
                 // The assigned Font goes straight to the delegate. Nothing here stores it unless
                 // the delegate does.
@@ -187,7 +185,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCaptionForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(global::System.Drawing.Color))));
                 if (CaptionForeColorGet != null)
                     return CaptionForeColorGet();
@@ -199,7 +197,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaptionForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(global::System.Drawing.Color))), value);
                 if (CaptionForeColorSetColor != null)
                 {
@@ -221,7 +219,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCaptionPosition();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition))));
                 if (CaptionPositionGet != null)
                     return CaptionPositionGet();
@@ -233,7 +231,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaptionPosition();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(global::NationalInstruments.UI.CaptionPosition))), value);
                 if (CaptionPositionSetCaptionPosition != null)
                 {
@@ -255,7 +253,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCaptionVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool))));
                 if (CaptionVisibleGet != null)
                     return CaptionVisibleGet();
@@ -267,7 +265,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCaptionVisible();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool))), value);
                 if (CaptionVisibleSetBoolean != null)
                 {
@@ -291,7 +289,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCoercionInterval();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionInterval", true, typeof(double))));
                 // NaN, infinities, zero and negative values are returned unchanged. The stub
                 // applies no coercion rules of its own.
@@ -305,7 +303,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCoercionInterval();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionInterval", false, typeof(double))), value);
                 // Any double, including NaN or zero, is forwarded to the delegate without
                 // validation.
@@ -329,7 +327,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCoercionIntervalBase();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionIntervalBase", true, typeof(double))));
                 if (CoercionIntervalBaseGet != null)
                     return CoercionIntervalBaseGet();
@@ -341,7 +339,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCoercionIntervalBase();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionIntervalBase", false, typeof(double))), value);
                 if (CoercionIntervalBaseSetDouble != null)
                 {
@@ -363,7 +361,7 @@ namespace NationalInstruments.UI.Fakes
                 // This runs on every access, before the delegate check.
                 this.AttachBackingFieldToCoercionMode();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionMode", true, typeof(global::NationalInstruments.UI.NumericCoercionMode))));
                 if (CoercionModeGet != null)
                     return CoercionModeGet();
@@ -375,7 +373,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToCoercionMode();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionMode", false, typeof(global::NationalInstruments.UI.NumericCoercionMode))), value);
                 // The delegate name ends in the full enum type name, NumericCoercionMode, by the
                 // same rule as the other setters.
@@ -399,7 +397,7 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Observer notification still comes first, as in the other getters.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), (global::System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection>), this, typeof(global::NationalInstruments.UI.INumericPointer), "CustomDivisions", true, typeof(global::NationalInstruments.UI.ScaleCustomDivisionCollection))));
                 // The collection the delegate returns is handed back directly. Changes the caller
                 // makes to it happen on the test's own object.

@@ -24,7 +24,7 @@ namespace NationalInstruments.UI.Fakes
                 // whether or not a delegate is set.
                 this.AttachBackingFieldToCaptionVisible();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // The 'true' flag binds the getter, and the setter below passes 'false'.
                     // Swapping them would make the observer record the wrong accessor.
@@ -33,7 +33,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // The delegate field is read on each call, so assigning or clearing it mid-test
                 // takes effect on the next access.
-                if ((object)this.CaptionVisibleGet != null)
+                if (this.CaptionVisibleGet != null)
                     return this.CaptionVisibleGet();
                 // Reached only when no delegate is set. The member-name string is how the
                 // behaviour identifies the call, so it must match the accessor exactly.
@@ -45,14 +45,14 @@ namespace NationalInstruments.UI.Fakes
                 // Runs on every set, even when the setter delegate then handles the value.
                 this.AttachBackingFieldToCaptionVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
                     // The observer gets the incoming value as well as the bound accessor, so it
                     // can record what was assigned.
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                if ((object)this.CaptionVisibleSetBoolean != null)
+                if (this.CaptionVisibleSetBoolean != null)
                 {
                     this.CaptionVisibleSetBoolean(value);
                     // The early return keeps the fallback behaviour from also running once the
@@ -75,12 +75,12 @@ namespace NationalInstruments.UI.Fakes
                 // No backing-field attach step here, unlike the settable properties. The observer
                 // is the first thing touched.
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.XYCursorCollection>), this, typeof(NationalInstruments.UI.IXYGraph), "Cursors", true, typeof(NationalInstruments.UI.XYCursorCollection));
                     observer.Enter(typeof(NationalInstruments.UI.IXYGraph), enterDelegate);
                 }
-                if ((object)this.CursorsGet != null)
+                if (this.CursorsGet != null)
                     return this.CursorsGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.XYCursorCollection>(this, "NationalInstruments.UI.IXYGraph.get_Cursors");
                 return __result;
@@ -117,12 +117,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToDefaultDataOrientation();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Func<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", true, typeof(NationalInstruments.UI.DataOrientation));
                     observer.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate);
                 }
-                if ((object)this.DefaultDataOrientationGet != null)
+                if (this.DefaultDataOrientationGet != null)
                     return this.DefaultDataOrientationGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.DataOrientation>(this, "NationalInstruments.UI.IWaveformGraph.get_DefaultDataOrientation");
                 return __result;
@@ -132,14 +132,14 @@ namespace NationalInstruments.UI.Fakes
                 // As with the getter, this runs before the observer is told of the assignment.
                 this.AttachBackingFieldToDefaultDataOrientation();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<NationalInstruments.UI.DataOrientation> enterDelegate = (FakesDelegates.Action<NationalInstruments.UI.DataOrientation>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<NationalInstruments.UI.DataOrientation>), this, typeof(NationalInstruments.UI.IWaveformGraph), "DefaultDataOrientation", false, typeof(NationalInstruments.UI.DataOrientation));
                     observer.Enter(typeof(NationalInstruments.UI.IWaveformGraph), enterDelegate, value);
                 }
                 // When this delegate is null, the assigned value goes only to the instance
                 // behaviour's VoidResult.
-                if ((object)this.DefaultDataOrientationSetDataOrientation != null)
+                if (this.DefaultDataOrientationSetDataOrientation != null)
                 {
                     this.DefaultDataOrientationSetDataOrientation(value);
                     return;
@@ -173,12 +173,12 @@ namespace NationalInstruments.UI.Fakes
                 // fallback.
                 this.AttachBackingFieldToEnabled();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.EnabledGet != null)
+                if (this.EnabledGet != null)
                     return this.EnabledGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
                 return __result;
@@ -187,12 +187,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToEnabled();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<System.Boolean> enterDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                if ((object)this.EnabledSetBoolean != null)
+                if (this.EnabledSetBoolean != null)
                 {
                     this.EnabledSetBoolean(value);
                     return;
@@ -211,12 +211,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToFont();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Font> enterDelegate = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.FontGet != null)
+                if (this.FontGet != null)
                     return this.FontGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
                 return __result;
@@ -225,12 +225,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToFont();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<System.Drawing.Font> enterDelegate = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                if ((object)this.FontSetFont != null)
+                if (this.FontSetFont != null)
                 {
                     this.FontSetFont(value);
                     return;
@@ -250,12 +250,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToForeColor();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Color> enterDelegate = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.ForeColorGet != null)
+                if (this.ForeColorGet != null)
                     return this.ForeColorGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
                 return __result;
@@ -264,12 +264,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToForeColor();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<System.Drawing.Color> enterDelegate = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                if ((object)this.ForeColorSetColor != null)
+                if (this.ForeColorSetColor != null)
                 {
                     this.ForeColorSetColor(value);
                     return;
@@ -289,12 +289,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToHeight();
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.HeightGet != null)
+                if (this.HeightGet != null)
                     return this.HeightGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IControlBase.get_Height");
                 return __result;
@@ -303,12 +303,12 @@ namespace NationalInstruments.UI.Fakes
             {
                 this.AttachBackingFieldToHeight();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<System.Int32> enterDelegate = (FakesDelegates.Action<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Int32>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                if ((object)this.HeightSetInt32 != null)
+                if (this.HeightSetInt32 != null)
                 {
                     this.HeightSetInt32(value);
                     return;
@@ -327,12 +327,12 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = (FakesDelegates.Func<System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(global::System.Drawing.Rectangle));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.InnerBoundsGet != null)
+                if (this.InnerBoundsGet != null)
                     return this.InnerBoundsGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
                 return __result;
@@ -348,12 +348,12 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Int32> enterDelegate = (FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Int32>), this, typeof(NationalInstruments.UI.IGraph), "InteractionHistoryCount", true, typeof(int));
                     observer.Enter(typeof(NationalInstruments.UI.IGraph), enterDelegate);
                 }
-                if ((object)this.InteractionHistoryCountGet != null)
+                if (this.InteractionHistoryCountGet != null)
                     return this.InteractionHistoryCountGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IGraph.get_InteractionHistoryCount");
                 return __result;
@@ -369,12 +369,12 @@ namespace NationalInstruments.UI.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<System.Boolean> enterDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
                     observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                if ((object)this.IsDisposedGet != null)
+                if (this.IsDisposedGet != null)
                     return this.IsDisposedGet();
                 var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
                 return __result;
@@ -388,14 +388,14 @@ namespace NationalInstruments.UI.Fakes
         void NationalInstruments.UI.IControlBase.Draw(NationalInstruments.UI.ComponentDrawArgs args)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // This delegate points back at this explicit implementation. An observer that
                 // invokes it re-enters the stub and triggers another observer notification.
                 FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((NationalInstruments.UI.IControlBase)this).Draw);
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, args);
             }
-            if ((object)this.DrawComponentDrawArgs != null)
+            if (this.DrawComponentDrawArgs != null)
             {
                 // The args are handed on as-is, and null is not rejected.
                 this.DrawComponentDrawArgs(args);
@@ -413,14 +413,14 @@ namespace NationalInstruments.UI.Fakes
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The filename and image type are reported as given. Nothing is written to disk
                 // unless the delegate or behaviour does it.
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
             }
-            if ((object)this.ToFileStringImageType != null)
+            if (this.ToFileStringImageType != null)
             {
                 this.ToFileStringImageType(filename, type);
                 return;
@@ -436,14 +436,14 @@ namespace NationalInstruments.UI.Fakes
         void NationalInstruments.UI.IControlBase.ToFile(string filename, NationalInstruments.UI.ImageType type, System.Drawing.Size size)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size> enterDelegate = new FakesDelegates.Action<System.String, NationalInstruments.UI.ImageType, System.Drawing.Size>(((NationalInstruments.UI.IControlBase)this).ToFile);
                 // The size is passed to the observer as a third argument, after the filename and
                 // type.
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
             }
-            if ((object)this.ToFileStringImageTypeSize != null)
+            if (this.ToFileStringImageTypeSize != null)
             {
                 this.ToFileStringImageTypeSize(filename, type, size);
                 return;
@@ -460,14 +460,14 @@ namespace NationalInstruments.UI.Fakes
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Func<System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
             }
             // The image comes back as given by the delegate. The stub neither copies nor disposes
             // it.
-            if ((object)this.ToImage != null)
+            if (this.ToImage != null)
                 return this.ToImage();
             // Shares its behaviour key with the sized overload below, so the same name-keyed
             // default answers both.
@@ -482,14 +482,14 @@ namespace NationalInstruments.UI.Fakes
         System.Drawing.Image NationalInstruments.UI.IControlBase.ToImage(System.Drawing.Size size)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> enterDelegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((NationalInstruments.UI.IControlBase)this).ToImage);
                 // Size is a value type, so the observer receives a copy of the requested
                 // dimensions.
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, size);
             }
-            if ((object)this.ToImageSize != null)
+            if (this.ToImageSize != null)
                 return this.ToImageSize(size);
             var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
             return __result;
@@ -502,12 +502,12 @@ namespace NationalInstruments.UI.Fakes
         void NationalInstruments.UI.IControlBase.ToStream(System.IO.Stream stream, NationalInstruments.UI.ImageType type)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> enterDelegate = new FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((NationalInstruments.UI.IControlBase)this).ToStream);
                 observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
             }
-            if ((object)this.ToStreamStreamImageType != null)
+            if (this.ToStreamStreamImageType != null)
             {
                 // The delegate owns the stream handling. The early return means the behaviour is
                 // not consulted as well.

@@ -100,7 +100,7 @@ namespace NationalInstruments.UI.Fakes
             // ToString01 takes precedence over CallBase, and CallBase takes precedence over the
             // instance behavior. Once ToString01 is set, CallBase has no effect on this method.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The observer receives a delegate bound to this override, not to the base method,
                 // so what it records is the stubbed call.
@@ -108,7 +108,7 @@ namespace NationalInstruments.UI.Fakes
                 observer.Enter(typeof(global::NationalInstruments.UI.YAxisCollection), enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 return handler();
             }

@@ -85,13 +85,13 @@ namespace NationalInstruments.UI.Fakes
             // ToString01, then the YAxisEventArgs result when CallBase is set, then the instance
             // behavior.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = this.ToString;
                 observer.Enter(typeof(global::NationalInstruments.UI.YAxisEventArgs), enterDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
-            if ((object)handler != null)
+            if (handler != null)
             {
                 // The observer has already been notified by this point, even when this delegate
                 // supplies the result.
