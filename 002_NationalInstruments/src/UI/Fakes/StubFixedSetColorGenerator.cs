@@ -114,7 +114,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((string) behavior.Result<StubFixedSetColorGenerator, string>(this, "ToString"));
+            return (behavior.Result<StubFixedSetColorGenerator, string>(this, "ToString"));
         }
     }
 }

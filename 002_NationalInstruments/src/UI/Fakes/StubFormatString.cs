@@ -87,7 +87,7 @@ namespace NationalInstruments.UI.Fakes
             // This is reached only with no hook and CallBase false. The behavior decides the
             // result from the member name "Equals".
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((bool) behavior.Result<StubFormatString, bool>(this, "Equals"));
+            return (behavior.Result<StubFormatString, bool>(this, "Equals"));
         }
         
         /// <summary>Stub method FormatString.FormatDouble</summary>
@@ -116,7 +116,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.FormatDouble(value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((string) behavior.Result<StubFormatString, string>(this, "FormatDouble"));
+            return (behavior.Result<StubFormatString, string>(this, "FormatDouble"));
         }
         
         /// <summary>Stub method Object.GetHashCode</summary>
@@ -141,7 +141,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((int) behavior.Result<StubFormatString, int>(this, "GetHashCode"));
+            return (behavior.Result<StubFormatString, int>(this, "GetHashCode"));
         }
 
         /// <summary>Stub initialization</summary>
@@ -205,7 +205,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((string) behavior.Result<StubFormatString, string>(this, "ToString"));
+            return (behavior.Result<StubFormatString, string>(this, "ToString"));
         }
     }
 }

@@ -118,7 +118,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((bool) behavior.Result<StubGaugeStyle, bool>(this, "Equals"));
+            return (behavior.Result<StubGaugeStyle, bool>(this, "Equals"));
         }
         
         /// <summary>Stub method EnumObject.GetHashCode</summary>
@@ -143,7 +143,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((int) behavior.Result<StubGaugeStyle, int>(this, "GetHashCode"));
+            return (behavior.Result<StubGaugeStyle, int>(this, "GetHashCode"));
         }
 
         /// <summary>Stub initialization</summary>
@@ -213,7 +213,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior is keyed by the CLR accessor name get_Is3D, not by the property
                 // name Is3D.
-                return ((bool) behavior.Result<StubGaugeStyle, bool>(this, "get_Is3D"));
+                return (behavior.Result<StubGaugeStyle, bool>(this, "get_Is3D"));
             }
         }
         
@@ -242,7 +242,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The key is the accessor name get_Name. A behavior keyed on "Name" would not
                 // match.
-                return ((string) behavior.Result<StubGaugeStyle, string>(this, "get_Name"));
+                return (behavior.Result<StubGaugeStyle, string>(this, "get_Name"));
             }
         }
         
@@ -267,7 +267,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((string) behavior.Result<StubGaugeStyle, string>(this, "ToString"));
+            return (behavior.Result<StubGaugeStyle, string>(this, "ToString"));
         }
     }
 }

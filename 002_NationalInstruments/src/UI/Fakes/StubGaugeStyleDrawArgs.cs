@@ -105,7 +105,7 @@ namespace NationalInstruments.UI.Fakes
             // This is reached with no hook and CallBase false. The behavior decides from the
             // member name "ToString".
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return ((string) behavior.Result<StubGaugeStyleDrawArgs, string>(this, "ToString"));
+            return (behavior.Result<StubGaugeStyleDrawArgs, string>(this, "ToString"));
         }
     }
 }

@@ -39,7 +39,7 @@ namespace NationalInstruments.UI.Fakes
                 // Only reached when no getter delegate is set; the instance behaviour decides the
                 // returned value, keyed by the full accessor name.
                 var behavior = ((IStub)this).InstanceBehavior;
-                return (ScrollBarStyle)behavior.Result<StubIDigitalWaveformGraph, ScrollBarStyle>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_ScrollBarStyle");
+                return behavior.Result<StubIDigitalWaveformGraph, ScrollBarStyle>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_ScrollBarStyle");
             }
             set
             {
@@ -94,8 +94,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                // Color is a struct, so the behaviour's result is unboxed by this cast.
-                return (Color)behavior.Result<StubIDigitalWaveformGraph, Color>(this,  "NationalInstruments.UI.IGraph.get_SelectionColor");
+                return behavior.Result<StubIDigitalWaveformGraph, Color>(this,  "NationalInstruments.UI.IGraph.get_SelectionColor");
             }
             set
             {
@@ -140,7 +139,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                return (bool)behavior.Result<StubIDigitalWaveformGraph, bool>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_ShowGroupLines");
+                return behavior.Result<StubIDigitalWaveformGraph, bool>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_ShowGroupLines");
             }
             set
             {
@@ -183,8 +182,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                // A value-type result from the behaviour is unboxed here, so it must be an int.
-                return (int)behavior.Result<StubIDigitalWaveformGraph, int>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_SignalPlotPadding");
+                return behavior.Result<StubIDigitalWaveformGraph, int>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_SignalPlotPadding");
             }
             set
             {
@@ -228,9 +226,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                // The result is cast to DigitalSignalPlot, so the behaviour may return null for
-                // this reference type.
-                return (DigitalSignalPlot)behavior.Result<StubIDigitalWaveformGraph, DigitalSignalPlot>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_SignalPlotTemplate");
+                return behavior.Result<StubIDigitalWaveformGraph, DigitalSignalPlot>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_SignalPlotTemplate");
             }
         }
 
@@ -254,9 +250,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                // The cast accepts a null ISite from the behaviour, since ISite is an interface
-                // type.
-                return (ISite)behavior.Result<StubIDigitalWaveformGraph, ISite>(this,  "System.ComponentModel.IComponent.get_Site");
+                return behavior.Result<StubIDigitalWaveformGraph, ISite>(this,  "System.ComponentModel.IComponent.get_Site");
             }
             set
             {
@@ -329,7 +323,7 @@ namespace NationalInstruments.UI.Fakes
 
             var behavior = ((IStub)this).InstanceBehavior;
             // The behaviour fallback is keyed by method name only and is not passed serviceType.
-            return (object)behavior.Result<StubIDigitalWaveformGraph, object>(this, "System.IServiceProvider.GetService");
+            return behavior.Result<StubIDigitalWaveformGraph, object>(this, "System.IServiceProvider.GetService");
         }
 
         /// <summary>Gets or sets the value of the stub</summary>
@@ -352,7 +346,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                return (ScrollMode)behavior.Result<StubIDigitalWaveformGraph, ScrollMode>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollMode");
+                return behavior.Result<StubIDigitalWaveformGraph, ScrollMode>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollMode");
             }
             set
             {
@@ -397,7 +391,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                return (VerticalScrollPosition)behavior.Result<StubIDigitalWaveformGraph, VerticalScrollPosition>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollPosition");
+                return behavior.Result<StubIDigitalWaveformGraph, VerticalScrollPosition>(this,  "NationalInstruments.UI.IDigitalWaveformGraph.get_VerticalScrollPosition");
             }
             set
             {
@@ -442,8 +436,7 @@ namespace NationalInstruments.UI.Fakes
                     return handler();
 
                 var behavior = ((IStub)this).InstanceBehavior;
-                // The bool result is unboxed from the behaviour's object result.
-                return (bool)behavior.Result<StubIDigitalWaveformGraph, bool>(this,  "NationalInstruments.UI.IControlBase.get_Visible");
+                return behavior.Result<StubIDigitalWaveformGraph, bool>(this,  "NationalInstruments.UI.IControlBase.get_Visible");
             }
             set
             {

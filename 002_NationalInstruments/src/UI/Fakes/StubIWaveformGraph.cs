@@ -65,7 +65,7 @@ namespace NationalInstruments.UI.Fakes
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
 	// The string names the interface accessor, so the behavior can tell this getter apart from the
 	// setter and from other properties.
-	return (global::NationalInstruments.UI.DataOrientation)behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.DataOrientation>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingDataOrientation");
+	return behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.DataOrientation>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingDataOrientation");
             }
             set
             {
@@ -125,7 +125,7 @@ namespace NationalInstruments.UI.Fakes
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
 	// Without a delegate the double comes from the configured behavior, not from any earlier
 	// write.
-	return (double)behaviourInstance.Result<StubIWaveformGraph, double>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingIncrement");
+	return behaviourInstance.Result<StubIWaveformGraph, double>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingIncrement");
             }
             set
             {
@@ -175,9 +175,8 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	// The behavior result is cast to the enum type; the stub itself does not check that the value
-	// is a defined member.
-	return (global::NationalInstruments.UI.BindableWaveformGraphMethod)behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.BindableWaveformGraphMethod>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingMethod");
+	// The stub itself does not check that the behavior's result is a defined member of the enum.
+	return behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.BindableWaveformGraphMethod>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingMethod");
             }
             set
             {
@@ -224,7 +223,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (double)behaviourInstance.Result<StubIWaveformGraph, double>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingStart");
+	return behaviourInstance.Result<StubIWaveformGraph, double>(this, "NationalInstruments.UI.IWaveformGraph.get_BindingStart");
             }
             set
             {
@@ -277,7 +276,7 @@ namespace NationalInstruments.UI.Fakes
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
 	// The accessor name passed to the behavior is IControlBase.get_Border for the same reason.
-	return (global::NationalInstruments.UI.Border)behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+	return behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
             }
             set
             {
@@ -327,7 +326,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (string)behaviourInstance.Result<StubIWaveformGraph, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+	return behaviourInstance.Result<StubIWaveformGraph, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
             }
             set
             {
@@ -377,7 +376,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (global::System.Drawing.Color)behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+	return behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
             set
             {
@@ -426,7 +425,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (global::System.Drawing.Font)behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+	return behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
             }
             set
             {
@@ -476,7 +475,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (global::System.Drawing.Color)behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+	return behaviourInstance.Result<StubIWaveformGraph, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
             set
             {
@@ -525,7 +524,7 @@ namespace NationalInstruments.UI.Fakes
 	    return func();
 	}
 	IStubBehavior behaviourInstance = ((IStub)(this)).InstanceBehavior;
-	return (global::NationalInstruments.UI.CaptionPosition)behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+	return behaviourInstance.Result<StubIWaveformGraph, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
             set
             {

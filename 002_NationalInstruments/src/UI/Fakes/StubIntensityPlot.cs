@@ -183,7 +183,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetService(service);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (System.Object)behavior.Result<StubIntensityPlot, object>(this, "GetService");
+            return behavior.Result<StubIntensityPlot, object>(this, "GetService");
         }
         /// <summary>
         /// Sets the stub of IntensityPlot.OnAfterDraw(AfterDrawIntensityPlotEventArgs e)
@@ -306,7 +306,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (System.String)behavior.Result<StubIntensityPlot, string>(this, "ToString");
+            return behavior.Result<StubIntensityPlot, string>(this, "ToString");
         }
         /// <summary>
         /// Sets the backing field for property SiteGet and SiteSetISite to access the Site property as a field.
@@ -363,7 +363,7 @@ namespace NationalInstruments.UI.Fakes
                     return base.Site;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::System.ComponentModel.ISite)behavior.Result<StubIntensityPlot, System.ComponentModel.ISite>(this, "get_Site");
+                return behavior.Result<StubIntensityPlot, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -417,7 +417,7 @@ namespace NationalInstruments.UI.Fakes
                     return base.CanRaiseEvents;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (System.Boolean)behavior.Result<StubIntensityPlot, bool>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubIntensityPlot, bool>(this, "get_CanRaiseEvents");
             }
         }
         /// <summary>
@@ -443,7 +443,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.Clone();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (System.Object)behavior.Result<StubIntensityPlot, object>(this, "Clone");
+            return behavior.Result<StubIntensityPlot, object>(this, "Clone");
         }
     }
 }

@@ -115,7 +115,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (System.String)behavior.Result<StubIntensityPlotCollection, string>(this, "ToString");
+            return behavior.Result<StubIntensityPlotCollection, string>(this, "ToString");
         }
     }
 }

@@ -91,7 +91,7 @@ namespace NationalInstruments.UI.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no delegate and CallBase off, the string comes from the instance behavior. If
             // none was set on this instance, that is the current shared behavior.
-            return (System.String)behavior.Result<StubIntensityPlotDataChangedEventArgs, string>(this, "ToString");
+            return behavior.Result<StubIntensityPlotDataChangedEventArgs, string>(this, "ToString");
         }
     }
 }

@@ -141,7 +141,7 @@ namespace NationalInstruments.UI.Fakes
                     // Without a delegate or CallBase, the value returned depends entirely on the
                     // configured stub behaviour.
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
-                    return (bool)behavior.Result<StubIntensityPointAnnotation, bool>(this, "get_CanRaiseEvents");
+                    return behavior.Result<StubIntensityPointAnnotation, bool>(this, "get_CanRaiseEvents");
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace NationalInstruments.UI.Fakes
             else
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
-                return (object)behavior.Result<StubIntensityPointAnnotation, object>(this, "Clone");
+                return behavior.Result<StubIntensityPointAnnotation, object>(this, "Clone");
             }
         }
         /// <summary>Sets the stub of IntensityPointAnnotation.Dispose(Boolean disposing)</summary>
@@ -241,7 +241,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // Lookup by service type is bypassed here. The behaviour answers for every
                 // requested service through a single name.
-                return (object)behavior.Result<StubIntensityPointAnnotation, object>(this, "GetService");
+                return behavior.Result<StubIntensityPointAnnotation, object>(this, "GetService");
             }
         }
         /// <summary>Sets the stub of IntensityPointAnnotation.OnAfterDragCaption(AfterDragIntensityAnnotationCaptionEventArgs e)</summary>
@@ -350,7 +350,7 @@ namespace NationalInstruments.UI.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                     // The getter and the setter report different member names, "get_Site" and
                     // "set_Site", to the behaviour.
-                    return (global::System.ComponentModel.ISite)behavior.Result<StubIntensityPointAnnotation, global::System.ComponentModel.ISite>(this, "get_Site");
+                    return behavior.Result<StubIntensityPointAnnotation, global::System.ComponentModel.ISite>(this, "get_Site");
                 }
             }
             set
@@ -424,7 +424,7 @@ namespace NationalInstruments.UI.Fakes
             else
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
-                return (string)behavior.Result<StubIntensityPointAnnotation, string>(this, "ToString");
+                return behavior.Result<StubIntensityPointAnnotation, string>(this, "ToString");
             }
         }
     }

@@ -160,7 +160,7 @@ namespace NationalInstruments.UI.Fakes {
                     return base.CanRaiseEvents;
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
-                return ((bool)(behavior.Result<StubMagnitudeCircleAnnotation, bool>(this, "get_CanRaiseEvents")));
+                return ((behavior.Result<StubMagnitudeCircleAnnotation, bool>(this, "get_CanRaiseEvents")));
             }
         }
         
@@ -187,7 +187,7 @@ namespace NationalInstruments.UI.Fakes {
                     return base.Site;
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
-                return ((global::System.ComponentModel.ISite)(behavior.Result<StubMagnitudeCircleAnnotation, System.ComponentModel.ISite>(this, "get_Site")));
+                return ((behavior.Result<StubMagnitudeCircleAnnotation, System.ComponentModel.ISite>(this, "get_Site")));
             }
             set {
                 // Same as in the getter: the backing field must exist before SiteSetISite is read,
@@ -238,7 +238,7 @@ namespace NationalInstruments.UI.Fakes {
                 return base.Clone();
             }
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
-            return ((object)(behavior.Result<StubMagnitudeCircleAnnotation, object>(this, "Clone")));
+            return ((behavior.Result<StubMagnitudeCircleAnnotation, object>(this, "Clone")));
         }
         
         /// <summary>Releases the resources used by the <see cref="T:System.ComponentModel.Component" />.</summary>
@@ -288,7 +288,7 @@ namespace NationalInstruments.UI.Fakes {
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // The behavior is keyed by the name "GetService" alone, so every requested service
             // type gets the same fallback answer.
-            return ((object)(behavior.Result<StubMagnitudeCircleAnnotation, object>(this, "GetService")));
+            return ((behavior.Result<StubMagnitudeCircleAnnotation, object>(this, "GetService")));
         }
         
         /// <summary>Sets the stub of MagnitudeCircleAnnotation.OnAfterDraw(AfterDrawMagnitudeCircleAnnotationEventArgs e)</summary>
@@ -376,7 +376,7 @@ namespace NationalInstruments.UI.Fakes {
                 return base.ToString();
             }
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
-            return ((string)(behavior.Result<StubMagnitudeCircleAnnotation, string>(this, "ToString")));
+            return ((behavior.Result<StubMagnitudeCircleAnnotation, string>(this, "ToString")));
         }
     }
 }

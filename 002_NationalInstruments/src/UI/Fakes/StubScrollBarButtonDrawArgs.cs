@@ -82,7 +82,7 @@ namespace NationalInstruments.UI.Fakes
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour is keyed by the member name, so the string has to stay "ToString".
-            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarButtonDrawArgs, string>(this, "ToString");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarButtonDrawArgs, string>(this, "ToString");
         }
 
     }

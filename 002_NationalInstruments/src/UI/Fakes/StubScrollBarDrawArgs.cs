@@ -76,7 +76,7 @@ namespace NationalInstruments.UI.Fakes
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The "ToString" key must match the member name the behaviour expects.
-            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarDrawArgs, string>(this, "ToString");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarDrawArgs, string>(this, "ToString");
         }
 
     }

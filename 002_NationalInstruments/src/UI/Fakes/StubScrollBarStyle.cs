@@ -145,7 +145,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, bool>(this, "Equals");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, bool>(this, "Equals");
         }
 
         /// <summary>
@@ -166,9 +166,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            // The result is cast to int. A behaviour that returns anything else makes the cast
-            // throw.
-            return (int)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, int>(this, "GetHashCode");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, int>(this, "GetHashCode");
         }
 
         private void InitializeStub()
@@ -210,7 +208,7 @@ namespace NationalInstruments.UI.Fakes
 
                 var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behaviour key is the getter's CLR name, "get_Name", not "Name".
-                return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "get_Name");
+                return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "get_Name");
             }
         }
 
@@ -232,7 +230,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "ToString");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubScrollBarStyle, string>(this, "ToString");
         }
 
     }

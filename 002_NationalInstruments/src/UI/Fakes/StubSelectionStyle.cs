@@ -87,7 +87,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.Equals(obj);
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, bool>(this, "Equals");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, bool>(this, "Equals");
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.GetHashCode();
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (int)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, int>(this, "GetHashCode");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, int>(this, "GetHashCode");
         }
 
         private void InitializeStub()
@@ -153,7 +153,7 @@ namespace NationalInstruments.UI.Fakes
                 var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // "get_Name" is the getter's CLR method name, and the behaviour looks it up under
                 // that name.
-                return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "get_Name");
+                return behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "get_Name");
             }
         }
 
@@ -175,7 +175,7 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "ToString");
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyle, string>(this, "ToString");
         }
 
     }

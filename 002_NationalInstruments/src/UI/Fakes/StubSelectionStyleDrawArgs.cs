@@ -70,8 +70,8 @@ namespace NationalInstruments.UI.Fakes
                 return base.ToString();
 
             var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            // The behaviour's result is cast to string. A null result comes back as null.
-            return (string)behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyleDrawArgs, string>(this, "ToString");
+            // A null result from the behaviour comes back as null.
+            return behavior.Result<global::NationalInstruments.UI.Fakes.StubSelectionStyleDrawArgs, string>(this, "ToString");
         }
 
     }
