@@ -82,7 +82,7 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer hears the call before any delegate runs, so the call is recorded
                 // even if the delegate throws.
-                if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+                if ((observer != null))
                 {
                     // A property accessor can't be taken as a method group, so BindProperty builds
                     // the getter delegate by name for the observer.
@@ -118,7 +118,7 @@ namespace NationalInstruments.UI.Fakes
         protected override void Dispose(bool disposing)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
                 observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, disposing);
@@ -150,7 +150,7 @@ namespace NationalInstruments.UI.Fakes
         public override void DrawLegendItem(NationalInstruments.UI.ComponentDrawArgs args)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(this.DrawLegendItem);
                 observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, args);
@@ -180,7 +180,7 @@ namespace NationalInstruments.UI.Fakes
         protected override object GetService(System.Type service)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
                 // Reported against ControlEntity, the type named as declaring GetService, not
@@ -242,7 +242,7 @@ namespace NationalInstruments.UI.Fakes
         protected override void OnLegendItemChanged(System.EventArgs e)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs>(this.OnLegendItemChanged);
                 observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate, e);
@@ -286,7 +286,7 @@ namespace NationalInstruments.UI.Fakes
                 // already wired into SiteGet and SiteSetISite on first access.
                 this.AttachBackingFieldToSite();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(System.ComponentModel.Component), enterDelegate);
@@ -315,7 +315,7 @@ namespace NationalInstruments.UI.Fakes
                 // the behavior supplies a value.
                 this.AttachBackingFieldToSite();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+                if ((observer != null))
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(System.ComponentModel.Component), enterDelegate, value);
@@ -353,7 +353,7 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 observer.Enter(typeof(NationalInstruments.UI.Cursor), enterDelegate);

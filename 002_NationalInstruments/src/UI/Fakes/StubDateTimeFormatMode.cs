@@ -47,7 +47,7 @@ namespace NationalInstruments.UI.Fakes
         public override string FormatValue(object context, NationalInstruments.UI.DateTimeFormatModeArgs args)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, NationalInstruments.UI.DateTimeFormatModeArgs, System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, NationalInstruments.UI.DateTimeFormatModeArgs, string>(this.FormatValue);
                 // Both arguments go to the observer as given, including a null context.
@@ -71,7 +71,7 @@ namespace NationalInstruments.UI.Fakes
         public override int GetHashCode()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.GetHashCode);
                 observer.Enter(typeof(DateTimeFormatMode), enterDelegate);
@@ -134,7 +134,7 @@ namespace NationalInstruments.UI.Fakes
         public override string ToString()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 observer.Enter(typeof(NationalInstruments.UI.DateTimeFormatMode), enterDelegate);
@@ -168,7 +168,7 @@ namespace NationalInstruments.UI.Fakes
         public override bool TryParse(string s, out System.DateTime value)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer != null))
+            if ((observer != null))
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<System.String, System.DateTime, System.Boolean> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, System.DateTime, bool>(this.TryParse);
                 // The out value is not yet assigned when the observer is told, so null stands in
