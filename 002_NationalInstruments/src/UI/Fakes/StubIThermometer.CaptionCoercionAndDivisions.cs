@@ -33,8 +33,7 @@ namespace NationalInstruments.UI.Fakes
                 // The member string must match the accessor name on the interface that declares
                 // it, IControlBase and not IThermometer. The behavior uses it to identify the
                 // call, for example to report which member had no delegate.
-                global::NationalInstruments.UI.Border result = behavior.Result<StubIThermometer, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
-                return result;
+                return behavior.Result<StubIThermometer, global::NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
             }
             set
             {
@@ -81,8 +80,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Without a delegate, the caption comes from InstanceBehavior, keyed by the
                 // IControlBase accessor name.
-                string result = behavior.Result<StubIThermometer, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
-                return result;
+                return behavior.Result<StubIThermometer, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
             }
             set
             {
@@ -117,8 +115,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CaptionBackColorGet != null)
                     return CaptionBackColorGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                global::System.Drawing.Color result = behavior.Result<StubIThermometer, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
-                return result;
+                return behavior.Result<StubIThermometer, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
             set
             {
@@ -154,8 +151,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CaptionFontGet != null)
                     return CaptionFontGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                global::System.Drawing.Font result = behavior.Result<StubIThermometer, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
-                return result;
+                return behavior.Result<StubIThermometer, global::System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
             }
             set
             {
@@ -190,8 +186,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CaptionForeColorGet != null)
                     return CaptionForeColorGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                global::System.Drawing.Color result = behavior.Result<StubIThermometer, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
-                return result;
+                return behavior.Result<StubIThermometer, global::System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
             set
             {
@@ -224,8 +219,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CaptionPositionGet != null)
                     return CaptionPositionGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                global::NationalInstruments.UI.CaptionPosition result = behavior.Result<StubIThermometer, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
-                return result;
+                return behavior.Result<StubIThermometer, global::NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
             set
             {
@@ -258,8 +252,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CaptionVisibleGet != null)
                     return CaptionVisibleGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                bool result = behavior.Result<StubIThermometer, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
-                return result;
+                return behavior.Result<StubIThermometer, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
             }
             set
             {
@@ -296,8 +289,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CoercionIntervalGet != null)
                     return CoercionIntervalGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                double result = behavior.Result<StubIThermometer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
-                return result;
+                return behavior.Result<StubIThermometer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
             }
             set
             {
@@ -332,8 +324,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CoercionIntervalBaseGet != null)
                     return CoercionIntervalBaseGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                double result = behavior.Result<StubIThermometer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
-                return result;
+                return behavior.Result<StubIThermometer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
             }
             set
             {
@@ -366,8 +357,7 @@ namespace NationalInstruments.UI.Fakes
                 if (CoercionModeGet != null)
                     return CoercionModeGet();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                global::NationalInstruments.UI.NumericCoercionMode result = behavior.Result<StubIThermometer, global::NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
-                return result;
+                return behavior.Result<StubIThermometer, global::NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
             }
             set
             {
@@ -406,8 +396,7 @@ namespace NationalInstruments.UI.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // With no delegate, the behavior decides what comes back, which may be null or an
                 // exception depending on the behavior in use.
-                global::NationalInstruments.UI.ScaleCustomDivisionCollection result = behavior.Result<StubIThermometer, global::NationalInstruments.UI.ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
-                return result;
+                return behavior.Result<StubIThermometer, global::NationalInstruments.UI.ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
             }
         }
         /// <summary>

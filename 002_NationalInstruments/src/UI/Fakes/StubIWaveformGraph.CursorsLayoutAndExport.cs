@@ -37,8 +37,7 @@ namespace NationalInstruments.UI.Fakes
                     return this.CaptionVisibleGet();
                 // Reached only when no delegate is set. The member-name string is how the
                 // behaviour identifies the call, so it must match the accessor exactly.
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
             }
             set
             {
@@ -82,8 +81,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.CursorsGet != null)
                     return this.CursorsGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.XYCursorCollection>(this, "NationalInstruments.UI.IXYGraph.get_Cursors");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.XYCursorCollection>(this, "NationalInstruments.UI.IXYGraph.get_Cursors");
             }
         }
 
@@ -124,8 +122,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.DefaultDataOrientationGet != null)
                     return this.DefaultDataOrientationGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.DataOrientation>(this, "NationalInstruments.UI.IWaveformGraph.get_DefaultDataOrientation");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, NationalInstruments.UI.DataOrientation>(this, "NationalInstruments.UI.IWaveformGraph.get_DefaultDataOrientation");
             }
             set
             {
@@ -180,8 +177,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.EnabledGet != null)
                     return this.EnabledGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
             }
             set
             {
@@ -218,8 +214,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.FontGet != null)
                     return this.FontGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
             }
             set
             {
@@ -257,8 +252,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.ForeColorGet != null)
                     return this.ForeColorGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
             set
             {
@@ -296,8 +290,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.HeightGet != null)
                     return this.HeightGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IControlBase.get_Height");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
             set
             {
@@ -334,8 +327,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.InnerBoundsGet != null)
                     return this.InnerBoundsGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
         }
 
@@ -355,8 +347,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.InteractionHistoryCountGet != null)
                     return this.InteractionHistoryCountGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IGraph.get_InteractionHistoryCount");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Int32>(this, "NationalInstruments.UI.IGraph.get_InteractionHistoryCount");
             }
         }
 
@@ -376,8 +367,7 @@ namespace NationalInstruments.UI.Fakes
                 }
                 if (this.IsDisposedGet != null)
                     return this.IsDisposedGet();
-                var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
-                return __result;
+                return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Boolean>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
         }
 
@@ -471,8 +461,7 @@ namespace NationalInstruments.UI.Fakes
                 return this.ToImage();
             // Shares its behaviour key with the sized overload below, so the same name-keyed
             // default answers both.
-            var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
-            return __result;
+            return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
 
         /// <summary>
@@ -491,8 +480,7 @@ namespace NationalInstruments.UI.Fakes
             }
             if (this.ToImageSize != null)
                 return this.ToImageSize(size);
-            var __result = ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
-            return __result;
+            return ((IStub)this).InstanceBehavior.Result<NationalInstruments.UI.Fakes.StubIWaveformGraph, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
 
         /// <summary>
