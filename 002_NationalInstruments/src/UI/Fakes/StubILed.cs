@@ -187,10 +187,10 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate set, the behavior decides what Draw does. The name string is all
             // that identifies the member to it.
-            bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.Draw");
+            behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.Draw");
         }
 
         /// <summary>
@@ -220,11 +220,11 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Both ToFile overloads hand the behavior the same member name, so the behavior cannot
             // tell them apart by name. A test that needs different results per overload must set
             // ToFileStringImageType and ToFileStringImageTypeSize separately.
-            bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
 
         /// <summary>
@@ -252,10 +252,10 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Uses the same name as the two-argument overload, so the behavior sees both overloads
             // as one member.
-            bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToFile");
+            behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToFile");
         }
 
         /// <summary>
@@ -284,10 +284,10 @@ namespace NationalInstruments.UI.Fakes
                 return ToImage();
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The returned image is whatever the behavior produces for this name, since the stub
             // never creates one itself.
-            return bhvr.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
 
         /// <summary>
@@ -313,10 +313,10 @@ namespace NationalInstruments.UI.Fakes
                 return ToImageSize(size);
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Uses the same name as the parameterless overload, so a behavior keyed on names
             // returns the same kind of result for both.
-            return bhvr.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
+            return behavior.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
         }
 
         /// <summary>
@@ -344,9 +344,9 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Both ToStream overloads pass the same name to the behavior.
-            bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
 
         /// <summary>
@@ -374,9 +374,9 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Shares its name with the two-argument overload, as the ToFile pair does.
-            bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToStream");
+            behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.ToStream");
         }
 
         /// <summary>
@@ -410,14 +410,14 @@ namespace NationalInstruments.UI.Fakes
             // Runs at the start of every OffColor get and set. It only has an effect while both
             // delegates are null and the behavior yields a value. After it succeeds both fields
             // are non-null, so later calls change nothing and the stored value is never reset.
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // A backing store is attached only when both the getter and the setter delegates are
             // null. This keeps a delegate the test assigned itself from being overwritten. If a
             // test sets only one of the pair, no store is attached, and the other accessor keeps
             // going to the behavior.
-            if (this.OffColorSetColor == null && this.OffColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.OffColorSetColor == null && this.OffColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 // The getter and the setter come from one holder, so they share one stored value.
                 // If OffColor is set to Color.Red, the next get returns Color.Red. Until the first
@@ -462,10 +462,10 @@ namespace NationalInstruments.UI.Fakes
                     return OffColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Reached when OffColorGet is still null after the attach step. That happens when
                 // the behavior supplied no value, or when the test set only OffColorSetColor.
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IBoolean.get_OffColor");
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IBoolean.get_OffColor");
             }
             set
             {
@@ -488,10 +488,10 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Without a setter delegate the value is not stored anywhere, and the behavior
                 // alone decides what the assignment does.
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_OffColor");
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_OffColor");
             }
         }
 
@@ -503,13 +503,13 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToOnColor()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // Same rule as OffColor: a store is attached only if both OnColor delegates are null
             // and the behavior yields a value. OnColor and OffColor keep separate holders, so
             // setting one never changes the other.
-            if (this.OnColorSetColor == null && this.OnColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.OnColorSetColor == null && this.OnColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> stubValue = new StubValueHolder<Color>(value);
                 this.OnColorGet = stubValue.GetGetter();
@@ -548,9 +548,9 @@ namespace NationalInstruments.UI.Fakes
                     return OnColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Reached when no OnColor getter exists after the attach step.
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IBoolean.get_OnColor");
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IBoolean.get_OnColor");
             }
             set
             {
@@ -570,10 +570,10 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no setter delegate the assigned color is handed to nothing but the
                 // behavior.
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_OnColor");
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_OnColor");
             }
         }
 
@@ -607,12 +607,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToSite()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             ISite value;
 
             // A null ISite from the behavior still attaches a holder. Later gets then return null
             // until a site is assigned.
-            if (this.SiteSetISite == null && this.SiteGet == null && bhvr.TryGetValue<ISite>(this, out value))
+            if (this.SiteSetISite == null && this.SiteGet == null && behavior.TryGetValue<ISite>(this, out value))
             {
                 StubValueHolder<ISite> stubValue = new StubValueHolder<ISite>(value);
                 this.SiteGet = stubValue.GetGetter();
@@ -650,9 +650,9 @@ namespace NationalInstruments.UI.Fakes
                     return SiteGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Reached when SiteGet is still null after the attach step.
-                return bhvr.Result<StubILed, ISite>(this, "System.ComponentModel.IComponent.get_Site");
+                return behavior.Result<StubILed, ISite>(this, "System.ComponentModel.IComponent.get_Site");
             }
             set
             {
@@ -674,8 +674,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "System.ComponentModel.IComponent.set_Site");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "System.ComponentModel.IComponent.set_Site");
             }
         }
 
@@ -743,10 +743,10 @@ namespace NationalInstruments.UI.Fakes
                 return;
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The stub keeps no disposed state, so a second Dispose reaches the delegate or the
             // behavior again, exactly like the first.
-            bhvr.VoidResult<StubILed>(this, "System.IDisposable.Dispose");
+            behavior.VoidResult<StubILed>(this, "System.IDisposable.Dispose");
         }
 
         /// <summary>
@@ -775,10 +775,10 @@ namespace NationalInstruments.UI.Fakes
                 return GetServiceType(serviceType);
             }
 
-            IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Without a delegate, the object returned is whatever the behavior supplies for this
             // name.
-            return bhvr.Result<StubILed, object>(this, "System.IServiceProvider.GetService");
+            return behavior.Result<StubILed, object>(this, "System.IServiceProvider.GetService");
         }
 
         /// <summary>
@@ -793,12 +793,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToValue()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool value;
 
             // Same rule as the other stores: both Value delegates must be null and the behavior
             // must yield a bool.
-            if (this.ValueSetBoolean == null && this.ValueGet == null && bhvr.TryGetValue<bool>(this, out value))
+            if (this.ValueSetBoolean == null && this.ValueGet == null && behavior.TryGetValue<bool>(this, out value))
             {
                 StubValueHolder<bool> stubValue = new StubValueHolder<bool>(value);
                 this.ValueGet = stubValue.GetGetter();
@@ -837,8 +837,8 @@ namespace NationalInstruments.UI.Fakes
                     return ValueGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, bool>(this, "NationalInstruments.UI.IBoolean.get_Value");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, bool>(this, "NationalInstruments.UI.IBoolean.get_Value");
             }
             set
             {
@@ -863,8 +863,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_Value");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IBoolean.set_Value");
             }
         }
 
@@ -912,12 +912,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToBackColor()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // Both BackColor delegates must be null for a store to be attached, and the behavior
             // must yield a Color.
-            if (this.BackColorSetColor == null && this.BackColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.BackColorSetColor == null && this.BackColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> stubValue = new StubValueHolder<Color>(value);
                 this.BackColorGet = stubValue.GetGetter();
@@ -948,8 +948,8 @@ namespace NationalInstruments.UI.Fakes
                     return BackColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_BackColor");
             }
             set
             {
@@ -969,9 +969,9 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // No store and no setter: the assigned Color goes only to the behavior.
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackColor");
             }
         }
 
@@ -983,12 +983,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToBackgroundImage()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Image value;
 
             // A null Image from the behavior still attaches a holder, and later gets return null
             // until an image is set.
-            if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && bhvr.TryGetValue<Image>(this, out value))
+            if (this.BackgroundImageSetImage == null && this.BackgroundImageGet == null && behavior.TryGetValue<Image>(this, out value))
             {
                 StubValueHolder<Image> stubValue = new StubValueHolder<Image>(value);
                 this.BackgroundImageGet = stubValue.GetGetter();
@@ -1019,8 +1019,8 @@ namespace NationalInstruments.UI.Fakes
                     return BackgroundImageGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
             }
             set
             {
@@ -1041,8 +1041,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImage");
             }
         }
 
@@ -1054,11 +1054,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToBackgroundImageAlignment()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             ImageAlignment value;
 
             // Same attach rule, with its own holder for BackgroundImageAlignment.
-            if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && bhvr.TryGetValue<ImageAlignment>(this, out value))
+            if (this.BackgroundImageAlignmentSetImageAlignment == null && this.BackgroundImageAlignmentGet == null && behavior.TryGetValue<ImageAlignment>(this, out value))
             {
                 StubValueHolder<ImageAlignment> stubValue = new StubValueHolder<ImageAlignment>(value);
                 this.BackgroundImageAlignmentGet = stubValue.GetGetter();
@@ -1088,8 +1088,8 @@ namespace NationalInstruments.UI.Fakes
                     return BackgroundImageAlignmentGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
             }
             set
             {
@@ -1109,8 +1109,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_BackgroundImageAlignment");
             }
         }
 
@@ -1139,11 +1139,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToBorder()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Border value;
 
             // A null Border from the behavior still attaches a holder.
-            if (this.BorderSetBorder == null && this.BorderGet == null && bhvr.TryGetValue<Border>(this, out value))
+            if (this.BorderSetBorder == null && this.BorderGet == null && behavior.TryGetValue<Border>(this, out value))
             {
                 StubValueHolder<Border> stubValue = new StubValueHolder<Border>(value);
                 this.BorderGet = stubValue.GetGetter();
@@ -1174,8 +1174,8 @@ namespace NationalInstruments.UI.Fakes
                     return BorderGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
             }
             set
             {
@@ -1196,8 +1196,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Border");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Border");
             }
         }
 
@@ -1209,11 +1209,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaption()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             string value;
 
             // A null or empty caption from the behavior is stored as it is.
-            if (this.CaptionSetString == null && this.CaptionGet == null && bhvr.TryGetValue<string>(this, out value))
+            if (this.CaptionSetString == null && this.CaptionGet == null && behavior.TryGetValue<string>(this, out value))
             {
                 StubValueHolder<string> stubValue = new StubValueHolder<string>(value);
                 this.CaptionGet = stubValue.GetGetter();
@@ -1244,8 +1244,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
             }
             set
             {
@@ -1265,8 +1265,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Caption");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Caption");
             }
         }
 
@@ -1278,12 +1278,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaptionBackColor()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // CaptionBackColor keeps a holder separate from BackColor, so setting one leaves the
             // other unchanged.
-            if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.CaptionBackColorSetColor == null && this.CaptionBackColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> stubValue = new StubValueHolder<Color>(value);
                 this.CaptionBackColorGet = stubValue.GetGetter();
@@ -1313,8 +1313,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionBackColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionBackColor");
             }
             set
             {
@@ -1334,8 +1334,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionBackColor");
             }
         }
 
@@ -1347,11 +1347,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaptionFont()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Font value;
 
             // A null Font from the behavior still attaches a holder.
-            if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && bhvr.TryGetValue<Font>(this, out value))
+            if (this.CaptionFontSetFont == null && this.CaptionFontGet == null && behavior.TryGetValue<Font>(this, out value))
             {
                 StubValueHolder<Font> stubValue = new StubValueHolder<Font>(value);
                 this.CaptionFontGet = stubValue.GetGetter();
@@ -1381,8 +1381,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionFontGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
             }
             set
             {
@@ -1402,8 +1402,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionFont");
             }
         }
 
@@ -1415,11 +1415,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaptionForeColor()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // Separate from ForeColor: the two colours never share a holder.
-            if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.CaptionForeColorSetColor == null && this.CaptionForeColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> stubValue = new StubValueHolder<Color>(value);
                 this.CaptionForeColorGet = stubValue.GetGetter();
@@ -1449,8 +1449,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionForeColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
             }
             set
             {
@@ -1470,8 +1470,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionForeColor");
             }
         }
 
@@ -1483,11 +1483,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaptionPosition()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             CaptionPosition value;
 
             // Same attach rule, with its own holder for CaptionPosition.
-            if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && bhvr.TryGetValue<CaptionPosition>(this, out value))
+            if (this.CaptionPositionSetCaptionPosition == null && this.CaptionPositionGet == null && behavior.TryGetValue<CaptionPosition>(this, out value))
             {
                 StubValueHolder<CaptionPosition> stubValue = new StubValueHolder<CaptionPosition>(value);
                 this.CaptionPositionGet = stubValue.GetGetter();
@@ -1517,8 +1517,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionPositionGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
             }
             set
             {
@@ -1538,8 +1538,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionPosition");
             }
         }
 
@@ -1551,12 +1551,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToCaptionVisible()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool value;
 
             // CaptionVisible and Visible keep separate holders, so hiding the caption does not
             // hide the control.
-            if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && bhvr.TryGetValue<bool>(this, out value))
+            if (this.CaptionVisibleSetBoolean == null && this.CaptionVisibleGet == null && behavior.TryGetValue<bool>(this, out value))
             {
                 StubValueHolder<bool> stubValue = new StubValueHolder<bool>(value);
                 this.CaptionVisibleGet = stubValue.GetGetter();
@@ -1586,8 +1586,8 @@ namespace NationalInstruments.UI.Fakes
                     return CaptionVisibleGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
             }
             set
             {
@@ -1607,8 +1607,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_CaptionVisible");
             }
         }
 
@@ -1620,12 +1620,12 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToEnabled()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool value;
 
             // Enabled has its own holder. Setting it does not change Visible, and the reverse
             // holds too.
-            if (this.EnabledSetBoolean == null && this.EnabledGet == null && bhvr.TryGetValue<bool>(this, out value))
+            if (this.EnabledSetBoolean == null && this.EnabledGet == null && behavior.TryGetValue<bool>(this, out value))
             {
                 StubValueHolder<bool> stubValue = new StubValueHolder<bool>(value);
                 this.EnabledGet = stubValue.GetGetter();
@@ -1655,8 +1655,8 @@ namespace NationalInstruments.UI.Fakes
                     return EnabledGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
             }
             set
             {
@@ -1676,8 +1676,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Enabled");
             }
         }
 
@@ -1689,11 +1689,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToFont()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Font value;
 
             // Font and CaptionFont keep separate holders.
-            if (this.FontSetFont == null && this.FontGet == null && bhvr.TryGetValue<Font>(this, out value))
+            if (this.FontSetFont == null && this.FontGet == null && behavior.TryGetValue<Font>(this, out value))
             {
                 StubValueHolder<Font> stubValue = new StubValueHolder<Font>(value);
                 this.FontGet = stubValue.GetGetter();
@@ -1723,8 +1723,8 @@ namespace NationalInstruments.UI.Fakes
                     return FontGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
             }
             set
             {
@@ -1744,8 +1744,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Font");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Font");
             }
         }
 
@@ -1757,11 +1757,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToForeColor()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             Color value;
 
             // ForeColor has its own holder, separate from CaptionForeColor.
-            if (this.ForeColorSetColor == null && this.ForeColorGet == null && bhvr.TryGetValue<Color>(this, out value))
+            if (this.ForeColorSetColor == null && this.ForeColorGet == null && behavior.TryGetValue<Color>(this, out value))
             {
                 StubValueHolder<Color> stubValue = new StubValueHolder<Color>(value);
                 this.ForeColorGet = stubValue.GetGetter();
@@ -1791,8 +1791,8 @@ namespace NationalInstruments.UI.Fakes
                     return ForeColorGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
             }
             set
             {
@@ -1812,8 +1812,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_ForeColor");
             }
         }
 
@@ -1825,11 +1825,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToHeight()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             int value;
 
             // Height has its own holder. Width, InnerBounds and Height never update one another.
-            if (this.HeightSetInt32 == null && this.HeightGet == null && bhvr.TryGetValue<int>(this, out value))
+            if (this.HeightSetInt32 == null && this.HeightGet == null && behavior.TryGetValue<int>(this, out value))
             {
                 StubValueHolder<int> stubValue = new StubValueHolder<int>(value);
                 this.HeightGet = stubValue.GetGetter();
@@ -1860,8 +1860,8 @@ namespace NationalInstruments.UI.Fakes
                     return HeightGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
             }
             set
             {
@@ -1881,8 +1881,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Height");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Height");
             }
         }
 
@@ -1909,8 +1909,8 @@ namespace NationalInstruments.UI.Fakes
                     return InnerBoundsGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
             }
         }
 
@@ -1936,8 +1936,8 @@ namespace NationalInstruments.UI.Fakes
                     return IsDisposedGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
             }
         }
 
@@ -1949,11 +1949,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToLedStyle()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             LedStyle value;
 
             // Same attach rule, with its own holder for LedStyle.
-            if (this.LedStyleSetLedStyle == null && this.LedStyleGet == null && bhvr.TryGetValue<LedStyle>(this, out value))
+            if (this.LedStyleSetLedStyle == null && this.LedStyleGet == null && behavior.TryGetValue<LedStyle>(this, out value))
             {
                 StubValueHolder<LedStyle> stubValue = new StubValueHolder<LedStyle>(value);
                 this.LedStyleGet = stubValue.GetGetter();
@@ -1983,8 +1983,8 @@ namespace NationalInstruments.UI.Fakes
                     return LedStyleGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, LedStyle>(this, "NationalInstruments.UI.ILed.get_LedStyle");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, LedStyle>(this, "NationalInstruments.UI.ILed.get_LedStyle");
             }
             set
             {
@@ -2004,8 +2004,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.ILed.set_LedStyle");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.ILed.set_LedStyle");
             }
         }
 
@@ -2017,11 +2017,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToVisible()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             bool value;
 
             // Visible has its own holder and does not follow Enabled or CaptionVisible.
-            if (this.VisibleSetBoolean == null && this.VisibleGet == null && bhvr.TryGetValue<bool>(this, out value))
+            if (this.VisibleSetBoolean == null && this.VisibleGet == null && behavior.TryGetValue<bool>(this, out value))
             {
                 StubValueHolder<bool> stubValue = new StubValueHolder<bool>(value);
                 this.VisibleGet = stubValue.GetGetter();
@@ -2051,8 +2051,8 @@ namespace NationalInstruments.UI.Fakes
                     return VisibleGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
             }
             set
             {
@@ -2072,8 +2072,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Visible");
             }
         }
 
@@ -2085,11 +2085,11 @@ namespace NationalInstruments.UI.Fakes
         /// </remarks>
         public void AttachBackingFieldToWidth()
         {
-            IStubBehavior bhvr = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             int value;
 
             // Width has its own holder, independent of Height and InnerBounds.
-            if (this.WidthSetInt32 == null && this.WidthGet == null && bhvr.TryGetValue<int>(this, out value))
+            if (this.WidthSetInt32 == null && this.WidthGet == null && behavior.TryGetValue<int>(this, out value))
             {
                 StubValueHolder<int> stubValue = new StubValueHolder<int>(value);
                 this.WidthGet = stubValue.GetGetter();
@@ -2120,8 +2120,8 @@ namespace NationalInstruments.UI.Fakes
                     return WidthGet();
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                return bhvr.Result<StubILed, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubILed, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
             }
             set
             {
@@ -2141,8 +2141,8 @@ namespace NationalInstruments.UI.Fakes
                     return;
                 }
 
-                IStubBehavior bhvr = ((IStub)this).InstanceBehavior;
-                bhvr.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubILed>(this, "NationalInstruments.UI.IControlBase.set_Width");
             }
         }
     }

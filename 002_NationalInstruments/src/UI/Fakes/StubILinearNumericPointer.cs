@@ -103,15 +103,15 @@ namespace NationalInstruments.UI.Fakes
                     // type must use the declaring interface.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
                 // The field is copied to a local so the null check and the call see the same
                 // delegate if another thread replaces the field in between.
-                inst = this.AntiAliasedGet;
-                if ((inst != null))
+                handler = this.AntiAliasedGet;
+                if ((handler != null))
                 {
                     // An override fully replaces the default path: the behavior is not consulted
                     // while a delegate is present.
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -134,11 +134,11 @@ namespace NationalInstruments.UI.Fakes
                     // the argument.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.AntiAliasedSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.AntiAliasedSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     // Returning here keeps the behavior's VoidResult from also running after the
                     // override.
                     return;
@@ -215,11 +215,11 @@ namespace NationalInstruments.UI.Fakes
                     // AutoDivisionSpacing.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.AutoDivisionSpacingGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.AutoDivisionSpacingGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -240,11 +240,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::NationalInstruments.UI.INumericPointer), "AutoDivisionSpacing", false, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.AutoDivisionSpacingSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.AutoDivisionSpacingSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -308,11 +308,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.BackColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.BackColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -332,11 +332,11 @@ namespace NationalInstruments.UI.Fakes
                     // The written Color goes to the observer together with the setter delegate.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.BackColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.BackColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -396,11 +396,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(System.Drawing.Image))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> inst;
-                inst = this.BackgroundImageGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> handler;
+                handler = this.BackgroundImageGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -420,11 +420,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the Image reference being written, null included.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> inst;
-                inst = this.BackgroundImageSetImage;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> handler;
+                handler = this.BackgroundImageSetImage;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -486,11 +486,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(global::NationalInstruments.UI.ImageAlignment))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> inst;
-                inst = this.BackgroundImageAlignmentGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> handler;
+                handler = this.BackgroundImageAlignmentGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -509,11 +509,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment>), this, typeof(global::NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(global::NationalInstruments.UI.ImageAlignment))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> inst;
-                inst = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> handler;
+                handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -616,11 +616,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border>), this, typeof(global::NationalInstruments.UI.IControlBase), "Border", true, typeof(global::NationalInstruments.UI.Border))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> inst;
-                inst = this.BorderGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Border> handler;
+                handler = this.BorderGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -639,11 +639,11 @@ namespace NationalInstruments.UI.Fakes
                     // The Border being written is passed to the observer unchanged.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> inst;
-                inst = this.BorderSetBorder;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Border> handler;
+                handler = this.BorderSetBorder;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -703,11 +703,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::NationalInstruments.UI.IControlBase), "Caption", true, typeof(string))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inst;
-                inst = this.CaptionGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler;
+                handler = this.CaptionGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -726,11 +726,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written string, even a null one.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> inst;
-                inst = this.CaptionSetString;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler;
+                handler = this.CaptionSetString;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -789,11 +789,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.CaptionBackColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.CaptionBackColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -812,11 +812,11 @@ namespace NationalInstruments.UI.Fakes
                     // The written Color is passed to the observer.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.CaptionBackColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.CaptionBackColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -874,11 +874,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(System.Drawing.Font))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> inst;
-                inst = this.CaptionFontGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> handler;
+                handler = this.CaptionFontGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -897,11 +897,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the Font being written.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> inst;
-                inst = this.CaptionFontSetFont;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> handler;
+                handler = this.CaptionFontSetFont;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -959,11 +959,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.CaptionForeColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.CaptionForeColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -982,11 +982,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the Color being written.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.CaptionForeColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.CaptionForeColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1046,11 +1046,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(global::NationalInstruments.UI.CaptionPosition))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> inst;
-                inst = this.CaptionPositionGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> handler;
+                handler = this.CaptionPositionGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1069,11 +1069,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written position.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> inst;
-                inst = this.CaptionPositionSetCaptionPosition;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> handler;
+                handler = this.CaptionPositionSetCaptionPosition;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1131,11 +1131,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.CaptionVisibleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.CaptionVisibleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1154,11 +1154,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.CaptionVisibleSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.CaptionVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1218,11 +1218,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionInterval", true, typeof(double))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst;
-                inst = this.CoercionIntervalGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler;
+                handler = this.CoercionIntervalGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1241,11 +1241,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written interval.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inst;
-                inst = this.CoercionIntervalSetDouble;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler;
+                handler = this.CoercionIntervalSetDouble;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1303,11 +1303,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionIntervalBase", true, typeof(double))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst;
-                inst = this.CoercionIntervalBaseGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler;
+                handler = this.CoercionIntervalBaseGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1326,11 +1326,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written double.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inst;
-                inst = this.CoercionIntervalBaseSetDouble;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler;
+                handler = this.CoercionIntervalBaseSetDouble;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1387,11 +1387,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode>), this, typeof(global::NationalInstruments.UI.INumericControl), "CoercionMode", true, typeof(global::NationalInstruments.UI.NumericCoercionMode))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode> inst;
-                inst = this.CoercionModeGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode> handler;
+                handler = this.CoercionModeGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1410,11 +1410,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written mode.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode> inst;
-                inst = this.CoercionModeSetNumericCoercionMode;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode> handler;
+                handler = this.CoercionModeSetNumericCoercionMode;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1472,11 +1472,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given INumericPointer, the declaring interface.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection> inst;
-                inst = this.CustomDivisionsGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection> handler;
+                handler = this.CustomDivisionsGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1559,11 +1559,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.EnabledGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.EnabledGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1582,11 +1582,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.EnabledSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.EnabledSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1644,11 +1644,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "FillBackColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.FillBackColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.FillBackColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1667,11 +1667,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written Color.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.FillBackColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.FillBackColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1728,11 +1728,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "FillBaseValue", true, typeof(double))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst;
-                inst = this.FillBaseValueGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler;
+                handler = this.FillBaseValueGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1751,11 +1751,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written double.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inst;
-                inst = this.FillBaseValueSetDouble;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler;
+                handler = this.FillBaseValueSetDouble;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1812,11 +1812,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "FillColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.FillColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.FillColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1835,11 +1835,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written Color.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.FillColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.FillColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1896,11 +1896,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "FillMode", true, typeof(global::NationalInstruments.UI.NumericFillMode))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode> inst;
-                inst = this.FillModeGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode> handler;
+                handler = this.FillModeGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -1919,11 +1919,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written mode.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericFillMode> inst;
-                inst = this.FillModeSetNumericFillMode;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericFillMode> handler;
+                handler = this.FillModeSetNumericFillMode;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -1981,11 +1981,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FillStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FillStyle>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "FillStyle", true, typeof(global::NationalInstruments.UI.FillStyle))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FillStyle> inst;
-                inst = this.FillStyleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FillStyle> handler;
+                handler = this.FillStyleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2004,11 +2004,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the FillStyle being written.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FillStyle> inst;
-                inst = this.FillStyleSetFillStyle;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FillStyle> handler;
+                handler = this.FillStyleSetFillStyle;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2065,11 +2065,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(global::NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> inst;
-                inst = this.FontGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> handler;
+                handler = this.FontGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2088,11 +2088,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the Font reference being written.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> inst;
-                inst = this.FontSetFont;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> handler;
+                handler = this.FontSetFont;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2149,11 +2149,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.ForeColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.ForeColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2172,11 +2172,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written Color.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.ForeColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.ForeColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2236,11 +2236,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Height", true, typeof(int))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst;
-                inst = this.HeightGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler;
+                handler = this.HeightGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2259,11 +2259,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written int.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inst;
-                inst = this.HeightSetInt32;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler;
+                handler = this.HeightSetInt32;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2319,11 +2319,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given IControlBase, the declaring interface.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> inst;
-                inst = this.InnerBoundsGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> handler;
+                handler = this.InnerBoundsGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2358,11 +2358,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "InvertedScale", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.InvertedScaleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.InvertedScaleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2381,11 +2381,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.InvertedScaleSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.InvertedScaleSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2440,11 +2440,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.IsDisposedGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.IsDisposedGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2473,11 +2473,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given INumericPointer.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleLabeledDivisions> inst;
-                inst = this.MajorDivisionsGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleLabeledDivisions> handler;
+                handler = this.MajorDivisionsGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2506,11 +2506,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given INumericPointer.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleDivisions> inst;
-                inst = this.MinorDivisionsGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleDivisions> handler;
+                handler = this.MinorDivisionsGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2543,12 +2543,12 @@ namespace NationalInstruments.UI.Fakes
                 // The observer sees the args before the override runs.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, args);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ComponentDrawArgs> handler;
             // The field is copied to a local so the null check and the call use the same delegate.
-            inst = this.DrawComponentDrawArgs;
-            if ((inst != null))
+            handler = this.DrawComponentDrawArgs;
+            if ((handler != null))
             {
-                inst(args);
+                handler(args);
                 // Returning here keeps the behavior from also handling the call.
                 return;
             }
@@ -2581,13 +2581,13 @@ namespace NationalInstruments.UI.Fakes
                 // The observer receives both arguments.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, filename, type);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType> handler;
             // Only this overload's delegate is consulted. Setting ToFileStringImageTypeSize does
             // not affect this call.
-            inst = this.ToFileStringImageType;
-            if ((inst != null))
+            handler = this.ToFileStringImageType;
+            if ((handler != null))
             {
-                inst(filename, type);
+                handler(filename, type);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2618,12 +2618,12 @@ namespace NationalInstruments.UI.Fakes
                 // The observer receives all three arguments, Size included.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, filename, type, size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, System.Drawing.Size> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::NationalInstruments.UI.ImageType, System.Drawing.Size> handler;
             // Only the Size overload's delegate is checked here.
-            inst = this.ToFileStringImageTypeSize;
-            if ((inst != null))
+            handler = this.ToFileStringImageTypeSize;
+            if ((handler != null))
             {
-                inst(filename, type, size);
+                handler(filename, type, size);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2653,13 +2653,13 @@ namespace NationalInstruments.UI.Fakes
                 callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>(((global::NationalInstruments.UI.IControlBase)(this)).ToImage);
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> handler;
             // this.ToImage is the public delegate field, not the method. The interface method is
             // explicit, so it cannot be reached by that name through this.
-            inst = this.ToImage;
-            if ((inst != null))
+            handler = this.ToImage;
+            if ((handler != null))
             {
-                return inst();
+                return handler();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -2688,12 +2688,12 @@ namespace NationalInstruments.UI.Fakes
                 // The observer records the requested Size.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> handler;
             // Only the Size overload's delegate is consulted here.
-            inst = this.ToImageSize;
-            if ((inst != null))
+            handler = this.ToImageSize;
+            if ((handler != null))
             {
-                return inst(size);
+                return handler(size);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -2722,12 +2722,12 @@ namespace NationalInstruments.UI.Fakes
                 // The observer receives the stream and the type.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, stream, type);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, global::NationalInstruments.UI.ImageType> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, global::NationalInstruments.UI.ImageType> handler;
             // Only the two-argument delegate is checked.
-            inst = this.ToStreamStreamImageType;
-            if ((inst != null))
+            handler = this.ToStreamStreamImageType;
+            if ((handler != null))
             {
-                inst(stream, type);
+                handler(stream, type);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2758,12 +2758,12 @@ namespace NationalInstruments.UI.Fakes
                 // The observer receives all three arguments.
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, stream, type, size);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, global::NationalInstruments.UI.ImageType, System.Drawing.Size> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, global::NationalInstruments.UI.ImageType, System.Drawing.Size> handler;
             // Only this overload's delegate is consulted.
-            inst = this.ToStreamStreamImageTypeSize;
-            if ((inst != null))
+            handler = this.ToStreamStreamImageTypeSize;
+            if ((handler != null))
             {
-                inst(stream, type, size);
+                handler(stream, type, size);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2793,13 +2793,13 @@ namespace NationalInstruments.UI.Fakes
                 callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::NationalInstruments.UI.INumericControl)(this)).MoveNext);
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
             // this.MoveNext reads the delegate field, because the explicit interface method is not
             // reachable by that name.
-            inst = this.MoveNext;
-            if ((inst != null))
+            handler = this.MoveNext;
+            if ((handler != null))
             {
-                return inst();
+                return handler();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -2826,12 +2826,12 @@ namespace NationalInstruments.UI.Fakes
                 callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::NationalInstruments.UI.INumericControl)(this)).MovePrevious);
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
             // This reads the public field, not the interface method.
-            inst = this.MovePrevious;
-            if ((inst != null))
+            handler = this.MovePrevious;
+            if ((handler != null))
             {
-                return inst();
+                return handler();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -2860,12 +2860,12 @@ namespace NationalInstruments.UI.Fakes
                 callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericPointerStyle>(((global::NationalInstruments.UI.INumericPointer)(this)).GetStyle);
                 instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericPointerStyle> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericPointerStyle> handler;
             // This is the delegate field of the same name, not the method.
-            inst = this.GetStyle;
-            if ((inst != null))
+            handler = this.GetStyle;
+            if ((handler != null))
             {
-                return inst();
+                return handler();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -2898,11 +2898,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(global::NationalInstruments.UI.INumericControl), "OutOfRangeMode", true, typeof(global::NationalInstruments.UI.NumericOutOfRangeMode))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode> inst;
-                inst = this.OutOfRangeModeGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode> handler;
+                handler = this.OutOfRangeModeGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -2921,11 +2921,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written mode.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericOutOfRangeMode> inst;
-                inst = this.OutOfRangeModeSetNumericOutOfRangeMode;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericOutOfRangeMode> handler;
+                handler = this.OutOfRangeModeSetNumericOutOfRangeMode;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -2983,11 +2983,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.INumericPointer), "PointerColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.PointerColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.PointerColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3006,11 +3006,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written Color.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.PointerColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.PointerColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3068,11 +3068,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Range>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Range>), this, typeof(global::NationalInstruments.UI.INumericControl), "Range", true, typeof(global::NationalInstruments.UI.Range))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Range> inst;
-                inst = this.RangeGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.Range> handler;
+                handler = this.RangeGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3091,11 +3091,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the Range being written, null included.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Range> inst;
-                inst = this.RangeSetRange;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.Range> handler;
+                handler = this.RangeSetRange;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3151,11 +3151,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given INumericPointer.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFillCollection> inst;
-                inst = this.RangeFillsGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFillCollection> handler;
+                handler = this.RangeFillsGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3208,11 +3208,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ScaleBaseLineColor", true, typeof(System.Drawing.Color))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> inst;
-                inst = this.ScaleBaseLineColorGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler;
+                handler = this.ScaleBaseLineColorGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3231,11 +3231,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer is given the written Color.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> inst;
-                inst = this.ScaleBaseLineColorSetColor;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler;
+                handler = this.ScaleBaseLineColorSetColor;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3292,11 +3292,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ScaleBaseLineVisible", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.ScaleBaseLineVisibleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.ScaleBaseLineVisibleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3315,11 +3315,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.ScaleBaseLineVisibleSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.ScaleBaseLineVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3377,11 +3377,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ScaleLogBase", true, typeof(double))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst;
-                inst = this.ScaleLogBaseGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler;
+                handler = this.ScaleLogBaseGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3400,11 +3400,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written double.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inst;
-                inst = this.ScaleLogBaseSetDouble;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler;
+                handler = this.ScaleLogBaseSetDouble;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3461,11 +3461,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition>), this, typeof(global::NationalInstruments.UI.ILinearNumericPointer), "ScalePosition", true, typeof(global::NationalInstruments.UI.NumericScalePosition))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition> inst;
-                inst = this.ScalePositionGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition> handler;
+                handler = this.ScalePositionGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3484,11 +3484,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written position.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericScalePosition> inst;
-                inst = this.ScalePositionSetNumericScalePosition;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.NumericScalePosition> handler;
+                handler = this.ScalePositionSetNumericScalePosition;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3545,11 +3545,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleType>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ScaleType", true, typeof(global::NationalInstruments.UI.ScaleType))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleType> inst;
-                inst = this.ScaleTypeGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.ScaleType> handler;
+                handler = this.ScaleTypeGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3568,11 +3568,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written ScaleType.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScaleType> inst;
-                inst = this.ScaleTypeSetScaleType;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.ScaleType> handler;
+                handler = this.ScaleTypeSetScaleType;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3628,11 +3628,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ScaleVisible", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.ScaleVisibleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.ScaleVisibleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3651,11 +3651,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.ScaleVisibleSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.ScaleVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3713,11 +3713,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.IComponent), "Site", true, typeof(System.ComponentModel.ISite))));
                     instanceObserver.Enter(typeof(global::System.ComponentModel.IComponent), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> inst;
-                inst = this.SiteGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler;
+                handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3736,11 +3736,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the ISite being written, null included.
                     instanceObserver.Enter(typeof(global::System.ComponentModel.IComponent), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> inst;
-                inst = this.SiteSetISite;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler;
+                handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3788,13 +3788,13 @@ namespace NationalInstruments.UI.Fakes
                 // The observer is given IDisposable as the declaring type.
                 instanceObserver.Enter(typeof(global::System.IDisposable), callDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler;
             // this.Dispose reads the delegate field declared below.
-            inst = this.Dispose;
-            if ((inst != null))
+            handler = this.Dispose;
+            if ((handler != null))
             {
                 // The override replaces the behavior entirely for this call.
-                inst();
+                handler();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3827,13 +3827,13 @@ namespace NationalInstruments.UI.Fakes
                 // The observer receives the requested type.
                 instanceObserver.Enter(typeof(global::System.IServiceProvider), callDelegate, serviceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> inst;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> handler;
             // This reads the GetServiceType field declared below.
-            inst = this.GetServiceType;
-            if ((inst != null))
+            handler = this.GetServiceType;
+            if ((handler != null))
             {
                 // The override alone decides which service, if any, is returned.
-                return inst(serviceType);
+                return handler(serviceType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
             behavior = this.InstanceBehavior;
@@ -3873,11 +3873,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ToolTipFormat", true, typeof(global::NationalInstruments.UI.FormatString))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString> inst;
-                inst = this.ToolTipFormatGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NationalInstruments.UI.FormatString> handler;
+                handler = this.ToolTipFormatGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3896,11 +3896,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the FormatString being written.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FormatString> inst;
-                inst = this.ToolTipFormatSetFormatString;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NationalInstruments.UI.FormatString> handler;
+                handler = this.ToolTipFormatSetFormatString;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -3956,11 +3956,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.INumericPointer), "ToolTipsEnabled", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.ToolTipsEnabledGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.ToolTipsEnabledGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -3979,11 +3979,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.ToolTipsEnabledSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.ToolTipsEnabledSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -4048,11 +4048,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NationalInstruments.UI.INumericControl), "Value", true, typeof(double))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst;
-                inst = this.ValueGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler;
+                handler = this.ValueGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -4072,11 +4072,11 @@ namespace NationalInstruments.UI.Fakes
                     // it.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.INumericControl), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> inst;
-                inst = this.ValueSetDouble;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler;
+                handler = this.ValueSetDouble;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -4174,11 +4174,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst;
-                inst = this.VisibleGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler;
+                handler = this.VisibleGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -4197,11 +4197,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written bool.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> inst;
-                inst = this.VisibleSetBoolean;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler;
+                handler = this.VisibleSetBoolean;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
@@ -4259,11 +4259,11 @@ namespace NationalInstruments.UI.Fakes
                     callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NationalInstruments.UI.IControlBase), "Width", true, typeof(int))));
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst;
-                inst = this.WidthGet;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler;
+                handler = this.WidthGet;
+                if ((handler != null))
                 {
-                    return inst();
+                    return handler();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
                 behavior = this.InstanceBehavior;
@@ -4282,11 +4282,11 @@ namespace NationalInstruments.UI.Fakes
                     // The observer records the written int.
                     instanceObserver.Enter(typeof(global::NationalInstruments.UI.IControlBase), callDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> inst;
-                inst = this.WidthSetInt32;
-                if ((inst != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler;
+                handler = this.WidthSetInt32;
+                if ((handler != null))
                 {
-                    inst(value);
+                    handler(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;

@@ -72,16 +72,16 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // The true flag selects the getter of AntiAliased, so the observer logs a
                     // read, not a write.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AntiAliased", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AntiAliased", true, typeof(bool));
                     // The read is logged before any delegate runs, so it is recorded even if
                     // AntiAliasedGet throws.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
                 // Read into a local once, so the null test and the call below use the same
                 // delegate even if the field is reassigned between them.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.AntiAliasedGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.AntiAliasedGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without AntiAliasedGet. The accessor name string identifies this
                 // read to the behavior and must stay in step with the interface member.
@@ -96,15 +96,15 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter, so the observer records a write of AntiAliased.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AntiAliased", false, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AntiAliased", false, typeof(bool));
                     // The new value goes to the observer before the delegate, so the observer sees
                     // it even if AntiAliasedSetBoolean throws.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.AntiAliasedSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.AntiAliasedSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // Returning here skips the behavior entirely. An assigned
                     // AntiAliasedSetBoolean is the whole effect of the write.
                     return;
@@ -157,14 +157,14 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AutoDivisionSpacing", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AutoDivisionSpacing", true, typeof(bool));
                     // The read of AutoDivisionSpacing is logged before AutoDivisionSpacingGet
                     // runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.AutoDivisionSpacingGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.AutoDivisionSpacingGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without AutoDivisionSpacingGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_AutoDivisionSpacing");
@@ -177,13 +177,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter, so the observer logs a write carrying the new
                     // bool.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AutoDivisionSpacing", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "AutoDivisionSpacing", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.AutoDivisionSpacingSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.AutoDivisionSpacingSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // An assigned AutoDivisionSpacingSetBoolean is the whole effect of the write.
                     // The divisions are not recomputed.
                     return;
@@ -228,13 +228,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", true, typeof(System.Drawing.Color));
                     // The BackColor read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.BackColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.BackColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without BackColorGet or a holder. CaptionBackColor is a separate
                 // member and not consulted.
@@ -247,13 +247,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter, so the observer records the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "BackColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.BackColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.BackColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // Returning skips the behavior. BackColorSetColor alone handles the write.
                     return;
                 }
@@ -297,13 +297,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(System.Drawing.Image));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", true, typeof(System.Drawing.Image));
                     // The read is logged before BackgroundImageGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> fake_stub = this.BackgroundImageGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> handler = this.BackgroundImageGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without BackgroundImageGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImage");
@@ -316,13 +316,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the Image reference written,
                     // which may be null.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", false, typeof(System.Drawing.Image));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImage", false, typeof(System.Drawing.Image));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> fake_stub = this.BackgroundImageSetImage;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Image> handler = this.BackgroundImageSetImage;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // BackgroundImageSetImage alone handles the write; nothing here disposes a
                     // previous image.
                     return;
@@ -367,13 +367,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(NationalInstruments.UI.ImageAlignment));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", true, typeof(NationalInstruments.UI.ImageAlignment));
                     // The read is logged before BackgroundImageAlignmentGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> fake_stub = this.BackgroundImageAlignmentGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without a getter delegate or holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ImageAlignment>(this, "NationalInstruments.UI.IControlBase.get_BackgroundImageAlignment");
@@ -385,13 +385,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer gets the ImageAlignment written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(NationalInstruments.UI.ImageAlignment));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment>), this, typeof(NationalInstruments.UI.IControlBase), "BackgroundImageAlignment", false, typeof(NationalInstruments.UI.ImageAlignment));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> fake_stub = this.BackgroundImageAlignmentSetImageAlignment;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate is the whole effect of the write.
                     return;
                 }
@@ -467,13 +467,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", true, typeof(NationalInstruments.UI.Border));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", true, typeof(NationalInstruments.UI.Border));
                     // The Border read is logged before BorderGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> fake_stub = this.BorderGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Border> handler = this.BorderGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without BorderGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.Border>(this, "NationalInstruments.UI.IControlBase.get_Border");
@@ -485,13 +485,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Border written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", false, typeof(NationalInstruments.UI.Border));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border>), this, typeof(NationalInstruments.UI.IControlBase), "Border", false, typeof(NationalInstruments.UI.Border));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> fake_stub = this.BorderSetBorder;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Border> handler = this.BorderSetBorder;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // BorderSetBorder alone handles the write.
                     return;
                 }
@@ -533,13 +533,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", true, typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", true, typeof(string));
                     // The Caption read is logged before CaptionGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fake_stub = this.CaptionGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.CaptionGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, string>(this, "NationalInstruments.UI.IControlBase.get_Caption");
@@ -552,13 +552,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the string written, null or
                     // empty included.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", false, typeof(string));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(NationalInstruments.UI.IControlBase), "Caption", false, typeof(string));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fake_stub = this.CaptionSetString;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.CaptionSetString;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CaptionSetString alone handles the write. No caption events are raised.
                     return;
                 }
@@ -601,13 +601,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", true, typeof(System.Drawing.Color));
                     // The read is logged before CaptionBackColorGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.CaptionBackColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.CaptionBackColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionBackColorGet or a holder. BackColor is not
                 // consulted.
@@ -620,13 +620,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionBackColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.CaptionBackColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.CaptionBackColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CaptionBackColorSetColor alone handles the write.
                     return;
                 }
@@ -668,13 +668,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(System.Drawing.Font));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", true, typeof(System.Drawing.Font));
                     // The CaptionFont read is logged before CaptionFontGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> fake_stub = this.CaptionFontGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> handler = this.CaptionFontGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionFontGet or a holder. Font is a different member.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_CaptionFont");
@@ -686,13 +686,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Font reference written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(System.Drawing.Font));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionFont", false, typeof(System.Drawing.Font));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> fake_stub = this.CaptionFontSetFont;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> handler = this.CaptionFontSetFont;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CaptionFontSetFont alone handles the write; nothing here disposes the old
                     // Font.
                     return;
@@ -735,13 +735,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", true, typeof(System.Drawing.Color));
                     // The read is logged before CaptionForeColorGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.CaptionForeColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.CaptionForeColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionForeColorGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_CaptionForeColor");
@@ -753,13 +753,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionForeColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.CaptionForeColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.CaptionForeColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CaptionForeColorSetColor alone handles the write.
                     return;
                 }
@@ -801,13 +801,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(NationalInstruments.UI.CaptionPosition));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", true, typeof(NationalInstruments.UI.CaptionPosition));
                     // The CaptionPosition read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition> fake_stub = this.CaptionPositionGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionPositionGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.CaptionPosition>(this, "NationalInstruments.UI.IControlBase.get_CaptionPosition");
@@ -819,13 +819,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the CaptionPosition written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(NationalInstruments.UI.CaptionPosition));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionPosition", false, typeof(NationalInstruments.UI.CaptionPosition));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition> fake_stub = this.CaptionPositionSetCaptionPosition;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate is the whole effect of the write.
                     return;
                 }
@@ -867,13 +867,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", true, typeof(bool));
                     // The read is logged before CaptionVisibleGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.CaptionVisibleGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CaptionVisibleGet or a holder. Visible is not consulted.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_CaptionVisible");
@@ -885,13 +885,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "CaptionVisible", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.CaptionVisibleSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CaptionVisibleSetBoolean alone handles the write.
                     return;
                 }
@@ -933,13 +933,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionInterval", true, typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionInterval", true, typeof(double));
                     // The CoercionInterval read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> fake_stub = this.CoercionIntervalGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler = this.CoercionIntervalGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CoercionIntervalGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionInterval");
@@ -952,13 +952,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the double written, zero or
                     // negative included.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionInterval", false, typeof(double));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionInterval", false, typeof(double));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> fake_stub = this.CoercionIntervalSetDouble;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler = this.CoercionIntervalSetDouble;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // CoercionIntervalSetDouble alone handles the write. Value is not re-coerced.
                     return;
                 }
@@ -1001,13 +1001,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionIntervalBase", true, typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionIntervalBase", true, typeof(double));
                     // The read is logged before CoercionIntervalBaseGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> fake_stub = this.CoercionIntervalBaseGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler = this.CoercionIntervalBaseGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without a getter delegate or holder.
                 return behavior.Result<StubIRadialNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_CoercionIntervalBase");
@@ -1019,13 +1019,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the double written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionIntervalBase", false, typeof(double));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionIntervalBase", false, typeof(double));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> fake_stub = this.CoercionIntervalBaseSetDouble;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler = this.CoercionIntervalBaseSetDouble;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write; CoercionInterval is left
                     // alone.
                     return;
@@ -1069,13 +1069,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionMode", true, typeof(NationalInstruments.UI.NumericCoercionMode));
                     // The CoercionMode read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> fake_stub = this.CoercionModeGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericCoercionMode> handler = this.CoercionModeGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without CoercionModeGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.NumericCoercionMode>(this, "NationalInstruments.UI.INumericControl.get_CoercionMode");
@@ -1088,13 +1088,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the NumericCoercionMode
                     // written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode>), this, typeof(NationalInstruments.UI.INumericControl), "CoercionMode", false, typeof(NationalInstruments.UI.NumericCoercionMode));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> fake_stub = this.CoercionModeSetNumericCoercionMode;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericCoercionMode> handler = this.CoercionModeSetNumericCoercionMode;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write; Value is not re-coerced.
                     return;
                 }
@@ -1136,14 +1136,14 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection>), this, typeof(NationalInstruments.UI.INumericPointer), "CustomDivisions", true, typeof(NationalInstruments.UI.ScaleCustomDivisionCollection));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection>), this, typeof(NationalInstruments.UI.INumericPointer), "CustomDivisions", true, typeof(NationalInstruments.UI.ScaleCustomDivisionCollection));
                     // The read of CustomDivisions is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
                 // Single read of the field so the null test and the call agree.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection> fake_stub = this.CustomDivisionsGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleCustomDivisionCollection> handler = this.CustomDivisionsGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The name string identifies this getter to the behavior.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ScaleCustomDivisionCollection>(this, "NationalInstruments.UI.INumericPointer.get_CustomDivisions");
@@ -1177,14 +1177,14 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "DialColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "DialColor", true, typeof(System.Drawing.Color));
                     // The DialColor read is logged against IRadialNumericPointer before any
                     // delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.DialColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.DialColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without DialColorGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IRadialNumericPointer.get_DialColor");
@@ -1196,13 +1196,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "DialColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "DialColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.DialColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.DialColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // DialColorSetColor alone handles the write.
                     return;
                 }
@@ -1260,13 +1260,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", true, typeof(bool));
                     // The Enabled read is logged before EnabledGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.EnabledGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.EnabledGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without EnabledGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Enabled");
@@ -1278,13 +1278,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Enabled", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.EnabledSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // EnabledSetBoolean alone handles the write. ToolTipsEnabled is unaffected.
                     return;
                 }
@@ -1327,13 +1327,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", true, typeof(System.Drawing.Font));
                     // The Font read is logged before FontGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> fake_stub = this.FontGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Font> handler = this.FontGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without FontGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Font>(this, "NationalInstruments.UI.IControlBase.get_Font");
@@ -1345,13 +1345,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Font reference written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font>), this, typeof(NationalInstruments.UI.IControlBase), "Font", false, typeof(System.Drawing.Font));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> fake_stub = this.FontSetFont;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Font> handler = this.FontSetFont;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // FontSetFont alone handles the write; CaptionFont is not touched.
                     return;
                 }
@@ -1393,13 +1393,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", true, typeof(System.Drawing.Color));
                     // The ForeColor read is logged before ForeColorGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.ForeColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.ForeColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ForeColorGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.IControlBase.get_ForeColor");
@@ -1411,13 +1411,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.IControlBase), "ForeColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.ForeColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.ForeColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ForeColorSetColor alone handles the write.
                     return;
                 }
@@ -1459,13 +1459,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", true, typeof(int));
                     // The Height read is logged before HeightGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fake_stub = this.HeightGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.HeightGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without HeightGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Height");
@@ -1478,13 +1478,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the int written, negative
                     // values included.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Height", false, typeof(int));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fake_stub = this.HeightSetInt32;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.HeightSetInt32;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // HeightSetInt32 alone handles the write. InnerBounds does not follow it.
                     return;
                 }
@@ -1527,13 +1527,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(System.Drawing.Rectangle));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(NationalInstruments.UI.IControlBase), "InnerBounds", true, typeof(System.Drawing.Rectangle));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 // Single read of InnerBoundsGet so check and call use the same delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> fake_stub = this.InnerBoundsGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle> handler = this.InnerBoundsGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without InnerBoundsGet.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Rectangle>(this, "NationalInstruments.UI.IControlBase.get_InnerBounds");
@@ -1552,13 +1552,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "IsDisposed", true, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
                 // Only IsDisposedGet can make this return a chosen value.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.IsDisposedGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.IsDisposedGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without IsDisposedGet; the behavior alone decides.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_IsDisposed");
@@ -1577,13 +1577,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, typeof(NationalInstruments.UI.INumericPointer), "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions>), this, typeof(NationalInstruments.UI.INumericPointer), "MajorDivisions", true, typeof(NationalInstruments.UI.ScaleLabeledDivisions));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
                 // MajorDivisionsGet, when set, is the sole source of the divisions object.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> fake_stub = this.MajorDivisionsGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleLabeledDivisions> handler = this.MajorDivisionsGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ScaleLabeledDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MajorDivisions");
             }
@@ -1601,13 +1601,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, typeof(NationalInstruments.UI.INumericPointer), "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions>), this, typeof(NationalInstruments.UI.INumericPointer), "MinorDivisions", true, typeof(NationalInstruments.UI.ScaleDivisions));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
                 // MinorDivisionsGet, when set, fully replaces the behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> fake_stub = this.MinorDivisionsGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleDivisions> handler = this.MinorDivisionsGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ScaleDivisions>(this, "NationalInstruments.UI.INumericPointer.get_MinorDivisions");
             }
@@ -1623,15 +1623,15 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The observer gets a delegate over this same explicit member, so invoking it runs
                 // this method again, observer notification included.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((IControlBase)this).Draw);
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, args);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs>(((IControlBase)this).Draw);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, args);
             }
             // Read once into a local so the check and the call use one delegate. With
             // DrawComponentDrawArgs set, args goes only there and to the observer.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> fake_stub = this.DrawComponentDrawArgs;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ComponentDrawArgs> handler = this.DrawComponentDrawArgs;
+            if (handler != null)
             {
-                fake_stub(args);
+                handler(args);
                 // Skips the behavior. A test's Draw delegate fully replaces default handling and
                 // nothing else is drawn.
                 return;
@@ -1652,14 +1652,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Observer delegate points back to this two-argument ToFile, not to the
                 // three-argument overload.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType>(((IControlBase)this).ToFile);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType>(((IControlBase)this).ToFile);
                 // filename and type are passed to the observer in parameter order.
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, filename, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType> fake_stub = this.ToFileStringImageType;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType> handler = this.ToFileStringImageType;
+            if (handler != null)
             {
-                fake_stub(filename, type);
+                handler(filename, type);
                 // With ToFileStringImageType set, the call ends here and the behavior is never
                 // asked.
                 return;
@@ -1681,14 +1681,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Bound to the three-argument ToFile, so replaying it through the observer reaches
                 // this overload again.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size>(((IControlBase)this).ToFile);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size>(((IControlBase)this).ToFile);
                 // size is passed to the observer as the third argument, after filename and type.
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, filename, type, size);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, filename, type, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size> fake_stub = this.ToFileStringImageTypeSize;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, NationalInstruments.UI.ImageType, System.Drawing.Size> handler = this.ToFileStringImageTypeSize;
+            if (handler != null)
             {
-                fake_stub(filename, type, size);
+                handler(filename, type, size);
                 // An assigned ToFileStringImageTypeSize fully replaces default handling.
                 return;
             }
@@ -1708,16 +1708,16 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Bound to the parameterless ToImage, so the observer's delegate and this field
                 // share a signature.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>(((IControlBase)this).ToImage);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image>(((IControlBase)this).ToImage);
                 // No arguments to record, so only the member is reported.
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
             }
             // On the class type, ToImage names this field, so stub.ToImage() calls the delegate
             // directly and bypasses the observer. The interface member needs a cast to
             // IControlBase.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> fake_stub = this.ToImage;
-            if (fake_stub != null)
-                return fake_stub();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Image> handler = this.ToImage;
+            if (handler != null)
+                return handler();
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // ToImage() and ToImage(Size) pass the behavior the same name.
             return behavior.Result<StubIRadialNumericPointer, System.Drawing.Image>(this, "NationalInstruments.UI.IControlBase.ToImage");
@@ -1732,14 +1732,14 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null)
             {
                 // Bound to the overload taking Size, so the observer can tell it from ToImage().
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((IControlBase)this).ToImage);
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, size);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image>(((IControlBase)this).ToImage);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> fake_stub = this.ToImageSize;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Image> handler = this.ToImageSize;
             // The returned image comes straight from ToImageSize. Nothing here disposes or caches
             // it.
-            if (fake_stub != null)
-                return fake_stub(size);
+            if (handler != null)
+                return handler(size);
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Same name as the parameterless ToImage. The size is not passed to the behavior, so a
             // behavior result cannot depend on it.
@@ -1755,15 +1755,15 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null)
             {
                 // Observer delegate over this two-argument ToStream.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((IControlBase)this).ToStream);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType>(((IControlBase)this).ToStream);
                 // stream and type reach the observer in parameter order. Any position the test's
                 // stream holds is not changed here.
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, stream, type);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> fake_stub = this.ToStreamStreamImageType;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType> handler = this.ToStreamStreamImageType;
+            if (handler != null)
             {
-                fake_stub(stream, type);
+                handler(stream, type);
                 // With ToStreamStreamImageType set, only that delegate handles the stream.
                 return;
             }
@@ -1782,13 +1782,13 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null)
             {
                 // Observer delegate over the three-argument ToStream.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size>(((IControlBase)this).ToStream);
-                observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, stream, type, size);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size>(((IControlBase)this).ToStream);
+                observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, stream, type, size);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size> fake_stub = this.ToStreamStreamImageTypeSize;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream, NationalInstruments.UI.ImageType, System.Drawing.Size> handler = this.ToStreamStreamImageTypeSize;
+            if (handler != null)
             {
-                fake_stub(stream, type, size);
+                handler(stream, type, size);
                 // An assigned ToStreamStreamImageTypeSize handles the whole call; the behavior is
                 // skipped.
                 return;
@@ -1809,14 +1809,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Bound to INumericControl.MoveNext through a cast, so it targets the interface
                 // member rather than the public field of the same name.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((INumericControl)this).MoveNext);
-                observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((INumericControl)this).MoveNext);
+                observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
             }
             // On the class type, MoveNext is this field. Calling it there skips the observer and
             // throws NullReferenceException when unset.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.MoveNext;
-            if (fake_stub != null)
-                return fake_stub();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.MoveNext;
+            if (handler != null)
+                return handler();
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Nothing here touches Value, so MoveNext leaves the Value property as it was unless
             // the test's own delegate changes it.
@@ -1833,14 +1833,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // The cast makes this name the interface method; without it, MovePrevious would
                 // resolve to the field.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((INumericControl)this).MovePrevious);
-                observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((INumericControl)this).MovePrevious);
+                observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
             }
             // MovePrevious on the class type is this field, not the interface method. Reach the
             // interface method through INumericControl.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.MovePrevious;
-            if (fake_stub != null)
-                return fake_stub();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.MovePrevious;
+            if (handler != null)
+                return handler();
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Like MoveNext, this never moves Value. The bool comes only from MovePrevious or the
             // behavior.
@@ -1857,14 +1857,14 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Cast to INumericPointer so the delegate targets GetStyle the method, not the
                 // field.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle>(((INumericPointer)this).GetStyle);
-                observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle>(((INumericPointer)this).GetStyle);
+                observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
             }
             // GetStyle on the class type is this field. The explicit INumericPointer.GetStyle is
             // reached only through the interface.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle> fake_stub = this.GetStyle;
-            if (fake_stub != null)
-                return fake_stub();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericPointerStyle> handler = this.GetStyle;
+            if (handler != null)
+                return handler();
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Without a GetStyle delegate the style comes from the behavior, unrelated to
             // PointerColor or any other property here.
@@ -1883,13 +1883,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(NationalInstruments.UI.INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(NationalInstruments.UI.INumericControl), "OutOfRangeMode", true, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
                     // The OutOfRangeMode read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> fake_stub = this.OutOfRangeModeGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.NumericOutOfRangeMode> handler = this.OutOfRangeModeGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without OutOfRangeModeGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.NumericOutOfRangeMode>(this, "NationalInstruments.UI.INumericControl.get_OutOfRangeMode");
@@ -1902,13 +1902,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the NumericOutOfRangeMode
                     // written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(NationalInstruments.UI.INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode>), this, typeof(NationalInstruments.UI.INumericControl), "OutOfRangeMode", false, typeof(NationalInstruments.UI.NumericOutOfRangeMode));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> fake_stub = this.OutOfRangeModeSetNumericOutOfRangeMode;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.NumericOutOfRangeMode> handler = this.OutOfRangeModeSetNumericOutOfRangeMode;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write; Value is not re-checked
                     // against Range.
                     return;
@@ -1951,13 +1951,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "PointerColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "PointerColor", true, typeof(System.Drawing.Color));
                     // The PointerColor read is logged before PointerColorGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.PointerColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.PointerColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without PointerColorGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_PointerColor");
@@ -1969,13 +1969,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "PointerColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "PointerColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.PointerColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.PointerColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // PointerColorSetColor alone handles the write.
                     return;
                 }
@@ -2017,13 +2017,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(NationalInstruments.UI.INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range>), this, typeof(NationalInstruments.UI.INumericControl), "Range", true, typeof(NationalInstruments.UI.Range));
                     // The Range read is logged before RangeGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> fake_stub = this.RangeGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Range> handler = this.RangeGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without RangeGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.Range>(this, "NationalInstruments.UI.INumericControl.get_Range");
@@ -2035,13 +2035,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Range written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(NationalInstruments.UI.INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range>), this, typeof(NationalInstruments.UI.INumericControl), "Range", false, typeof(NationalInstruments.UI.Range));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> fake_stub = this.RangeSetRange;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Range> handler = this.RangeSetRange;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // RangeSetRange alone handles the write; Value is not clamped to it.
                     return;
                 }
@@ -2084,13 +2084,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, typeof(NationalInstruments.UI.INumericPointer), "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection>), this, typeof(NationalInstruments.UI.INumericPointer), "RangeFills", true, typeof(NationalInstruments.UI.ScaleRangeFillCollection));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
                 // RangeFillsGet, when set, is the sole source of the collection.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> fake_stub = this.RangeFillsGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleRangeFillCollection> handler = this.RangeFillsGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ScaleRangeFillCollection>(this, "NationalInstruments.UI.INumericPointer.get_RangeFills");
             }
@@ -2122,14 +2122,14 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "ScaleArc", true, typeof(NationalInstruments.UI.Arc));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "ScaleArc", true, typeof(NationalInstruments.UI.Arc));
                     // The ScaleArc read is logged against IRadialNumericPointer before any
                     // delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc> fake_stub = this.ScaleArcGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.Arc> handler = this.ScaleArcGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ScaleArcGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.Arc>(this, "NationalInstruments.UI.IRadialNumericPointer.get_ScaleArc");
@@ -2141,13 +2141,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Arc written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "ScaleArc", false, typeof(NationalInstruments.UI.Arc));
-                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc>), this, typeof(NationalInstruments.UI.IRadialNumericPointer), "ScaleArc", false, typeof(NationalInstruments.UI.Arc));
+                    observer.Enter(typeof(NationalInstruments.UI.IRadialNumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc> fake_stub = this.ScaleArcSetArc;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.Arc> handler = this.ScaleArcSetArc;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ScaleArcSetArc alone handles the write.
                     return;
                 }
@@ -2189,13 +2189,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineColor", true, typeof(System.Drawing.Color));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineColor", true, typeof(System.Drawing.Color));
                     // The read is logged before ScaleBaseLineColorGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> fake_stub = this.ScaleBaseLineColorGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> handler = this.ScaleBaseLineColorGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without a getter delegate or holder.
                 return behavior.Result<StubIRadialNumericPointer, System.Drawing.Color>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineColor");
@@ -2207,13 +2207,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the Color written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> fake_stub = this.ScaleBaseLineColorSetColor;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> handler = this.ScaleBaseLineColorSetColor;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write.
                     return;
                 }
@@ -2255,13 +2255,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineVisible", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineVisible", true, typeof(bool));
                     // The read is logged before ScaleBaseLineVisibleGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.ScaleBaseLineVisibleGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ScaleBaseLineVisibleGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without a getter delegate or holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleBaseLineVisible");
@@ -2273,13 +2273,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineVisible", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleBaseLineVisible", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.ScaleBaseLineVisibleSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ScaleBaseLineVisibleSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write.
                     return;
                 }
@@ -2322,13 +2322,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleLogBase", true, typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleLogBase", true, typeof(double));
                     // The ScaleLogBase read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> fake_stub = this.ScaleLogBaseGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler = this.ScaleLogBaseGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ScaleLogBaseGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, double>(this, "NationalInstruments.UI.INumericPointer.get_ScaleLogBase");
@@ -2341,13 +2341,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the double written, with no
                     // check that it is above 1.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleLogBase", false, typeof(double));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleLogBase", false, typeof(double));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> fake_stub = this.ScaleLogBaseSetDouble;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler = this.ScaleLogBaseSetDouble;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ScaleLogBaseSetDouble alone handles the write.
                     return;
                 }
@@ -2390,13 +2390,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleType", true, typeof(NationalInstruments.UI.ScaleType));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleType", true, typeof(NationalInstruments.UI.ScaleType));
                     // The ScaleType read is logged before ScaleTypeGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType> fake_stub = this.ScaleTypeGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.ScaleType> handler = this.ScaleTypeGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ScaleTypeGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.ScaleType>(this, "NationalInstruments.UI.INumericPointer.get_ScaleType");
@@ -2408,13 +2408,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the ScaleType written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleType", false, typeof(NationalInstruments.UI.ScaleType));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleType", false, typeof(NationalInstruments.UI.ScaleType));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType> fake_stub = this.ScaleTypeSetScaleType;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.ScaleType> handler = this.ScaleTypeSetScaleType;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ScaleTypeSetScaleType alone handles the write.
                     return;
                 }
@@ -2456,13 +2456,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleVisible", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleVisible", true, typeof(bool));
                     // The ScaleVisible read is logged before ScaleVisibleGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.ScaleVisibleGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ScaleVisibleGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ScaleVisibleGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ScaleVisible");
@@ -2474,13 +2474,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleVisible", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ScaleVisible", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.ScaleVisibleSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ScaleVisibleSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ScaleVisibleSetBoolean alone handles the write.
                     return;
                 }
@@ -2522,13 +2522,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", true, typeof(System.ComponentModel.ISite));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", true, typeof(System.ComponentModel.ISite));
                     // The Site read is logged against IComponent before any delegate runs.
-                    observer.Enter(typeof(System.ComponentModel.IComponent), observed_stub);
+                    observer.Enter(typeof(System.ComponentModel.IComponent), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> fake_stub = this.SiteGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = this.SiteGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without SiteGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, System.ComponentModel.ISite>(this, "System.ComponentModel.IComponent.get_Site");
@@ -2541,13 +2541,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the ISite written, null
                     // included.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", false, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.IComponent), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.IComponent), "Site", false, typeof(System.ComponentModel.ISite));
+                    observer.Enter(typeof(System.ComponentModel.IComponent), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> fake_stub = this.SiteSetISite;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // SiteSetISite alone handles the write; GetService is not rewired to the site.
                     return;
                 }
@@ -2587,17 +2587,17 @@ namespace NationalInstruments.UI.Fakes
             {
                 // Cast to IDisposable so the delegate targets the interface member, not the field
                 // named Dispose.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
-                observer.Enter(typeof(global::System.IDisposable), observed_stub);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
+                observer.Enter(typeof(global::System.IDisposable), enterDelegate);
             }
             // On the StubIRadialNumericPointer type, Dispose names this field, not
             // IDisposable.Dispose. Calling stub.Dispose() there invokes the delegate directly,
             // skips the observer, and throws NullReferenceException when the field is unset. A
             // cast to IDisposable reaches the member above.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake_stub = this.Dispose;
-            if (fake_stub != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Dispose;
+            if (handler != null)
             {
-                fake_stub();
+                handler();
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -2615,15 +2615,15 @@ namespace NationalInstruments.UI.Fakes
             if (observer != null)
             {
                 // Observer delegate over IServiceProvider.GetService, reached through the cast.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> observed_stub = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object>(((global::System.IServiceProvider)this).GetService);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> enterDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object>(((global::System.IServiceProvider)this).GetService);
                 // serviceType is passed to the observer unchanged, including null.
-                observer.Enter(typeof(global::System.IServiceProvider), observed_stub, serviceType);
+                observer.Enter(typeof(global::System.IServiceProvider), enterDelegate, serviceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> fake_stub = this.GetServiceType;
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Type, object> handler = this.GetServiceType;
             // The requested type goes to GetServiceType as is. The stub applies no lookup of its
             // own.
-            if (fake_stub != null)
-                return fake_stub(serviceType);
+            if (handler != null)
+                return handler(serviceType);
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // serviceType is not passed to the behavior, so its answer cannot depend on which
             // service was asked for.
@@ -2642,13 +2642,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipFormat", true, typeof(NationalInstruments.UI.FormatString));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipFormat", true, typeof(NationalInstruments.UI.FormatString));
                     // The ToolTipFormat read is logged before any delegate runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString> fake_stub = this.ToolTipFormatGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NationalInstruments.UI.FormatString> handler = this.ToolTipFormatGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ToolTipFormatGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, NationalInstruments.UI.FormatString>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipFormat");
@@ -2660,13 +2660,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the FormatString written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipFormat", false, typeof(NationalInstruments.UI.FormatString));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipFormat", false, typeof(NationalInstruments.UI.FormatString));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString> fake_stub = this.ToolTipFormatSetFormatString;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NationalInstruments.UI.FormatString> handler = this.ToolTipFormatSetFormatString;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write.
                     return;
                 }
@@ -2708,13 +2708,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipsEnabled", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipsEnabled", true, typeof(bool));
                     // The read is logged before ToolTipsEnabledGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.ToolTipsEnabledGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.ToolTipsEnabledGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without a getter delegate or holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.INumericPointer.get_ToolTipsEnabled");
@@ -2726,13 +2726,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipsEnabled", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.INumericPointer), "ToolTipsEnabled", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericPointer), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.ToolTipsEnabledSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.ToolTipsEnabledSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // The assigned setter delegate handles the write; Enabled is unaffected.
                     return;
                 }
@@ -2774,13 +2774,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "Value", true, typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NationalInstruments.UI.INumericControl), "Value", true, typeof(double));
                     // The Value read is logged before ValueGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> fake_stub = this.ValueGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> handler = this.ValueGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without ValueGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, double>(this, "NationalInstruments.UI.INumericControl.get_Value");
@@ -2793,13 +2793,13 @@ namespace NationalInstruments.UI.Fakes
                 {
                     // false selects the setter; the observer receives the double written,
                     // including NaN or values outside Range.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "Value", false, typeof(double));
-                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NationalInstruments.UI.INumericControl), "Value", false, typeof(double));
+                    observer.Enter(typeof(NationalInstruments.UI.INumericControl), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> fake_stub = this.ValueSetDouble;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> handler = this.ValueSetDouble;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // ValueSetDouble alone handles the write; no coercion or range check is
                     // applied here.
                     return;
@@ -2877,13 +2877,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", true, typeof(bool));
                     // The Visible read is logged before VisibleGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fake_stub = this.VisibleGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without VisibleGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, bool>(this, "NationalInstruments.UI.IControlBase.get_Visible");
@@ -2895,13 +2895,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the bool written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", false, typeof(bool));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(NationalInstruments.UI.IControlBase), "Visible", false, typeof(bool));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fake_stub = this.VisibleSetBoolean;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // VisibleSetBoolean alone handles the write.
                     return;
                 }
@@ -2943,13 +2943,13 @@ namespace NationalInstruments.UI.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", true, typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", true, typeof(int));
                     // The Width read is logged before WidthGet runs.
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub);
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fake_stub = this.WidthGet;
-                if (fake_stub != null)
-                    return fake_stub();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.WidthGet;
+                if (handler != null)
+                    return handler();
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // Reached only without WidthGet or a holder.
                 return behavior.Result<StubIRadialNumericPointer, int>(this, "NationalInstruments.UI.IControlBase.get_Width");
@@ -2961,13 +2961,13 @@ namespace NationalInstruments.UI.Fakes
                 if (observer != null)
                 {
                     // false selects the setter; the observer receives the int written.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observed_stub = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", false, typeof(int));
-                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), observed_stub, value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> enterDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(NationalInstruments.UI.IControlBase), "Width", false, typeof(int));
+                    observer.Enter(typeof(NationalInstruments.UI.IControlBase), enterDelegate, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> fake_stub = this.WidthSetInt32;
-                if (fake_stub != null)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> handler = this.WidthSetInt32;
+                if (handler != null)
                 {
-                    fake_stub(value);
+                    handler(value);
                     // WidthSetInt32 alone handles the write; InnerBounds does not follow it.
                     return;
                 }

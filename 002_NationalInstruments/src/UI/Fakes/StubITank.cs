@@ -75,12 +75,12 @@ namespace NationalInstruments.UI.Fakes
                 }
                 // The field is copied into a local so that the null test and the call use the same
                 // delegate, even if the field is reassigned in between.
-                FakesDelegates.Func<bool> callback1 = this.AntiAliasedGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.AntiAliasedGet;
+                if ((handler != null))
                 {
                     // Once a delegate exists, whether a test set it or the attach step created it,
                     // it alone decides the result and the behaviour is not consulted.
-                    return callback1();
+                    return handler();
                 }
                 // This point is reached only while AntiAliasedGet is still null: the test set no
                 // getter and the behaviour offered no bool to attach.
@@ -102,10 +102,10 @@ namespace NationalInstruments.UI.Fakes
                     // of AntiAliased carries the bool that was assigned.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.AntiAliasedSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.AntiAliasedSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists; the
                     // delegate and the fallback never both run for one call.
                     return;
@@ -167,10 +167,10 @@ namespace NationalInstruments.UI.Fakes
                     // AutoDivisionSpacing, not under ITank.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.AutoDivisionSpacingGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.AutoDivisionSpacingGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers here only while AutoDivisionSpacingGet is null, meaning no
@@ -187,10 +187,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written goes to the observer along with the call.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.AutoDivisionSpacingSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.AutoDivisionSpacingSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // Once a setter delegate handles the write, the behaviour never sees it.
                     return;
                 }
@@ -246,10 +246,10 @@ namespace NationalInstruments.UI.Fakes
                     // The call is recorded under IControlBase, which declares BackColor.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.BackColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.BackColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked for a Color under the name "get_BackColor" only while
@@ -267,10 +267,10 @@ namespace NationalInstruments.UI.Fakes
                     // for example, Color.Red.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.BackColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.BackColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The return stops the write from also reaching the behaviour.
                     return;
                 }
@@ -325,10 +325,10 @@ namespace NationalInstruments.UI.Fakes
                     // Reads are recorded under IControlBase with no arguments.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Image> callback1 = this.BackgroundImageGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Image> handler = this.BackgroundImageGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // With BackgroundImageGet null and nothing attached, the behaviour decides what
@@ -346,10 +346,10 @@ namespace NationalInstruments.UI.Fakes
                     // unchanged.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Image> callback1 = this.BackgroundImageSetImage;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Image> handler = this.BackgroundImageSetImage;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out of the call once a setter delegate
                     // exists.
                     return;
@@ -404,10 +404,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> callback1 = this.BackgroundImageAlignmentGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while BackgroundImageAlignmentGet is null.
@@ -423,10 +423,10 @@ namespace NationalInstruments.UI.Fakes
                     // The ImageAlignment value being written goes to the observer with the call.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> callback1 = this.BackgroundImageAlignmentSetImageAlignment;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.ImageAlignment> handler = this.BackgroundImageAlignmentSetImageAlignment;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return means a test's setter is the only code that handles this
                     // write.
                     return;
@@ -525,10 +525,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.Border> callback1 = this.BorderGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.Border> handler = this.BorderGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers for "get_Border" only while no getter delegate is present.
@@ -544,10 +544,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Border being written, including null, reaches the observer first.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.Border> callback1 = this.BorderSetBorder;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.Border> handler = this.BorderSetBorder;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // With a setter delegate in place, the behaviour does not see this write.
                     return;
                 }
@@ -599,10 +599,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<string> callback1 = this.CaptionGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<string> handler = this.CaptionGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour decides the caption only while CaptionGet is null.
@@ -619,10 +619,10 @@ namespace NationalInstruments.UI.Fakes
                     // set shows the exact text.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<string> callback1 = this.CaptionSetString;
-                if ((callback1 != null))
+                FakesDelegates.Action<string> handler = this.CaptionSetString;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // Returning here leaves the behaviour out of a write the test's setter has
                     // handled.
                     return;
@@ -677,10 +677,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.CaptionBackColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionBackColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while CaptionBackColorGet is null.
@@ -696,10 +696,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written is passed to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.CaptionBackColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionBackColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate fully handles the write, and the behaviour is skipped.
                     return;
                 }
@@ -752,10 +752,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Font> callback1 = this.CaptionFontGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Font> handler = this.CaptionFontGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is consulted only while CaptionFontGet is null.
@@ -771,10 +771,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Font being written, which may be null, reaches the observer first.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Font> callback1 = this.CaptionFontSetFont;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Font> handler = this.CaptionFontSetFont;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -827,10 +827,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.CaptionForeColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.CaptionForeColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate is present.
@@ -846,10 +846,10 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the written Color.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.CaptionForeColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.CaptionForeColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write by itself, and the behaviour is not
                     // called.
                     return;
@@ -902,10 +902,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> callback1 = this.CaptionPositionGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while CaptionPositionGet is null.
@@ -921,10 +921,10 @@ namespace NationalInstruments.UI.Fakes
                     // The CaptionPosition being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> callback1 = this.CaptionPositionSetCaptionPosition;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.CaptionPosition> handler = this.CaptionPositionSetCaptionPosition;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write stops here and never reaches the behaviour.
                     return;
                 }
@@ -976,10 +976,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.CaptionVisibleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.CaptionVisibleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour decides only while no CaptionVisible getter delegate exists.
@@ -995,10 +995,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written is passed to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.CaptionVisibleSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.CaptionVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists.
                     return;
                 }
@@ -1052,10 +1052,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl, which declares CoercionInterval.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<double> callback1 = this.CoercionIntervalGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<double> handler = this.CoercionIntervalGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while CoercionIntervalGet is null.
@@ -1071,10 +1071,10 @@ namespace NationalInstruments.UI.Fakes
                     // The double being written goes to the observer unchanged.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<double> callback1 = this.CoercionIntervalSetDouble;
-                if ((callback1 != null))
+                FakesDelegates.Action<double> handler = this.CoercionIntervalSetDouble;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write returns here without involving the behaviour.
                     return;
                 }
@@ -1127,10 +1127,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<double> callback1 = this.CoercionIntervalBaseGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<double> handler = this.CoercionIntervalBaseGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate is present.
@@ -1146,10 +1146,10 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the double being written.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<double> callback1 = this.CoercionIntervalBaseSetDouble;
-                if ((callback1 != null))
+                FakesDelegates.Action<double> handler = this.CoercionIntervalBaseSetDouble;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -1201,10 +1201,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode> callback1 = this.CoercionModeGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.NumericCoercionMode> handler = this.CoercionModeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while CoercionModeGet is null.
@@ -1220,10 +1220,10 @@ namespace NationalInstruments.UI.Fakes
                     // The mode being written goes to the observer with the call.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode> callback1 = this.CoercionModeSetNumericCoercionMode;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.NumericCoercionMode> handler = this.CoercionModeSetNumericCoercionMode;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -1273,12 +1273,12 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection> callback1 = this.CustomDivisionsGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ScaleCustomDivisionCollection> handler = this.CustomDivisionsGet;
+                if ((handler != null))
                 {
                     // The collection is whatever the test's delegate returns; this class keeps
                     // nothing between reads.
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // Nothing is cached here, so each read without a delegate asks the behaviour
@@ -1325,10 +1325,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.EnabledGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.EnabledGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no Enabled getter delegate exists.
@@ -1344,10 +1344,10 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the bool being written.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.EnabledSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.EnabledSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists.
                     return;
                 }
@@ -1399,10 +1399,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer rather than under ITank.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.FillBackColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.FillBackColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while FillBackColorGet is null.
@@ -1418,10 +1418,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.FillBackColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.FillBackColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -1473,10 +1473,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<double> callback1 = this.FillBaseValueGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<double> handler = this.FillBaseValueGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -1492,10 +1492,10 @@ namespace NationalInstruments.UI.Fakes
                     // The double being written reaches the observer unchanged.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<double> callback1 = this.FillBaseValueSetDouble;
-                if ((callback1 != null))
+                FakesDelegates.Action<double> handler = this.FillBaseValueSetDouble;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // Returning here keeps the behaviour out of a handled write.
                     return;
                 }
@@ -1547,10 +1547,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.FillColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.FillColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while FillColorGet is null.
@@ -1566,10 +1566,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.FillColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.FillColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write by itself.
                     return;
                 }
@@ -1619,10 +1619,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode> callback1 = this.FillModeGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.NumericFillMode> handler = this.FillModeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -1638,10 +1638,10 @@ namespace NationalInstruments.UI.Fakes
                     // The mode being written is passed to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.NumericFillMode> callback1 = this.FillModeSetNumericFillMode;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.NumericFillMode> handler = this.FillModeSetNumericFillMode;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -1692,10 +1692,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.FillStyle> callback1 = this.FillStyleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.FillStyle> handler = this.FillStyleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while FillStyleGet is null.
@@ -1711,10 +1711,10 @@ namespace NationalInstruments.UI.Fakes
                     // The FillStyle being written, including null, goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.FillStyle> callback1 = this.FillStyleSetFillStyle;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.FillStyle> handler = this.FillStyleSetFillStyle;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -1765,10 +1765,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Font> callback1 = this.FontGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Font> handler = this.FontGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -1784,10 +1784,10 @@ namespace NationalInstruments.UI.Fakes
                     // The observer receives the Font being written, which may be null.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Font> callback1 = this.FontSetFont;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Font> handler = this.FontSetFont;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists.
                     return;
                 }
@@ -1838,10 +1838,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.ForeColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.ForeColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while ForeColorGet is null.
@@ -1857,10 +1857,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.ForeColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.ForeColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -1912,10 +1912,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<int> callback1 = this.HeightGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<int> handler = this.HeightGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no Height getter delegate exists.
@@ -1931,10 +1931,10 @@ namespace NationalInstruments.UI.Fakes
                     // The int being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<int> callback1 = this.HeightSetInt32;
-                if ((callback1 != null))
+                FakesDelegates.Action<int> handler = this.HeightSetInt32;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write returns here without reaching the behaviour.
                     return;
                 }
@@ -1986,10 +1986,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Rectangle> callback1 = this.InnerBoundsGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Rectangle> handler = this.InnerBoundsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // Without a delegate, every read asks the behaviour again, because nothing is
@@ -2015,10 +2015,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.InvertedScaleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.InvertedScaleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while InvertedScaleGet is null.
@@ -2034,10 +2034,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written is passed to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.InvertedScaleSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.InvertedScaleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -2087,10 +2087,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.IsDisposedGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.IsDisposedGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // With no delegate, each read asks the behaviour again.
@@ -2115,10 +2115,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ScaleLabeledDivisions> callback1 = this.MajorDivisionsGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ScaleLabeledDivisions> handler = this.MajorDivisionsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // Nothing is cached here, so each read without a delegate repeats the request to
@@ -2143,10 +2143,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ScaleDivisions> callback1 = this.MinorDivisionsGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ScaleDivisions> handler = this.MinorDivisionsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // With no delegate, the behaviour answers every read.
@@ -2451,10 +2451,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode> callback1 = this.OutOfRangeModeGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.NumericOutOfRangeMode> handler = this.OutOfRangeModeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -2470,10 +2470,10 @@ namespace NationalInstruments.UI.Fakes
                     // The mode being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.NumericOutOfRangeMode> callback1 = this.OutOfRangeModeSetNumericOutOfRangeMode;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.NumericOutOfRangeMode> handler = this.OutOfRangeModeSetNumericOutOfRangeMode;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -2523,10 +2523,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.PointerColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.PointerColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while PointerColorGet is null.
@@ -2542,10 +2542,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.PointerColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.PointerColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -2597,10 +2597,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.Range> callback1 = this.RangeGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.Range> handler = this.RangeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while RangeGet is null.
@@ -2616,10 +2616,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Range being written, which may be null, goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.Range> callback1 = this.RangeSetRange;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.Range> handler = this.RangeSetRange;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -2669,10 +2669,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFillCollection> callback1 = this.RangeFillsGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ScaleRangeFillCollection> handler = this.RangeFillsGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // Nothing is cached here, so each read without a delegate asks the behaviour
@@ -2719,10 +2719,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::System.Drawing.Color> callback1 = this.ScaleBaseLineColorGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.Drawing.Color> handler = this.ScaleBaseLineColorGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -2738,10 +2738,10 @@ namespace NationalInstruments.UI.Fakes
                     // The Color being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::System.Drawing.Color> callback1 = this.ScaleBaseLineColorSetColor;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.Drawing.Color> handler = this.ScaleBaseLineColorSetColor;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -2793,10 +2793,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.ScaleBaseLineVisibleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.ScaleBaseLineVisibleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while ScaleBaseLineVisibleGet is null.
@@ -2812,10 +2812,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.ScaleBaseLineVisibleSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.ScaleBaseLineVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists.
                     return;
                 }
@@ -2866,10 +2866,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<double> callback1 = this.ScaleLogBaseGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<double> handler = this.ScaleLogBaseGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -2885,10 +2885,10 @@ namespace NationalInstruments.UI.Fakes
                     // The double being written goes to the observer unchanged.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<double> callback1 = this.ScaleLogBaseSetDouble;
-                if ((callback1 != null))
+                FakesDelegates.Action<double> handler = this.ScaleLogBaseSetDouble;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -2939,10 +2939,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ILinearNumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition> callback1 = this.ScalePositionGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.NumericScalePosition> handler = this.ScalePositionGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while ScalePositionGet is null.
@@ -2958,10 +2958,10 @@ namespace NationalInstruments.UI.Fakes
                     // The position being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ILinearNumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.NumericScalePosition> callback1 = this.ScalePositionSetNumericScalePosition;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.NumericScalePosition> handler = this.ScalePositionSetNumericScalePosition;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -3011,10 +3011,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.ScaleType> callback1 = this.ScaleTypeGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.ScaleType> handler = this.ScaleTypeGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -3030,10 +3030,10 @@ namespace NationalInstruments.UI.Fakes
                     // The ScaleType being written, which may be null, goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.ScaleType> callback1 = this.ScaleTypeSetScaleType;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.ScaleType> handler = this.ScaleTypeSetScaleType;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps the behaviour out once a setter delegate exists.
                     return;
                 }
@@ -3085,10 +3085,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.ScaleVisibleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.ScaleVisibleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while ScaleVisibleGet is null.
@@ -3104,10 +3104,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.ScaleVisibleSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.ScaleVisibleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -3159,10 +3159,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IComponent.
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), callback);
                 }
-                FakesDelegates.Func<global::System.ComponentModel.ISite> callback1 = this.SiteGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::System.ComponentModel.ISite> handler = this.SiteGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The name given to the behaviour here starts with
@@ -3179,10 +3179,10 @@ namespace NationalInstruments.UI.Fakes
                     // The ISite being written, including null, goes to the observer.
                     observer.Enter(typeof(global::System.ComponentModel.IComponent), callback, value);
                 }
-                FakesDelegates.Action<global::System.ComponentModel.ISite> callback1 = this.SiteSetISite;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::System.ComponentModel.ISite> handler = this.SiteSetISite;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -3314,10 +3314,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under ITank.
                     observer.Enter(typeof(global::NationalInstruments.UI.ITank), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.TankStyle> callback1 = this.TankStyleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.TankStyle> handler = this.TankStyleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while TankStyleGet is null.
@@ -3333,10 +3333,10 @@ namespace NationalInstruments.UI.Fakes
                     // The TankStyle being written, which may be null, goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.ITank), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.TankStyle> callback1 = this.TankStyleSetTankStyle;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.TankStyle> handler = this.TankStyleSetTankStyle;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -3387,10 +3387,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<global::NationalInstruments.UI.FormatString> callback1 = this.ToolTipFormatGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<global::NationalInstruments.UI.FormatString> handler = this.ToolTipFormatGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while ToolTipFormatGet is null.
@@ -3406,10 +3406,10 @@ namespace NationalInstruments.UI.Fakes
                     // The format being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<global::NationalInstruments.UI.FormatString> callback1 = this.ToolTipFormatSetFormatString;
-                if ((callback1 != null))
+                FakesDelegates.Action<global::NationalInstruments.UI.FormatString> handler = this.ToolTipFormatSetFormatString;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
@@ -3459,10 +3459,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericPointer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.ToolTipsEnabledGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.ToolTipsEnabledGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no getter delegate exists.
@@ -3478,10 +3478,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericPointer), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.ToolTipsEnabledSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.ToolTipsEnabledSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The early return keeps a handled write away from the behaviour.
                     return;
                 }
@@ -3532,10 +3532,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under INumericControl.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback);
                 }
-                FakesDelegates.Func<double> callback1 = this.ValueGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<double> handler = this.ValueGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while ValueGet is null.
@@ -3552,10 +3552,10 @@ namespace NationalInstruments.UI.Fakes
                     // value assigned.
                     observer.Enter(typeof(global::NationalInstruments.UI.INumericControl), callback, value);
                 }
-                FakesDelegates.Action<double> callback1 = this.ValueSetDouble;
-                if ((callback1 != null))
+                FakesDelegates.Action<double> handler = this.ValueSetDouble;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // The test's setter alone handles the write. BeforeChangeValue and
                     // AfterChangeValue are not raised here.
                     return;
@@ -3648,10 +3648,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<bool> callback1 = this.VisibleGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<bool> handler = this.VisibleGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour answers only while no Visible getter delegate exists.
@@ -3667,10 +3667,10 @@ namespace NationalInstruments.UI.Fakes
                     // The bool being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<bool> callback1 = this.VisibleSetBoolean;
-                if ((callback1 != null))
+                FakesDelegates.Action<bool> handler = this.VisibleSetBoolean;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A handled write never reaches the behaviour.
                     return;
                 }
@@ -3721,10 +3721,10 @@ namespace NationalInstruments.UI.Fakes
                     // The read is recorded under IControlBase.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback);
                 }
-                FakesDelegates.Func<int> callback1 = this.WidthGet;
-                if ((callback1 != null))
+                FakesDelegates.Func<int> handler = this.WidthGet;
+                if ((handler != null))
                 {
-                    return callback1();
+                    return handler();
                 }
                 IStubBehavior fallback = ((IStub)(this)).InstanceBehavior;
                 // The behaviour is asked only while WidthGet is null.
@@ -3740,10 +3740,10 @@ namespace NationalInstruments.UI.Fakes
                     // The int being written goes to the observer.
                     observer.Enter(typeof(global::NationalInstruments.UI.IControlBase), callback, value);
                 }
-                FakesDelegates.Action<int> callback1 = this.WidthSetInt32;
-                if ((callback1 != null))
+                FakesDelegates.Action<int> handler = this.WidthSetInt32;
+                if ((handler != null))
                 {
-                    callback1(value);
+                    handler(value);
                     // A setter delegate handles the write alone.
                     return;
                 }
